@@ -1,0 +1,154 @@
+using System;
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+using Dex = Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Bridge;
+
+
+namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
+{
+    /// <summary>
+    /// Provides wrapped access to the script 'ProductIsLoaded' attached to the Function dex.obj.
+    /// </summary>
+    /// <remarks>
+    /// <para>
+    /// Events:
+    ///	<see cref="InvokeBeforeOriginal"/>
+    ///	<see cref="InvokeAfterOriginal"/>
+    /// </para>
+    /// </remarks>
+    public class ProductIsLoadedFunction : FunctionBase
+    {
+        [CLSCompliant(false)]
+        public static ProductIsLoadedFunction _Instance
+        {
+            get
+            {
+                if (instance == null)
+                    instance = new ProductIsLoadedFunction();
+                return instance;
+            }
+        }
+        private static ProductIsLoadedFunction instance = null;
+        
+        /// <summary>
+        /// Wrapper event arguments
+        /// </summary>
+        public class InvokeEventArgs : FunctionEventArgs
+        {    
+            internal InvokeEventArgs(Dex.Argument[] args, Dex.Argument returnValue)  
+                : base(args, returnValue)
+            {
+                this._result = (bool)Convert.ChangeType(returnValue.Value, typeof(bool));
+                this._inParam1 = (short)Convert.ChangeType(args[0].Value, typeof(short));
+            } 
+
+        
+            public virtual bool result
+            {
+                get
+                {
+                    return this._result;
+                }                
+                set
+                {
+                    this._result = value;
+                    this._returnValue.Value = value;
+                }
+            }
+                
+        
+            public virtual short inParam1
+            {
+                get
+                {
+                    return this._inParam1;
+                }
+            }
+                
+        
+            private bool _result;
+            
+            private short _inParam1;
+            
+        }
+
+        /// <summary>
+        /// Wrapper event handler delegate for the InvokeBeforeOriginal event
+        /// </summary>
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+        
+        /// <summary>
+        /// Occurs before the script code is executed.
+        /// </summary>
+        public event InvokeEventHandler InvokeBeforeOriginal
+        {
+            add
+            {
+                base.AddEventHandler(value, Dex.AttachType.Pre);
+            }
+            remove
+            {
+                base.RemoveEventHandler(value);
+            }
+        }
+        
+        /// <summary>
+        /// Occurs after the script code has been executed.
+        /// </summary>
+        public event InvokeEventHandler InvokeAfterOriginal
+        {
+            add
+            {
+                base.AddEventHandler(value, Dex.AttachType.Post);
+            }
+            remove
+            {
+                base.RemoveEventHandler(value);
+            }
+        }
+
+        private ProductIsLoadedFunction()
+        {
+        }
+
+        /// <summary>
+        /// A wrapper object that refers to the Dynamics.Dictionary.Functions["ProductIsLoaded"] script.
+        /// </summary>
+        protected override Dex.Script WrappedScript
+        {
+            get
+            {
+                return root.Dictionary.Functions["ProductIsLoaded"];
+            }
+        }
+        
+        protected override void FireInvokeEvent(Dex.Argument[] args, Dex.Argument returnValue, Delegate handler)
+        {
+            var wrapperHandler = (InvokeEventHandler)handler;
+            wrapperHandler(this, new InvokeEventArgs(args, returnValue));
+        }
+    
+        /// <summary>
+        /// Generated wrapper around CallInvoke() with Microsoft.Dexterity.Bridge.InvokeOptions.Default    
+        /// </summary>
+        /// <param name="inParam1">
+        /// An object of type System.Int16
+        /// </param>  
+        /// <returns>
+        /// An object of type Boolean
+        /// </returns>   
+        public bool Invoke(FieldReadOnly<short> inParam1)
+        {
+            Dex.Argument[] args = new Dex.Argument[2];
+            var temp = (Dex.Field<bool>)false;
+            args[0] = root.PrimitiveToArgument(temp);
+            args[1] = root.PrimitiveToArgument(inParam1);
+            this.WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+            if (!temp.IsAnchored) temp.Value = (bool)args[0].Value;
+            return temp;
+        }
+
+        
+    }
+}

@@ -1,0 +1,115 @@
+namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
+    using System;
+    using System.Collections.Generic;
+    using Microsoft.Dexterity.Bridge;
+    
+    
+    /// <summary>
+    /// Holds user access settings for specific companies
+    /// </summary>
+    public class SyUserCompanyAccessRelTable : TableProxy {
+        private string formName;
+        
+        private static SyUserCompanyAccessRelTable instance;
+        
+        private Table wrappedTable;
+        
+        /// <summary>
+        /// Creates a copy of the table with all field references cloned as well.
+        /// </summary>
+        /// <returns>The cloned table.</returns>
+        public SyUserCompanyAccessRelTable Clone() {
+            SyUserCompanyAccessRelTable cloned = new SyUserCompanyAccessRelTable();
+            cloned.wrappedTable = this.WrappedTable.Clone();
+            return cloned;
+        }
+        
+        /// <summary>
+        /// Creates a copy of the table with all field references cloned as well.
+        /// </summary>
+        /// <param name="arg">The argument this table is cloned from.</param>
+        /// <returns>The cloned table.</returns>
+        public SyUserCompanyAccessRelTable Clone(TableReferenceValue arg) {
+            SyUserCompanyAccessRelTable cloned = new SyUserCompanyAccessRelTable();
+            cloned.wrappedTable = this.WrappedTable.Clone(arg);
+            return cloned;
+        }
+        
+        internal SyUserCompanyAccessRelTable(string formName) {
+            this.formName = formName;
+        }
+        
+        private SyUserCompanyAccessRelTable() {
+        }
+        
+        protected override Table WrappedTable {
+            get {
+                if ((this.wrappedTable == null)) {
+                    if ((this.formName == null)) {
+                        this.wrappedTable = Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Tables["SY_User_Company_Access_REL"];
+                    }
+                    else {
+                        this.wrappedTable = Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms[this.formName].Tables["SY_User_Company_Access_REL"];
+                    }
+                }
+                return this.wrappedTable;
+            }
+        }
+        
+        [CLSCompliant(false)]
+        public static SyUserCompanyAccessRelTable _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new SyUserCompanyAccessRelTable();
+                }
+                return instance;
+            }
+        }
+        
+        [OriginalName("Track User")]
+        public FieldReadWrite<bool> TrackUser {
+            get {
+                return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Track User"]));
+            }
+        }
+        
+        [OriginalName("User ID")]
+        public FieldReadWrite<string> UserId {
+            get {
+                return ((FieldReadWrite<string>)(this.WrappedTable.Fields["User ID"]));
+            }
+        }
+        
+        [OriginalName("Company ID")]
+        public FieldReadWrite<short> CompanyId {
+            get {
+                return ((FieldReadWrite<short>)(this.WrappedTable.Fields["Company ID"]));
+            }
+        }
+        
+        [OriginalName("Series Batch Security")]
+        public FieldArrayReadWrite<int> SeriesBatchSecurity {
+            get {
+                return new FieldArrayReadWrite<int>(((ArrayField)(this.WrappedTable.Fields["Series Batch Security"])));
+            }
+        }
+        
+        [OriginalName("Series Function Security")]
+        public FieldArrayReadWrite<int> SeriesFunctionSecurity {
+            get {
+                return new FieldArrayReadWrite<int>(((ArrayField)(this.WrappedTable.Fields["Series Function Security"])));
+            }
+        }
+        
+        [OriginalName("Misc Permissions")]
+        public FieldReadWrite<int> MiscPermissions {
+            get {
+                return ((FieldReadWrite<int>)(this.WrappedTable.Fields["Misc Permissions"]));
+            }
+        }
+        
+        public virtual Argument ToArgument() {
+            return this.WrappedTable.ToArgument();
+        }
+    }
+}

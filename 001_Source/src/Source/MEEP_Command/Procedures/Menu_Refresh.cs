@@ -1,0 +1,64 @@
+using System;
+using Dex = Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
+{
+    public partial class MeepCommandForm : Dex.FormProxy
+    {
+        public class MenuRefreshProcedure : Dex.ProcedureBase
+        {
+            public event InvokeEventHandler InvokeBeforeOriginal
+            {
+                add { AddEventHandler(value, Dex.AttachType.Before); }
+                remove { RemoveEventHandler(value); }
+            }
+            public event InvokeEventHandler InvokeAfterOriginal
+            {
+                add { AddEventHandler(value, Dex.AttachType.After); }
+                remove { RemoveEventHandler(value); }
+            }
+ 
+            private MenuRefreshProcedure()
+            {
+            }
+ 
+            protected override Dex.Script WrappedScript
+            {
+                get { return root.Dictionary.Forms[@"MEEP_Command"].Procedures[@"Menu_Refresh"]; }
+            }
+ 
+            private static MenuRefreshProcedure instance;
+            [CLSCompliant(false)]
+            public static MenuRefreshProcedure _Instance
+            {
+                get
+                {
+                    if (instance == null) instance = new MenuRefreshProcedure();
+                    return instance;
+                }
+            }
+ 
+            protected override void FireInvokeEvent(Dex.Argument[] args, Delegate handler)
+            {
+                InvokeEventHandler t_handler = (InvokeEventHandler)handler;
+                t_handler(this, new InvokeEventArgs(args));
+            }
+ 
+            public void Invoke()
+            {
+                Dex.Argument[] t_args = new Dex.Argument[0];
+ 
+                WrappedScript.Invoke(t_args, Dex.InvokeOptions.Default);
+            }
+ 
+            public class InvokeEventArgs : Dex.ProcedureEventArgs
+            {
+                internal InvokeEventArgs(Dex.Argument[] args) : base(args)
+                {
+                }
+            }
+ 
+            public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+        }
+    }
+}

@@ -1,0 +1,150 @@
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+    using System;
+    using Microsoft.Dexterity.Bridge;
+    
+    
+    public class AmAutoGrantsysProcedure : Microsoft.Dexterity.Bridge.ProcedureBase
+    {
+        private static AmAutoGrantsysProcedure instance;
+        
+        private AmAutoGrantsysProcedure() : 
+                base()
+        {
+        }
+        
+        /// <summary>
+        /// The Dexterity script that produced this wrapper object.
+        /// </summary>
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript
+        {
+            get
+            {
+                return this.root.Dictionary.Procedures["amAutoGrantsys"];
+            }
+        }
+        
+        /// <summary>
+        /// Returns an singleton instance of the AmAutoGrantsysProcedure procedure
+        /// </summary>
+        [CLSCompliant(false)]
+        public static AmAutoGrantsysProcedure _Instance
+        {
+            get
+            {
+                if ((instance == null))
+                {
+                    instance = new AmAutoGrantsysProcedure();
+                }
+                return instance;
+            }
+        }
+        
+        /// <summary>
+        /// Provides a method for handling specific events raised by the procedure
+        /// </summary>
+        /// <param name="args">Contains information about the script invocation including the arguments</param>
+        /// <param name="handler">The event to handler</param>
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler)
+        {
+            InvokeEventHandler h = ((InvokeEventHandler)(handler));
+            h(this, new InvokeEventArgs(args));
+        }
+        
+        /// <summary>
+        /// Invoke the procedure script with the given arguments.
+        /// </summary>
+        public void Invoke(ref Field<System.Int32> inoutParam1, FieldReadOnly<string> inParam2)
+        {
+            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
+            args[0] = this.root.PrimitiveToArgument(inoutParam1);
+            args[1] = this.root.PrimitiveToArgument(inParam2);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+            if ((inoutParam1.IsAnchored == false))
+            {
+                inoutParam1.Value = ((System.Int32)(args[0].Value));
+            }
+        }
+        
+        /// <summary>
+        /// Invoke the procedure script with the given arguments (aternate method).
+        /// </summary>
+        public void Invoke(ref System.Int32 inoutParam1, String inParam2)
+        {
+            Field<System.Int32> inoutParam1_field = ((Field<System.Int32>)(inoutParam1));
+            FieldReadOnly<string> inParam2_field = ((FieldReadOnly<string>)(inParam2));
+            Invoke(ref inoutParam1_field, inParam2_field);
+            inoutParam1 = ((System.Int32)(inoutParam1_field));
+        }
+        
+        /// <summary>
+        /// Event handler which represents procedure invoke callback method.
+        /// </summary>
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+        
+        /// <summary>
+        /// Provides data for procedure's event(s).
+        /// </summary>
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
+        {
+            private System.Int32 _inoutParam1;
+            
+            private string _inParam2;
+            
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
+                    base(args)
+            {
+                _inoutParam1 = ((System.Int32)(System.Convert.ChangeType(args[0].Value, typeof(System.Int32))));
+                _inParam2 = ((string)(System.Convert.ChangeType(args[1].Value, typeof(string))));
+            }
+            
+            /// <summary>
+            /// This is an input-output parameter. Set this property to change its value. You
+            /// can read its value at any time.
+            /// </summary>
+            public virtual System.Int32 inoutParam1
+            {
+                get
+                {
+                    return _inoutParam1;
+                }
+                set
+                {
+                    _inoutParam1 = value;
+                    _arguments[0].Value = value;
+                }
+            }
+            
+            public virtual string inParam2
+            {
+                get
+                {
+                    return _inParam2;
+                }
+            }
+        }
+        public event InvokeEventHandler InvokeBeforeOriginal
+        {
+            add
+            {
+                this.AddEventHandler(((System.Delegate)(value)), Microsoft.Dexterity.Bridge.AttachType.Before);
+            }
+            remove
+            {
+                this.RemoveEventHandler(((System.Delegate)(value)));
+            }
+        }
+        
+        public event InvokeEventHandler InvokeAfterOriginal
+        {
+            add
+            {
+                this.AddEventHandler(((System.Delegate)(value)), Microsoft.Dexterity.Bridge.AttachType.After);
+            }
+            remove
+            {
+                this.RemoveEventHandler(((System.Delegate)(value)));
+            }
+        }
+    }
+}

@@ -1,0 +1,137 @@
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+    using System;
+    using Microsoft.Dexterity.Bridge;
+    
+    
+    public class UnloadPrintpclDllProcedure : Microsoft.Dexterity.Bridge.ProcedureBase
+    {
+        private static UnloadPrintpclDllProcedure instance;
+        
+        private UnloadPrintpclDllProcedure() : 
+                base()
+        {
+        }
+        
+        /// <summary>
+        /// The Dexterity script that produced this wrapper object.
+        /// </summary>
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript
+        {
+            get
+            {
+                return this.root.Dictionary.Procedures["_Unload@printpcl.dll"];
+            }
+        }
+        
+        /// <summary>
+        /// Returns an singleton instance of the UnloadPrintpclDllProcedure procedure
+        /// </summary>
+        [CLSCompliant(false)]
+        public static UnloadPrintpclDllProcedure _Instance
+        {
+            get
+            {
+                if ((instance == null))
+                {
+                    instance = new UnloadPrintpclDllProcedure();
+                }
+                return instance;
+            }
+        }
+        
+        /// <summary>
+        /// Provides a method for handling specific events raised by the procedure
+        /// </summary>
+        /// <param name="args">Contains information about the script invocation including the arguments</param>
+        /// <param name="handler">The event to handler</param>
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler)
+        {
+            InvokeEventHandler h = ((InvokeEventHandler)(handler));
+            h(this, new InvokeEventArgs(args));
+        }
+        
+        /// <summary>
+        /// Invoke the procedure script with the given arguments.
+        /// </summary>
+        public void Invoke(ref Field<System.Int16> outParam1)
+        {
+            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
+            args[0] = this.root.PrimitiveToArgument(outParam1);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+            if ((outParam1.IsAnchored == false))
+            {
+                outParam1.Value = ((System.Int16)(args[0].Value));
+            }
+        }
+        
+        /// <summary>
+        /// Invoke the procedure script with the given arguments (aternate method).
+        /// </summary>
+        public void Invoke(out System.Int16 outParam1)
+        {
+            Field<System.Int16> outParam1_field = ((Field<System.Int16>)((System.Int16)(0)));
+            Invoke(ref outParam1_field);
+            outParam1 = ((System.Int16)(outParam1_field));
+        }
+        
+        /// <summary>
+        /// Event handler which represents procedure invoke callback method.
+        /// </summary>
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+        
+        /// <summary>
+        /// Provides data for procedure's event(s).
+        /// </summary>
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
+        {
+            private System.Int16 _outParam1;
+            
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
+                    base(args)
+            {
+                _outParam1 = ((System.Int16)(System.Convert.ChangeType(args[0].Value, typeof(System.Int16))));
+            }
+            
+            /// <summary>
+            /// This is an output parameter. Set this property to change the value returned by
+            /// procedure.
+            /// </summary>
+            public virtual System.Int16 outParam1
+            {
+                get
+                {
+                    return _outParam1;
+                }
+                set
+                {
+                    _outParam1 = value;
+                    _arguments[0].Value = value;
+                }
+            }
+        }
+        public event InvokeEventHandler InvokeBeforeOriginal
+        {
+            add
+            {
+                this.AddEventHandler(((System.Delegate)(value)), Microsoft.Dexterity.Bridge.AttachType.Before);
+            }
+            remove
+            {
+                this.RemoveEventHandler(((System.Delegate)(value)));
+            }
+        }
+        
+        public event InvokeEventHandler InvokeAfterOriginal
+        {
+            add
+            {
+                this.AddEventHandler(((System.Delegate)(value)), Microsoft.Dexterity.Bridge.AttachType.After);
+            }
+            remove
+            {
+                this.RemoveEventHandler(((System.Delegate)(value)));
+            }
+        }
+    }
+}

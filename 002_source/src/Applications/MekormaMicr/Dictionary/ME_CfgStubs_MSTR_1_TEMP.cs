@@ -1,0 +1,104 @@
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
+    
+    
+    /// <summary>
+    /// Represents the ME_CfgStubs_MSTR_1_TEMP table.
+    /// </summary>
+    public class MeCfgStubsMstr1TempTable : Microsoft.Dexterity.Bridge.TableProxy {
+        
+        private string formName;
+        
+        private static MeCfgStubsMstr1TempTable instance;
+        
+        private Microsoft.Dexterity.Bridge.Table wrappedTable;
+        
+        /// <summary>
+        /// Creates a clone of this proxy instance.
+        /// </summary>
+        public MeCfgStubsMstr1TempTable Clone() {
+            MeCfgStubsMstr1TempTable proxy = new MeCfgStubsMstr1TempTable();
+            proxy.wrappedTable = this.WrappedTable.Clone();
+            return proxy;
+        }
+        
+        /// <summary>
+        /// Creates a clone of this proxy instance using a table reference parameter.
+        /// </summary>
+        public MeCfgStubsMstr1TempTable Clone(Microsoft.Dexterity.Bridge.TableReferenceValue arg) {
+            MeCfgStubsMstr1TempTable proxy = new MeCfgStubsMstr1TempTable();
+            proxy.wrappedTable = this.WrappedTable.Clone(arg);
+            return proxy;
+        }
+        
+        internal MeCfgStubsMstr1TempTable(string formName) {
+            this.formName = formName;
+        }
+        
+        private MeCfgStubsMstr1TempTable() {
+        }
+        
+        protected override Microsoft.Dexterity.Bridge.Table WrappedTable {
+            get {
+                if ((this.wrappedTable == null)) {
+                    if ((this.formName == null)) {
+                        this.wrappedTable = Microsoft.Dexterity.Applications.MekormaMicr.Dictionary.Tables["ME_CfgStubs_MSTR_1_TEMP"];
+                    }
+                    else {
+                        this.wrappedTable = Microsoft.Dexterity.Applications.MekormaMicr.Dictionary.Forms[this.formName].Tables["ME_CfgStubs_MSTR_1_TEMP"];
+                    }
+                }
+                return this.wrappedTable;
+            }
+        }
+        
+        /// <summary>
+        /// Gets the one instance of this proxy type.
+        /// </summary>
+        [System.CLSCompliant(false)]
+        public static MeCfgStubsMstr1TempTable _Instance {
+            get {
+                if ((MeCfgStubsMstr1TempTable.instance == null)) {
+                    MeCfgStubsMstr1TempTable.instance = new MeCfgStubsMstr1TempTable();
+                }
+                return MeCfgStubsMstr1TempTable.instance;
+            }
+        }
+        
+        /// <summary>
+        /// Represents the ME_STB_REPOSITORY field.
+        /// </summary>
+        [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_STB_REPOSITORY")]
+        public Microsoft.Dexterity.Bridge.FieldReadWrite<string> MeStbRepository {
+            get {
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["ME_STB_REPOSITORY"]));
+            }
+        }
+        
+        /// <summary>
+        /// Represents the ME_UseCfgStubs field.
+        /// </summary>
+        [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_UseCfgStubs")]
+        public Microsoft.Dexterity.Bridge.FieldReadWrite<bool> MeUseCfgStubs {
+            get {
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(this.WrappedTable.Fields["ME_UseCfgStubs"]));
+            }
+        }
+        
+        /// <summary>
+        /// Represents the ME_Dummy_File_Convert_Detector field.
+        /// </summary>
+        [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Dummy_File_Convert_Detector")]
+        public Microsoft.Dexterity.Bridge.FieldReadWrite<bool> MeDummyFileConvertDetector {
+            get {
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(this.WrappedTable.Fields["ME_Dummy_File_Convert_Detector"]));
+            }
+        }
+        
+        /// <summary>
+        /// Converts this proxy instance to an Argument object.
+        /// </summary>
+        public virtual Microsoft.Dexterity.Bridge.Argument ToArgument() {
+            return this.WrappedTable.ToArgument();
+        }
+    }
+}

@@ -1,0 +1,103 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+	public class MeMbscPrintConflictExistsFunction : FunctionBase
+	{
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+		public class InvokeEventArgs : FunctionEventArgs
+		{
+			private bool _result;
+
+			internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue):base(args, returnValue)
+			{
+				this._result = (bool)Convert.ChangeType(returnValue.Value, typeof(bool));
+			}
+
+			public virtual bool result
+			{
+				get
+				{
+					return this._result;
+				}
+				set
+				{
+					this._result = value;
+					this._returnValue.Value = (bool)value;
+				}
+			}
+		}
+
+		public event InvokeEventHandler InvokeBeforeOriginal
+		{
+			add
+			{
+				this.AddEventHandler(value, AttachType.Before);
+			}
+			remove
+			{
+				this.RemoveEventHandler(value);
+			}
+		}
+
+		public event InvokeEventHandler InvokeAfterOriginal
+		{
+			add
+			{
+				this.AddEventHandler(value, AttachType.After);
+			}
+			remove
+			{
+				this.RemoveEventHandler(value);
+			}
+		}
+
+		private MeMbscPrintConflictExistsFunction()
+		{
+		}
+
+		protected override Microsoft.Dexterity.Bridge.Script WrappedScript
+		{
+			get
+			{
+				return this.root.Dictionary.Functions["ME_MBSC_PrintConflictExists"];
+			}
+		}
+
+		private static MeMbscPrintConflictExistsFunction instance = null;
+		[CLSCompliant(false)]
+		public static MeMbscPrintConflictExistsFunction _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = new MeMbscPrintConflictExistsFunction();
+				}
+				return instance;
+			}
+		}
+
+		protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue, 
+			Delegate handler)
+		{
+			InvokeEventHandler eventHandler = (InvokeEventHandler)handler;
+			eventHandler(this, new InvokeEventArgs(args, returnValue));
+		}
+
+		public bool Invoke()
+		{
+			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
+			Field<bool> returnValue = false;
+			args[0] = root.PrimitiveToArgument(returnValue);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+			if(!returnValue.IsAnchored)
+			{
+				returnValue.Value = (bool)args[0].Value;
+			}
+			return returnValue;
+		}
+	}
+}

@@ -1,0 +1,99 @@
+using System;
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+    
+
+    public class HandleMicrEndPayablesVoucherProcedure : Microsoft.Dexterity.Bridge.ProcedureBase
+    {
+        private HandleMicrEndPayablesVoucherProcedure() : base()
+        {
+        }
+
+
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript
+        {
+            get
+            {
+                return root.Dictionary.Procedures["Handle_MICR_EndPayablesVoucher"];
+            }
+        }
+
+        private static HandleMicrEndPayablesVoucherProcedure instance;
+
+        [CLSCompliant(false)]
+
+        public static HandleMicrEndPayablesVoucherProcedure _Instance
+        {
+            get
+            {
+                if (instance == null) instance = new HandleMicrEndPayablesVoucherProcedure();
+                return instance;
+            }
+        }
+
+        public event InvokeEventHandler InvokeBeforeOriginal
+        {
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
+            remove { RemoveEventHandler(value); }
+        }
+        public event InvokeEventHandler InvokeAfterOriginal
+        {
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
+            remove { RemoveEventHandler(value); }
+        }
+
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler)
+        {
+            InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+            typedHandler(this, new InvokeEventArgs(args));
+        }
+
+        public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam3, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam4)
+        {
+            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[4];
+            args[0] = root.PrimitiveToArgument<string>(inParam1);
+            args[1] = root.PrimitiveToArgument<string>(inParam2);
+            args[2] = root.PrimitiveToArgument<string>(inParam3);
+            args[3] = root.PrimitiveToArgument<string>(inParam4);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+        }
+
+
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
+        {
+            private string _inParam1;
+            private string _inParam2;
+            private string _inParam3;
+            private string _inParam4;
+
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : base(args)
+            {
+                _inParam1 = (string)Convert.ChangeType(args[0].Value, typeof(string), System.Globalization.CultureInfo.CurrentCulture);
+                _inParam2 = (string)Convert.ChangeType(args[1].Value, typeof(string), System.Globalization.CultureInfo.CurrentCulture);
+                _inParam3 = (string)Convert.ChangeType(args[2].Value, typeof(string), System.Globalization.CultureInfo.CurrentCulture);
+                _inParam4 = (string)Convert.ChangeType(args[3].Value, typeof(string), System.Globalization.CultureInfo.CurrentCulture);
+            }
+
+            public virtual string inParam1
+            {
+                get { return _inParam1; }
+            }
+            public virtual string inParam2
+            {
+                get { return _inParam2; }
+            }
+            public virtual string inParam3
+            {
+                get { return _inParam3; }
+            }
+            public virtual string inParam4
+            {
+                get { return _inParam4; }
+            }
+        }
+
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    }
+
+
+}

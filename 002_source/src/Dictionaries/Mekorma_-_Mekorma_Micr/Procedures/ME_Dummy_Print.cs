@@ -1,0 +1,66 @@
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
+    using System;
+    using Microsoft.Dexterity.Bridge;
+    
+    
+    public class MeDummyPrintProcedure : ProcedureBase {
+        
+        private static MeDummyPrintProcedure instance;
+        
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                this.AddEventHandler(value, AttachType.Before);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                this.AddEventHandler(value, AttachType.After);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        private MeDummyPrintProcedure() {
+        }
+        
+        protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                return this.root.Dictionary.Procedures["ME_Dummy_Print"];
+            }
+        }
+        
+        [global::System.CLSCompliant(false)]
+        public static MeDummyPrintProcedure _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new MeDummyPrintProcedure();
+                }
+                return instance;
+            }
+        }
+        
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+            InvokeEventHandler realHandler = ((InvokeEventHandler)(handler));
+            realHandler(this, new InvokeEventArgs(args));
+        }
+        
+        public void Invoke() {
+            Argument[] args = new Argument[0];
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
+        }
+        
+        public class InvokeEventArgs : ProcedureEventArgs {
+            
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
+                    base(args) {
+            }
+        }
+        
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    }
+}

@@ -1,0 +1,140 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
+
+	public class MeCfgStubsPayablesCheckbookSetup3TempTable : TableProxy {
+		public MeCfgStubsPayablesCheckbookSetup3TempTable Clone() {
+			MeCfgStubsPayablesCheckbookSetup3TempTable clone = new MeCfgStubsPayablesCheckbookSetup3TempTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
+		}
+
+		public MeCfgStubsPayablesCheckbookSetup3TempTable Clone(TableReferenceValue arg) {
+			MeCfgStubsPayablesCheckbookSetup3TempTable clone = new MeCfgStubsPayablesCheckbookSetup3TempTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
+		}
+
+		internal MeCfgStubsPayablesCheckbookSetup3TempTable(string formName) : base() {
+			this.formName = formName;
+		}
+
+		private MeCfgStubsPayablesCheckbookSetup3TempTable() : base() { }
+
+		protected override Table WrappedTable {
+			get {
+				if (wrappedTable == null) {
+					if(formName == null) {
+					wrappedTable = root.Dictionary.Tables["ME_CfgStubs_Payables_Checkbook_SETUP_3_TEMP"];
+					} else {
+					wrappedTable = root.Dictionary.Forms[formName].Tables["ME_CfgStubs_Payables_Checkbook_SETUP_3_TEMP"];
+					}
+				}
+
+				return wrappedTable;
+			}
+		}
+
+		private string formName;
+		[CLSCompliant(false)]
+		public static MeCfgStubsPayablesCheckbookSetup3TempTable _Instance {
+			get {
+				if (instance == null)
+					instance = new MeCfgStubsPayablesCheckbookSetup3TempTable();
+
+				return instance;
+			}
+		}
+		private static MeCfgStubsPayablesCheckbookSetup3TempTable instance;
+		private Table wrappedTable;
+
+
+		/// <summary>
+		/// This is moved to the currency code
+		/// Original Name: ME_NonNegotiableWord; Type: STRING
+		/// </summary>
+		[OriginalNameAttribute("ME_NonNegotiableWord")]
+		public FieldReadWrite<String> MeNonNegotiableWord {
+			get {
+				return (FieldReadWrite<String>)WrappedTable.Fields["ME_NonNegotiableWord"];
+			}
+		}
+
+
+		/// <summary>
+		/// Original Name: ME_Test_Check_Currency_Amount; Type: MONEY
+		/// </summary>
+		[OriginalNameAttribute("ME_Test_Check_Currency_Amount")]
+		public FieldReadWrite<Decimal> MeTestCheckCurrencyAmount {
+			get {
+				return (FieldReadWrite<Decimal>)WrappedTable.Fields["ME_Test_Check_Currency_Amount"];
+			}
+		}
+
+
+		/// <summary>
+		/// Original Name: ME_Num_Multi_Lines_On_Test_Check; Type: INT16
+		/// </summary>
+		[OriginalNameAttribute("ME_Num_Multi_Lines_On_Test_Check")]
+		public FieldReadWrite<Int16> MeNumMultiLinesOnTestCheck {
+			get {
+				return (FieldReadWrite<Int16>)WrappedTable.Fields["ME_Num_Multi_Lines_On_Test_Check"];
+			}
+		}
+
+
+		/// <summary>
+		/// The check stub .stb file for the stub layout.
+		///   
+		///   We defaulted these to the same format as the printcheckstubs for the name and created a SmartList Adapter.
+		/// Original Name: ME_Check_STB_File_OLD; Type: STRING
+		/// </summary>
+		[OriginalNameAttribute("ME_Check_STB_File_OLD")]
+		public FieldReadWrite<String> MeCheckStbFileOld {
+			get {
+				return (FieldReadWrite<String>)WrappedTable.Fields["ME_Check_STB_File_OLD"];
+			}
+		}
+
+
+		/// <summary>
+		/// Overflow stub .stb file for the multiple invoice layout (or the second stub for two accross stubs)
+		/// Original Name: ME_Overflow_STB_File_OLD; Type: STRING
+		/// </summary>
+		[OriginalNameAttribute("ME_Overflow_STB_File_OLD")]
+		public FieldReadWrite<String> MeOverflowStbFileOld {
+			get {
+				return (FieldReadWrite<String>)WrappedTable.Fields["ME_Overflow_STB_File_OLD"];
+			}
+		}
+
+
+		/// <summary>
+		/// The Checkbook. 
+		/// Original Name: CM_Account_Table.CHEKBKID; Type: STRING
+		/// </summary>
+		[OriginalNameAttribute("Checkbook ID")]
+		public FieldReadWrite<String> CheckbookId {
+			get {
+				return (FieldReadWrite<String>)WrappedTable.Fields["Checkbook ID"];
+			}
+		}
+
+
+		/// <summary>
+		/// Original Name: ME_Dummy_File_Convert_Detector; Type: BOOLEAN
+		/// </summary>
+		[OriginalNameAttribute("ME_Dummy_File_Convert_Detector")]
+		public FieldReadWrite<Boolean> MeDummyFileConvertDetector {
+			get {
+				return (FieldReadWrite<Boolean>)WrappedTable.Fields["ME_Dummy_File_Convert_Detector"];
+			}
+		}
+
+
+		public virtual Argument ToArgument() {
+			return WrappedTable.ToArgument();
+		}
+	}
+}

@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Dexterity.Applications;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+	/// <summary>
+	/// Represents the ME_Match_STB_Fields_To_Types procedure.
+	/// </summary>
+	public class MeMatchStbFieldsToTypesProcedure  : ProcedureBase
+	{
+		/// <summary>The callback for the InvokeBeforeOriginal and InvokeAfterOriginal events of ME_Match_STB_Fields_To_Types.</summary>
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+		/// <summary>Provides data for the ME_Match_STB_Fields_To_Types.InvokeBeforeOriginal and ME_Match_STB_Fields_To_Types.InvokeAfterOriginal events.</summary>
+		public class InvokeEventArgs : ProcedureEventArgs
+	    {
+			string _inParam1;
+
+			string _inParam2;
+
+			MeStbFieldsTempTable _inoutParam3;
+
+			#pragma warning disable 1591
+			internal InvokeEventArgs(Argument[] args) : base(args)
+			{
+				_inParam1 = (string)Convert.ChangeType(args[0].Value, typeof(string));
+				_inParam2 = (string)Convert.ChangeType(args[1].Value, typeof(string));
+				_inoutParam3 = (MeStbFieldsTempTable) MeStbFieldsTempTable._Instance.Clone((TableReferenceValue) args[2].Value);
+			}
+			#pragma warning restore 1591
+
+			/// <summary>Gets the inParam1 parameter for ME_Match_STB_Fields_To_Types.InvokeBeforeOriginal and ME_Match_STB_Fields_To_Types.InvokeAfterOriginal events.</summary>
+			public virtual string inParam1 { get { return _inParam1; } }
+
+			/// <summary>Gets the inParam2 parameter for ME_Match_STB_Fields_To_Types.InvokeBeforeOriginal and ME_Match_STB_Fields_To_Types.InvokeAfterOriginal events.</summary>
+			public virtual string inParam2 { get { return _inParam2; } }
+
+			/// <summary>Gets the inoutParam3 parameter for ME_Match_STB_Fields_To_Types.InvokeBeforeOriginal and ME_Match_STB_Fields_To_Types.InvokeAfterOriginal events.</summary>
+			public virtual MeStbFieldsTempTable inoutParam3 { get { return _inoutParam3; } }
+		}
+
+		/// <summary>Occurs immediately before the original ME_Match_STB_Fields_To_Types code has been executed.</summary>
+		public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
+
+		/// <summary>Occurs immediately after the original ME_Match_STB_Fields_To_Types code has been executed.</summary>
+		public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
+
+		private static MeMatchStbFieldsToTypesProcedure instance = null;
+		private MeMatchStbFieldsToTypesProcedure()
+		{ }
+
+		/// <summary>Gets the underlying Script instance for ME_Match_STB_Fields_To_Types.</summary>
+		protected override Script WrappedScript
+		{
+			get { return root.Dictionary.Procedures["ME_Match_STB_Fields_To_Types"]; }
+		}
+
+		/// <summary>
+		/// Use this property to access the singleton instance for ME_Match_STB_Fields_To_Types.
+		/// </summary>
+		[CLSCompliant(false)]
+		public static MeMatchStbFieldsToTypesProcedure _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = new MeMatchStbFieldsToTypesProcedure();
+				}
+				return instance;
+			}
+		}
+
+		/// <summary>Invokes user event handlers.</summary>
+		/// <param name="args">Contains the parameters with which ME_Match_STB_Fields_To_Types was invoked.</param>
+		/// <param name="handler">This parameter is only used internally.</param>
+		protected override void FireInvokeEvent(Argument[] args, Delegate handler)
+		{
+			InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+			typedHandler(this, new InvokeEventArgs(args));
+		}
+
+		/// <summary>Invokes the wrapped ME_Match_STB_Fields_To_Types script.</summary>
+		/// <param name="inParam1">Corresponds to the inParam1 parameter.</param>
+		/// <param name="inParam2">Corresponds to the inParam2 parameter.</param>
+		/// <param name="inoutParam3">Corresponds to the inoutParam3 parameter.</param>
+		public void Invoke(FieldReadOnly<string> @inParam1, FieldReadOnly<string> @inParam2, MeStbFieldsTempTable @inoutParam3)
+		{
+			Argument[] argArray = new Argument[3];
+			argArray[0] = root.PrimitiveToArgument(@inParam1);
+			argArray[1] = root.PrimitiveToArgument(@inParam2);
+			argArray[2] = @inoutParam3.ToArgument();
+			WrappedScript.Invoke(argArray);
+		}
+	}
+}

@@ -1,0 +1,45 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+    public partial class MicrForm
+    {
+        public partial class ConvertConfigStubsPayableCheckbookSetup2Procedure : ProcedureBase
+        {
+            public void Invoke(short inParam1, string inParam2, ref Int32 inoutParam3, ref short inoutParam4)
+            {
+                FieldReadOnly<short> inParam1Local = inParam1;
+                FieldReadOnly<string> inParam2Local = inParam2;
+                Field<int> inoutParam3Local = inoutParam3;
+                Field<short> inoutParam4Local = inoutParam4;
+                this.Invoke(inParam1Local, inParam2Local, ref inoutParam3Local, ref inoutParam4Local);
+                inoutParam3 = inoutParam3Local;
+                inoutParam4 = inoutParam4Local;
+            }
+
+            public class InvokeEventArgs : ProcedureEventArgs
+            {
+                private short _inParam1;
+                private string _inParam2;
+                private Int32 _inoutParam3;
+                private short _inoutParam4;
+
+                internal InvokeEventArgs(Argument[] args) : base(args)
+                {
+                    _inParam1 = (short)Convert.ChangeType(args[0].Value, typeof(short));
+                    _inParam2 = (string)Convert.ChangeType(args[1].Value, typeof(string));
+                    _inoutParam3 = (int)Convert.ChangeType(args[2].Value, typeof(Int32));
+                    _inoutParam4 = (short)Convert.ChangeType(args[3].Value, typeof(short));
+                }
+
+                public virtual short inParam1 { get { return _inParam1; } }
+                public virtual string inParam2 { get { return _inParam2; } }
+                public virtual Int32 inoutParam3 { get { return _inoutParam3; } set { _inoutParam3 = value; _arguments[2].Value = value; } }
+                public virtual short inoutParam4 { get { return _inoutParam4; } set { _inoutParam4 = value; _arguments[3].Value = value; } }
+            }
+
+            public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+        }
+    }
+}

@@ -1,0 +1,134 @@
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using Microsoft.Dexterity.Bridge;
+
+    public class HasBaseFunctionFunction : FunctionBase
+    {
+        // Fields
+        private static HasBaseFunctionFunction instance;
+
+        // Events
+        public event InvokeEventHandler InvokeBeforeOriginal
+        {
+            add
+            {
+                base.AddEventHandler(value, AttachType.BeforeOriginal);
+            }
+            remove
+            {
+                base.RemoveEventHandler(value);
+            }
+        }
+
+        public event InvokeEventHandler InvokeAfterOriginal
+        {
+            add
+            {
+                base.AddEventHandler(value, AttachType.AfterOriginal);
+            }
+            remove
+            {
+                base.RemoveEventHandler(value);
+            }
+        }
+
+        // Methods
+        private HasBaseFunctionFunction()
+        {
+        }
+
+        protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
+        {
+            InvokeEventHandler handler2 = (InvokeEventHandler)handler;
+            handler2(this, new InvokeEventArgs(args, returnValue));
+        }
+
+        public bool Invoke(FieldReadOnly<short> inParam1, FieldReadOnly<string> inParam2)
+        {
+            Argument[] args = new Argument[3];
+            Field<bool> defaultValue = false;
+            args[0] = base.root.PrimitiveToArgument<bool>(defaultValue);
+            args[1] = base.root.PrimitiveToArgument<short>(inParam1);
+            args[2] = base.root.PrimitiveToArgument<string>(inParam2);
+            this.WrappedScript.Invoke(args);
+            if (!defaultValue.IsAnchored)
+            {
+                defaultValue.Value = (bool)args[0].Value;
+            }
+            return defaultValue;
+        }
+
+        // Properties
+        [CLSCompliant(false)]
+        public static HasBaseFunctionFunction _Instance
+        {
+            get
+            {
+                if (instance == null)
+                {
+                    instance = new HasBaseFunctionFunction();
+                }
+                return instance;
+            }
+        }
+
+        protected override Script WrappedScript
+        {
+            get
+            {
+                return base.root.Dictionary.Functions["Has_BaseFunction"];
+            }
+        }
+
+        // Nested Types
+        public class InvokeEventArgs : FunctionEventArgs
+        {
+            // Fields
+            private bool _result;
+            private short _inParam1;
+            private string _inParam2;
+
+            // Methods
+            internal InvokeEventArgs(Argument[] args, Argument returnValue) : base(args, returnValue)
+            {
+                this._result = (bool)Convert.ChangeType(returnValue.Value, typeof(bool));
+                this._inParam1 = (short)Convert.ChangeType(args[0].Value, typeof(short));
+                this._inParam2 = (string)Convert.ChangeType(args[1].Value, typeof(string));
+            }
+
+            // Properties
+            public virtual bool result
+            {
+                get
+                {
+                    return this._result;
+                }
+                set
+                {
+                    this._result = value;
+                    base._returnValue.Value = value;
+                }
+            }
+
+            public virtual short inParam1
+            {
+                get
+                {
+                    return this._inParam1;
+                }
+            }
+
+            public virtual string inParam2
+            {
+                get
+                {
+                    return this._inParam2;
+                }
+            }
+        }
+
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    }
+}

@@ -1,0 +1,87 @@
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using Microsoft.Dexterity.Bridge;
+
+    public class TriggerPmPrintComputerChecksMemDecentralizedChgProcedure : ProcedureBase
+    {
+        // Fields
+        private static TriggerPmPrintComputerChecksMemDecentralizedChgProcedure instance;
+
+        // Events
+        public event InvokeEventHandler InvokeBeforeOriginal
+        {
+            add
+            {
+                base.AddEventHandler(value, AttachType.BeforeOriginal);
+            }
+            remove
+            {
+                base.RemoveEventHandler(value);
+            }
+        }
+
+        public event InvokeEventHandler InvokeAfterOriginal
+        {
+            add
+            {
+                base.AddEventHandler(value, AttachType.AfterOriginal);
+            }
+            remove
+            {
+                base.RemoveEventHandler(value);
+            }
+        }
+
+        // Methods
+        private TriggerPmPrintComputerChecksMemDecentralizedChgProcedure()
+        {
+        }
+
+        protected override void FireInvokeEvent(Argument[] args, Delegate handler)
+        {
+            InvokeEventHandler handler2 = (InvokeEventHandler)handler;
+            handler2(this, new InvokeEventArgs(args));
+        }
+
+        public void Invoke()
+        {
+            Argument[] args = new Argument[0];
+            this.WrappedScript.Invoke(args);
+        }
+
+        // Properties
+        [CLSCompliant(false)]
+        public static TriggerPmPrintComputerChecksMemDecentralizedChgProcedure _Instance
+        {
+            get
+            {
+                if (instance == null)
+                {
+                    instance = new TriggerPmPrintComputerChecksMemDecentralizedChgProcedure();
+                }
+                return instance;
+            }
+        }
+
+        protected override Script WrappedScript
+        {
+            get
+            {
+                return base.root.Dictionary.Procedures["TRIGGER_PM_Print_Computer_Checks_MEM_Decentralized_CHG"];
+            }
+        }
+
+        // Nested Types
+        public class InvokeEventArgs : ProcedureEventArgs
+        {
+            // Methods
+            internal InvokeEventArgs(Argument[] args) : base(args)
+            {
+            }
+        }
+
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    }
+}

@@ -1,0 +1,64 @@
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
+	//#####################################################################
+	//## AssignTableRef_ME_ThresholdApprovalList procedure.
+	//#####################################################################
+	public class AssignTableRefMeThresholdApprovalListProcedure : global::Microsoft.Dexterity.Bridge.ProcedureBase
+	{
+		private static AssignTableRefMeThresholdApprovalListProcedure instance;
+		private AssignTableRefMeThresholdApprovalListProcedure() : base() {}
+
+		protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript
+		{
+			get {
+				return global::Microsoft.Dexterity.Applications.MekormaMicrDictionary.MekormaMicrDictionaryClass.root.Dictionary.Procedures["AssignTableRef_ME_ThresholdApprovalList"];
+			}
+		}
+
+		[global::System.CLSCompliant(false)]
+		public static AssignTableRefMeThresholdApprovalListProcedure _Instance
+		{
+			get {
+				if (instance == null) {
+					instance = new AssignTableRefMeThresholdApprovalListProcedure();
+				}
+				return instance;
+			}
+		}
+
+		//##############################################################
+		//## Event class for Invoke.
+		//##############################################################
+		public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs
+		{
+			internal InvokeEventArgs(global::Microsoft.Dexterity.Bridge.Argument[] args) : base(args)
+			{
+			}
+			
+		};
+
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+		public event InvokeEventHandler InvokeBeforeOriginal {
+			add { this.AddEventHandler((global::System.Delegate)value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
+			remove { this.RemoveEventHandler((global::System.Delegate)value); }
+		}
+		public event InvokeEventHandler InvokeAfterOriginal {
+			add { this.AddEventHandler((global::System.Delegate)value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
+			remove { this.RemoveEventHandler((global::System.Delegate)value); }
+		}
+		protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, global::System.Delegate handler)
+		{
+			InvokeEventHandler h = (InvokeEventHandler)handler;
+			h(this, new InvokeEventArgs(args));
+		}
+		
+		//##############################################################
+		//## Public method Invoke
+		//##############################################################
+		public void Invoke()
+		{
+			global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[0];
+			WrappedScript.Invoke(args);
+		}
+		
+	}
+}

@@ -1,0 +1,77 @@
+using Microsoft.Dexterity.Bridge;
+
+// ReSharper disable CheckNamespace
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+	public class MeCreateLabelsFormatFieldsProcedure : Microsoft.Dexterity.Bridge.ProcedureBase
+	{
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+		public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
+		{
+			private short _inParam1;
+
+			internal InvokeEventArgs(Argument[] args) : base(args)
+			{
+				_inParam1 = (System.Int16)(System.Convert.ChangeType(args[0].Value, typeof(System.Int16)));
+			}
+
+			public virtual System.Int16 inParam1
+			{
+				get { return _inParam1; }
+			}
+		}
+
+		public event InvokeEventHandler InvokeBeforeOriginal
+		{
+			add { AddEventHandler(value, AttachType.Before); }
+			remove { RemoveEventHandler(value); }
+		}
+
+		public event InvokeEventHandler InvokeAfterOriginal
+		{
+			add { AddEventHandler(value, AttachType.After); }
+			remove { RemoveEventHandler(value); }
+		}
+
+		private static MeCreateLabelsFormatFieldsProcedure instance;
+
+		[System.CLSCompliant(false)]
+		public static Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeCreateLabelsFormatFieldsProcedure _Instance
+		{
+			get
+			{
+				if (instance == (object)null)
+				{
+						instance = new Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeCreateLabelsFormatFieldsProcedure();
+				}
+				return instance;
+			}
+		}
+
+		private MeCreateLabelsFormatFieldsProcedure()
+		{
+		}
+
+		protected override Microsoft.Dexterity.Bridge.Script WrappedScript
+		{
+			get
+			{
+				return ProcedureBase.root.Dictionary.Procedures["ME_Create_Labels_Format_Fields"];
+			}
+		}
+
+		protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler)
+		{
+			InvokeEventHandler callback = (InvokeEventHandler)handler;
+			callback(this, new InvokeEventArgs(args));
+		}
+
+		public void Invoke(FieldReadOnly<System.Int16> inParam1)
+		{
+			Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
+			args[0] = root.PrimitiveToArgument(inParam1);
+			WrappedScript.Invoke(args, InvokeOptions.None);
+		}
+	}
+}

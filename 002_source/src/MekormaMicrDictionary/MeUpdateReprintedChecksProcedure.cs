@@ -1,0 +1,43 @@
+using Microsoft.Dexterity.Bridge;
+using System;
+using System.Collections.Generic;
+
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+    public class MeUpdateReprintedChecksProcedure : ProcedureBase
+    {
+        private static MeUpdateReprintedChecksProcedure instance;
+        private MeUpdateReprintedChecksProcedure() {}
+        protected override Script WrappedScript {get {return root.Dictionary.Procedures["ME_Update_Reprinted_Checks"];}}
+        [System.CLSCompliant(false)]
+        public static MeUpdateReprintedChecksProcedure _Instance
+        {
+            get
+            {
+                if (instance == null)
+                {
+                    instance = new MeUpdateReprintedChecksProcedure();
+                }
+                return instance;
+            }
+        }
+        public class InvokeEventArgs : ProcedureEventArgs
+        {
+            internal InvokeEventArgs(Argument[] args) : base(args)
+            {}
+        }
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+        public event InvokeEventHandler InvokeBeforeOriginal {add {AddEventHandler(value, AttachType.BeforeOriginal);} remove { RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeAfterOriginal {add {AddEventHandler(value, AttachType.AfterOriginal);} remove { RemoveEventHandler(value); } }
+        protected override void FireInvokeEvent(Argument[] args, Delegate handler)
+        {
+            InvokeEventHandler eventHandler = (InvokeEventHandler)handler;
+            eventHandler(this, new InvokeEventArgs(args));
+        }
+        public void Invoke()
+        {
+            Argument[] _args = new Argument[0];
+            WrappedScript.Invoke(_args, InvokeOptions.Default);
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
+    public partial class MeUserSignatureApprovedCheckbookTable : TableProxy {
+        /// <summary>
+        /// Returns a full, standalone copy of this collection object and all associated child records.
+        /// </summary>
+        /// <returns>A copy of this collection object and all associated child records</returns>
+        public MeUserSignatureApprovedCheckbookTable Clone() {
+            MeUserSignatureApprovedCheckbookTable result = new MeUserSignatureApprovedCheckbookTable();
+            result.wrappedTable = this.WrappedTable.Clone();
+            return result;
+        }
+
+        /// <summary>
+        /// Refreshes a collection object from the database and returns a full, standalone copy of this collection object and all associated child records.
+        /// </summary>
+        /// <param name="arg">Key information for the collection</param>
+        /// <returns>A copy of this collection object and all associated child records</returns>
+        public MeUserSignatureApprovedCheckbookTable Clone(TableReferenceValue arg) {
+            MeUserSignatureApprovedCheckbookTable result = new MeUserSignatureApprovedCheckbookTable();
+            result.wrappedTable = this.WrappedTable.Clone(arg);
+            return result;
+        }
+
+        private string formName;
+
+        /// <summary>
+        /// Constructor that binds the proxy class to a dictionary form table
+        /// </summary>
+        /// <param name="formName">Dictionary form name</param>
+        internal MeUserSignatureApprovedCheckbookTable(string formName) {
+            this.formName = formName;
+        }
+        
+        /// <summary>
+        /// Constructor that binds the proxy class to a dictionary script table
+        /// </summary>
+        private MeUserSignatureApprovedCheckbookTable() {
+        }
+    }
+}

@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+    // Procedure - TORRADOR_UPR_RetrievePayments
+    public class TorradorUprRetrievePaymentsProcedure : ProcedureBase
+    {
+        private static TorradorUprRetrievePaymentsProcedure instance;
+
+        public class InvokeEventArgs : ProcedureEventArgs
+        {
+
+            internal InvokeEventArgs(Argument[] args) : base(args)
+            {}
+        }
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+        #region Additional Constructors
+
+        private TorradorUprRetrievePaymentsProcedure()
+        {}
+
+        #endregion
+
+        protected override Script WrappedScript
+        {
+            get
+            {
+                return root.Dictionary.Procedures["TORRADOR_UPR_RetrievePayments"];
+            }
+        }
+
+        [CLSCompliant(false)]
+        public static TorradorUprRetrievePaymentsProcedure _Instance
+        {
+            get
+            {
+                if (instance == null)
+                {
+                    instance = new TorradorUprRetrievePaymentsProcedure();
+                }
+                return instance;
+            }
+        }
+
+        protected override void FireInvokeEvent(Argument[] args, Delegate handler)
+        {
+            InvokeEventHandler castHandler = ((InvokeEventHandler)(handler));
+            castHandler(this, new InvokeEventArgs(args));
+        }
+
+        public event InvokeEventHandler InvokeBeforeOriginal
+        {
+            add
+            {
+                AddEventHandler(value, AttachType.AttachBefore);
+            }
+            remove
+            {
+                RemoveEventHandler(value);
+            }
+        }
+
+        public event InvokeEventHandler InvokeAfterOriginal
+        {
+            add
+            {
+                AddEventHandler(value, AttachType.AttachAfter);
+            }
+            remove
+            {
+                RemoveEventHandler(value);
+            }
+        }
+
+        public void Invoke()
+        {
+            Argument[] args = new Argument[0];
+
+            WrappedScript.Invoke(args, InvokeOptions.None);
+        }
+    }
+}

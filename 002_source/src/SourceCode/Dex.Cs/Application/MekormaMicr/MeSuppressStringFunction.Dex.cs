@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Dexterity.Bridge;
+using System.Runtime.CompilerServices;
+using System.Security.Cryptography;
+using Microsoft.Dexterity.Applications.MekormaMicrDictionary;
+                
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+    public class MeSuppressStringFunction : FunctionBase
+    {
+        private static MeSuppressStringFunction instance;
+        public event InvokeEventHandler InvokeBeforeOriginal
+        {
+            add { AddEventHandler(value, AttachType.Before); }
+            remove { RemoveEventHandler(value); }
+        }
+        public event InvokeEventHandler InvokeAfterOriginal
+        {
+            add { AddEventHandler(value, AttachType.After); }
+            remove { RemoveEventHandler(value); }
+        }
+
+        private MeSuppressStringFunction() { }
+
+        protected override Script WrappedScript
+        {
+            get { return root.Dictionary.Functions["ME_Suppress_String"]; }
+        }
+
+        [CLSCompliant(false)]
+        public static MeSuppressStringFunction _Instance
+        {
+            get
+            {
+                if (instance == null)
+                {
+                    instance = new MeSuppressStringFunction();
+                }
+                return instance;
+            }
+        }
+
+        protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
+        {
+            InvokeEventHandler eventHandler = (InvokeEventHandler) handler;
+            eventHandler(this, new InvokeEventArgs(args, returnValue));
+        }
+
+        public string Invoke(FieldReadOnly<string> inParam1,FieldReadOnly<string> inParam2,FieldReadOnly<short> inParam3)
+        {
+            Argument[] invokeArgs = new Argument[4];
+            Field<string> result = (string)null;
+            invokeArgs[0] = root.PrimitiveToArgument<string>(result);
+            invokeArgs[1] = root.PrimitiveToArgument<string>(inParam1);
+            invokeArgs[2] = root.PrimitiveToArgument<string>(inParam2);
+            invokeArgs[3] = root.PrimitiveToArgument<short>(inParam3);
+            WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
+            if (!result.IsAnchored)
+            {
+                result.Value = (string) invokeArgs[0].Value;
+            }
+            return result;
+        }
+
+        public class InvokeEventArgs:FunctionEventArgs
+        {
+            private string _result;
+            private string _inParam1;
+            private string _inParam2;
+            private short _inParam3;
+
+            internal InvokeEventArgs(Argument[] args, Argument returnValue): base(args, returnValue)
+            {
+                _result = (string) Convert.ChangeType(returnValue.Value, typeof(string));
+                _inParam1 = (string) Convert.ChangeType(args[0].Value, typeof(string));
+                _inParam2 = (string) Convert.ChangeType(args[1].Value, typeof(string));
+                _inParam3 = (short) Convert.ChangeType(args[2].Value, typeof(short));
+            }
+
+            public virtual string result
+            {
+                get { return _result; }
+                set
+                {
+                    _result = value;
+                    _returnValue.Value = value;
+                }
+            }
+            public virtual string inParam1
+            {
+                get { return _inParam1; }
+            }
+
+            public virtual string inParam2
+            {
+                get { return _inParam2; }
+            }
+            public virtual short inParam3
+            {
+                get { return _inParam3; }
+            }
+        }
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    }
+}

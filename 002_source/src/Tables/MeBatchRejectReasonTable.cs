@@ -1,0 +1,128 @@
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+	using System;
+	using System.Collections.Generic;
+	
+
+	public class MeBatchRejectReasonTable : Microsoft.Dexterity.Bridge.TableProxy 
+	{
+		private string formName;
+		private static MeBatchRejectReasonTable instance;
+		
+		private Microsoft.Dexterity.Bridge.Table wrappedTable;
+		
+		public MeBatchRejectReasonTable Clone()
+		{
+			MeBatchRejectReasonTable cinstance=new MeBatchRejectReasonTable();
+			cinstance.wrappedTable = this.WrappedTable.Clone();
+			return cinstance;
+		}
+		
+		public MeBatchRejectReasonTable Clone(Microsoft.Dexterity.Bridge.TableReferenceValue arg)
+		{
+			MeBatchRejectReasonTable cinstance=new MeBatchRejectReasonTable();
+			cinstance.wrappedTable = this.WrappedTable.Clone(arg);
+			return cinstance;
+		}
+
+		internal MeBatchRejectReasonTable(string formName)
+		{
+			this.formName = formName;
+		}
+
+		private MeBatchRejectReasonTable()
+		{
+		}
+
+		protected override Microsoft.Dexterity.Bridge.Table WrappedTable
+		{
+			get 
+			{
+				if (this.wrappedTable == null)
+				{
+					if (this.formName == null)
+					{
+						this.wrappedTable = root.Dictionary.Tables["ME_BatchRejectReason"];
+					}
+					else
+					{
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_BatchRejectReason"];
+					}
+				}
+				return this.wrappedTable;
+			}
+		}
+
+		[CLSCompliant(false)]
+		public static MeBatchRejectReasonTable _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = new MeBatchRejectReasonTable();
+				}
+				return instance;
+			}
+		}
+
+		[Microsoft.Dexterity.Bridge.OriginalName("Batch Number")]
+		public Microsoft.Dexterity.Bridge.FieldReadWrite<string> BatchNumber
+		{ 
+			get { return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)this.WrappedTable.Fields["Batch Number"]; }
+		}
+
+		[Microsoft.Dexterity.Bridge.OriginalName("Batch Source")]
+		public Microsoft.Dexterity.Bridge.FieldReadWrite<string> BatchSource
+		{ 
+			get { return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)this.WrappedTable.Fields["Batch Source"]; }
+		}
+
+		[Microsoft.Dexterity.Bridge.OriginalName("ME_OrigBatchNumber")]
+		public Microsoft.Dexterity.Bridge.FieldReadWrite<string> MeOrigBatchNumber
+		{ 
+			get { return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)this.WrappedTable.Fields["ME_OrigBatchNumber"]; }
+		}
+
+		[Microsoft.Dexterity.Bridge.OriginalName("Vendor ID")]
+		public Microsoft.Dexterity.Bridge.FieldReadWrite<string> VendorId
+		{ 
+			get { return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)this.WrappedTable.Fields["Vendor ID"]; }
+		}
+
+		[Microsoft.Dexterity.Bridge.OriginalName("Vendor Name")]
+		public Microsoft.Dexterity.Bridge.FieldReadWrite<string> VendorName
+		{ 
+			get { return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)this.WrappedTable.Fields["Vendor Name"]; }
+		}
+
+		[Microsoft.Dexterity.Bridge.OriginalName("Payment Number")]
+		public Microsoft.Dexterity.Bridge.FieldReadWrite<string> PaymentNumber
+		{ 
+			get { return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)this.WrappedTable.Fields["Payment Number"]; }
+		}
+
+		[Microsoft.Dexterity.Bridge.OriginalName("Number Of TRX")]
+		public Microsoft.Dexterity.Bridge.FieldReadWrite<int> NumberOfTrx
+		{ 
+			get { return (Microsoft.Dexterity.Bridge.FieldReadWrite<int>)this.WrappedTable.Fields["Number Of TRX"]; }
+		}
+
+		[Microsoft.Dexterity.Bridge.OriginalName("Total Amount Paid")]
+		public Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> TotalAmountPaid
+		{ 
+			get { return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)this.WrappedTable.Fields["Total Amount Paid"]; }
+		}
+
+		[Microsoft.Dexterity.Bridge.OriginalName("ME_Rejection_Reason")]
+		public Microsoft.Dexterity.Bridge.FieldReadWrite<string> MeRejectionReason
+		{ 
+			get { return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)this.WrappedTable.Fields["ME_Rejection_Reason"]; }
+		}
+
+		public virtual Microsoft.Dexterity.Bridge.Argument ToArgument()
+		{
+			return ((Microsoft.Dexterity.Bridge.Table)this.WrappedTable).ToArgument();
+		}
+	}
+}

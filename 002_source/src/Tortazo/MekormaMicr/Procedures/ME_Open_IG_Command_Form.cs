@@ -1,0 +1,52 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
+    public class MeOpenIgCommandFormProcedure : ProcedureBase {
+        private static MeOpenIgCommandFormProcedure instance;
+
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add { AddEventHandler(value, AttachType.Before); }
+            remove { RemoveEventHandler(value); }
+        }
+
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add { AddEventHandler(value, AttachType.After); }
+            remove { RemoveEventHandler(value); }
+        }
+
+        private MeOpenIgCommandFormProcedure() {}
+
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get { return root.Dictionary.Procedures["ME_Open_IG_Command_Form"]; }
+        }
+
+        [CLSCompliant(false)]
+        public static MeOpenIgCommandFormProcedure _Instance {
+            get {
+                if (instance == null) {
+                    instance = new MeOpenIgCommandFormProcedure();
+                }
+                return instance;
+            }
+        }
+
+        protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
+            var specific = (InvokeEventHandler)handler;
+            specific(this, new InvokeEventArgs(args));
+        }
+
+        public void Invoke() {
+            var args = new Argument[0];
+            WrappedScript.Invoke(args, InvokeOptions.None);
+        }
+
+        public delegate void InvokeEventHandler(Object sender, InvokeEventArgs e);
+
+        public class InvokeEventArgs : ProcedureEventArgs {
+
+            internal InvokeEventArgs(Argument[] args) : base(args) {
+            }
+        }
+    }
+}

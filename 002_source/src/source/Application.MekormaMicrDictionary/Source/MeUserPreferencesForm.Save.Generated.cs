@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+	public partial class MeUserPreferencesForm
+	{
+		/// <summary>
+		/// Provides access to the Save function.
+		/// </summary>
+		public class SaveFunction : FunctionBase
+		{
+			#region Construction
+
+			// singleton instance of this FunctionBase
+			private static SaveFunction instance = null;
+
+			// prevent outside object creation - use _Instance property instead
+			private SaveFunction() { }
+
+			#endregion
+
+			#region FunctionBase Members
+
+			protected override Script WrappedScript
+			{
+				get
+				{
+					return root.Dictionary.Forms["ME_User_Preferences"].Functions["Save"];
+				}
+			}
+
+			/// <summary>
+			/// Gets the singleton instance of this object.
+			/// </summary>
+			[CLSCompliant(false)]
+			public static SaveFunction _Instance
+			{
+				get
+				{
+					if (instance == null)
+					{
+						instance = new SaveFunction();
+					}
+					return instance;
+				}
+			}
+
+			/// <summary>
+			/// Fires the event handlers.
+			/// </summary>
+			/// <param name="args">Arguments that were passed by the caller.</param>
+			/// <param name="returnValue">Value that will be returned from the overridden function.</param>
+			/// <param name="handler">Event that indicates whether to run before or after the function.</param>
+			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
+			{
+				InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
+			}
+
+			/// <summary>
+			/// Executes this Function.
+			/// </summary>
+			public bool Invoke()
+			{
+				// convert value parameters
+				Argument[] args = new Argument[1];
+				Field<bool> vinoutOptionalParam1 = (Field<bool>)false;
+				args[0] = root.PrimitiveToArgument(vinoutOptionalParam1);
+				// execute function
+				WrappedScript.Invoke(args, InvokeOptions.None);
+				// copy back parameters that are not anchored
+				if (!vinoutOptionalParam1.IsAnchored)
+				{
+					vinoutOptionalParam1.Value = (bool)args[0].Value;
+				}
+				return vinoutOptionalParam1;
+			}
+
+			#endregion
+
+			#region Arguments
+
+			/// <summary>
+			/// Provides access to arguments passed to the Save method.
+			/// </summary>
+			public class InvokeEventArgs : FunctionEventArgs
+			{
+				private bool _result;
+
+				internal InvokeEventArgs(Argument[] args, Argument returnValue)
+					: base(args, returnValue)
+				{
+					_result = (bool)Convert.ChangeType(returnValue.Value, typeof(bool));
+				}
+
+				/// <summary>
+				/// Gets or sets the value that will be returned from the overridden functions.
+				/// </summary>
+				public virtual bool result
+				{
+					get
+					{
+						return _result;
+					}
+					set
+					{
+						_result = value;
+						_returnValue.Value = value;
+					}
+				}
+
+			}
+
+			/// <summary>
+			/// Represents the signature of the handler for the function's InvokeBeforeOriginal and InvokeAfterOriginal events.
+			/// </summary>
+			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+			/// <summary>
+			/// Indicates that the function is being invoked.
+			/// </summary>
+			/// <remarks>
+			/// Register event handlers for this event to be notified when the function is invoked.
+			/// If you register a handler for the InvokeBeforeOriginal event, your handler
+			/// will be invoked <i>before</i> the original function code is run.
+			/// If you register a handler for the InvokeAfterOriginal event, your handler
+			/// will be invoked <i>after</i> the original function code is run. Care should
+			/// be taken when registering for the InvokeAfterOriginal event as the event
+			/// handler added will be called every time any code calls this function
+			/// </remarks>
+			public event InvokeEventHandler InvokeBeforeOriginal
+			{
+				add
+				{
+					AddEventHandler(value, AttachType.Pre);
+				}
+				remove
+				{
+					RemoveEventHandler(value);
+				}
+			}
+
+			/// <summary>
+			/// Indicates that the function was invoked.
+			/// </summary>
+			/// <remarks>
+			/// Register event handlers for this event to be notified when the function is invoked.
+			/// If you register a handler for the InvokeBeforeOriginal event, your handler
+			/// will be invoked <i>before</i> the original function code is run.
+			/// If you register a handler for the InvokeAfterOriginal event, your handler
+			/// will be invoked <i>after</i> the original function code is run. Care should
+			/// be taken when registering for the InvokeAfterOriginal event as the event
+			/// handler added will be called every time any code calls this function
+			/// </remarks>
+			public event InvokeEventHandler InvokeAfterOriginal
+			{
+				add
+				{
+					AddEventHandler(value, AttachType.Post);
+				}
+				remove
+				{
+					RemoveEventHandler(value);
+				}
+			}
+			#endregion
+		}
+	}
+}

@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+	public class IsSourceCompileModeFunction : FunctionBase
+	{
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+		public class InvokeEventArgs : FunctionEventArgs
+		{
+			private Boolean _result;
+			
+			internal InvokeEventArgs(Argument[] args, Argument returnValue) : base(args, returnValue) 
+			{
+				_result = (Boolean) Convert.ChangeType(returnValue.Value, typeof(Boolean));
+			}
+			
+			public virtual Boolean result
+			{
+				get { return _result; }
+				set 
+				{ 
+					_result = value;
+					_returnValue.Value = value;
+				}
+			}
+
+		}
+		
+		private static IsSourceCompileModeFunction instance = null;
+		
+		/// <summary>
+		/// Represents the script 'IsSourceCompileMode(out result)'.
+		/// </summary>
+		public event InvokeEventHandler InvokeBeforeOriginal
+		{
+			add
+			{
+				base.AddEventHandler(value, AttachType.BeforeOriginal);
+			}
+			remove
+			{
+				base.RemoveEventHandler(value);
+			}
+		}
+		
+		/// <summary>
+		/// Represents the script 'IsSourceCompileMode(out result)'.
+		/// </summary>
+		public event InvokeEventHandler InvokeAfterOriginal
+		{
+			add
+			{
+				base.AddEventHandler(value, AttachType.AfterOriginal);
+			}
+			remove
+			{
+				base.RemoveEventHandler(value);
+			}
+		}
+		
+		private IsSourceCompileModeFunction()
+		{
+		}
+		
+		protected override Script WrappedScript
+		{
+			get 
+			{
+				return root.Dictionary.Functions["IsSourceCompileMode"];
+			}
+		}
+		
+		[System.CLSCompliant(false)]
+		public static IsSourceCompileModeFunction _Instance
+		{
+			get 
+			{
+				if (instance == null) 
+				{
+					instance = new IsSourceCompileModeFunction();
+				}
+				return instance;
+			}
+		}
+		
+		protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
+		{
+			var typedHandler = (InvokeEventHandler) handler;
+			typedHandler(this, new InvokeEventArgs(args, returnValue));
+		}
+		
+		public Boolean Invoke()
+		{
+			Argument[] argsArray = new Argument[1];
+			Field<Boolean> result = (Boolean) false;
+			argsArray[0] = root.PrimitiveToArgument<Boolean>(result);
+			WrappedScript.Invoke(argsArray, InvokeOptions.None);
+			if ((!(result.IsAnchored))) 
+			{
+				result.Value = ((bool) (argsArray[0].Value));
+			}
+			return ((bool) (result));
+		}
+	}
+}

@@ -1,0 +1,123 @@
+namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
+{
+	public class JoeCpyCreateRegisterTempFilesDeductionsSuppressProcedure : Microsoft.Dexterity.Bridge.ProcedureBase
+	{
+		private static JoeCpyCreateRegisterTempFilesDeductionsSuppressProcedure instance;
+		public event JoeCpyCreateRegisterTempFilesDeductionsSuppressProcedure.InvokeEventHandler InvokeBeforeOriginal
+		{
+			add
+			{
+				AddEventHandler((System.Delegate) value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore);
+			}
+			remove
+			{
+				RemoveEventHandler((System.Delegate) value);
+			}
+		}
+		public event JoeCpyCreateRegisterTempFilesDeductionsSuppressProcedure.InvokeEventHandler InvokeAfterOriginal
+		{
+			add
+			{
+				AddEventHandler((System.Delegate) value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter);
+			}
+			remove
+			{
+				RemoveEventHandler((System.Delegate) value);
+			}
+		}
+		private JoeCpyCreateRegisterTempFilesDeductionsSuppressProcedure() {
+		}
+		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+			get {
+				return root.Dictionary.Procedures["JOE_CPYCreateRegisterTempFiles_Deductions_Suppress"];
+			}
+		}
+		[System.CLSCompliant(false)]
+		public static JoeCpyCreateRegisterTempFilesDeductionsSuppressProcedure _Instance {
+			get {
+				if ((instance == null)) {
+					instance = new JoeCpyCreateRegisterTempFilesDeductionsSuppressProcedure();
+				}
+				return instance;
+			}
+		}
+		protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+			JoeCpyCreateRegisterTempFilesDeductionsSuppressProcedure.InvokeEventHandler typedHandler = ((JoeCpyCreateRegisterTempFilesDeductionsSuppressProcedure.InvokeEventHandler) (handler));
+			typedHandler(this, new JoeCpyCreateRegisterTempFilesDeductionsSuppressProcedure.InvokeEventArgs(args));
+		}
+		public void Invoke(PBatchWorkTable inoutParam1, JoeChequeRegisterTempTable inoutParam2, ref Microsoft.Dexterity.Bridge.Field<int> inoutParam3, ref Microsoft.Dexterity.Bridge.Field<decimal> inoutParam4, Microsoft.Dexterity.Bridge.FieldReadOnly<int> inParam5) {
+			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[5];
+			args[0] = inoutParam1.ToArgument();
+			args[1] = inoutParam2.ToArgument();
+			args[2] = root.PrimitiveToArgument<int>(inoutParam3);
+			args[3] = root.PrimitiveToArgument<decimal>(inoutParam4);
+			args[4] = root.PrimitiveToArgument<int>(inParam5);
+			WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+			if ((inoutParam4.IsAnchored == false)) {
+				inoutParam4.Value = ((decimal)(args[3].Value));
+			}
+			if ((inoutParam3.IsAnchored == false)) {
+				inoutParam3.Value = ((int)(args[2].Value));
+			}
+		}
+		public void Invoke(PBatchWorkTable inoutParam1, JoeChequeRegisterTempTable inoutParam2, ref int inoutParam3, ref decimal inoutParam4, int inParam5) {
+			PBatchWorkTable vinoutParam1 = ((PBatchWorkTable)(inoutParam1));
+			JoeChequeRegisterTempTable vinoutParam2 = ((JoeChequeRegisterTempTable)(inoutParam2));
+			Microsoft.Dexterity.Bridge.Field<int> vinoutParam3 = ((Microsoft.Dexterity.Bridge.Field<int>)(inoutParam3));
+			Microsoft.Dexterity.Bridge.Field<decimal> vinoutParam4 = ((Microsoft.Dexterity.Bridge.Field<decimal>)(inoutParam4));
+			Microsoft.Dexterity.Bridge.FieldReadOnly<int> vinParam5 = ((Microsoft.Dexterity.Bridge.FieldReadOnly<int>)(inParam5));
+			this.Invoke(vinoutParam1, vinoutParam2, ref (vinoutParam3), ref (vinoutParam4), vinParam5);
+			inoutParam3 = ((int)(vinoutParam3));
+			inoutParam4 = ((decimal)(vinoutParam4));
+		}
+		public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+			private PBatchWorkTable _inoutParam1;
+			private JoeChequeRegisterTempTable _inoutParam2;
+			private int _inoutParam3;
+			private decimal _inoutParam4;
+			private int _inParam5;
+			internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
+					base(args) {
+				_inoutParam1 = PBatchWorkTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
+				_inoutParam2 = JoeChequeRegisterTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[1].Value)));
+				_inoutParam3 = ((int)(System.Convert.ChangeType(args[2].Value, typeof(int))));
+				_inoutParam4 = ((decimal)(System.Convert.ChangeType(args[3].Value, typeof(decimal))));
+				_inParam5 = ((int)(System.Convert.ChangeType(args[4].Value, typeof(int))));
+			}
+			public virtual PBatchWorkTable inoutParam1 {
+				get {
+					return _inoutParam1;
+				}
+			}
+			public virtual JoeChequeRegisterTempTable inoutParam2 {
+				get {
+					return _inoutParam2;
+				}
+			}
+			public virtual int inoutParam3 {
+				get {
+					return _inoutParam3;
+				}
+				set {
+					_inoutParam3 = value;
+					_arguments[2].Value = value;
+				}
+			}
+			public virtual decimal inoutParam4 {
+				get {
+					return _inoutParam4;
+				}
+				set {
+					_inoutParam4 = value;
+					_arguments[3].Value = value;
+				}
+			}
+			public virtual int inParam5 {
+				get {
+					return _inParam5;
+				}
+			}
+		}
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+	}
+}

@@ -1,0 +1,66 @@
+namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
+{
+    using System;
+    using Microsoft.Dexterity.Applications;
+    using Microsoft.Dexterity.Bridge;
+    public class MppPostEftProcedure : ProcedureBase
+    {
+        public event InvokeEventHandler InvokeBeforeOriginal
+        {
+            add { base.AddEventHandler(value, AttachType.Before); }
+            remove { base.RemoveEventHandler(value); }
+        }
+
+        public event InvokeEventHandler InvokeAfterOriginal
+        {
+            add { base.AddEventHandler(value, AttachType.After); }
+            remove { base.RemoveEventHandler(value); }
+        }
+
+        private MppPostEftProcedure()
+            : base() { }
+
+        protected override Script WrappedScript
+        {
+            get
+            {
+                return root.Dictionary.Procedures["MPP_Post_EFT"];
+            }
+        }
+
+        private static MppPostEftProcedure instance;
+
+        [CLSCompliant(false)]
+        public static MppPostEftProcedure _Instance
+        {
+            get
+            {
+                if (instance == null)
+                    instance = new MppPostEftProcedure();
+                return instance;
+            }
+        }
+
+        public class InvokeEventArgs : ProcedureEventArgs
+        {
+            internal InvokeEventArgs(Argument[] args)
+                : base(args)
+            {
+            }
+        }
+
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+        protected override void FireInvokeEvent(Argument[] args, Delegate handler)
+        {
+            InvokeEventHandler temp = (InvokeEventHandler)handler;
+            temp.Invoke(this, new InvokeEventArgs(args));
+        }
+
+        public void Invoke()
+        {
+            Argument[] args = new Argument[0];
+            WrappedScript.Invoke(args, InvokeOptions.None);
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
+using Microsoft.Dexterity.Applications.SmartListMasterDictionary;
+using Microsoft.Dexterity.Applications.MultiBatchManagementDictionary;
+using Microsoft.Dexterity.Shell;
+namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
+    
+    public class TorradorDisableGpptWindowPositionCheckProcedure : ProcedureBase
+    {
+        
+        private static TorradorDisableGpptWindowPositionCheckProcedure instance;
+        
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                AddEventHandler(value, AttachType.BeforeOriginal);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+        
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                AddEventHandler(value, AttachType.AfterOriginal);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+        
+        private TorradorDisableGpptWindowPositionCheckProcedure() {
+        }
+        
+        protected override Script WrappedScript {
+            get {
+                return root.Dictionary.Procedures["TORRADOR_Disable_GPPT_WindowPositionCheck"];
+            }
+        }
+        [System.CLSCompliant(false)]
+        public static TorradorDisableGpptWindowPositionCheckProcedure _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new TorradorDisableGpptWindowPositionCheckProcedure();
+                }
+                return instance;
+            }
+        }
+        
+        protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
+            InvokeEventHandler h = ((InvokeEventHandler)(handler));
+            h(this, new InvokeEventArgs(args));
+        }
+        
+        public new void Invoke() {
+            Argument[] args = new Argument[0];
+            WrappedScript.Invoke(args);
+        }
+        
+        public class InvokeEventArgs : ProcedureEventArgs
+        {
+            
+            internal InvokeEventArgs(Argument[] args) : 
+                    base(args) {
+            }
+        }
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    }
+}

@@ -1,0 +1,63 @@
+namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
+    
+    public class MppSafePayProcessProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+        
+        private static MppSafePayProcessProcedure instance;
+        
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        private MppSafePayProcessProcedure() {
+        }
+        
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                return root.Dictionary.Procedures["MPP_SafePay_Process"];
+            }
+        }
+        
+        [System.CLSCompliant(false)]
+        public static MppSafePayProcessProcedure _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new MppSafePayProcessProcedure();
+                }
+                return instance;
+            }
+        }
+        
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+            InvokeEventHandler eventDelegate = ((InvokeEventHandler)(handler));
+            eventDelegate(this, new InvokeEventArgs(args));
+        }
+        
+        public void Invoke() {
+            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+        }
+        
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+            
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
+                    base(args) {
+            }
+        }
+        
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    }
+}

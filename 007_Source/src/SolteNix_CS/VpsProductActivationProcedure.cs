@@ -1,0 +1,69 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+namespace Microsoft.Dexterity.Applications {
+    
+    public partial class SolteNixDictionary {
+        
+        [CLSCompliant(false)]
+        public class VpsProductActivationProcedure : ProcedureBase {
+            
+            public delegate void InvokeEventHandler(System.Object sender, InvokeEventArgs e);
+            
+            public class InvokeEventArgs : ProcedureEventArgs {
+                
+                internal InvokeEventArgs(Argument[] args) : 
+                        base(args) {
+                }
+            }
+            
+            private static VpsProductActivationProcedure instance;
+            
+			public event InvokeEventHandler InvokeBeforeOriginal {
+                add {
+                    base.AddEventHandler(value, AttachType.Before);
+                }
+                remove {
+                    base.RemoveEventHandler(value);
+                }
+            }
+            
+            public event InvokeEventHandler InvokeAfterOriginal {
+                add {
+                    base.AddEventHandler(value, AttachType.After);
+                }
+                remove {
+                    base.RemoveEventHandler(value);
+                }
+            }
+            
+            private VpsProductActivationProcedure() {
+            }
+            
+            protected override Script WrappedScript {
+                get {
+                    return ((Script)(root.Dictionary.Procedures["VPS_Product_Activation"]));
+                }
+            }
+            
+            [CLSCompliant(false)]
+            public static VpsProductActivationProcedure _Instance {
+                get {
+                    if ((instance == null)) {
+                        instance = new VpsProductActivationProcedure();
+                    }
+                    return instance;
+                }
+            }
+            
+            protected override void FireInvokeEvent(Argument[] args, System.Delegate handler) {
+                InvokeEventHandler h = ((InvokeEventHandler)(handler));
+                h(this, new InvokeEventArgs(args));
+            }
+            
+            public void Invoke() {
+                Argument[] args = new Argument[0];
+                WrappedScript.Invoke(args, 0);
+            }
+        }
+    }
+}
