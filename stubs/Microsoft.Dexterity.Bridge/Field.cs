@@ -1,0 +1,27 @@
+// Stand-in for Dynamics GP: part of the Dexterity runtime (Microsoft.Dexterity.Bridge), written from what the add-ins call.
+namespace Microsoft.Dexterity.Bridge
+{
+    public class Field<T> : FieldReadOnly<T>
+    {
+        internal Field(FieldState state)
+            : base(state)
+        {
+        }
+
+        public Field(T value)
+            : this(new FieldState(value, null))
+        {
+        }
+
+        public new T Value
+        {
+            get { return State.Get<T>(); }
+            set { State.Set(value); }
+        }
+
+        public static implicit operator Field<T>(T value)
+        {
+            return new Field<T>(value);
+        }
+    }
+}

@@ -1,0 +1,5 @@
+// Stand-in for Dynamics GP: part of the Dexterity runtime (Microsoft.Dexterity.Bridge), written from what the add-ins call.
+namespace Microsoft.Dexterity.Bridge
+{
+    public delegate void ValueSynchronizationCallback<T>(T value, object synchKey);
+}
