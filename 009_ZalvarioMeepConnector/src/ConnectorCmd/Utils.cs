@@ -18,7 +18,7 @@ namespace Zalvario.Meep.Libraries {
             return phone.Substring(10, 4).TrimStart('0');
         }
 
-        public static XElement ToXElement<T>(this object obj) {
+        public static XElement ToXElement<T>(this T obj) {
             using (var memoryStream = new MemoryStream()) {
                 using (TextWriter streamWriter = new StreamWriter(memoryStream)) {
                     var xmlSerializer = new XmlSerializer(typeof (T));

@@ -118,7 +118,7 @@ namespace Zalvario.Meep.Libraries
                      AcomCardStatusChangeData data;
                      if (AcomCardStatusChangeData.TryParse(line, out data))
                      {
-                        if (data.RemoteVcardStatus != AcomCard.CardStatus.Unknown)
+                        if (data.RemoteVcardStatus != RemoteVcardStatus.Unknown)
                            HandleStatusChange(connection, data, fileName);
                      }
                   }
@@ -140,7 +140,7 @@ namespace Zalvario.Meep.Libraries
                          "  , MEEP_VcardAmountUsed = pmt.MEEP_PaymentAmount-pmt.MEEP_VcardWriteOff-@remainingBalance" + Environment.NewLine +
                          "from dbo.MEEP_Payment pmt" + Environment.NewLine +
                          "where pmt.MEEP_TransactionId = @transactionId" + Environment.NewLine +
-                         string.Format("  and pmt.MEEP_VcardStatus != {0}", (int)Payment.CardStatus.Cancelled) + Environment.NewLine +
+                         string.Format("  and pmt.MEEP_VcardStatus != {0}", (int)VcardStatus.Cancelled) + Environment.NewLine +
                          "  and (pmt.MEEP_PaymentAmount-pmt.MEEP_VcardAmountUsed-pmt.MEEP_VcardWriteOff) > 0" + Environment.NewLine +
                          "";
 
