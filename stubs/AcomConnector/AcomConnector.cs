@@ -9,8 +9,8 @@ using System.Runtime.Serialization.Json;
 namespace Zalvario.Meep.Libraries
 {
     /// <summary>
-    /// The folder named by the setting MEEP_AcomServiceFolder plays the Acom service, one subfolder per
-    /// company subdomain:
+    /// The folder named by the setting MEEP_AcomServiceFolder (from the program's folder when relative)
+    /// plays the Acom service, one subfolder per company subdomain:
     ///   CardTransactions/, InvoicedCardTransactions/, CardStatusChanges/: the files offered, named
     ///     {fileId}_{bankId}.txt; a file fetched is copied where the caller asks and moved to Downloaded/.
     ///   BankAccounts.json: the company's bank accounts (a JSON array of AcomBankAccount).
@@ -32,7 +32,7 @@ namespace Zalvario.Meep.Libraries
             string root = ConfigurationManager.AppSettings[FolderSetting];
             if (string.IsNullOrEmpty(root))
                 throw new Exception("The Acom service is not set: no " + FolderSetting + " setting");
-            return Path.Combine(new[] { root, company.SubdomainName ?? "" }.Concat(names).ToArray());
+            return Path.Combine(new[] { AppDomain.CurrentDomain.BaseDirectory, root, company.SubdomainName ?? "" }.Concat(names).ToArray());
         }
 
         private static void Save(Stream stream, string folder, string fileName)
