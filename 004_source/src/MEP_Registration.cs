@@ -13,9 +13,9 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam2) {
                 Microsoft.Dexterity.Bridge.Argument[] argArray = new Microsoft.Dexterity.Bridge.Argument[2];
-                argArray[0] = this.root.PrimitiveToArgument<short>(inParam1);
-                argArray[1] = this.root.PrimitiveToArgument<short>(inParam2);
-                this.WrappedScript.Invoke(argArray, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                argArray[0] = root.PrimitiveToArgument<short>(inParam1);
+                argArray[1] = root.PrimitiveToArgument<short>(inParam2);
+                this.WrappedScript.Invoke(argArray, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MEP_Registration"].Procedures["DisableAllMekormaProducts"];
+                    return root.Dictionary.Forms["MEP_Registration"].Procedures["DisableAllMekormaProducts"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             }
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] argArray = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(argArray, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(argArray, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
                 internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MEP_Registration"].Procedures["GetKeysFromWebService"];
+                    return root.Dictionary.Forms["MEP_Registration"].Procedures["GetKeysFromWebService"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -136,15 +136,15 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             }
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam3, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam4, ref Microsoft.Dexterity.Bridge.Field<string> inoutParam5, ref Microsoft.Dexterity.Bridge.Field<int> inoutParam6, ref Microsoft.Dexterity.Bridge.Field<string> inoutParam7, ref Microsoft.Dexterity.Bridge.Field<short> inoutParam8) {
                 Microsoft.Dexterity.Bridge.Argument[] argArray = new Microsoft.Dexterity.Bridge.Argument[8];
-                argArray[0] = this.root.PrimitiveToArgument<short>(inParam1);
-                argArray[1] = this.root.PrimitiveToArgument<string>(inParam2);
-                argArray[2] = this.root.PrimitiveToArgument<short>(inParam3);
-                argArray[3] = this.root.PrimitiveToArgument<string>(inParam4);
-                argArray[4] = this.root.PrimitiveToArgument<string>(((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(inoutParam5)));
-                argArray[5] = this.root.PrimitiveToArgument<int>(((Microsoft.Dexterity.Bridge.FieldReadOnly<int>)(inoutParam6)));
-                argArray[6] = this.root.PrimitiveToArgument<string>(((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(inoutParam7)));
-                argArray[7] = this.root.PrimitiveToArgument<short>(((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(inoutParam8)));
-                this.WrappedScript.Invoke(argArray, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                argArray[0] = root.PrimitiveToArgument<short>(inParam1);
+                argArray[1] = root.PrimitiveToArgument<string>(inParam2);
+                argArray[2] = root.PrimitiveToArgument<short>(inParam3);
+                argArray[3] = root.PrimitiveToArgument<string>(inParam4);
+                argArray[4] = root.PrimitiveToArgument<string>(((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(inoutParam5)));
+                argArray[5] = root.PrimitiveToArgument<int>(((Microsoft.Dexterity.Bridge.FieldReadOnly<int>)(inoutParam6)));
+                argArray[6] = root.PrimitiveToArgument<string>(((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(inoutParam7)));
+                argArray[7] = root.PrimitiveToArgument<short>(((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(inoutParam8)));
+                this.WrappedScript.Invoke(argArray, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((inoutParam8.IsAnchored == false)) {
                     inoutParam8.Value = ((short)(argArray[7].Value));
                 }
@@ -259,7 +259,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MEP_Registration"].Procedures["GetProductIndex"];
+                    return root.Dictionary.Forms["MEP_Registration"].Procedures["GetProductIndex"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -293,14 +293,14 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             }
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1, ref Microsoft.Dexterity.Bridge.FieldArray<short> inoutParam2) {
                 Microsoft.Dexterity.Bridge.Argument[] argArray = new Microsoft.Dexterity.Bridge.Argument[2];
-                argArray[0] = this.root.PrimitiveToArgument<short>(inParam1);
+                argArray[0] = root.PrimitiveToArgument<short>(inParam1);
                 if ((inoutParam2.Length != 11)) {
                     throw new System.ArgumentException(Microsoft.Dexterity.Bridge.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", new object[2] {
                         "inoutParam2", "11"
                     }), "inoutParam2");
                 }
-                argArray[1] = this.root.ArrayOfPrimitivesToArgument<short>(((Microsoft.Dexterity.Bridge.FieldArray<short>)(inoutParam2)));
-                this.WrappedScript.Invoke(argArray, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                argArray[1] = root.ArrayOfPrimitivesToArgument<short>(((Microsoft.Dexterity.Bridge.FieldArray<short>)(inoutParam2)));
+                this.WrappedScript.Invoke(argArray, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((inoutParam2.IsAnchored == false)) {
                     for (int i = 10; (i >= 0); i = (i - 1)) {
                         inoutParam2[i].Value = ((short)(((Microsoft.Dexterity.Bridge.Argument[])(argArray[1].Value))[i].Value));
@@ -341,7 +341,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MEP_Registration"].Procedures["NeutralizeOldRegistrationSystem"];
+                    return root.Dictionary.Forms["MEP_Registration"].Procedures["NeutralizeOldRegistrationSystem"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -375,7 +375,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             }
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] argArray = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(argArray, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(argArray, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
                 internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
@@ -391,7 +391,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MEP_Registration"].Procedures["CheckAndCreateRequiredTables"];
+                    return root.Dictionary.Forms["MEP_Registration"].Procedures["CheckAndCreateRequiredTables"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -425,7 +425,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             }
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] argArray = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(argArray, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(argArray, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
                 internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
@@ -441,7 +441,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MEP_Registration"].Procedures["RequestForKeys"];
+                    return root.Dictionary.Forms["MEP_Registration"].Procedures["RequestForKeys"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -475,12 +475,12 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             }
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<bool> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam2, ref Microsoft.Dexterity.Bridge.Field<bool> inoutParam3, ref Microsoft.Dexterity.Bridge.Field<short> inoutOptionalParam4, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> inOptionalParam5) {
                 Microsoft.Dexterity.Bridge.Argument[] argArray = new Microsoft.Dexterity.Bridge.Argument[5];
-                argArray[0] = this.root.PrimitiveToArgument<bool>(inParam1);
-                argArray[1] = this.root.PrimitiveToArgument<short>(inParam2);
-                argArray[2] = this.root.PrimitiveToArgument<bool>(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(inoutParam3)));
-                argArray[3] = this.root.PrimitiveToArgument<short>(((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(inoutOptionalParam4)));
-                argArray[4] = this.root.PrimitiveToArgument<bool>(inOptionalParam5);
-                this.WrappedScript.Invoke(argArray, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                argArray[0] = root.PrimitiveToArgument<bool>(inParam1);
+                argArray[1] = root.PrimitiveToArgument<short>(inParam2);
+                argArray[2] = root.PrimitiveToArgument<bool>(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(inoutParam3)));
+                argArray[3] = root.PrimitiveToArgument<short>(((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(inoutOptionalParam4)));
+                argArray[4] = root.PrimitiveToArgument<bool>(inOptionalParam5);
+                this.WrappedScript.Invoke(argArray, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((inoutOptionalParam4.IsAnchored == false)) {
                     inoutOptionalParam4.Value = ((short)(argArray[3].Value));
                 }
@@ -555,7 +555,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MEP_Registration"].Procedures["TestMissingMessageRegistration"];
+                    return root.Dictionary.Forms["MEP_Registration"].Procedures["TestMissingMessageRegistration"];
                 }
             }
             [System.CLSCompliant(false)]

@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     		
     		public void Invoke() {
     			Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
     		}
     		
     		public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     			arguments[0] = root.PrimitiveToArgument(inParam1);
     			arguments[1] = root.PrimitiveToArgument(inParam2);
     			arguments[2] = root.PrimitiveToArgument(outParam3);
-    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
     			if ((outParam3.IsAnchored != true)) {
     				((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(outParam3)).Value = ((string)(arguments[2].Value));
     			}
@@ -305,7 +305,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     		
     		public void Invoke() {
     			Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
     		}
     		
     		public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -369,7 +369,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     			arguments[0] = root.PrimitiveToArgument(inParam1);
     			arguments[1] = root.PrimitiveToArgument(inoutParam2);
     			arguments[2] = root.PrimitiveToArgument(inOptionalParam3);
-    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
     			if ((inoutParam2.IsAnchored != true)) {
     				((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(inoutParam2)).Value = ((bool)(arguments[1].Value));
     			}
@@ -478,7 +478,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     			arguments[0] = root.PrimitiveToArgument(inParam1);
     			arguments[1] = root.PrimitiveToArgument(inoutParam2);
     			arguments[2] = root.PrimitiveToArgument(outParam3);
-    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
     			if ((outParam3.IsAnchored != true)) {
     				((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(outParam3)).Value = ((string)(arguments[2].Value));
     			}
@@ -592,7 +592,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     		
     		public void Invoke() {
     			Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
     		}
     		
     		public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -654,7 +654,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     		public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1) {
     			Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
     			arguments[0] = root.PrimitiveToArgument(inParam1);
-    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
     		}
     		
     		public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -726,7 +726,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     			Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
     			arguments[0] = root.PrimitiveToArgument(inOptionalParam1);
     			arguments[1] = root.PrimitiveToArgument(inoutOptionalParam2);
-    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
     			if ((inoutOptionalParam2.IsAnchored != true)) {
     				((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(inoutOptionalParam2)).Value = ((string)(arguments[1].Value));
     			}
@@ -823,7 +823,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     		public void Invoke(ref Microsoft.Dexterity.Bridge.Field<bool> inoutParam1) {
     			Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
     			arguments[0] = root.PrimitiveToArgument(inoutParam1);
-    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
     			if ((inoutParam1.IsAnchored != true)) {
     				((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(inoutParam1)).Value = ((bool)(arguments[0].Value));
     			}
@@ -909,7 +909,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     		
     		public void Invoke() {
     			Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
     		}
     		
     		public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -970,7 +970,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     		
     		public void Invoke() {
     			Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
     		}
     		
     		public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -1120,7 +1120,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     			arguments[2] = root.PrimitiveToArgument(inParam2);
     			arguments[3] = root.PrimitiveToArgument(inParam3);
     			arguments[4] = root.PrimitiveToArgument(inoutParam4);
-    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
     			if ((inoutParam4.IsAnchored != true)) {
     				((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(inoutParam4)).Value = ((string)(arguments[4].Value));
     			}
@@ -1261,7 +1261,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     			arguments[3] = root.PrimitiveToArgument(inParam3);
     			arguments[4] = root.PrimitiveToArgument(inParam4);
     			arguments[5] = root.PrimitiveToArgument(inoutParam5);
-    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
     			if ((inoutParam5.IsAnchored != true)) {
     				((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(inoutParam5)).Value = ((string)(arguments[5].Value));
     			}
@@ -1408,7 +1408,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     			Microsoft.Dexterity.Bridge.Field<bool> result_field = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
     			arguments[0] = root.PrimitiveToArgument(result_field);
     			arguments[1] = root.PrimitiveToArgument(inParam1);
-    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
     			if ((result_field.IsAnchored != true)) {
     				((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(result_field)).Value = ((bool)(arguments[0].Value));
     			}
@@ -1498,7 +1498,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     			Microsoft.Dexterity.Bridge.Field<string> result_field = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
     			arguments[0] = root.PrimitiveToArgument(result_field);
     			arguments[1] = root.PrimitiveToArgument(inParam1);
-    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
     			if ((result_field.IsAnchored != true)) {
     				((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(result_field)).Value = ((string)(arguments[0].Value));
     			}
@@ -1588,7 +1588,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     			Microsoft.Dexterity.Bridge.Field<bool> result_field = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
     			arguments[0] = root.PrimitiveToArgument(result_field);
     			arguments[1] = root.PrimitiveToArgument(inParam1);
-    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
     			if ((result_field.IsAnchored != true)) {
     				((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(result_field)).Value = ((bool)(arguments[0].Value));
     			}
@@ -1677,7 +1677,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     			Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
     			Microsoft.Dexterity.Bridge.Field<bool> result_field = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
     			arguments[0] = root.PrimitiveToArgument(result_field);
-    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
     			if ((result_field.IsAnchored != true)) {
     				((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(result_field)).Value = ((bool)(arguments[0].Value));
     			}
@@ -1758,7 +1758,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     			Microsoft.Dexterity.Bridge.Field<bool> result_field = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
     			arguments[0] = root.PrimitiveToArgument(result_field);
     			arguments[1] = root.PrimitiveToArgument(inOptionalParam1);
-    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
     			if ((result_field.IsAnchored != true)) {
     				((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(result_field)).Value = ((bool)(arguments[0].Value));
     			}
@@ -1850,7 +1850,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     			arguments[1] = root.PrimitiveToArgument(inoutOptionalParam1);
     			arguments[2] = root.PrimitiveToArgument(inOptionalParam2);
     			arguments[3] = root.PrimitiveToArgument(inoutOptionalParam3);
-    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
     			if ((inoutOptionalParam3.IsAnchored != true)) {
     				((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(inoutOptionalParam3)).Value = ((bool)(arguments[3].Value));
     			}
@@ -1989,7 +1989,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     			arguments[3] = root.PrimitiveToArgument(inParam3);
     			arguments[4] = root.PrimitiveToArgument(inParam4);
     			arguments[5] = root.PrimitiveToArgument(inoutParam5);
-    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
     			if ((inoutParam5.IsAnchored != true)) {
     				((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(inoutParam5)).Value = ((string)(arguments[5].Value));
     			}
@@ -2135,7 +2135,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     			Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
     			Microsoft.Dexterity.Bridge.Field<bool> result_field = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
     			arguments[0] = root.PrimitiveToArgument(result_field);
-    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+    			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
     			if ((result_field.IsAnchored != true)) {
     				((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(result_field)).Value = ((bool)(arguments[0].Value));
     			}

@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Argument[] arguments = new Argument[2];
                 arguments[0] = root.PrimitiveToArgument<string>(inoutParam1);
                 arguments[1] = root.PrimitiveToArgument<string>(inoutParam2);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((inoutParam2.IsAnchored == false)) {
                     inoutParam2.Value = ((string)(arguments[1].Value));
                 }
@@ -294,7 +294,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 arguments[2] = root.PrimitiveToArgument<DateTime>(inoutParam3);
                 arguments[3] = root.PrimitiveToArgument<DateTime>(inoutParam4);
                 arguments[4] = root.PrimitiveToArgument<string>(inParam5);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((inoutParam4.IsAnchored == false)) {
                     inoutParam4.Value = ((DateTime)(arguments[3].Value));
                 }
@@ -398,7 +398,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Argument[] arguments = new Argument[2];
                 arguments[0] = root.PrimitiveToArgument<short>(inParam1);
                 arguments[1] = root.PrimitiveToArgument<bool>(inoutParam2);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((inoutParam2.IsAnchored == false)) {
                     inoutParam2.Value = ((bool)(arguments[1].Value));
                 }
@@ -495,7 +495,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Argument[] arguments = new Argument[2];
                 arguments[0] = root.PrimitiveToArgument<short>(inoutOptionalParam1);
                 arguments[1] = root.PrimitiveToArgument<short>(inoutOptionalParam2);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((inoutOptionalParam2.IsAnchored == false)) {
                     inoutOptionalParam2.Value = ((short)(arguments[1].Value));
                 }
@@ -614,7 +614,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 arguments[1] = root.PrimitiveToArgument<short>(inParam2);
                 arguments[2] = root.PrimitiveToArgument<bool>(inoutParam3);
                 arguments[3] = root.PrimitiveToArgument<bool>(inoutParam4);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((inoutParam4.IsAnchored == false)) {
                     inoutParam4.Value = ((bool)(arguments[3].Value));
                 }
@@ -691,7 +691,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             
             public void Invoke() {
                 Argument[] arguments = new Argument[0];
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
         }
         
@@ -823,7 +823,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Bridge.Field<string> result = ((Bridge.Field<string>)(((string)(null))));
                 arguments[0] = root.PrimitiveToArgument<string>(result);
                 arguments[1] = root.PrimitiveToArgument<DateTime>(inParam1);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(arguments[0].Value));
                 }
@@ -911,7 +911,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Bridge.Field<DateTime> result = ((Bridge.Field<DateTime>)(default(DateTime)));
                 arguments[0] = root.PrimitiveToArgument<DateTime>(result);
                 arguments[1] = root.PrimitiveToArgument<string>(inParam1);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((DateTime)(arguments[0].Value));
                 }
@@ -999,7 +999,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Bridge.Field<bool> result = ((Bridge.Field<bool>)(false));
                 arguments[0] = root.PrimitiveToArgument<bool>(result);
                 arguments[1] = inoutParam1.ToArgument();
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((bool)(arguments[0].Value));
                 }
@@ -1091,7 +1091,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Bridge.Field<string> result = ((Bridge.Field<string>)(((string)(null))));
                 arguments[0] = root.PrimitiveToArgument<string>(result);
                 arguments[1] = root.PrimitiveToArgument<string>(inoutParam1);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((inoutParam1.IsAnchored == false)) {
                     inoutParam1.Value = ((string)(arguments[1].Value));
                 }
@@ -1189,7 +1189,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Bridge.Field<DateTime> result = ((Bridge.Field<DateTime>)(default(DateTime)));
                 arguments[0] = root.PrimitiveToArgument<DateTime>(result);
                 arguments[1] = root.PrimitiveToArgument<short>(inParam1);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((DateTime)(arguments[0].Value));
                 }
@@ -1268,7 +1268,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Argument[] arguments = new Argument[1];
                 Bridge.Field<int> result = ((Bridge.Field<int>)(0));
                 arguments[0] = root.PrimitiveToArgument<int>(result);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((int)(arguments[0].Value));
                 }
@@ -1347,7 +1347,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Argument[] arguments = new Argument[1];
                 Bridge.Field<int> result = ((Bridge.Field<int>)(0));
                 arguments[0] = root.PrimitiveToArgument<int>(result);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((int)(arguments[0].Value));
                 }
@@ -1426,7 +1426,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Argument[] arguments = new Argument[1];
                 Bridge.Field<string> result = ((Bridge.Field<string>)(((string)(null))));
                 arguments[0] = root.PrimitiveToArgument<string>(result);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(arguments[0].Value));
                 }
@@ -1514,7 +1514,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Bridge.Field<bool> result = ((Bridge.Field<bool>)(false));
                 arguments[0] = root.PrimitiveToArgument<bool>(result);
                 arguments[1] = root.PrimitiveToArgument<string>(inParam1);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((bool)(arguments[0].Value));
                 }
@@ -1664,7 +1664,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 arguments[5] = root.PrimitiveToArgument<int>(outParam5);
                 arguments[6] = root.PrimitiveToArgument<string>(outParam6);
                 arguments[7] = root.PrimitiveToArgument<int>(inOptionalParam7);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((outParam6.IsAnchored == false)) {
                     outParam6.Value = ((string)(arguments[6].Value));
                 }
@@ -1821,7 +1821,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 arguments[4] = root.PrimitiveToArgument<string>(inParam4);
                 arguments[5] = root.PrimitiveToArgument<int>(inoutParam5);
                 arguments[6] = root.PrimitiveToArgument<int>(inOptionalParam6);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((inoutParam5.IsAnchored == false)) {
                     inoutParam5.Value = ((int)(arguments[5].Value));
                 }
@@ -2015,7 +2015,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 arguments[6] = root.PrimitiveToArgument<string>(inoutParam6);
                 arguments[7] = root.PrimitiveToArgument<string>(inoutParam7);
                 arguments[8] = root.PrimitiveToArgument<string>(inoutParam8);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((inoutParam8.IsAnchored == false)) {
                     inoutParam8.Value = ((string)(arguments[8].Value));
                 }
@@ -2166,7 +2166,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 arguments[1] = root.PrimitiveToArgument<string>(inParam1);
                 arguments[2] = root.PrimitiveToArgument<int>(inoutParam2);
                 arguments[3] = root.PrimitiveToArgument<int>(inOptionalParam3);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((inoutParam2.IsAnchored == false)) {
                     inoutParam2.Value = ((int)(arguments[2].Value));
                 }
@@ -2355,7 +2355,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 arguments[8] = root.PrimitiveToArgument<int>(outParam8);
                 arguments[9] = root.PrimitiveToArgument<string>(outParam9);
                 arguments[10] = root.PrimitiveToArgument<bool>(inOptionalParam10);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((outParam9.IsAnchored == false)) {
                     outParam9.Value = ((string)(arguments[9].Value));
                 }
@@ -2479,7 +2479,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 arguments[0] = root.PrimitiveToArgument<bool>(result);
                 arguments[1] = root.PrimitiveToArgument<DateTime>(outParam1);
                 arguments[2] = root.PrimitiveToArgument<bool>(inOptionalParam2);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((outParam1.IsAnchored == false)) {
                     outParam1.Value = ((DateTime)(arguments[1].Value));
                 }
@@ -2569,7 +2569,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Argument[] arguments = new Argument[1];
                 Bridge.Field<DateTime> result = ((Bridge.Field<DateTime>)(default(DateTime)));
                 arguments[0] = root.PrimitiveToArgument<DateTime>(result);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((DateTime)(arguments[0].Value));
                 }
@@ -2720,7 +2720,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 arguments[6] = root.PrimitiveToArgument<string>(inParam6);
                 arguments[7] = root.PrimitiveToArgument<string>(inParam7);
                 arguments[8] = root.PrimitiveToArgument<string>(inParam8);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((bool)(arguments[0].Value));
                 }
@@ -2830,7 +2830,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 arguments[1] = root.PrimitiveToArgument<int>(inParam1);
                 arguments[2] = root.PrimitiveToArgument<int>(inoutParam2);
                 arguments[3] = root.PrimitiveToArgument<int>(inOptionalParam3);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((inoutParam2.IsAnchored == false)) {
                     inoutParam2.Value = ((int)(arguments[2].Value));
                 }
@@ -2930,7 +2930,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Bridge.Field<bool> result = ((Bridge.Field<bool>)(false));
                 arguments[0] = root.PrimitiveToArgument<bool>(result);
                 arguments[1] = root.PrimitiveToArgument<int>(inOptionalParam1);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((bool)(arguments[0].Value));
                 }
@@ -3085,7 +3085,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 arguments[6] = root.PrimitiveToArgument<string>(inParam6);
                 arguments[7] = root.PrimitiveToArgument<string>(inParam7);
                 arguments[8] = root.PrimitiveToArgument<string>(inoutParam8);
-                WrappedScript.Invoke(arguments, InvokeOptions.CopyBack);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((inoutParam8.IsAnchored == false)) {
                     inoutParam8.Value = ((string)(arguments[8].Value));
                 }

@@ -3,10 +3,10 @@ using System.Diagnostics.CodeAnalysis;
 
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.Dynamics;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications {
-	namespace LorraTorDictionary {
+	namespace MekormaProductsManagerDictionary {
 		[OriginalNameAttribute("MEP_Ctrl_InvalidCompanies")]
 		public class MepCtrlInvalidCompaniesForm : FormProxy, IDisposable {
 			private static MepCtrlInvalidCompaniesForm instance;

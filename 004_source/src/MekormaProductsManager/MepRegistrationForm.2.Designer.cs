@@ -1,7 +1,6 @@
 using System;
-using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary.Dynamics;
+using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Shell;
 
 namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 {

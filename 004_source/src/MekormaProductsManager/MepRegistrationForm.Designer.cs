@@ -5,21 +5,12 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 	public partial class MepRegistrationForm : FormProxy, IDisposable {
 		#region Procedures Class
 		public partial class StatisticsProcedure : ProcedureBase {
-			protected override Script WrappedScript { get { return root.Dictionary.Forms["MEP_Registration"].Procedures["__Statistics"]; } }
 			public void Invoke() {
 				Argument[] args =
 					{
 						
 					};
 				WrappedScript.Invoke(args, InvokeOptions.None);
-			}
-
-			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-			
-			public class InvokeEventArgs : ProcedureEventArgs {
-				internal InvokeEventArgs(Argument[] args) : base(args) {
-				}
-				
 			}
 		}
 		
@@ -100,12 +91,12 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			private static ConvertStringDateFunction instance;
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -162,12 +153,12 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			private static EligibleForTempKeyFunction instance;
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -228,12 +219,12 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			private static FreeKeyFunction instance;
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -294,12 +285,12 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			private static GetBooleanStringFunction instance;
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -356,12 +347,12 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			private static GetCustomProductIdFunction instance;
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -418,12 +409,12 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			private static GetMsanFunction instance;
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -480,7 +471,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			private static GetPlatformFunction instance;
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 		}

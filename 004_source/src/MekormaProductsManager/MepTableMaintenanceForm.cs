@@ -1,6 +1,4 @@
 using System;
-using BTCH=Microsoft.Dexterity.Bridge.CollectionHelper;
-using BTASH=Microsoft.Dexterity.Bridge.ArrayScriptHelper;
 using BT=Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Bridge;
 

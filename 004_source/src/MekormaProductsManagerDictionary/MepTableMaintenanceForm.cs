@@ -191,7 +191,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MEP_TableMaintenance"].Functions["ProductView_AddColumn"];
+                    return root.Dictionary.Forms["MEP_TableMaintenance"].Functions["ProductView_AddColumn"];
                 }
             }
             
@@ -343,7 +343,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MEP_TableMaintenance"].Functions["SetViewSelected"];
+                    return root.Dictionary.Forms["MEP_TableMaintenance"].Functions["SetViewSelected"];
                 }
             }
             
@@ -503,7 +503,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MEP_TableMaintenance"].Functions["SetViewStatus"];
+                    return root.Dictionary.Forms["MEP_TableMaintenance"].Functions["SetViewStatus"];
                 }
             }
             
@@ -637,7 +637,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MEP_TableMaintenance"].Functions["SkipCompany"];
+                    return root.Dictionary.Forms["MEP_TableMaintenance"].Functions["SkipCompany"];
                 }
             }
             
@@ -814,7 +814,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MEP_TableMaintenance"].Functions["WriteLog"];
+                    return root.Dictionary.Forms["MEP_TableMaintenance"].Functions["WriteLog"];
                 }
             }
             
@@ -1008,7 +1008,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MEP_TableMaintenance"].Functions["HasValidKeysForUpgrade"];
+                    return root.Dictionary.Forms["MEP_TableMaintenance"].Functions["HasValidKeysForUpgrade"];
                 }
             }
             

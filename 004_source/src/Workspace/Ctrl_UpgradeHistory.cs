@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["ME_Ctrl_UpgradeHistory"].Functions["Exists"];
+                get { return root.Dictionary.Forms["ME_Ctrl_UpgradeHistory"].Functions["Exists"];
                 }
             }
 

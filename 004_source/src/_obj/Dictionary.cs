@@ -5,7 +5,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 {
     public partial class MeForm : FormProxy, IDisposable
     {
-        public class FormFunctions
+        public partial class FormFunctions
         {
             [OriginalName("Table_GetPhysicalName")]
             public TableGetPhysicalNameFunction TableGetPhysicalName

@@ -182,11 +182,11 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			/// <param name="inoutOptionalParam5"> a <c>short</c> value: </param>
 			public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1, ref Microsoft.Dexterity.Bridge.Field<bool> inoutParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> inParam3, ref Microsoft.Dexterity.Bridge.Field<short> inoutOptionalParam4, ref Microsoft.Dexterity.Bridge.Field<short> inoutOptionalParam5) {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[5];
-				args[0] = this.root.PrimitiveToArgument(inParam1);
-				args[1] = this.root.PrimitiveToArgument(inoutParam2);
-				args[2] = this.root.PrimitiveToArgument(inParam3);
-				args[3] = this.root.PrimitiveToArgument(inoutOptionalParam4);
-				args[4] = this.root.PrimitiveToArgument(inoutOptionalParam5);
+				args[0] = root.PrimitiveToArgument(inParam1);
+				args[1] = root.PrimitiveToArgument(inoutParam2);
+				args[2] = root.PrimitiveToArgument(inParam3);
+				args[3] = root.PrimitiveToArgument(inoutOptionalParam4);
+				args[4] = root.PrimitiveToArgument(inoutOptionalParam5);
 				this.WrappedScript.Invoke(args, 0);
 				if ((inoutOptionalParam5.IsAnchored == false)) {
 					inoutOptionalParam5.Value = ((short)(args[4].Value));
@@ -371,11 +371,11 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			/// <param name="inOptionalParam5"> a <c>bool</c> value: </param>
 			public void Invoke(ref Microsoft.Dexterity.Bridge.Field<bool> inoutParam1, ref Microsoft.Dexterity.Bridge.Field<bool> inoutParam2, ref Microsoft.Dexterity.Bridge.Field<bool> inoutParam3, ref Microsoft.Dexterity.Bridge.Field<bool> inoutParam4, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> inOptionalParam5) {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[5];
-				args[0] = this.root.PrimitiveToArgument(inoutParam1);
-				args[1] = this.root.PrimitiveToArgument(inoutParam2);
-				args[2] = this.root.PrimitiveToArgument(inoutParam3);
-				args[3] = this.root.PrimitiveToArgument(inoutParam4);
-				args[4] = this.root.PrimitiveToArgument(inOptionalParam5);
+				args[0] = root.PrimitiveToArgument(inoutParam1);
+				args[1] = root.PrimitiveToArgument(inoutParam2);
+				args[2] = root.PrimitiveToArgument(inoutParam3);
+				args[3] = root.PrimitiveToArgument(inoutParam4);
+				args[4] = root.PrimitiveToArgument(inOptionalParam5);
 				this.WrappedScript.Invoke(args, 0);
 				if ((inoutParam4.IsAnchored == false)) {
 					inoutParam4.Value = ((bool)(args[3].Value));
@@ -559,7 +559,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			/// <param name="inParam1"> a <c>string</c> value: </param>
 			public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1) {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
-				args[0] = this.root.PrimitiveToArgument(inParam1);
+				args[0] = root.PrimitiveToArgument(inParam1);
 				this.WrappedScript.Invoke(args, 0);
 			}
 		}

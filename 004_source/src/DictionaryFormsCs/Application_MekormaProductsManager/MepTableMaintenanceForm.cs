@@ -1,6 +1,5 @@
 using System;
 using Dex = Microsoft.Dexterity.Bridge;
-using root = Microsoft.Dexterity.Applications.MekormaProductsManager;
 
 namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 {
@@ -111,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				args[0] = root.PrimitiveToArgument(inParam1);
 				args[1] = root.PrimitiveToArgument(inoutParam2);
 				args[2] = root.PrimitiveToArgument(inoutParam3);
-				this.WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
 				if (!((Dex.FieldReadOnly<int>)inoutParam3).IsAnchored)
 				{
 					((Dex.FieldReadWrite<int>)inoutParam3).Value = (int)args[2].Value;
@@ -253,7 +252,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				args[0] = root.PrimitiveToArgument(inParam1);
 				args[1] = root.PrimitiveToArgument(inoutParam2);
 				args[2] = root.PrimitiveToArgument(inoutParam3);
-				this.WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
 				if (!((Dex.FieldReadOnly<int>)inoutParam3).IsAnchored)
 				{
 					((Dex.FieldReadWrite<int>)inoutParam3).Value = (int)args[2].Value;
@@ -395,7 +394,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				args[0] = root.PrimitiveToArgument(inParam1);
 				args[1] = root.PrimitiveToArgument(inoutParam2);
 				args[2] = root.PrimitiveToArgument(inoutParam3);
-				this.WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
 				if (!((Dex.FieldReadOnly<int>)inoutParam3).IsAnchored)
 				{
 					((Dex.FieldReadWrite<int>)inoutParam3).Value = (int)args[2].Value;
@@ -537,7 +536,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				args[0] = root.PrimitiveToArgument(inParam1);
 				args[1] = root.PrimitiveToArgument(inoutParam2);
 				args[2] = root.PrimitiveToArgument(inoutParam3);
-				this.WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
 				if (!((Dex.FieldReadOnly<int>)inoutParam3).IsAnchored)
 				{
 					((Dex.FieldReadWrite<int>)inoutParam3).Value = (int)args[2].Value;
@@ -649,7 +648,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			public void Invoke()
 			{
 				Dex.Argument[] args = new Dex.Argument[0];
-				this.WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
 			}
 		}
 
@@ -747,7 +746,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				Dex.Argument[] args = new Dex.Argument[1];
 				args[0] = inoutParam1.ToArgument();
-				this.WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
 			}
 		}
 
@@ -826,7 +825,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				args[2] = root.PrimitiveToArgument(inoutParam3);
 				args[3] = root.PrimitiveToArgument(inoutParam4);
 				args[4] = root.PrimitiveToArgument(inoutParam5);
-				this.WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
 				if (!((Dex.FieldReadOnly<bool>)inoutParam5).IsAnchored)
 				{
 					((Dex.FieldReadWrite<bool>)inoutParam5).Value = (bool)args[4].Value;

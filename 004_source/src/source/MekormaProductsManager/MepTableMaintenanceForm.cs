@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             
             public void Invoke() {
                 Argument[] invokeArguments = new Argument[0];
-                WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
             }
             
             public event InvokeEventHandler InvokeBeforeOriginal {
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             
             public void Invoke() {
                 Argument[] invokeArguments = new Argument[0];
-                WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
             }
             
             public event InvokeEventHandler InvokeBeforeOriginal {
@@ -185,9 +185,9 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             
             public void Invoke(ref Field<short> inoutParam1, ref Field<string> outOptionalParam2) {
                 Argument[] invokeArguments = new Argument[2];
-                invokeArguments[0] = base.root.PrimitiveToArgument(inoutParam1);
-                invokeArguments[1] = base.root.PrimitiveToArgument(outOptionalParam2);
-                WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+                invokeArguments[0] = root.PrimitiveToArgument(inoutParam1);
+                invokeArguments[1] = root.PrimitiveToArgument(outOptionalParam2);
+                WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
                 if ((outOptionalParam2.IsAnchored == false)) {
                     outOptionalParam2.Value = ((string)(invokeArguments[1].Value));
                 }
@@ -280,7 +280,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             
             public void Invoke() {
                 Argument[] invokeArguments = new Argument[0];
-                WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
             }
             
             public event InvokeEventHandler InvokeBeforeOriginal {
@@ -341,9 +341,9 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             
             public void Invoke(FieldReadOnly<int> inParam1, FieldReadOnly<short> inParam2) {
                 Argument[] invokeArguments = new Argument[2];
-                invokeArguments[0] = base.root.PrimitiveToArgument(inParam1);
-                invokeArguments[1] = base.root.PrimitiveToArgument(inParam2);
-                WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+                invokeArguments[0] = root.PrimitiveToArgument(inParam1);
+                invokeArguments[1] = root.PrimitiveToArgument(inParam2);
+                WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
             }
             
             public event InvokeEventHandler InvokeBeforeOriginal {
@@ -422,7 +422,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             
             public void Invoke() {
                 Argument[] invokeArguments = new Argument[0];
-                WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
             }
             
             public event InvokeEventHandler InvokeBeforeOriginal {
@@ -483,8 +483,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             
             public void Invoke(FieldReadOnly<short> inOptionalParam1) {
                 Argument[] invokeArguments = new Argument[1];
-                invokeArguments[0] = base.root.PrimitiveToArgument(inOptionalParam1);
-                WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+                invokeArguments[0] = root.PrimitiveToArgument(inOptionalParam1);
+                WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
             }
             
             public event InvokeEventHandler InvokeBeforeOriginal {
@@ -563,11 +563,11 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             
             public void Invoke(FieldReadOnly<short> inParam1, FieldReadOnly<short> inParam2, FieldReadOnly<string> inParam3, ref Field<bool> outParam4) {
                 Argument[] invokeArguments = new Argument[4];
-                invokeArguments[0] = base.root.PrimitiveToArgument(inParam1);
-                invokeArguments[1] = base.root.PrimitiveToArgument(inParam2);
-                invokeArguments[2] = base.root.PrimitiveToArgument(inParam3);
-                invokeArguments[3] = base.root.PrimitiveToArgument(outParam4);
-                WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+                invokeArguments[0] = root.PrimitiveToArgument(inParam1);
+                invokeArguments[1] = root.PrimitiveToArgument(inParam2);
+                invokeArguments[2] = root.PrimitiveToArgument(inParam3);
+                invokeArguments[3] = root.PrimitiveToArgument(outParam4);
+                WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
                 if ((outParam4.IsAnchored == false)) {
                     outParam4.Value = ((bool)(invokeArguments[3].Value));
                 }

@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 		public void Invoke()
 		{
 			Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 
@@ -178,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 
             args[3] = root.PrimitiveToArgument<System.String>(inoutParam4);
 
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if (!inoutParam4.IsAnchored)
             {
                 	     inoutParam4.Value = (System.String ) args[3].Value;
@@ -350,7 +350,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 		public void Invoke()
 		{
 			Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 
@@ -446,7 +446,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 		public void Invoke()
 		{
 			Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 
@@ -542,7 +542,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 		public void Invoke()
 		{
 			Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 
@@ -646,7 +646,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 
             args[3] = root.PrimitiveToArgument<System.String>(inOptionalParam4);
 
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 		
 
@@ -787,7 +787,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 		public void Invoke()
 		{
 			Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 
@@ -883,7 +883,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 		public void Invoke()
 		{
 			Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 
@@ -979,7 +979,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 		public void Invoke()
 		{
 			Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 
@@ -1072,7 +1072,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 		public void Invoke()
 		{
 			Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 

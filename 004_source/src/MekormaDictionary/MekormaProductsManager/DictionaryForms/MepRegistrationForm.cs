@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -183,17 +183,17 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             public bool Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam3, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam4, ref Microsoft.Dexterity.Bridge.Field<int> inoutParam5, ref Microsoft.Dexterity.Bridge.Field<string> inoutOptionalParam6, ref Microsoft.Dexterity.Bridge.Field<short> outOptionalParam7, ref Microsoft.Dexterity.Bridge.Field<short> outOptionalParam8, ref Microsoft.Dexterity.Bridge.Field<System.DateTime> outOptionalParam9, ref Microsoft.Dexterity.Bridge.Field<short> outOptionalParam10) {
                 Microsoft.Dexterity.Bridge.Argument[] dexArgs = new Microsoft.Dexterity.Bridge.Argument[11];
                 Microsoft.Dexterity.Bridge.Field<bool> retValue = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
-                dexArgs[0] = this.root.PrimitiveToArgument(retValue);
-                dexArgs[1] = this.root.PrimitiveToArgument(inParam1);
-                dexArgs[2] = this.root.PrimitiveToArgument(inParam2);
-                dexArgs[3] = this.root.PrimitiveToArgument(inParam3);
-                dexArgs[4] = this.root.PrimitiveToArgument(inParam4);
-                dexArgs[5] = this.root.PrimitiveToArgument(inoutParam5);
-                dexArgs[6] = this.root.PrimitiveToArgument(inoutOptionalParam6);
-                dexArgs[7] = this.root.PrimitiveToArgument(outOptionalParam7);
-                dexArgs[8] = this.root.PrimitiveToArgument(outOptionalParam8);
-                dexArgs[9] = this.root.PrimitiveToArgument(outOptionalParam9);
-                dexArgs[10] = this.root.PrimitiveToArgument(outOptionalParam10);
+                dexArgs[0] = root.PrimitiveToArgument(retValue);
+                dexArgs[1] = root.PrimitiveToArgument(inParam1);
+                dexArgs[2] = root.PrimitiveToArgument(inParam2);
+                dexArgs[3] = root.PrimitiveToArgument(inParam3);
+                dexArgs[4] = root.PrimitiveToArgument(inParam4);
+                dexArgs[5] = root.PrimitiveToArgument(inoutParam5);
+                dexArgs[6] = root.PrimitiveToArgument(inoutOptionalParam6);
+                dexArgs[7] = root.PrimitiveToArgument(outOptionalParam7);
+                dexArgs[8] = root.PrimitiveToArgument(outOptionalParam8);
+                dexArgs[9] = root.PrimitiveToArgument(outOptionalParam9);
+                dexArgs[10] = root.PrimitiveToArgument(outOptionalParam10);
                 this.WrappedScript.Invoke(dexArgs);
                 if ((outOptionalParam10.IsAnchored == false)) {
                     outOptionalParam10.Value = ((short)(dexArgs[10].Value));
@@ -392,7 +392,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -401,7 +401,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -425,7 +425,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             public bool Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] dexArgs = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<bool> retValue = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
-                dexArgs[0] = this.root.PrimitiveToArgument(retValue);
+                dexArgs[0] = root.PrimitiveToArgument(retValue);
                 this.WrappedScript.Invoke(dexArgs);
                 if ((retValue.IsAnchored == false)) {
                     retValue.Value = ((bool)(dexArgs[0].Value));
@@ -471,7 +471,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -480,7 +480,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -504,7 +504,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             public bool Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] dexArgs = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<bool> retValue = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
-                dexArgs[0] = this.root.PrimitiveToArgument(retValue);
+                dexArgs[0] = root.PrimitiveToArgument(retValue);
                 this.WrappedScript.Invoke(dexArgs);
                 if ((retValue.IsAnchored == false)) {
                     retValue.Value = ((bool)(dexArgs[0].Value));

@@ -2,7 +2,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 {
 	using System;
 	using Microsoft.Dexterity.Bridge;
-	using Dynamics_ = Microsoft.Dexterity.Applications.DynamicsDictionary.Dynamics;
+	using Dynamics_ = Microsoft.Dexterity.Applications.Dynamics;
 	
 
 	public partial class MeForm : FormProxy, IDisposable

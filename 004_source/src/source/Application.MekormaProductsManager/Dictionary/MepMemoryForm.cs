@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Security.Permissions;
 using Microsoft.Dexterity.Bridge;
-using Parameters = Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.Parameters;
 
 namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 {
@@ -156,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -168,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -276,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 					throw (new ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", new object[] { "inOptionalParam6", "10"}), "inOptionalParam6"));
 				}
 				args[6] = root.ArrayOfPrimitivesToArgument<string>(inOptionalParam6);
-				WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (result.IsAnchored == false)
 				{
 					result.Value = (short)args[0].Value;
@@ -324,7 +323,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -336,7 +335,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -418,7 +417,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				args[2] = root.PrimitiveToArgument<short>(inParam2);
 				args[3] = root.PrimitiveToArgument<string>(inOptionalParam3);
 				args[4] = root.PrimitiveToArgument<int>(inOptionalParam4);
-				WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (result.IsAnchored == false)
 				{
 					result.Value = (short)args[0].Value;
@@ -466,7 +465,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -478,7 +477,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -527,7 +526,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				Field<short> result = (short)0;
 				args[0] = root.PrimitiveToArgument<short>(result);
 				args[1] = inoutParam1.ToArgument();
-				WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (result.IsAnchored == false)
 				{
 					result.Value = (short)args[0].Value;
@@ -575,7 +574,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -587,7 +586,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -658,7 +657,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				args[1] = inoutParam1.ToArgument();
 				args[2] = root.PrimitiveToArgument<short>(inParam2);
 				args[3] = root.PrimitiveToArgument<string>(inOptionalParam3);
-				WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (result.IsAnchored == false)
 				{
 					result.Value = (short)args[0].Value;
@@ -706,7 +705,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -718,7 +717,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -800,7 +799,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				args[2] = root.PrimitiveToArgument<short>(inParam2);
 				args[3] = root.PrimitiveToArgument<string>(inParam3);
 				args[4] = root.PrimitiveToArgument<int>(inParam4);
-				WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (result.IsAnchored == false)
 				{
 					result.Value = (short)args[0].Value;
@@ -848,7 +847,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -860,7 +859,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -942,7 +941,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				args[2] = root.PrimitiveToArgument<short>(inParam2);
 				args[3] = root.PrimitiveToArgument<string>(inOptionalParam3);
 				args[4] = root.PrimitiveToArgument<int>(inOptionalParam4);
-				WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (result.IsAnchored == false)
 				{
 					result.Value = (short)args[0].Value;
@@ -990,7 +989,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -1002,7 +1001,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -1084,7 +1083,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				args[2] = root.PrimitiveToArgument<short>(inParam2);
 				args[3] = root.PrimitiveToArgument<string>(inParam3);
 				args[4] = root.PrimitiveToArgument<int>(inParam4);
-				WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (result.IsAnchored == false)
 				{
 					result.Value = (short)args[0].Value;

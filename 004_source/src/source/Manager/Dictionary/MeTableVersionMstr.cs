@@ -54,11 +54,11 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = global::Dynamics.Dictionary.Tables["ME_TableVersion_MSTR"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_TableVersion_MSTR"];
                     }
                     else
                     {
-                        this.wrappedTable = global::Dynamics.Dictionary.Forms[this.formName].Tables["ME_TableVersion_MSTR"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_TableVersion_MSTR"];
                     }
                 }
                 return this.wrappedTable;

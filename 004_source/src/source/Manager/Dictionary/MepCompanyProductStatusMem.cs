@@ -56,11 +56,11 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = global::Dynamics.Dictionary.Tables["MEP_CompanyProductStatus_MEM"];
+                        this.wrappedTable = root.Dictionary.Tables["MEP_CompanyProductStatus_MEM"];
                     }
                     else
                     {
-                        this.wrappedTable = global::Dynamics.Dictionary.Forms[this.formName].Tables["MEP_CompanyProductStatus_MEM"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MEP_CompanyProductStatus_MEM"];
                     }
                 }
                 return this.wrappedTable;

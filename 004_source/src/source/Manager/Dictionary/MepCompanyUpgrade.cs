@@ -56,11 +56,11 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = global::Dynamics.Dictionary.Tables["MEP_CompanyUpgrade"];
+                        this.wrappedTable = root.Dictionary.Tables["MEP_CompanyUpgrade"];
                     }
                     else
                     {
-                        this.wrappedTable = global::Dynamics.Dictionary.Forms[this.formName].Tables["MEP_CompanyUpgrade"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MEP_CompanyUpgrade"];
                     }
                 }
                 return this.wrappedTable;

@@ -54,11 +54,11 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = global::Dynamics.Dictionary.Tables["MEP_DisabledCompanies_SETP"];
+                        this.wrappedTable = root.Dictionary.Tables["MEP_DisabledCompanies_SETP"];
                     }
                     else
                     {
-                        this.wrappedTable = global::Dynamics.Dictionary.Forms[this.formName].Tables["MEP_DisabledCompanies_SETP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MEP_DisabledCompanies_SETP"];
                     }
                 }
                 return this.wrappedTable;

@@ -54,11 +54,11 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = global::Dynamics.Dictionary.Tables["MEP_MekormaProducts_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["MEP_MekormaProducts_TEMP"];
                     }
                     else
                     {
-                        this.wrappedTable = global::Dynamics.Dictionary.Forms[this.formName].Tables["MEP_MekormaProducts_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MEP_MekormaProducts_TEMP"];
                     }
                 }
                 return this.wrappedTable;

@@ -56,11 +56,11 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = global::Dynamics.Dictionary.Tables["MEP_Memory"];
+                        this.wrappedTable = root.Dictionary.Tables["MEP_Memory"];
                     }
                     else
                     {
-                        this.wrappedTable = global::Dynamics.Dictionary.Forms[this.formName].Tables["MEP_Memory"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MEP_Memory"];
                     }
                 }
                 return this.wrappedTable;

@@ -56,11 +56,11 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = global::Dynamics.Dictionary.Tables["MEP_UpgradeLogHIST_Temp"];
+                        this.wrappedTable = root.Dictionary.Tables["MEP_UpgradeLogHIST_Temp"];
                     }
                     else
                     {
-                        this.wrappedTable = global::Dynamics.Dictionary.Forms[this.formName].Tables["MEP_UpgradeLogHIST_Temp"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MEP_UpgradeLogHIST_Temp"];
                     }
                 }
                 return this.wrappedTable;

@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 
             if (!this.Disposed_)
             {
-                Microsoft.Dexterity.Applications.Root.Dictionary.Forms.Remove(Microsoft.Dexterity.Applications.Root.Dictionary.Forms["MEP_Ctrl_CompanyProductStatus"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["MEP_Ctrl_CompanyProductStatus"]);
                 this.Disposed_ = true;
                 instance = null;
             }
@@ -72,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 
 
         protected MepCtrlCompanyProductStatusForm()
-            : base(Microsoft.Dexterity.Applications.Root.Dictionary.Forms["MEP_Ctrl_CompanyProductStatus"])
+            : base(root.Dictionary.Forms["MEP_Ctrl_CompanyProductStatus"])
         {
         }
 
@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Applications.Root.Dictionary.Forms["MEP_Ctrl_CompanyProductStatus"].Functions["Exists"]; }
+                get { return root.Dictionary.Forms["MEP_Ctrl_CompanyProductStatus"].Functions["Exists"]; }
             }
 
             [CLSCompliant(false)]
@@ -151,9 +151,9 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 Argument[] arguments = new Argument[3];
 
                 Field<System.Boolean> funcResult = false;
-                arguments[0] = Microsoft.Dexterity.Applications.Root.PrimitiveToArgument(funcResult);
-                arguments[1] = Microsoft.Dexterity.Applications.Root.PrimitiveToArgument(inParam1);
-                arguments[2] = Microsoft.Dexterity.Applications.Root.PrimitiveToArgument(inParam2);
+                arguments[0] = root.PrimitiveToArgument(funcResult);
+                arguments[1] = root.PrimitiveToArgument(inParam1);
+                arguments[2] = root.PrimitiveToArgument(inParam2);
 
                 this.WrappedScript.Invoke(arguments);
 
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Applications.Root.Dictionary.Forms["MEP_Ctrl_CompanyProductStatus"].Functions["bDatabaseHasMicrTables"]; }
+                get { return root.Dictionary.Forms["MEP_Ctrl_CompanyProductStatus"].Functions["bDatabaseHasMicrTables"]; }
             }
 
             [CLSCompliant(false)]
@@ -247,8 +247,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 Argument[] arguments = new Argument[2];
 
                 Field<System.Boolean> funcResult = false;
-                arguments[0] = Microsoft.Dexterity.Applications.Root.PrimitiveToArgument(funcResult);
-                arguments[1] = Microsoft.Dexterity.Applications.Root.PrimitiveToArgument(inParam1);
+                arguments[0] = root.PrimitiveToArgument(funcResult);
+                arguments[1] = root.PrimitiveToArgument(inParam1);
 
                 this.WrappedScript.Invoke(arguments);
 

@@ -102,37 +102,37 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			/// Represents the User Defined Scrolling Window Information Field: Product Name.
 			/// </summary>
 			[Bridge.OriginalName("Product Name")]
-			public Bridge.FieldWithEvents<string> ProductName { get { return (Bridge.FieldWithEvents<string>)Dictionary.Forms["MEP_TableMaintenance"].Windows["TableMaintenance"].ScrollingWindows["LineScroll"].Fields["Product Name"]; } }
+			public Bridge.FieldWithEvents<string> ProductName { get { return (Bridge.FieldWithEvents<string>)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["TableMaintenance"].ScrollingWindows["LineScroll"].Fields["Product Name"]; } }
 			/// <summary>
 			/// Represents the User Defined Scrolling Window Information Field: Product ID.
 			/// </summary>
 			[Bridge.OriginalName("Product ID")]
-			public Bridge.FieldWithEvents<short> ProductId { get { return (Bridge.FieldWithEvents<short>)Dictionary.Forms["MEP_TableMaintenance"].Windows["TableMaintenance"].ScrollingWindows["LineScroll"].Fields["Product ID"]; } }
+			public Bridge.FieldWithEvents<short> ProductId { get { return (Bridge.FieldWithEvents<short>)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["TableMaintenance"].ScrollingWindows["LineScroll"].Fields["Product ID"]; } }
 			/// <summary>
 			/// Represents the User Defined Scrolling Window Information Field: NeedUpgrade.
 			/// </summary>
 			[Bridge.OriginalName("NeedUpgrade")]
-			public Bridge.FieldWithEvents<bool> NeedUpgrade { get { return (Bridge.FieldWithEvents<bool>)Dictionary.Forms["MEP_TableMaintenance"].Windows["TableMaintenance"].ScrollingWindows["LineScroll"].Fields["NeedUpgrade"]; } }
+			public Bridge.FieldWithEvents<bool> NeedUpgrade { get { return (Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["TableMaintenance"].ScrollingWindows["LineScroll"].Fields["NeedUpgrade"]; } }
 			/// <summary>
 			/// Represents the User Defined Scrolling Window Information Field: ME_StatusStr.
 			/// </summary>
 			[Bridge.OriginalName("ME_StatusStr")]
-			public Bridge.FieldWithEvents<string> MeStatusStr { get { return (Bridge.FieldWithEvents<string>)Dictionary.Forms["MEP_TableMaintenance"].Windows["TableMaintenance"].ScrollingWindows["LineScroll"].Fields["ME_StatusStr"]; } }
+			public Bridge.FieldWithEvents<string> MeStatusStr { get { return (Bridge.FieldWithEvents<string>)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["TableMaintenance"].ScrollingWindows["LineScroll"].Fields["ME_StatusStr"]; } }
 			/// <summary>
 			/// Represents the User Defined Scrolling Window Information Field: Previous Version.
 			/// </summary>
 			[Bridge.OriginalName("Previous Version")]
-			public Bridge.FieldWithEvents<string> PreviousVersion { get { return (Bridge.FieldWithEvents<string>)Dictionary.Forms["MEP_TableMaintenance"].Windows["TableMaintenance"].ScrollingWindows["LineScroll"].Fields["Previous Version"]; } }
+			public Bridge.FieldWithEvents<string> PreviousVersion { get { return (Bridge.FieldWithEvents<string>)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["TableMaintenance"].ScrollingWindows["LineScroll"].Fields["Previous Version"]; } }
 			/// <summary>
 			/// Represents the User Defined Scrolling Window Information Field: Current Version.
 			/// </summary>
 			[Bridge.OriginalName("Current Version")]
-			public Bridge.FieldWithEvents<string> CurrentVersion { get { return (Bridge.FieldWithEvents<string>)Dictionary.Forms["MEP_TableMaintenance"].Windows["TableMaintenance"].ScrollingWindows["LineScroll"].Fields["Current Version"]; } }
+			public Bridge.FieldWithEvents<string> CurrentVersion { get { return (Bridge.FieldWithEvents<string>)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["TableMaintenance"].ScrollingWindows["LineScroll"].Fields["Current Version"]; } }
 			/// <summary>
 			/// Represents the User Defined Scrolling Window Information Field: ME_UpdatedDate.
 			/// </summary>
 			[Bridge.OriginalName("ME_UpdatedDate")]
-			public Bridge.FieldWithEvents<DateTime> MeUpdatedDate { get { return (Bridge.FieldWithEvents<DateTime>)Dictionary.Forms["MEP_TableMaintenance"].Windows["TableMaintenance"].ScrollingWindows["LineScroll"].Fields["ME_UpdatedDate"]; } }
+			public Bridge.FieldWithEvents<DateTime> MeUpdatedDate { get { return (Bridge.FieldWithEvents<DateTime>)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["TableMaintenance"].ScrollingWindows["LineScroll"].Fields["ME_UpdatedDate"]; } }
 		}
 		/// <summary>
 		/// Represents the User Defined Window: History
@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 		{
 			private HistoryScrollScrollingWindow _HistoryScroll;
 			protected internal HistoryWindow()
-				: base(Dictionary.Forms["MEP_TableMaintenance"].Windows["History"])
+				: base(root.Dictionary.Forms["MEP_TableMaintenance"].Windows["History"])
 			{ }
 			/// <summary>
 			/// Represents the User Defined ScrollingWindow: HistoryScroll
@@ -160,47 +160,47 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			/// Represents the User Defined Button: OK_Button
 			/// </summary>
 			[Bridge.OriginalName("OK Button")]
-			public Bridge.PushButton OkButton { get { return (Bridge.PushButton)Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].Fields["OK Button"]; } }
+			public Bridge.PushButton OkButton { get { return (Bridge.PushButton)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].Fields["OK Button"]; } }
 			/// <summary>
 			/// Represents the User Defined Button: Print_Button
 			/// </summary>
 			[Bridge.OriginalName("Print Button")]
-			public Bridge.PushButton PrintButton { get { return (Bridge.PushButton)Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].Fields["Print Button"]; } }
+			public Bridge.PushButton PrintButton { get { return (Bridge.PushButton)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].Fields["Print Button"]; } }
 			/// <summary>
 			/// Represents the User Defined Text Edit Field: TextField
 			/// </summary>
 			[Bridge.OriginalName("Text Field")]
-			public Bridge.FieldWithEvents<string> TextField { get { return (Bridge.FieldWithEvents<string>)Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].Fields["Text Field"]; } }
+			public Bridge.FieldWithEvents<string> TextField { get { return (Bridge.FieldWithEvents<string>)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].Fields["Text Field"]; } }
 			/// <summary>
 			/// Represents the User Defined Button: Redisplay_Button
 			/// </summary>
 			[Bridge.OriginalName("Redisplay Button")]
-			public Bridge.PushButton RedisplayButton { get { return (Bridge.PushButton)Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].Fields["Redisplay Button"]; } }
+			public Bridge.PushButton RedisplayButton { get { return (Bridge.PushButton)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].Fields["Redisplay Button"]; } }
 			/// <summary>
 			/// Represents the User Defined Composite Field: NoteObject
 			/// </summary>
 			[Bridge.OriginalName("NoteObject")]
-			public Dynamics.NoteObjectCompositeWithFullEvents NoteObject { get { return new Dynamics.NoteObjectCompositeWithFullEvents((Bridge.CompositeField)Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].Fields["NoteObject"]); } }
+			public DynamicsDictionary.NoteObjectCompositeWithFullEvents NoteObject { get { return new DynamicsDictionary.NoteObjectCompositeWithFullEvents((Bridge.CompositeField)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].Fields["NoteObject"]); } }
 			/// <summary>
 			/// Represents the User Defined Button: Note_Button_Absent_Toolbar_User
 			/// </summary>
 			[Bridge.OriginalName("Note Absent Button - Toolbar")]
-			public Bridge.PushButton NoteAbsentButtonToolbar { get { return (Bridge.PushButton)Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].Fields["Note Absent Button - Toolbar"]; } }
+			public Bridge.PushButton NoteAbsentButtonToolbar { get { return (Bridge.PushButton)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].Fields["Note Absent Button - Toolbar"]; } }
 			/// <summary>
 			/// Represents the User Defined Button: Note_Button_Present_Toolbar_User
 			/// </summary>
 			[Bridge.OriginalName("Note Present Button - Toolbar")]
-			public Bridge.PushButton NotePresentButtonToolbar { get { return (Bridge.PushButton)Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].Fields["Note Present Button - Toolbar"]; } }
+			public Bridge.PushButton NotePresentButtonToolbar { get { return (Bridge.PushButton)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].Fields["Note Present Button - Toolbar"]; } }
 			/// <summary>
 			/// Represents the User Defined Button: WindowHelp
 			/// </summary>
 			[Bridge.OriginalName("WindowHelp")]
-			public Bridge.PushButton WindowHelp { get { return (Bridge.PushButton)Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].Fields["WindowHelp"]; } }
+			public Bridge.PushButton WindowHelp { get { return (Bridge.PushButton)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].Fields["WindowHelp"]; } }
 			/// <summary>
 			/// Represents the User Defined Button: CSR_Test
 			/// </summary>
 			[Bridge.OriginalName("(L) CSR_Test")]
-			public Bridge.PushButton LocalCsrTest { get { return (Bridge.PushButton)Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].Fields["(L) CSR_Test"]; } }
+			public Bridge.PushButton LocalCsrTest { get { return (Bridge.PushButton)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].Fields["(L) CSR_Test"]; } }
 		}
 		/// <summary>
 		/// Represents the ScrollingWindow: HistoryScroll
@@ -213,7 +213,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			/// <summary>
 			/// Backing field for the contained scrolling window.
 			/// </summary>
-			private Bridge.ScrollingWindow scroll { get { return Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].ScrollingWindows["HistoryScroll"]; } }
+			private Bridge.ScrollingWindow scroll { get { return root.Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].ScrollingWindows["HistoryScroll"]; } }
 			/// <summary>
 			/// Represents the User Defined ScrollingWindow Before-LineChange-Event.
 			/// </summary>
@@ -322,22 +322,22 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			/// Represents the User Defined Scrolling Window Information Field: IndexLong.
 			/// </summary>
 			[Bridge.OriginalName("IndexLong")]
-			public Bridge.FieldWithEvents<int> IndexLong { get { return (Bridge.FieldWithEvents<int>)Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].ScrollingWindows["HistoryScroll"].Fields["IndexLong"]; } }
+			public Bridge.FieldWithEvents<int> IndexLong { get { return (Bridge.FieldWithEvents<int>)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].ScrollingWindows["HistoryScroll"].Fields["IndexLong"]; } }
 			/// <summary>
 			/// Represents the User Defined Scrolling Window Information Field: CreatedUserId.
 			/// </summary>
 			[Bridge.OriginalName("Created User ID")]
-			public Bridge.FieldWithEvents<string> CreatedUserId { get { return (Bridge.FieldWithEvents<string>)Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].ScrollingWindows["HistoryScroll"].Fields["Created User ID"]; } }
+			public Bridge.FieldWithEvents<string> CreatedUserId { get { return (Bridge.FieldWithEvents<string>)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].ScrollingWindows["HistoryScroll"].Fields["Created User ID"]; } }
 			/// <summary>
 			/// Represents the User Defined Scrolling Window Information Field: ME_StatusStr.
 			/// </summary>
 			[Bridge.OriginalName("ME_StatusStr")]
-			public Bridge.FieldWithEvents<string> MeStatusStr { get { return (Bridge.FieldWithEvents<string>)Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].ScrollingWindows["HistoryScroll"].Fields["ME_StatusStr"]; } }
+			public Bridge.FieldWithEvents<string> MeStatusStr { get { return (Bridge.FieldWithEvents<string>)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].ScrollingWindows["HistoryScroll"].Fields["ME_StatusStr"]; } }
 			/// <summary>
 			/// Represents the User Defined Scrolling Window Information Field: ME_UpdatedDate.
 			/// </summary>
 			[Bridge.OriginalName("ME_UpdatedDate")]
-			public Bridge.FieldWithEvents<DateTime> MeUpdatedDate { get { return (Bridge.FieldWithEvents<DateTime>)Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].ScrollingWindows["HistoryScroll"].Fields["ME_UpdatedDate"]; } }
+			public Bridge.FieldWithEvents<DateTime> MeUpdatedDate { get { return (Bridge.FieldWithEvents<DateTime>)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["History"].ScrollingWindows["HistoryScroll"].Fields["ME_UpdatedDate"]; } }
 		}
 		/// <summary>
 		/// Represents the User Defined Window: MEP_PerProductInfo
@@ -346,23 +346,23 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 		public class MepPerProductInfoWindow : Bridge.WindowProxy
 		{
 			protected internal MepPerProductInfoWindow()
-				: base(Dictionary.Forms["MEP_TableMaintenance"].Windows["MEP_PerProductInfo"])
+				: base(root.Dictionary.Forms["MEP_TableMaintenance"].Windows["MEP_PerProductInfo"])
 			{ }
 			/// <summary>
 			/// Represents the User Defined Output Field: Product Columns
 			/// </summary>
 			[Bridge.OriginalName("(L) Product Columns")]
-			public Bridge.SingleSelectList<short> LocalProductColumns { get { return (Bridge.SingleSelectList<short>)Dictionary.Forms["MEP_TableMaintenance"].Windows["MEP_PerProductInfo"].Fields["(L) Product Columns"]; } }
+			public Bridge.SingleSelectList<short> LocalProductColumns { get { return (Bridge.SingleSelectList<short>)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["MEP_PerProductInfo"].Fields["(L) Product Columns"]; } }
 			/// <summary>
 			/// Represents the User Defined Check Box: Relocate
 			/// </summary>
 			[Bridge.OriginalName("(L) Relocate")]
-			public Bridge.FieldWithEvents<bool> LocalRelocate { get { return (Bridge.FieldWithEvents<bool>)Dictionary.Forms["MEP_TableMaintenance"].Windows["MEP_PerProductInfo"].Fields["(L) Relocate"]; } }
+			public Bridge.FieldWithEvents<bool> LocalRelocate { get { return (Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["MEP_PerProductInfo"].Fields["(L) Relocate"]; } }
 			/// <summary>
 			/// Represents the User Defined Edit Field: RibbonOffset
 			/// </summary>
 			[Bridge.OriginalName("(L) Ribbon Offset")]
-			public Bridge.FieldWithEvents<short> LocalRibbonOffset { get { return (Bridge.FieldWithEvents<short>)Dictionary.Forms["MEP_TableMaintenance"].Windows["MEP_PerProductInfo"].Fields["(L) Ribbon Offset"]; } }
+			public Bridge.FieldWithEvents<short> LocalRibbonOffset { get { return (Bridge.FieldWithEvents<short>)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["MEP_PerProductInfo"].Fields["(L) Ribbon Offset"]; } }
 		}
 		/// <summary>
 		/// Represents the User Defined Window: MEP_UpgradeHistory
@@ -371,23 +371,23 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 		public partial class MepUpgradeHistoryWindow : Bridge.WindowProxy
 		{
 			protected internal MepUpgradeHistoryWindow()
-				: base(Dictionary.Forms["MEP_TableMaintenance"].Windows["MEP_UpgradeHistory"])
+				: base(root.Dictionary.Forms["MEP_TableMaintenance"].Windows["MEP_UpgradeHistory"])
 			{ }
 			/// <summary>
 			/// Represents the User Defined Button: OK_Button
 			/// </summary>
 			[Bridge.OriginalName("OK Button")]
-			public Bridge.PushButton OkButton { get { return (Bridge.PushButton)Dictionary.Forms["MEP_TableMaintenance"].Windows["MEP_UpgradeHistory"].Fields["OK Button"]; } }
+			public Bridge.PushButton OkButton { get { return (Bridge.PushButton)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["MEP_UpgradeHistory"].Fields["OK Button"]; } }
 			/// <summary>
 			/// Represents the User Defined Output Field: View Selector
 			/// </summary>
 			[Bridge.OriginalName("(L) View Selector")]
-			public Bridge.SingleSelectList<short> LocalViewSelector { get { return (Bridge.SingleSelectList<short>)Dictionary.Forms["MEP_TableMaintenance"].Windows["MEP_UpgradeHistory"].Fields["(L) View Selector"]; } }
+			public Bridge.SingleSelectList<short> LocalViewSelector { get { return (Bridge.SingleSelectList<short>)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["MEP_UpgradeHistory"].Fields["(L) View Selector"]; } }
 			/// <summary>
 			/// Represents the User Defined Button: PB_OlderHistory
 			/// </summary>
 			[Bridge.OriginalName("(L) PB Older History")]
-			public Bridge.PushButton LocalPbOlderHistory { get { return (Bridge.PushButton)Dictionary.Forms["MEP_TableMaintenance"].Windows["MEP_UpgradeHistory"].Fields["(L) PB Older History"]; } }
+			public Bridge.PushButton LocalPbOlderHistory { get { return (Bridge.PushButton)root.Dictionary.Forms["MEP_TableMaintenance"].Windows["MEP_UpgradeHistory"].Fields["(L) PB Older History"]; } }
 		}
 	}
 }

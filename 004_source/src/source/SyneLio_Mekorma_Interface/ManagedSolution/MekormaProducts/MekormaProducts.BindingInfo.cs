@@ -123,63 +123,63 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             [OriginalNameAttribute("(L) Activity")]
             public FieldWithEvents<string> LocalActivity {
                 get {
-                    return ((FieldWithEvents<string>)(((FieldProxy)(root.Dictionary.Forms["BGE_ProgressControl"].Windows["BGE_ProgressControl"].Fields["(L) Activity"]))));
+                    return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["BGE_ProgressControl"].Windows["BGE_ProgressControl"].Fields["(L) Activity"]))));
                 }
             }
             
             [OriginalNameAttribute("(L) RecordName")]
             public FieldWithEvents<string> LocalRecordName {
                 get {
-                    return ((FieldWithEvents<string>)(((FieldProxy)(root.Dictionary.Forms["BGE_ProgressControl"].Windows["BGE_ProgressControl"].Fields["(L) RecordName"]))));
+                    return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["BGE_ProgressControl"].Windows["BGE_ProgressControl"].Fields["(L) RecordName"]))));
                 }
             }
             
             [OriginalNameAttribute("(L) RecordsProcessed")]
             public FieldWithEvents<string> LocalRecordsProcessed {
                 get {
-                    return ((FieldWithEvents<string>)(((FieldProxy)(root.Dictionary.Forms["BGE_ProgressControl"].Windows["BGE_ProgressControl"].Fields["(L) RecordsProcessed"]))));
+                    return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["BGE_ProgressControl"].Windows["BGE_ProgressControl"].Fields["(L) RecordsProcessed"]))));
                 }
             }
             
             [OriginalNameAttribute("(L) Show Total Records")]
             public FieldWithEvents<string> LocalShowTotalRecords {
                 get {
-                    return ((FieldWithEvents<string>)(((FieldProxy)(root.Dictionary.Forms["BGE_ProgressControl"].Windows["BGE_ProgressControl"].Fields["(L) Show Total Records"]))));
+                    return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["BGE_ProgressControl"].Windows["BGE_ProgressControl"].Fields["(L) Show Total Records"]))));
                 }
             }
             
             [OriginalNameAttribute("(L) Progress Bar")]
             public FieldWithEvents<short> LocalProgressBar {
                 get {
-                    return ((FieldWithEvents<short>)(((FieldProxy)(root.Dictionary.Forms["BGE_ProgressControl"].Windows["BGE_ProgressControl"].Fields["(L) Progress Bar"]))));
+                    return ((FieldWithEvents<short>)(((FieldBase)(root.Dictionary.Forms["BGE_ProgressControl"].Windows["BGE_ProgressControl"].Fields["(L) Progress Bar"]))));
                 }
             }
             
             [OriginalNameAttribute("Cancel Button")]
             public PushButton CancelButton {
                 get {
-                    return ((PushButton)(((FieldProxy)(root.Dictionary.Forms["BGE_ProgressControl"].Windows["BGE_ProgressControl"].Fields["Cancel Button"]))));
+                    return ((PushButton)(((FieldBase)(root.Dictionary.Forms["BGE_ProgressControl"].Windows["BGE_ProgressControl"].Fields["Cancel Button"]))));
                 }
             }
             
             [OriginalNameAttribute("(L) Total Records")]
             public FieldWithEvents<int> LocalTotalRecords {
                 get {
-                    return ((FieldWithEvents<int>)(((FieldProxy)(root.Dictionary.Forms["BGE_ProgressControl"].Windows["BGE_ProgressControl"].Fields["(L) Total Records"]))));
+                    return ((FieldWithEvents<int>)(((FieldBase)(root.Dictionary.Forms["BGE_ProgressControl"].Windows["BGE_ProgressControl"].Fields["(L) Total Records"]))));
                 }
             }
             
             [OriginalNameAttribute("(L) Cancelling")]
             public FieldWithEvents<bool> LocalCancelling {
                 get {
-                    return ((FieldWithEvents<bool>)(((FieldProxy)(root.Dictionary.Forms["BGE_ProgressControl"].Windows["BGE_ProgressControl"].Fields["(L) Cancelling"]))));
+                    return ((FieldWithEvents<bool>)(((FieldBase)(root.Dictionary.Forms["BGE_ProgressControl"].Windows["BGE_ProgressControl"].Fields["(L) Cancelling"]))));
                 }
             }
             
             [OriginalNameAttribute("(L) Running Count")]
             public FieldWithEvents<int> LocalRunningCount {
                 get {
-                    return ((FieldWithEvents<int>)(((FieldProxy)(root.Dictionary.Forms["BGE_ProgressControl"].Windows["BGE_ProgressControl"].Fields["(L) Running Count"]))));
+                    return ((FieldWithEvents<int>)(((FieldBase)(root.Dictionary.Forms["BGE_ProgressControl"].Windows["BGE_ProgressControl"].Fields["(L) Running Count"]))));
                 }
             }
         }

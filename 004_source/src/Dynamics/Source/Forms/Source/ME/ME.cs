@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME"].Procedures["View_ColumnAdd"];
+					return root.Dictionary.Forms["ME"].Procedures["View_ColumnAdd"];
 				}
 			}
 
@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME"].Procedures["View_SetSubItem"];
+					return root.Dictionary.Forms["ME"].Procedures["View_SetSubItem"];
 				}
 			}
 
@@ -238,7 +238,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME"].Procedures["Warning"];
+					return root.Dictionary.Forms["ME"].Procedures["Warning"];
 				}
 			}
 
@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME"].Procedures["WriteToFile"];
+					return root.Dictionary.Forms["ME"].Procedures["WriteToFile"];
 				}
 			}
 
@@ -467,7 +467,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME"].Procedures["~ReadMe"];
+					return root.Dictionary.Forms["ME"].Procedures["~ReadMe"];
 				}
 			}
 
@@ -542,7 +542,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME"].Procedures["ParseXMLLine"];
+					return root.Dictionary.Forms["ME"].Procedures["ParseXMLLine"];
 				}
 			}
 
@@ -877,7 +877,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME"].Functions["CheckVersionCompatibility"];
+					return root.Dictionary.Forms["ME"].Functions["CheckVersionCompatibility"];
 				}
 			}
 

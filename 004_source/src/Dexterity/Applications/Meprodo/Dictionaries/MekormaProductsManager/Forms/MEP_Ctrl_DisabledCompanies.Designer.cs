@@ -214,7 +214,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 global::Microsoft.Dexterity.Bridge.Argument[] arguments = new global::Microsoft.Dexterity.Bridge.Argument[1];
                 arguments[0] = root.PrimitiveToArgument(inParam1);
-                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 
             /// <summary>
@@ -319,7 +319,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 global::Microsoft.Dexterity.Bridge.Argument[] arguments = new global::Microsoft.Dexterity.Bridge.Argument[1];
                 arguments[0] = root.PrimitiveToArgument(inParam1);
-                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 
             /// <summary>
@@ -428,7 +428,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 global::Microsoft.Dexterity.Bridge.Argument[] arguments = new global::Microsoft.Dexterity.Bridge.Argument[2];
                 arguments[0] = root.PrimitiveToArgument(inParam1);
                 arguments[1] = root.PrimitiveToArgument(outParam2);
-                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!outParam2.IsAnchored)
                 {
                     outParam2.Value = (bool)arguments[1].Value;
@@ -606,7 +606,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 global::Microsoft.Dexterity.Bridge.Argument[] arguments = new global::Microsoft.Dexterity.Bridge.Argument[1];
                 global::Microsoft.Dexterity.Bridge.Field<short> returnValue = (short)0;
                 arguments[0] = root.PrimitiveToArgument(returnValue);
-                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (short)arguments[0].Value;
@@ -722,7 +722,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 global::Microsoft.Dexterity.Bridge.Field<bool> returnValue = false;
                 arguments[0] = root.PrimitiveToArgument(returnValue);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
-                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (bool)arguments[0].Value;
