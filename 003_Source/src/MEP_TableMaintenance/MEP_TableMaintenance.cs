@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				args[0] = root.PrimitiveToArgument(inoutParam1);
 				args[1] = root.PrimitiveToArgument(outOptionalParam2);
 
-				WrappedScript.Invoke(args, Forms::InvokeOptions.ReadWriteThruArgs);
+				WrappedScript.Invoke(args, Forms::InvokeOptions.None);
 
 				if (!((FieldReadOnly<String>)outOptionalParam2).IsAnchored)
 				{
@@ -206,7 +206,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				args[1] = root.PrimitiveToArgument(inoutParam2);
 				args[2] = root.PrimitiveToArgument(outOptionalParam3);
 
-				WrappedScript.Invoke(args, Forms::InvokeOptions.ReadWriteThruArgs);
+				WrappedScript.Invoke(args, Forms::InvokeOptions.None);
 
 				if (!((FieldReadOnly<String>)outOptionalParam3).IsAnchored)
 				{
@@ -300,7 +300,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				args[2] = root.PrimitiveToArgument(inoutParam3);
 				args[3] = root.PrimitiveToArgument(inoutParam4);
 
-				WrappedScript.Invoke(args, Forms::InvokeOptions.ReadWriteThruArgs);
+				WrappedScript.Invoke(args, Forms::InvokeOptions.None);
 
 				if (!((FieldReadOnly<Int16>)inoutParam4).IsAnchored)
 				{
@@ -401,7 +401,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				args[2] = root.PrimitiveToArgument(inoutParam3);
 				args[3] = root.PrimitiveToArgument(inoutParam4);
 
-				WrappedScript.Invoke(args, Forms::InvokeOptions.ReadWriteThruArgs);
+				WrappedScript.Invoke(args, Forms::InvokeOptions.None);
 
 				if (!((FieldReadOnly<Int16>)inoutParam4).IsAnchored)
 				{
@@ -502,7 +502,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				args[2] = root.PrimitiveToArgument(inoutParam3);
 				args[3] = root.PrimitiveToArgument(inoutParam4);
 
-				WrappedScript.Invoke(args, Forms::InvokeOptions.ReadWriteThruArgs);
+				WrappedScript.Invoke(args, Forms::InvokeOptions.None);
 
 				if (!((FieldReadOnly<Int16>)inoutParam4).IsAnchored)
 				{
@@ -603,7 +603,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				args[2] = root.PrimitiveToArgument(inoutParam3);
 				args[3] = root.PrimitiveToArgument(inoutParam4);
 
-				WrappedScript.Invoke(args, Forms::InvokeOptions.ReadWriteThruArgs);
+				WrappedScript.Invoke(args, Forms::InvokeOptions.None);
 
 				if (!((FieldReadOnly<Int16>)inoutParam4).IsAnchored)
 				{
@@ -704,7 +704,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				args[2] = root.PrimitiveToArgument(inoutParam3);
 				args[3] = root.PrimitiveToArgument(inoutParam4);
 
-				WrappedScript.Invoke(args, Forms::InvokeOptions.ReadWriteThruArgs);
+				WrappedScript.Invoke(args, Forms::InvokeOptions.None);
 
 				if (!((FieldReadOnly<Int16>)inoutParam4).IsAnchored)
 				{
@@ -805,7 +805,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				args[2] = root.PrimitiveToArgument(inoutParam3);
 				args[3] = root.PrimitiveToArgument(inoutParam4);
 
-				WrappedScript.Invoke(args, Forms::InvokeOptions.ReadWriteThruArgs);
+				WrappedScript.Invoke(args, Forms::InvokeOptions.None);
 
 				if (!((FieldReadOnly<Int16>)inoutParam4).IsAnchored)
 				{
@@ -906,7 +906,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				args[2] = root.PrimitiveToArgument(inoutParam3);
 				args[3] = root.PrimitiveToArgument(inoutParam4);
 
-				WrappedScript.Invoke(args, Forms::InvokeOptions.ReadWriteThruArgs);
+				WrappedScript.Invoke(args, Forms::InvokeOptions.None);
 
 				if (!((FieldReadOnly<Int16>)inoutParam4).IsAnchored)
 				{
@@ -1007,7 +1007,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				args[2] = root.PrimitiveToArgument(inoutParam3);
 				args[3] = root.PrimitiveToArgument(inoutParam4);
 
-				WrappedScript.Invoke(args, Forms::InvokeOptions.ReadWriteThruArgs);
+				WrappedScript.Invoke(args, Forms::InvokeOptions.None);
 
 				if (!((FieldReadOnly<Int16>)inoutParam4).IsAnchored)
 				{
@@ -1107,7 +1107,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				args[1] = root.PrimitiveToArgument(inoutParam2);
 				args[2] = root.PrimitiveToArgument(inoutParam3);
 
-				WrappedScript.Invoke(args, Forms::InvokeOptions.ReadWriteThruArgs);
+				WrappedScript.Invoke(args, Forms::InvokeOptions.None);
 
 				if (!((FieldReadOnly<Int32>)inoutParam3).IsAnchored)
 				{
@@ -1200,7 +1200,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				args[1] = root.PrimitiveToArgument(inoutParam2);
 				args[2] = root.PrimitiveToArgument(inoutParam3);
 
-				WrappedScript.Invoke(args, Forms::InvokeOptions.ReadWriteThruArgs);
+				WrappedScript.Invoke(args, Forms::InvokeOptions.None);
 
 				if (!((FieldReadOnly<Int32>)inoutParam3).IsAnchored)
 				{
@@ -1293,7 +1293,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				args[1] = root.PrimitiveToArgument(inoutParam2);
 				args[2] = root.PrimitiveToArgument(inoutParam3);
 
-				WrappedScript.Invoke(args, Forms::InvokeOptions.ReadWriteThruArgs);
+				WrappedScript.Invoke(args, Forms::InvokeOptions.None);
 
 				if (!((FieldReadOnly<Int32>)inoutParam3).IsAnchored)
 				{
@@ -1386,7 +1386,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				args[1] = root.PrimitiveToArgument(inoutParam2);
 				args[2] = root.PrimitiveToArgument(inoutParam3);
 
-				WrappedScript.Invoke(args, Forms::InvokeOptions.ReadWriteThruArgs);
+				WrappedScript.Invoke(args, Forms::InvokeOptions.None);
 
 				if (!((FieldReadOnly<Int32>)inoutParam3).IsAnchored)
 				{
@@ -1479,7 +1479,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				args[1] = root.PrimitiveToArgument(inoutParam2);
 				args[2] = root.PrimitiveToArgument(inoutParam3);
 
-				WrappedScript.Invoke(args, Forms::InvokeOptions.ReadWriteThruArgs);
+				WrappedScript.Invoke(args, Forms::InvokeOptions.None);
 
 				if (!((FieldReadOnly<Int32>)inoutParam3).IsAnchored)
 				{
@@ -1572,7 +1572,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				args[1] = root.PrimitiveToArgument(inoutParam2);
 				args[2] = root.PrimitiveToArgument(inoutParam3);
 
-				WrappedScript.Invoke(args, Forms::InvokeOptions.ReadWriteThruArgs);
+				WrappedScript.Invoke(args, Forms::InvokeOptions.None);
 
 				if (!((FieldReadOnly<Int32>)inoutParam3).IsAnchored)
 				{
@@ -1665,7 +1665,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				args[1] = root.PrimitiveToArgument(inoutParam2);
 				args[2] = root.PrimitiveToArgument(inoutParam3);
 
-				WrappedScript.Invoke(args, Forms::InvokeOptions.ReadWriteThruArgs);
+				WrappedScript.Invoke(args, Forms::InvokeOptions.None);
 
 				if (!((FieldReadOnly<Int32>)inoutParam3).IsAnchored)
 				{
@@ -1758,7 +1758,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				args[1] = root.PrimitiveToArgument(inoutParam2);
 				args[2] = root.PrimitiveToArgument(inoutParam3);
 
-				WrappedScript.Invoke(args, Forms::InvokeOptions.ReadWriteThruArgs);
+				WrappedScript.Invoke(args, Forms::InvokeOptions.None);
 
 				if (!((FieldReadOnly<Int32>)inoutParam3).IsAnchored)
 				{
@@ -1853,7 +1853,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				args[3] = root.PrimitiveToArgument(inParam4);
 				args[4] = root.PrimitiveToArgument(inoutParam5);
 
-				WrappedScript.Invoke(args, Forms::InvokeOptions.ReadWriteThruArgs);
+				WrappedScript.Invoke(args, Forms::InvokeOptions.None);
 
 				if (!((FieldReadOnly<Int16>)inoutParam5).IsAnchored)
 				{

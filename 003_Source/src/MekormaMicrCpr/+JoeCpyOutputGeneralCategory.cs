@@ -22,7 +22,7 @@
         
         protected override DexBridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["JOE_CPYOutputGeneralCategory"];
+                return root.Dictionary.Procedures["JOE_CPYOutputGeneralCategory"];
             }
         }
         

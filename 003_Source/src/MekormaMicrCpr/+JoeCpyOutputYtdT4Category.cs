@@ -22,7 +22,7 @@
         
         protected override DexBridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["JOE_CPYOutputYTDT4Category"];
+                return root.Dictionary.Procedures["JOE_CPYOutputYTDT4Category"];
             }
         }
         

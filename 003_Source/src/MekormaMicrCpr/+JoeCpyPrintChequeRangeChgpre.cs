@@ -22,7 +22,7 @@
         
         protected override DexBridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["JOE_CPYPrintChequeRangeCHGPRE"];
+                return root.Dictionary.Procedures["JOE_CPYPrintChequeRangeCHGPRE"];
             }
         }
         

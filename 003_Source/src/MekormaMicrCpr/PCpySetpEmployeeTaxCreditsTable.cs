@@ -30,10 +30,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = base.root.Dictionary.Tables["P_CPY_SETP_Employee_Tax_Credits"];
+						this.wrappedTable = root.Dictionary.Tables["P_CPY_SETP_Employee_Tax_Credits"];
 					}
 					else {
-						this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["P_CPY_SETP_Employee_Tax_Credits"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["P_CPY_SETP_Employee_Tax_Credits"];
 					}
 				}
 				return this.wrappedTable;

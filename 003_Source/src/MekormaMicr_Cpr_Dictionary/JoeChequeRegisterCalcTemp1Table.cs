@@ -47,11 +47,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 					// static call; no form
 					if (formName == null)
 					{
-						wrappedTable = base.root.Dictionary.Tables[@"JOE_Cheque_Register_Calc_Temp_1"];
+						wrappedTable = root.Dictionary.Tables[@"JOE_Cheque_Register_Calc_Temp_1"];
 					}
 					else // form
 					{
-						wrappedTable = base.root.Dictionary.Forms[formName].Tables[@"JOE_Cheque_Register_Calc_Temp_1"];
+						wrappedTable = root.Dictionary.Forms[formName].Tables[@"JOE_Cheque_Register_Calc_Temp_1"];
 					}
 				}
 				return wrappedTable;

@@ -46,10 +46,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["JOE_Cheque_Register_Temp_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["JOE_Cheque_Register_Temp_TEMP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["JOE_Cheque_Register_Temp_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["JOE_Cheque_Register_Temp_TEMP"];
                     }
                 }
                 return this.wrappedTable;

@@ -46,10 +46,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["JOE_Direct_Deposit_Temp"];
+                        this.wrappedTable = root.Dictionary.Tables["JOE_Direct_Deposit_Temp"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["JOE_Direct_Deposit_Temp"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["JOE_Direct_Deposit_Temp"];
                     }
                 }
                 return this.wrappedTable;

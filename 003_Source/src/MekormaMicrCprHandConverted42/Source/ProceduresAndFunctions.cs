@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 				Field<Int32> result = 0;
 				args[0] = root.PrimitiveToArgument(result);
 				args[1] = root.PrimitiveToArgument(inParam1);
-				this.WrappedScript.Invoke(args, InvokeOptions.NONE);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!result.IsAnchored) { result.Value = (Int32)args[0].Value; }
 				return result;
 			}
@@ -163,7 +163,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 				Field<Int32> result = 0;
 				args[0] = root.PrimitiveToArgument(result);
 				args[1] = root.PrimitiveToArgument(inParam1);
-				this.WrappedScript.Invoke(args, InvokeOptions.NONE);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!result.IsAnchored) { result.Value = (Int32)args[0].Value; }
 				return result;
 			}
@@ -213,7 +213,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 				Argument[] args = new Argument[1];
 				Field<String> result = (String)null;
 				args[0] = root.PrimitiveToArgument(result);
-				this.WrappedScript.Invoke(args, InvokeOptions.NONE);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!result.IsAnchored) { result.Value = (String)args[0].Value; }
 				return result;
 			}
@@ -261,7 +261,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 				Field<Int16> result = (Int16)0;
 				args[0] = root.PrimitiveToArgument(result);
 				args[1] = root.PrimitiveToArgument(inParam1);
-				this.WrappedScript.Invoke(args, InvokeOptions.NONE);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!result.IsAnchored) { result.Value = (Int16)args[0].Value; }
 				return result;
 			}
@@ -311,7 +311,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 				Argument[] args = new Argument[1];
 				Field<Boolean> result = false;
 				args[0] = root.PrimitiveToArgument(result);
-				this.WrappedScript.Invoke(args, InvokeOptions.NONE);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!result.IsAnchored) { result.Value = (Boolean)args[0].Value; }
 				return result;
 			}
@@ -358,7 +358,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 				Argument[] args = new Argument[1];
 				Field<Boolean> result = false;
 				args[0] = root.PrimitiveToArgument(result);
-				this.WrappedScript.Invoke(args, InvokeOptions.NONE);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!result.IsAnchored) { result.Value = (Boolean)args[0].Value; }
 				return result;
 			}

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.Resources;
 using Microsoft.Dexterity.Bridge;
 
 using DictionaryEnvironment = System.Environment;

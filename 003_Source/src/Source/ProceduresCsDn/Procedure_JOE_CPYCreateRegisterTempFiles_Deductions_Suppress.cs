@@ -7,7 +7,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 		{
 			add
 			{
-				AddEventHandler((System.Delegate) value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore);
+				AddEventHandler((System.Delegate) value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove
 			{
@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 		{
 			add
 			{
-				AddEventHandler((System.Delegate) value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter);
+				AddEventHandler((System.Delegate) value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove
 			{

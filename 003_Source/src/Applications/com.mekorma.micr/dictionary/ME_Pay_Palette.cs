@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 				return;
 			}
 			if ((this.Disposed_ != true)) {
-				Microsoft.Dexterity.Bridge.Application.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_Pay_Palette"]);
 				this.Disposed_ = true;
 				instance = null;
 			}
@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 		/// <summary>This form is constructed from a factory.</summary>
 		/// <remarks>Use the Instance property to access the instance of this form.</remarks>
 		protected MePayPaletteForm() : 
-				base(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"]) {
+				base(root.Dictionary.Forms["ME_Pay_Palette"]) {
 		}
 		
 		internal static MePayPaletteForm Instance {
@@ -100,14 +100,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 		public class MePayPaletteWindow : WindowProxy {
 			
 			protected internal MePayPaletteWindow() : 
-					base(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"]) {
+					base(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"]) {
 			}
 			
 			/// <summary>Original name: Palette Prompt Array[20]</summary>
 			[OriginalNameAttribute("Palette Prompt Array[20]")]
 			public FieldWithEvents<string> PalettePromptArray20 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[20]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[20]"]));
 				}
 			}
 			
@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Array[19]")]
 			public FieldWithEvents<string> PalettePromptArray19 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[19]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[19]"]));
 				}
 			}
 			
@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Array[17]")]
 			public FieldWithEvents<string> PalettePromptArray17 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[17]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[17]"]));
 				}
 			}
 			
@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Array[18]")]
 			public FieldWithEvents<string> PalettePromptArray18 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[18]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[18]"]));
 				}
 			}
 			
@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Array[16]")]
 			public FieldWithEvents<string> PalettePromptArray16 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[16]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[16]"]));
 				}
 			}
 			
@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Array[15]")]
 			public FieldWithEvents<string> PalettePromptArray15 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[15]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[15]"]));
 				}
 			}
 			
@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Array[14]")]
 			public FieldWithEvents<string> PalettePromptArray14 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[14]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[14]"]));
 				}
 			}
 			
@@ -163,7 +163,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Array[13]")]
 			public FieldWithEvents<string> PalettePromptArray13 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[13]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[13]"]));
 				}
 			}
 			
@@ -171,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Array[12]")]
 			public FieldWithEvents<string> PalettePromptArray12 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[12]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[12]"]));
 				}
 			}
 			
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Array[11]")]
 			public FieldWithEvents<string> PalettePromptArray11 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[11]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[11]"]));
 				}
 			}
 			
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Array[10]")]
 			public FieldWithEvents<string> PalettePromptArray10 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[10]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[10]"]));
 				}
 			}
 			
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Array[9]")]
 			public FieldWithEvents<string> PalettePromptArray9 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[9]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[9]"]));
 				}
 			}
 			
@@ -203,7 +203,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Array[8]")]
 			public FieldWithEvents<string> PalettePromptArray8 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[8]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[8]"]));
 				}
 			}
 			
@@ -211,7 +211,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Array[7]")]
 			public FieldWithEvents<string> PalettePromptArray7 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[7]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[7]"]));
 				}
 			}
 			
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Array[6]")]
 			public FieldWithEvents<string> PalettePromptArray6 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[6]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[6]"]));
 				}
 			}
 			
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Array[5]")]
 			public FieldWithEvents<string> PalettePromptArray5 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[5]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[5]"]));
 				}
 			}
 			
@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Array[4]")]
 			public FieldWithEvents<string> PalettePromptArray4 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[4]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[4]"]));
 				}
 			}
 			
@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Array[3]")]
 			public FieldWithEvents<string> PalettePromptArray3 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[3]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[3]"]));
 				}
 			}
 			
@@ -251,7 +251,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Array[2]")]
 			public FieldWithEvents<string> PalettePromptArray2 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[2]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[2]"]));
 				}
 			}
 			
@@ -259,7 +259,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Array[1]")]
 			public FieldWithEvents<string> PalettePromptArray1 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[1]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Array[1]"]));
 				}
 			}
 			
@@ -267,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Buttons[1]")]
 			public PushButton PaletteButtons1 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[1]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[1]"]));
 				}
 			}
 			
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Buttons[2]")]
 			public PushButton PaletteButtons2 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[2]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[2]"]));
 				}
 			}
 			
@@ -283,7 +283,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Buttons[3]")]
 			public PushButton PaletteButtons3 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[3]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[3]"]));
 				}
 			}
 			
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Buttons[4]")]
 			public PushButton PaletteButtons4 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[4]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[4]"]));
 				}
 			}
 			
@@ -299,7 +299,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Buttons[5]")]
 			public PushButton PaletteButtons5 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[5]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[5]"]));
 				}
 			}
 			
@@ -307,7 +307,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Buttons[6]")]
 			public PushButton PaletteButtons6 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[6]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[6]"]));
 				}
 			}
 			
@@ -315,7 +315,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Buttons[7]")]
 			public PushButton PaletteButtons7 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[7]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[7]"]));
 				}
 			}
 			
@@ -323,7 +323,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Buttons[8]")]
 			public PushButton PaletteButtons8 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[8]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[8]"]));
 				}
 			}
 			
@@ -331,7 +331,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Buttons[9]")]
 			public PushButton PaletteButtons9 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[9]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[9]"]));
 				}
 			}
 			
@@ -339,7 +339,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Buttons[10]")]
 			public PushButton PaletteButtons10 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[10]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[10]"]));
 				}
 			}
 			
@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Buttons[11]")]
 			public PushButton PaletteButtons11 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[11]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[11]"]));
 				}
 			}
 			
@@ -355,7 +355,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Buttons[12]")]
 			public PushButton PaletteButtons12 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[12]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[12]"]));
 				}
 			}
 			
@@ -363,7 +363,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Buttons[13]")]
 			public PushButton PaletteButtons13 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[13]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[13]"]));
 				}
 			}
 			
@@ -371,7 +371,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Buttons[14]")]
 			public PushButton PaletteButtons14 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[14]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[14]"]));
 				}
 			}
 			
@@ -379,7 +379,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Buttons[15]")]
 			public PushButton PaletteButtons15 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[15]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[15]"]));
 				}
 			}
 			
@@ -387,7 +387,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Buttons[16]")]
 			public PushButton PaletteButtons16 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[16]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[16]"]));
 				}
 			}
 			
@@ -395,7 +395,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Buttons[17]")]
 			public PushButton PaletteButtons17 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[17]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[17]"]));
 				}
 			}
 			
@@ -403,7 +403,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Buttons[18]")]
 			public PushButton PaletteButtons18 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[18]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[18]"]));
 				}
 			}
 			
@@ -411,7 +411,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Buttons[19]")]
 			public PushButton PaletteButtons19 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[19]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[19]"]));
 				}
 			}
 			
@@ -419,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Buttons[20]")]
 			public PushButton PaletteButtons20 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[20]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Buttons[20]"]));
 				}
 			}
 			
@@ -427,7 +427,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Buttons[1]")]
 			public PushButton PalettePromptButtons1 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[1]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[1]"]));
 				}
 			}
 			
@@ -435,7 +435,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Buttons[2]")]
 			public PushButton PalettePromptButtons2 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[2]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[2]"]));
 				}
 			}
 			
@@ -443,7 +443,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Buttons[3]")]
 			public PushButton PalettePromptButtons3 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[3]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[3]"]));
 				}
 			}
 			
@@ -451,7 +451,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Buttons[4]")]
 			public PushButton PalettePromptButtons4 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[4]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[4]"]));
 				}
 			}
 			
@@ -459,7 +459,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Buttons[5]")]
 			public PushButton PalettePromptButtons5 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[5]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[5]"]));
 				}
 			}
 			
@@ -467,7 +467,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Buttons[6]")]
 			public PushButton PalettePromptButtons6 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[6]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[6]"]));
 				}
 			}
 			
@@ -475,7 +475,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Buttons[7]")]
 			public PushButton PalettePromptButtons7 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[7]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[7]"]));
 				}
 			}
 			
@@ -483,7 +483,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Buttons[8]")]
 			public PushButton PalettePromptButtons8 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[8]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[8]"]));
 				}
 			}
 			
@@ -491,7 +491,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Buttons[9]")]
 			public PushButton PalettePromptButtons9 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[9]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[9]"]));
 				}
 			}
 			
@@ -499,7 +499,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Buttons[10]")]
 			public PushButton PalettePromptButtons10 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[10]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[10]"]));
 				}
 			}
 			
@@ -507,7 +507,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Buttons[11]")]
 			public PushButton PalettePromptButtons11 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[11]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[11]"]));
 				}
 			}
 			
@@ -515,7 +515,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Buttons[12]")]
 			public PushButton PalettePromptButtons12 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[12]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[12]"]));
 				}
 			}
 			
@@ -523,7 +523,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Buttons[13]")]
 			public PushButton PalettePromptButtons13 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[13]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[13]"]));
 				}
 			}
 			
@@ -531,7 +531,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Buttons[14]")]
 			public PushButton PalettePromptButtons14 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[14]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[14]"]));
 				}
 			}
 			
@@ -539,7 +539,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Buttons[15]")]
 			public PushButton PalettePromptButtons15 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[15]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[15]"]));
 				}
 			}
 			
@@ -547,7 +547,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Buttons[16]")]
 			public PushButton PalettePromptButtons16 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[16]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[16]"]));
 				}
 			}
 			
@@ -555,7 +555,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Buttons[17]")]
 			public PushButton PalettePromptButtons17 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[17]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[17]"]));
 				}
 			}
 			
@@ -563,7 +563,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Buttons[18]")]
 			public PushButton PalettePromptButtons18 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[18]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[18]"]));
 				}
 			}
 			
@@ -571,7 +571,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Buttons[19]")]
 			public PushButton PalettePromptButtons19 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[19]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[19]"]));
 				}
 			}
 			
@@ -579,7 +579,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Prompt Buttons[20]")]
 			public PushButton PalettePromptButtons20 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[20]"]));
+					return ((PushButton)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Prompt Buttons[20]"]));
 				}
 			}
 			
@@ -587,7 +587,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Palette Bottom")]
 			public SingleSelectList<short> PaletteBottom {
 				get {
-					return ((SingleSelectList<short>)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Bottom"]));
+					return ((SingleSelectList<short>)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Palette Bottom"]));
 				}
 			}
 			
@@ -595,7 +595,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			[OriginalNameAttribute("Stick Pin")]
 			public SingleSelectList<short> StickPin {
 				get {
-					return ((SingleSelectList<short>)(Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Stick Pin"]));
+					return ((SingleSelectList<short>)(root.Dictionary.Forms["ME_Pay_Palette"].Windows["ME_Pay_Palette"].Fields["Stick Pin"]));
 				}
 			}
 		}

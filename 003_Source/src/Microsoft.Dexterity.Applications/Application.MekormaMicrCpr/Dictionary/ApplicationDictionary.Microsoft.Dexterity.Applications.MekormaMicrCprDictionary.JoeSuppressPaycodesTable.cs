@@ -57,11 +57,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = ((JoeSuppressPaycodesTable.root.Dictionary.Tables)["JOE_Suppress_Paycodes"]);
+						this.wrappedTable = ((root.Dictionary.Tables)["JOE_Suppress_Paycodes"]);
 					}
 					else
 					{
-						this.wrappedTable = ((JoeSuppressPaycodesTable.root.Dictionary.Forms)[this.formName].Tables)["JOE_Suppress_Paycodes"];
+						this.wrappedTable = ((root.Dictionary.Forms)[this.formName].Tables)["JOE_Suppress_Paycodes"];
 					}
 				}
 				return this.wrappedTable;

@@ -57,11 +57,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = ((JoeSuppressPaycodesTempTable.root.Dictionary.Tables)["JOE_Suppress_Paycodes_TEMP"]);
+						this.wrappedTable = ((root.Dictionary.Tables)["JOE_Suppress_Paycodes_TEMP"]);
 					}
 					else
 					{
-						this.wrappedTable = ((JoeSuppressPaycodesTempTable.root.Dictionary.Forms)[this.formName].Tables)["JOE_Suppress_Paycodes_TEMP"];
+						this.wrappedTable = ((root.Dictionary.Forms)[this.formName].Tables)["JOE_Suppress_Paycodes_TEMP"];
 					}
 				}
 				return this.wrappedTable;

@@ -57,11 +57,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = ((PCpySetpJobTitleTable.root.Dictionary.Tables)["P_CPY_SETP_Job_Title"]);
+						this.wrappedTable = ((root.Dictionary.Tables)["P_CPY_SETP_Job_Title"]);
 					}
 					else
 					{
-						this.wrappedTable = ((PCpySetpJobTitleTable.root.Dictionary.Forms)[this.formName].Tables)["P_CPY_SETP_Job_Title"];
+						this.wrappedTable = ((root.Dictionary.Forms)[this.formName].Tables)["P_CPY_SETP_Job_Title"];
 					}
 				}
 				return this.wrappedTable;

@@ -57,11 +57,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = ((PEmployeePaycodeYtdTable.root.Dictionary.Tables)["P_Employee_Paycode_YTD"]);
+						this.wrappedTable = ((root.Dictionary.Tables)["P_Employee_Paycode_YTD"]);
 					}
 					else
 					{
-						this.wrappedTable = ((PEmployeePaycodeYtdTable.root.Dictionary.Forms)[this.formName].Tables)["P_Employee_Paycode_YTD"];
+						this.wrappedTable = ((root.Dictionary.Forms)[this.formName].Tables)["P_Employee_Paycode_YTD"];
 					}
 				}
 				return this.wrappedTable;

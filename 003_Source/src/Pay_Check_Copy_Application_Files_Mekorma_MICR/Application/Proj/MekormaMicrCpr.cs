@@ -781,7 +781,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary{
 				}
 
 				public event InvokeEventHandler InvokeAfterOriginal {
-					add { AddEventHandler(value, AttachType.WithOrAfter); }
+					add { AddEventHandler(value, AttachType.After); }
 					remove { RemoveEventHandler(value); }
 				}
 
@@ -863,7 +863,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary{
 				}
 
 				public event InvokeEventHandler InvokeAfterOriginal {
-					add { AddEventHandler(value, AttachType.WithOrAfter); }
+					add { AddEventHandler(value, AttachType.After); }
 					remove { RemoveEventHandler(value); }
 				}
 
@@ -945,7 +945,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary{
 				}
 
 				public event InvokeEventHandler InvokeAfterOriginal {
-					add { AddEventHandler(value, AttachType.WithOrAfter); }
+					add { AddEventHandler(value, AttachType.After); }
 					remove { RemoveEventHandler(value); }
 				}
 
@@ -1032,7 +1032,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary{
 				}
 
 				public event InvokeEventHandler InvokeAfterOriginal {
-					add { AddEventHandler(value, AttachType.WithOrAfter); }
+					add { AddEventHandler(value, AttachType.After); }
 					remove { RemoveEventHandler(value); }
 				}
 
@@ -1114,7 +1114,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary{
 				}
 
 				public event InvokeEventHandler InvokeAfterOriginal {
-					add { AddEventHandler(value, AttachType.WithOrAfter); }
+					add { AddEventHandler(value, AttachType.After); }
 					remove { RemoveEventHandler(value); }
 				}
 
@@ -1171,7 +1171,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary{
 				}
 
 				public event InvokeEventHandler InvokeAfterOriginal {
-					add { AddEventHandler(value, AttachType.WithOrAfter); }
+					add { AddEventHandler(value, AttachType.After); }
 					remove { RemoveEventHandler(value); }
 				}
 
@@ -1228,7 +1228,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary{
 				}
 
 				public event InvokeEventHandler InvokeAfterOriginal {
-					add { AddEventHandler(value, AttachType.WithOrAfter); }
+					add { AddEventHandler(value, AttachType.After); }
 					remove { RemoveEventHandler(value); }
 				}
 
@@ -1276,7 +1276,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary{
 				}
 
 				public event InvokeEventHandler InvokeAfterOriginal {
-					add { AddEventHandler(value, AttachType.WithOrAfter); }
+					add { AddEventHandler(value, AttachType.After); }
 					remove { RemoveEventHandler(value); }
 				}
 
@@ -1366,7 +1366,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary{
 				}
 
 				public event InvokeEventHandler InvokeAfterOriginal {
-					add { AddEventHandler(value, AttachType.WithOrAfter); }
+					add { AddEventHandler(value, AttachType.After); }
 					remove { RemoveEventHandler(value); }
 				}
 
@@ -1430,7 +1430,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary{
 				}
 
 				public event InvokeEventHandler InvokeAfterOriginal {
-					add { AddEventHandler(value, AttachType.WithOrAfter); }
+					add { AddEventHandler(value, AttachType.After); }
 					remove { RemoveEventHandler(value); }
 				}
 
@@ -1509,7 +1509,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary{
 				}
 
 				public event InvokeEventHandler InvokeAfterOriginal {
-					add { AddEventHandler(value, AttachType.WithOrAfter); }
+					add { AddEventHandler(value, AttachType.After); }
 					remove { RemoveEventHandler(value); }
 				}
 
@@ -1575,7 +1575,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary{
 				}
 
 				public event InvokeEventHandler InvokeAfterOriginal {
-					add { AddEventHandler(value, AttachType.WithOrAfter); }
+					add { AddEventHandler(value, AttachType.After); }
 					remove { RemoveEventHandler(value); }
 				}
 
@@ -1639,7 +1639,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary{
 				}
 
 				public event InvokeEventHandler InvokeAfterOriginal {
-					add { AddEventHandler(value, AttachType.WithOrAfter); }
+					add { AddEventHandler(value, AttachType.After); }
 					remove { RemoveEventHandler(value); }
 				}
 
@@ -1709,7 +1709,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary{
 				}
 
 				public event InvokeEventHandler InvokeAfterOriginal {
-					add { AddEventHandler(value, AttachType.WithOrAfter); }
+					add { AddEventHandler(value, AttachType.After); }
 					remove { RemoveEventHandler(value); }
 				}
 
@@ -1779,7 +1779,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary{
 				}
 
 				public event InvokeEventHandler InvokeAfterOriginal {
-					add { AddEventHandler(value, AttachType.WithOrAfter); }
+					add { AddEventHandler(value, AttachType.After); }
 					remove { RemoveEventHandler(value); }
 				}
 
@@ -1849,7 +1849,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary{
 				}
 
 				public event InvokeEventHandler InvokeAfterOriginal {
-					add { AddEventHandler(value, AttachType.WithOrAfter); }
+					add { AddEventHandler(value, AttachType.After); }
 					remove { RemoveEventHandler(value); }
 				}
 

@@ -63,32 +63,32 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 
         public void Enable()
         {
-            ((Field<Composite>)_CompositeField).Enable();
+            _CompositeField.Enable();
         }
 
         public void Disable()
         {
-            ((Field<Composite>)_CompositeField).Disable();
+            _CompositeField.Disable();
         }
 
         public void Show()
         {
-            ((Field<Composite>)_CompositeField).Show();
+            _CompositeField.Show();
         }
 
         public void Hide()
         {
-            ((Field<Composite>)_CompositeField).Hide();
+            _CompositeField.Hide();
         }
 
         public void Lock()
         {
-            ((Field<Composite>)_CompositeField).Lock();
+            _CompositeField.Lock();
         }
 
         public void Unlock()
         {
-            ((Field<Composite>)_CompositeField).Unlock();
+            _CompositeField.Unlock();
         }
 
         public void Clear()
@@ -184,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
                 {
                     return new FieldReadWrite<bool>(_CompositeStruct.IsReady, new ValueSynchronizer<bool>(new ValueSynchronizationCallback<bool>(synchronize_IsReady), null));
                 }
-                return (FieldReadWrite<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsReady"];
+                return (FieldReadWrite<bool>)_CompositeField.Value["IsReady"];
             }
         }
 
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
                 {
                     return new FieldReadWrite<short>(_CompositeStruct.CheckType, new ValueSynchronizer<short>(new ValueSynchronizationCallback<short>(synchronize_CheckType), null));
                 }
-                return (FieldReadWrite<short>)((FieldReadWrite<Composite>)_CompositeField).Value["CheckType"];
+                return (FieldReadWrite<short>)_CompositeField.Value["CheckType"];
             }
         }
 
@@ -208,7 +208,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
                 {
                     return new FieldReadWrite<short>(_CompositeStruct.Phase, new ValueSynchronizer<short>(new ValueSynchronizationCallback<short>(synchronize_Phase), null));
                 }
-                return (FieldReadWrite<short>)((FieldReadWrite<Composite>)_CompositeField).Value["Phase"];
+                return (FieldReadWrite<short>)_CompositeField.Value["Phase"];
             }
         }
 
@@ -220,7 +220,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
                 {
                     return new FieldReadWrite<short>(_CompositeStruct.CheckCount, new ValueSynchronizer<short>(new ValueSynchronizationCallback<short>(synchronize_CheckCount), null));
                 }
-                return (FieldReadWrite<short>)((FieldReadWrite<Composite>)_CompositeField).Value["Check Count"];
+                return (FieldReadWrite<short>)_CompositeField.Value["Check Count"];
             }
         }
 

@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
                 {
                     return new FieldReadOnly<bool>(_CompositeStruct.IsReady);
                 }
-                return (FieldReadOnly<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsReady"];
+                return (FieldReadOnly<bool>)_CompositeField.Value["IsReady"];
             }
         }
 
@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
                 {
                     return new FieldReadOnly<short>(_CompositeStruct.CheckType);
                 }
-                return (FieldReadOnly<short>)((FieldReadWrite<Composite>)_CompositeField).Value["CheckType"];
+                return (FieldReadOnly<short>)_CompositeField.Value["CheckType"];
             }
         }
 
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
                 {
                     return new FieldReadOnly<short>(_CompositeStruct.Phase);
                 }
-                return (FieldReadOnly<short>)((FieldReadWrite<Composite>)_CompositeField).Value["Phase"];
+                return (FieldReadOnly<short>)_CompositeField.Value["Phase"];
             }
         }
 
@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
                 {
                     return new FieldReadOnly<short>(_CompositeStruct.CheckCount);
                 }
-                return (FieldReadOnly<short>)((FieldReadWrite<Composite>)_CompositeField).Value["Check Count"];
+                return (FieldReadOnly<short>)_CompositeField.Value["Check Count"];
             }
         }
 

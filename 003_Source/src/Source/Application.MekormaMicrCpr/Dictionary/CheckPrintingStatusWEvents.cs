@@ -30,28 +30,28 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 
         public void Focus()
         {
-            ((FieldWithEvents<Composite>)_CompositeField).Focus();
+            _CompositeField.Focus();
         }
 
         public void RunValidate()
         {
-            ((FieldWithEvents<Composite>)_CompositeField).RunValidate();
+            _CompositeField.RunValidate();
         }
 
         public void ForceValidate(bool force)
         {
-            ((FieldWithEvents<Composite>)_CompositeField).ForceValidate(force);
+            _CompositeField.ForceValidate(force);
         }
 
         public event CancelEventHandler EnterBeforeOriginal
         {
             add
             {
-                ((FieldWithEvents<Composite>)_CompositeField).EnterBeforeOriginal += value;
+                _CompositeField.EnterBeforeOriginal += value;
             }
             remove
             {
-                ((FieldWithEvents<Composite>)_CompositeField).EnterBeforeOriginal -= value;
+                _CompositeField.EnterBeforeOriginal -= value;
             }
         }
 
@@ -59,11 +59,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         {
             add
             {
-                ((FieldWithEvents<Composite>)_CompositeField).EnterAfterOriginal += value;
+                _CompositeField.EnterAfterOriginal += value;
             }
             remove
             {
-                ((FieldWithEvents<Composite>)_CompositeField).EnterAfterOriginal -= value;
+                _CompositeField.EnterAfterOriginal -= value;
             }
         }
 
@@ -71,11 +71,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         {
             add
             {
-                ((FieldWithEvents<Composite>)_CompositeField).LeaveBeforeOriginal += value;
+                _CompositeField.LeaveBeforeOriginal += value;
             }
             remove
             {
-                ((FieldWithEvents<Composite>)_CompositeField).LeaveBeforeOriginal -= value;
+                _CompositeField.LeaveBeforeOriginal -= value;
             }
         }
 
@@ -83,11 +83,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         {
             add
             {
-                ((FieldWithEvents<Composite>)_CompositeField).LeaveAfterOriginal += value;
+                _CompositeField.LeaveAfterOriginal += value;
             }
             remove
             {
-                ((FieldWithEvents<Composite>)_CompositeField).LeaveAfterOriginal -= value;
+                _CompositeField.LeaveAfterOriginal -= value;
             }
         }
 
@@ -95,11 +95,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         {
             add
             {
-                ((FieldWithEvents<Composite>)_CompositeField).ValidateBeforeOriginal += value;
+                _CompositeField.ValidateBeforeOriginal += value;
             }
             remove
             {
-                ((FieldWithEvents<Composite>)_CompositeField).ValidateBeforeOriginal -= value;
+                _CompositeField.ValidateBeforeOriginal -= value;
             }
         }
 
@@ -107,11 +107,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         {
             add
             {
-                ((FieldWithEvents<Composite>)_CompositeField).ValidateAfterOriginal += value;
+                _CompositeField.ValidateAfterOriginal += value;
             }
             remove
             {
-                ((FieldWithEvents<Composite>)_CompositeField).ValidateAfterOriginal -= value;
+                _CompositeField.ValidateAfterOriginal -= value;
             }
         }
 
@@ -119,11 +119,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         {
             add
             {
-                ((FieldWithEvents<Composite>)_CompositeField).Change += value;
+                _CompositeField.Change += value;
             }
             remove
             {
-                ((FieldWithEvents<Composite>)_CompositeField).Change -= value;
+                _CompositeField.Change -= value;
             }
         }
 
@@ -220,7 +220,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
                 {
                     return new FieldWithEvents<bool>(_CompositeStruct.IsReady, new ValueSynchronizer<bool>(new ValueSynchronizationCallback<bool>(synchronize_IsReady), null));
                 }
-                return (FieldWithEvents<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsReady"];
+                return (FieldWithEvents<bool>)_CompositeField.Value["IsReady"];
             }
         }
 
@@ -232,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
                 {
                     return new FieldWithEvents<short>(_CompositeStruct.CheckType, new ValueSynchronizer<short>(new ValueSynchronizationCallback<short>(synchronize_CheckType), null));
                 }
-                return (FieldWithEvents<short>)((FieldReadWrite<Composite>)_CompositeField).Value["CheckType"];
+                return (FieldWithEvents<short>)_CompositeField.Value["CheckType"];
             }
         }
 
@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
                 {
                     return new FieldWithEvents<short>(_CompositeStruct.Phase, new ValueSynchronizer<short>(new ValueSynchronizationCallback<short>(synchronize_Phase), null));
                 }
-                return (FieldWithEvents<short>)((FieldReadWrite<Composite>)_CompositeField).Value["Phase"];
+                return (FieldWithEvents<short>)_CompositeField.Value["Phase"];
             }
         }
 
@@ -256,7 +256,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
                 {
                     return new FieldWithEvents<short>(_CompositeStruct.CheckCount, new ValueSynchronizer<short>(new ValueSynchronizationCallback<short>(synchronize_CheckCount), null));
                 }
-                return (FieldWithEvents<short>)((FieldReadWrite<Composite>)_CompositeField).Value["Check Count"];
+                return (FieldWithEvents<short>)_CompositeField.Value["Check Count"];
             }
         }
     }

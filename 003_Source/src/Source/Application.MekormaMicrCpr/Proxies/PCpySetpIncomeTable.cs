@@ -38,11 +38,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
                 {
                     if (this.formName == null)
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["P_CPY_SETP_Income"];
+                        this.wrappedTable = root.Dictionary.Tables["P_CPY_SETP_Income"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["P_CPY_SETP_Income"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["P_CPY_SETP_Income"];
                     }
                 }
                 return this.wrappedTable;

@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["PE_API"].Functions["SendCategory"];
+                    return root.Dictionary.Forms["PE_API"].Functions["SendCategory"];
                 }
             }
             
@@ -71,9 +71,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 Microsoft.Dexterity.Bridge.Argument[] args_Invoke = new Microsoft.Dexterity.Bridge.Argument[2];
                 Field<bool> result_Invoke = false;
-                args_Invoke[0] = this.root.PrimitiveToArgument(result_Invoke);
-                args_Invoke[1] = this.root.PrimitiveToArgument(inParam1);
-                this.WrappedScript.Invoke(args_Invoke, InvokeOptions.Default);
+                args_Invoke[0] = root.PrimitiveToArgument(result_Invoke);
+                args_Invoke[1] = root.PrimitiveToArgument(inParam1);
+                this.WrappedScript.Invoke(args_Invoke, InvokeOptions.None);
                 if (((FieldReadOnly<bool>)(result_Invoke)).IsAnchored == false)
                 {
                     result_Invoke = ((bool)(args_Invoke[0].Value));
@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["PE_API"].Functions["SendCurrencyFormat"];
+                    return root.Dictionary.Forms["PE_API"].Functions["SendCurrencyFormat"];
                 }
             }
             
@@ -183,17 +183,17 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 Microsoft.Dexterity.Bridge.Argument[] args_Invoke = new Microsoft.Dexterity.Bridge.Argument[10];
                 Field<bool> result_Invoke = false;
-                args_Invoke[0] = this.root.PrimitiveToArgument(result_Invoke);
-                args_Invoke[1] = this.root.PrimitiveToArgument(inParam1);
-                args_Invoke[2] = this.root.PrimitiveToArgument(inParam2);
-                args_Invoke[3] = this.root.PrimitiveToArgument(inParam3);
-                args_Invoke[4] = this.root.PrimitiveToArgument(inParam4);
-                args_Invoke[5] = this.root.PrimitiveToArgument(inParam5);
-                args_Invoke[6] = this.root.PrimitiveToArgument(inParam6);
-                args_Invoke[7] = this.root.PrimitiveToArgument(inParam7);
-                args_Invoke[8] = this.root.PrimitiveToArgument(inParam8);
-                args_Invoke[9] = this.root.PrimitiveToArgument(inParam9);
-                this.WrappedScript.Invoke(args_Invoke, InvokeOptions.Default);
+                args_Invoke[0] = root.PrimitiveToArgument(result_Invoke);
+                args_Invoke[1] = root.PrimitiveToArgument(inParam1);
+                args_Invoke[2] = root.PrimitiveToArgument(inParam2);
+                args_Invoke[3] = root.PrimitiveToArgument(inParam3);
+                args_Invoke[4] = root.PrimitiveToArgument(inParam4);
+                args_Invoke[5] = root.PrimitiveToArgument(inParam5);
+                args_Invoke[6] = root.PrimitiveToArgument(inParam6);
+                args_Invoke[7] = root.PrimitiveToArgument(inParam7);
+                args_Invoke[8] = root.PrimitiveToArgument(inParam8);
+                args_Invoke[9] = root.PrimitiveToArgument(inParam9);
+                this.WrappedScript.Invoke(args_Invoke, InvokeOptions.None);
                 if (((FieldReadOnly<bool>)(result_Invoke)).IsAnchored == false)
                 {
                     result_Invoke = ((bool)(args_Invoke[0].Value));
@@ -406,7 +406,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["PE_API"].Functions["PrintCopy"];
+                    return root.Dictionary.Forms["PE_API"].Functions["PrintCopy"];
                 }
             }
             
@@ -420,19 +420,19 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 Microsoft.Dexterity.Bridge.Argument[] args_Invoke = new Microsoft.Dexterity.Bridge.Argument[12];
                 Field<bool> result_Invoke = false;
-                args_Invoke[0] = this.root.PrimitiveToArgument(result_Invoke);
-                args_Invoke[1] = this.root.PrimitiveToArgument(inParam1);
-                args_Invoke[2] = this.root.PrimitiveToArgument(inParam2);
-                args_Invoke[3] = this.root.PrimitiveToArgument(inParam3);
-                args_Invoke[4] = this.root.PrimitiveToArgument(inParam4);
-                args_Invoke[5] = this.root.PrimitiveToArgument(inParam5);
-                args_Invoke[6] = this.root.PrimitiveToArgument(inParam6);
-                args_Invoke[7] = this.root.PrimitiveToArgument(inParam7);
-                args_Invoke[8] = this.root.PrimitiveToArgument(inParam8);
-                args_Invoke[9] = this.root.PrimitiveToArgument(inParam9);
-                args_Invoke[10] = this.root.PrimitiveToArgument(inParam10);
-                args_Invoke[11] = this.root.PrimitiveToArgument(inParam11);
-                this.WrappedScript.Invoke(args_Invoke, InvokeOptions.Default);
+                args_Invoke[0] = root.PrimitiveToArgument(result_Invoke);
+                args_Invoke[1] = root.PrimitiveToArgument(inParam1);
+                args_Invoke[2] = root.PrimitiveToArgument(inParam2);
+                args_Invoke[3] = root.PrimitiveToArgument(inParam3);
+                args_Invoke[4] = root.PrimitiveToArgument(inParam4);
+                args_Invoke[5] = root.PrimitiveToArgument(inParam5);
+                args_Invoke[6] = root.PrimitiveToArgument(inParam6);
+                args_Invoke[7] = root.PrimitiveToArgument(inParam7);
+                args_Invoke[8] = root.PrimitiveToArgument(inParam8);
+                args_Invoke[9] = root.PrimitiveToArgument(inParam9);
+                args_Invoke[10] = root.PrimitiveToArgument(inParam10);
+                args_Invoke[11] = root.PrimitiveToArgument(inParam11);
+                this.WrappedScript.Invoke(args_Invoke, InvokeOptions.None);
                 if (((FieldReadOnly<bool>)(result_Invoke)).IsAnchored == false)
                 {
                     result_Invoke = ((bool)(args_Invoke[0].Value));
@@ -637,7 +637,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["PE_API"].Functions["PrintCopyToPDF"];
+                    return root.Dictionary.Forms["PE_API"].Functions["PrintCopyToPDF"];
                 }
             }
             
@@ -651,16 +651,16 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 Microsoft.Dexterity.Bridge.Argument[] args_Invoke = new Microsoft.Dexterity.Bridge.Argument[9];
                 Field<bool> result_Invoke = false;
-                args_Invoke[0] = this.root.PrimitiveToArgument(result_Invoke);
-                args_Invoke[1] = this.root.PrimitiveToArgument(inParam1);
-                args_Invoke[2] = this.root.PrimitiveToArgument(inParam2);
-                args_Invoke[3] = this.root.PrimitiveToArgument(inParam3);
-                args_Invoke[4] = this.root.PrimitiveToArgument(inParam4);
-                args_Invoke[5] = this.root.PrimitiveToArgument(inParam5);
-                args_Invoke[6] = this.root.PrimitiveToArgument(inParam6);
-                args_Invoke[7] = this.root.PrimitiveToArgument(inParam7);
-                args_Invoke[8] = this.root.PrimitiveToArgument(inParam8);
-                this.WrappedScript.Invoke(args_Invoke, InvokeOptions.Default);
+                args_Invoke[0] = root.PrimitiveToArgument(result_Invoke);
+                args_Invoke[1] = root.PrimitiveToArgument(inParam1);
+                args_Invoke[2] = root.PrimitiveToArgument(inParam2);
+                args_Invoke[3] = root.PrimitiveToArgument(inParam3);
+                args_Invoke[4] = root.PrimitiveToArgument(inParam4);
+                args_Invoke[5] = root.PrimitiveToArgument(inParam5);
+                args_Invoke[6] = root.PrimitiveToArgument(inParam6);
+                args_Invoke[7] = root.PrimitiveToArgument(inParam7);
+                args_Invoke[8] = root.PrimitiveToArgument(inParam8);
+                this.WrappedScript.Invoke(args_Invoke, InvokeOptions.None);
                 if (((FieldReadOnly<bool>)(result_Invoke)).IsAnchored == false)
                 {
                     result_Invoke = ((bool)(args_Invoke[0].Value));
@@ -894,7 +894,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["PE_API"].Functions["PrintPDF"];
+                    return root.Dictionary.Forms["PE_API"].Functions["PrintPDF"];
                 }
             }
 
@@ -945,12 +945,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 Microsoft.Dexterity.Bridge.Argument[] args_Invoke = new Microsoft.Dexterity.Bridge.Argument[5];
                 Field<bool> result_Invoke = false;
-                args_Invoke[0] = this.root.PrimitiveToArgument(result_Invoke);
-                args_Invoke[1] = this.root.PrimitiveToArgument(inParam1);
-                args_Invoke[2] = this.root.PrimitiveToArgument(inParam2);
-                args_Invoke[3] = this.root.PrimitiveToArgument(inParam3);
-                args_Invoke[4] = this.root.PrimitiveToArgument(inParam4);
-                this.WrappedScript.Invoke(args_Invoke, InvokeOptions.Default);
+                args_Invoke[0] = root.PrimitiveToArgument(result_Invoke);
+                args_Invoke[1] = root.PrimitiveToArgument(inParam1);
+                args_Invoke[2] = root.PrimitiveToArgument(inParam2);
+                args_Invoke[3] = root.PrimitiveToArgument(inParam3);
+                args_Invoke[4] = root.PrimitiveToArgument(inParam4);
+                this.WrappedScript.Invoke(args_Invoke, InvokeOptions.None);
                 if (((FieldReadOnly<bool>)(result_Invoke)).IsAnchored == false)
                 {
                     result_Invoke = ((bool)(args_Invoke[0].Value));

@@ -5,7 +5,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
 
-	namespace EldaLorDictionary {
+	namespace MekormaMicrCprDictionary {
 
 		[OriginalName("ME_Command")]
 		public class MeCommandForm : FormProxy, IDisposable {

@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 get
                 {
-					return Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.Dictionary.Forms["PE_API"].Procedures["ValidateStubFile"];
+					return root.Dictionary.Forms["PE_API"].Procedures["ValidateStubFile"];
                 }
             }
 
@@ -144,13 +144,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 Argument[] args = new Argument[5];
 
-                args[0] = Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.PrimitiveToArgument<string>(inParam1);
-                args[1] = Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.PrimitiveToArgument<short>(inParam2);
-                args[2] = Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.PrimitiveToArgument<string>(inParam3);
-                args[3] = Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.PrimitiveToArgument<bool>(inoutParam4);
-                args[4] = Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.PrimitiveToArgument<bool>(inoutParam5);
+                args[0] = root.PrimitiveToArgument<string>(inParam1);
+                args[1] = root.PrimitiveToArgument<short>(inParam2);
+                args[2] = root.PrimitiveToArgument<string>(inParam3);
+                args[3] = root.PrimitiveToArgument<bool>(inoutParam4);
+                args[4] = root.PrimitiveToArgument<bool>(inoutParam5);
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
 					if(!inoutParam5.IsAnchored)
 					{
@@ -225,7 +225,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 get
                 {
-					return Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.Dictionary.Forms["PE_API"].Procedures["ClosePayCheckPassword"];
+					return root.Dictionary.Forms["PE_API"].Procedures["ClosePayCheckPassword"];
                 }
             }
 
@@ -252,7 +252,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 Argument[] args = new Argument[0];
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
 
@@ -306,7 +306,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 get
                 {
-					return Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.Dictionary.Forms["PE_API"].Procedures["ContinuingOKButton"];
+					return root.Dictionary.Forms["PE_API"].Procedures["ContinuingOKButton"];
                 }
             }
 
@@ -333,7 +333,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 Argument[] args = new Argument[0];
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
 
@@ -412,7 +412,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 get
                 {
-					return Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.Dictionary.Forms["PE_API"].Procedures["CheckCounter"];
+					return root.Dictionary.Forms["PE_API"].Procedures["CheckCounter"];
                 }
             }
 
@@ -439,10 +439,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 Argument[] args = new Argument[2];
 
-                args[0] = Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.PrimitiveToArgument<bool>(inParam1);
-                args[1] = Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.PrimitiveToArgument<short>(inoutParam2);
+                args[0] = root.PrimitiveToArgument<bool>(inParam1);
+                args[1] = root.PrimitiveToArgument<short>(inoutParam2);
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
 					if(!inoutParam2.IsAnchored)
 					{
@@ -524,7 +524,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 get
                 {
-					return Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.Dictionary.Forms["PE_API"].Procedures["BlankCheckCounter"];
+					return root.Dictionary.Forms["PE_API"].Procedures["BlankCheckCounter"];
                 }
             }
 
@@ -551,9 +551,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 Argument[] args = new Argument[1];
 
-                args[0] = Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.PrimitiveToArgument<short>(inoutParam1);
+                args[0] = root.PrimitiveToArgument<short>(inoutParam1);
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
 					if(!inoutParam1.IsAnchored)
 					{
@@ -629,7 +629,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 get
                 {
-					return Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.Dictionary.Forms["PE_API"].Procedures["SignatureRestore"];
+					return root.Dictionary.Forms["PE_API"].Procedures["SignatureRestore"];
                 }
             }
 
@@ -656,9 +656,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 Argument[] args = new Argument[1];
 
-                args[0] = Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.PrimitiveToArgument<string>(inParam1);
+                args[0] = root.PrimitiveToArgument<string>(inParam1);
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
 
@@ -782,7 +782,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 get
                 {
-					return Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.Dictionary.Forms["PE_API"].Procedures["UsingObsoleteStub"];
+					return root.Dictionary.Forms["PE_API"].Procedures["UsingObsoleteStub"];
                 }
             }
 
@@ -809,14 +809,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 Argument[] args = new Argument[6];
 
-                args[0] = Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.PrimitiveToArgument<string>(inParam1);
-                args[1] = Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.PrimitiveToArgument<string>(inParam2);
-                args[2] = Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.PrimitiveToArgument<string>(inParam3);
-                args[3] = Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.PrimitiveToArgument<string>(inParam4);
-                args[4] = Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.PrimitiveToArgument<short>(inoutParam5);
-                args[5] = Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.PrimitiveToArgument<bool>(inoutParam6);
+                args[0] = root.PrimitiveToArgument<string>(inParam1);
+                args[1] = root.PrimitiveToArgument<string>(inParam2);
+                args[2] = root.PrimitiveToArgument<string>(inParam3);
+                args[3] = root.PrimitiveToArgument<string>(inParam4);
+                args[4] = root.PrimitiveToArgument<short>(inoutParam5);
+                args[5] = root.PrimitiveToArgument<bool>(inoutParam6);
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
 					if(!inoutParam6.IsAnchored)
 					{
@@ -882,7 +882,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 get
                 {
-					return Microsoft.Dexterity.Applications.MekormaMicrCprDictionary.DictionaryImplementation._Instance.Dictionary.Forms["PE_API"].Procedures["OpenCheckFormat"];
+					return root.Dictionary.Forms["PE_API"].Procedures["OpenCheckFormat"];
                 }
             }
 

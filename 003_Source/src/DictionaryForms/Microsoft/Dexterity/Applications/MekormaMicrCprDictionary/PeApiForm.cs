@@ -3,7 +3,6 @@ using System;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
-    [OriginalName("PE_API")]
     public partial class PeApiForm : FormProxy, IDisposable {
         #region Procedures
         public partial class CheckbookStubInformationProcedure : ProcedureBase

@@ -11,7 +11,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { this.AddEventHandler(value, AttachType.DexScriptBefore); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
         /// <summary>
@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { this.AddEventHandler(value, AttachType.DexScriptAfter); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         
         protected override Script WrappedScript
         {
-            get { return this.root.Dictionary.Procedures["amAutoGrantsys"]; }
+            get { return root.Dictionary.Procedures["amAutoGrantsys"]; }
         }
         
         /// <summary>
@@ -60,8 +60,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         public void Invoke(ref Field<int> inoutParam1, FieldReadOnly<string> inParam2)
         {
             Argument[] invokeArgs = new Argument[2];
-            invokeArgs[0] = this.root.PrimitiveToArgument<int>(inoutParam1);
-            invokeArgs[1] = this.root.PrimitiveToArgument<string>(inParam2);
+            invokeArgs[0] = root.PrimitiveToArgument<int>(inoutParam1);
+            invokeArgs[1] = root.PrimitiveToArgument<string>(inParam2);
             this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             if (!(inoutParam1.IsAnchored))
             {

@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { this.AddEventHandler(value, AttachType.DexScriptBefore); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
         /// <summary>
@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { this.AddEventHandler(value, AttachType.DexScriptAfter); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         
         protected override Script WrappedScript
         {
-            get { return this.root.Dictionary.Procedures["CloseTableMaintenanceWindow"]; }
+            get { return root.Dictionary.Procedures["CloseTableMaintenanceWindow"]; }
         }
         
         /// <summary>

@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { this.AddEventHandler(value, AttachType.DexScriptBefore); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
         /// <summary>
@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { this.AddEventHandler(value, AttachType.DexScriptAfter); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         
         protected override Script WrappedScript
         {
-            get { return this.root.Dictionary.Procedures["ClosedPrintWindow"]; }
+            get { return root.Dictionary.Procedures["ClosedPrintWindow"]; }
         }
         
         /// <summary>
@@ -63,8 +63,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         public void Invoke(FieldReadOnly<bool> inParam1, ref Field<bool> inoutParam2)
         {
             Argument[] invokeArgs = new Argument[2];
-            invokeArgs[0] = this.root.PrimitiveToArgument<bool>(inParam1);
-            invokeArgs[1] = this.root.PrimitiveToArgument<bool>(inoutParam2);
+            invokeArgs[0] = root.PrimitiveToArgument<bool>(inParam1);
+            invokeArgs[1] = root.PrimitiveToArgument<bool>(inoutParam2);
             this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             if (!(inoutParam2.IsAnchored))
             {

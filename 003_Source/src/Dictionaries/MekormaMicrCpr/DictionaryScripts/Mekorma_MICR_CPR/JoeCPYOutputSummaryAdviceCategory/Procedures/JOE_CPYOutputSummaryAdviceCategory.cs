@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { this.AddEventHandler(value, AttachType.DexScriptBefore); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
         /// <summary>
@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { this.AddEventHandler(value, AttachType.DexScriptAfter); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         
         protected override Script WrappedScript
         {
-            get { return this.root.Dictionary.Procedures["JOE_CPYOutputSummaryAdviceCategory"]; }
+            get { return root.Dictionary.Procedures["JOE_CPYOutputSummaryAdviceCategory"]; }
         }
         
         /// <summary>
@@ -67,12 +67,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         public void Invoke(FieldReadOnly<string> inParam1, JoeChequeRegisterCalcTempTable inoutParam2, JoeChequeRegisterTempTable inoutParam3, FieldReadOnly<bool> inParam4, McCurrencySetpTable inoutParam5, FieldReadOnly<string> inOptionalParam6)
         {
             Argument[] invokeArgs = new Argument[6];
-            invokeArgs[0] = this.root.PrimitiveToArgument<string>(inParam1);
+            invokeArgs[0] = root.PrimitiveToArgument<string>(inParam1);
             invokeArgs[1] = inoutParam2.ToArgument();
             invokeArgs[2] = inoutParam3.ToArgument();
-            invokeArgs[3] = this.root.PrimitiveToArgument<bool>(inParam4);
+            invokeArgs[3] = root.PrimitiveToArgument<bool>(inParam4);
             invokeArgs[4] = inoutParam5.ToArgument();
-            invokeArgs[5] = this.root.PrimitiveToArgument<string>(inOptionalParam6);
+            invokeArgs[5] = root.PrimitiveToArgument<string>(inOptionalParam6);
             this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
         }
 

@@ -15,7 +15,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { this.AddEventHandler(value, AttachType.DexScriptBefore); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
         /// <summary>
@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { this.AddEventHandler(value, AttachType.DexScriptAfter); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         
         protected override Script WrappedScript
         {
-            get { return this.root.Dictionary.Procedures["JOE_FinishPrintingDDWithPE2"]; }
+            get { return root.Dictionary.Procedures["JOE_FinishPrintingDDWithPE2"]; }
         }
         
         /// <summary>

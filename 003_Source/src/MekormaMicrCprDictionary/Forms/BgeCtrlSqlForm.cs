@@ -1,0 +1,16 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
+{
+	/// <summary>
+	/// Represents the form BGE_Ctrl_SQL
+	/// </summary>
+	[OriginalName("BGE_Ctrl_SQL")]
+	public class BgeCtrlSqlForm : FormProxy
+	{
+		static BgeCtrlSqlForm instance;
+		protected BgeCtrlSqlForm() : base(root.Dictionary.Forms["BGE_Ctrl_SQL"]) { }
+		internal static BgeCtrlSqlForm Instance { get { if (instance == null) instance = new BgeCtrlSqlForm(); return instance; } }
+	}
+}

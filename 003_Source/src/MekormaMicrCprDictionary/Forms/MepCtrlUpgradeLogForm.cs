@@ -1,0 +1,16 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
+{
+	/// <summary>
+	/// Represents the form MEP_Ctrl_UpgradeLog
+	/// </summary>
+	[OriginalName("MEP_Ctrl_UpgradeLog")]
+	public class MepCtrlUpgradeLogForm : FormProxy
+	{
+		static MepCtrlUpgradeLogForm instance;
+		protected MepCtrlUpgradeLogForm() : base(root.Dictionary.Forms["MEP_Ctrl_UpgradeLog"]) { }
+		internal static MepCtrlUpgradeLogForm Instance { get { if (instance == null) instance = new MepCtrlUpgradeLogForm(); return instance; } }
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
+{
+	/// <summary>
+	/// Represents the procedure TRIGGER_UPR_Post_Checks_DD_Voided_Check_Process_CHG
+	/// </summary>
+	public class TriggerUprPostChecksDdVoidedCheckProcessChgProcedure : ProcedureBase
+	{
+		static TriggerUprPostChecksDdVoidedCheckProcessChgProcedure instance;
+		private TriggerUprPostChecksDdVoidedCheckProcessChgProcedure() { }
+		protected override Script WrappedScript { get { return root.Dictionary.Procedures["TRIGGER_UPR_Post_Checks_DD_Voided_Check_Process_CHG"]; } }
+		[CLSCompliant(false)]
+		public static TriggerUprPostChecksDdVoidedCheckProcessChgProcedure _Instance { get { if (instance == null) instance = new TriggerUprPostChecksDdVoidedCheckProcessChgProcedure(); return instance; } }
+		protected override void FireInvokeEvent(Argument[] args, Delegate handler) { handler.DynamicInvoke(this, new ProcedureEventArgs(args)); }
+	}
+}
