@@ -88,13 +88,9 @@ namespace Microsoft.Dexterity.Bridge
             }
         }
 
-        /// <summary>Runs the composite's change script, with its triggers, when forced.</summary>
+        /// <summary>Marks the field to be validated (or not) when the user leaves it: the stand-in has no user.</summary>
         public void ForceValidate(bool force)
         {
-            if (force)
-            {
-                RunValidate();
-            }
         }
 
         public void Enable() { StandInHost.Report("enabled " + FullName); }

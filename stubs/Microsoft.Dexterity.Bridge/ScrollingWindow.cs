@@ -12,9 +12,11 @@ namespace Microsoft.Dexterity.Bridge
 
         public BaseNamedCollection<FieldBase> Fields { get; }
 
-        /// <summary>Whether a line of the scrolling window was changed since it was last saved.</summary>
+        /// <summary>Whether a line of the scrolling window was changed (GP sets it as the user types).</summary>
         public bool IsChanged { get; set; }
 
+        // GP fires these as the user works the lines; the stand-in has no user.
+#pragma warning disable CS0067
         public event System.ComponentModel.CancelEventHandler LineChangeBeforeOriginal;
         public event System.EventHandler LineChangeAfterOriginal;
         public event System.ComponentModel.CancelEventHandler LineDeleteBeforeOriginal;
@@ -27,5 +29,6 @@ namespace Microsoft.Dexterity.Bridge
         public event System.EventHandler LineInsertAfterOriginal;
         public event System.ComponentModel.CancelEventHandler LineLeaveBeforeOriginal;
         public event System.EventHandler LineLeaveAfterOriginal;
+#pragma warning restore CS0067
     }
 }
