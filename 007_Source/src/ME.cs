@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -191,7 +191,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -328,7 +328,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -340,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -439,7 +439,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -451,7 +451,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -520,7 +520,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -532,7 +532,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -601,7 +601,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -613,7 +613,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -712,7 +712,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -724,7 +724,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -853,7 +853,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -865,7 +865,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -934,7 +934,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -946,7 +946,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);

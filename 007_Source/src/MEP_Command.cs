@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
             }
             if (!Disposed_)
             {
-                MekormaAssignByCheckbook.Dictionary.Forms.Remove(MekormaAssignByCheckbook.Dictionary.Forms["MEP_Command"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["MEP_Command"]);
                 this.Disposed_ = true;
                 MepCommandForm.instance = null;
             }
@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
         private FormTables tables = new FormTables();
         private FormCommands commands = new FormCommands();
         protected MepCommandForm()
-            : base(MekormaAssignByCheckbook.Dictionary.Forms["MEP_Command"])
+            : base(root.Dictionary.Forms["MEP_Command"])
         {
         }
         internal static MepCommandForm Instance
@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
         public class Window1Window : Microsoft.Dexterity.Bridge.WindowProxy
         {
             protected internal Window1Window()
-                : base(MekormaAssignByCheckbook.Dictionary.Forms["MEP_Command"].Windows["Window1"])
+                : base(root.Dictionary.Forms["MEP_Command"].Windows["Window1"])
             {
             }
         }
@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript
             {
-                get { return MekormaAssignByCheckbook.Dictionary.Forms["MEP_Command"].Procedures["AddMenu_Testing"]; }
+                get { return root.Dictionary.Forms["MEP_Command"].Procedures["AddMenu_Testing"]; }
             }
             [System.CLSCompliant(false)]
             public static AddMenuTestingProcedure _Instance
@@ -155,11 +155,11 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam3, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam4, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> inOptionalParam5)
             {
                 var arguments = new Argument[5];
-                arguments[0] = MekormaAssignByCheckbook.PrimitiveToArgument<short>(inParam1);
-                arguments[1] = MekormaAssignByCheckbook.PrimitiveToArgument<short>(inParam2);
-                arguments[2] = MekormaAssignByCheckbook.PrimitiveToArgument<short>(inParam3);
-                arguments[3] = MekormaAssignByCheckbook.PrimitiveToArgument<short>(inParam4);
-                arguments[4] = MekormaAssignByCheckbook.PrimitiveToArgument<bool>(inOptionalParam5);
+                arguments[0] = root.PrimitiveToArgument<short>(inParam1);
+                arguments[1] = root.PrimitiveToArgument<short>(inParam2);
+                arguments[2] = root.PrimitiveToArgument<short>(inParam3);
+                arguments[3] = root.PrimitiveToArgument<short>(inParam4);
+                arguments[4] = root.PrimitiveToArgument<bool>(inOptionalParam5);
                 WrappedScript.Invoke(arguments, 0);
             }
 
@@ -230,7 +230,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript
             {
-                get { return MekormaAssignByCheckbook.Dictionary.Forms["MEP_Command"].Procedures["HideAllCommands"]; }
+                get { return root.Dictionary.Forms["MEP_Command"].Procedures["HideAllCommands"]; }
             }
             [System.CLSCompliant(false)]
             public static HideAllCommandsProcedure _Instance
@@ -295,7 +295,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript
             {
-                get { return MekormaAssignByCheckbook.Dictionary.Forms["MEP_Command"].Procedures["HideShowAllCommands"]; }
+                get { return root.Dictionary.Forms["MEP_Command"].Procedures["HideShowAllCommands"]; }
             }
             [System.CLSCompliant(false)]
             public static HideShowAllCommandsProcedure _Instance
@@ -360,7 +360,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript
             {
-                get { return MekormaAssignByCheckbook.Dictionary.Forms["MEP_Command"].Procedures["ShowAllCommands"]; }
+                get { return root.Dictionary.Forms["MEP_Command"].Procedures["ShowAllCommands"]; }
             }
             [System.CLSCompliant(false)]
             public static ShowAllCommandsProcedure _Instance
@@ -465,7 +465,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript
             {
-                get { return MekormaAssignByCheckbook.Dictionary.Forms["MEP_Command"].Functions["HasSecurityAccess"]; }
+                get { return root.Dictionary.Forms["MEP_Command"].Functions["HasSecurityAccess"]; }
             }
             [System.CLSCompliant(false)]
             public static HasSecurityAccessFunction _Instance
@@ -491,10 +491,10 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
             {
                 var arguments = new Argument[4];
                 var result = (Microsoft.Dexterity.Bridge.Field<bool>)false;
-                arguments[0] = MekormaAssignByCheckbook.PrimitiveToArgument<bool>(result);
-                arguments[1] = MekormaAssignByCheckbook.PrimitiveToArgument<short>(inParam1);
-                arguments[2] = MekormaAssignByCheckbook.PrimitiveToArgument<short>(inParam2);
-                arguments[3] = MekormaAssignByCheckbook.PrimitiveToArgument<string>(inOptionalParam3);
+                arguments[0] = root.PrimitiveToArgument<bool>(result);
+                arguments[1] = root.PrimitiveToArgument<short>(inParam1);
+                arguments[2] = root.PrimitiveToArgument<short>(inParam2);
+                arguments[3] = root.PrimitiveToArgument<string>(inOptionalParam3);
                 WrappedScript.Invoke(arguments, 0);
                 if (!result.IsAnchored)
                 {
@@ -578,7 +578,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
             [OriginalName("VPS Testing")]
             public Microsoft.Dexterity.Bridge.Command VpsTesting
             {
-                get { return MekormaAssignByCheckbook.Dictionary.Forms["MEP_Command"].Commands["VPS Testing"]; }
+                get { return root.Dictionary.Forms["MEP_Command"].Commands["VPS Testing"]; }
             }
             /// <summary>
             /// Provides access to the associated <c>VPSSETUP</c> command.
@@ -586,7 +586,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
             [OriginalName("VPSSETUP")]
             public Microsoft.Dexterity.Bridge.Command Vpssetup
             {
-                get { return MekormaAssignByCheckbook.Dictionary.Forms["MEP_Command"].Commands["VPSSETUP"]; }
+                get { return root.Dictionary.Forms["MEP_Command"].Commands["VPSSETUP"]; }
             }
         }
     }

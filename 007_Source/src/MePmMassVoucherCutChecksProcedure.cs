@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
 			args[38] = root.PrimitiveToArgument(inParam39);
 			args[39] = root.PrimitiveToArgument(inParam40);
 
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 
 			if(!inoutParam36.IsAnchored) {inoutParam36.Value = (System.String)args[35].Value;}
 			if(!inoutParam35.IsAnchored) {inoutParam35.Value = (System.String)args[34].Value;}

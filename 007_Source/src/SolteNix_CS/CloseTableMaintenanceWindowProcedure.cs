@@ -2,7 +2,7 @@ using System;
 using Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications {
     
-    public partial class SolteNixDictionary {
+    namespace MekormaAssignByCheckbookDictionary {
         
         [CLSCompliant(false)]
         public class CloseTableMaintenanceWindowProcedure : ProcedureBase {

@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
         }
         public void Invoke(PmPaymentWorkTable inoutParam1) {
             Argument[] args = new Argument[1];
-            args[0] = ((TableBase)inoutParam1).ToArgument();
+            args[0] = inoutParam1.ToArgument();
             this.WrappedScript.Invoke(args);
         }
         public class InvokeEventArgs : ProcedureEventArgs {

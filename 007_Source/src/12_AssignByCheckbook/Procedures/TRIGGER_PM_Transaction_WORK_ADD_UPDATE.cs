@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
         }
         public void Invoke(Microsoft.Dexterity.Applications.DynamicsDictionary.PmTransactionWorkTable inParam1) {
             Argument[] args = new Argument[1];
-            args[0] = ((TableBase)inParam1).ToArgument();
+            args[0] = inParam1.ToArgument();
             this.WrappedScript.Invoke(args);
         }
         public class InvokeEventArgs : ProcedureEventArgs {

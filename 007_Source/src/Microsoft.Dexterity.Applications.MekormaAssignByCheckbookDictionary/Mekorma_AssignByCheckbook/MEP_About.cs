@@ -10,7 +10,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
 		private bool disposed;
 		#region Constructors
 
-		protected MepAboutForm() : base(Dictionary.Forms["MEP_About"])
+		protected MepAboutForm() : base(root.Dictionary.Forms["MEP_About"])
 		{
 			// All initialization is done within the base class constructor
 		}
@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
 
 			if (!Disposed_)
 				{
-					Dictionary.Forms.Remove(Dictionary.Forms["MEP_About"]);
+					root.Dictionary.Forms.Remove(root.Dictionary.Forms["MEP_About"]);
 					Disposed_ = true;
 					instance = null;
 				}
@@ -102,59 +102,59 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
 		[OriginalNameAttribute("About")]
 		public  class AboutWindow : WindowProxy
 		{
-			protected internal AboutWindow() : base(Dictionary.Forms["MEP_About"].Windows["About"])
+			protected internal AboutWindow() : base(root.Dictionary.Forms["MEP_About"].Windows["About"])
 			{
 			}
 
 			[OriginalNameAttribute("(L) WebsiteUrl")]
 			public PushButton LocalWebsiteUrl
 			{
-				get{return (PushButton)Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) WebsiteUrl"];}
+				get{return (PushButton)root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) WebsiteUrl"];}
 			}
 			[OriginalNameAttribute("(L) WebformUrl")]
 			public PushButton LocalWebformUrl
 			{
-				get{return (PushButton)Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) WebformUrl"];}
+				get{return (PushButton)root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) WebformUrl"];}
 			}
 			[OriginalNameAttribute("(L) ProductDownload")]
 			public PushButton LocalProductDownload
 			{
-				get{return (PushButton)Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) ProductDownload"];}
+				get{return (PushButton)root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) ProductDownload"];}
 			}
 			[OriginalNameAttribute("(L) RegisterBtn")]
 			public PushButton LocalRegisterBtn
 			{
-				get{return (PushButton)Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) RegisterBtn"];}
+				get{return (PushButton)root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) RegisterBtn"];}
 			}
 			[OriginalNameAttribute("(L) ContactUs")]
 			public PushButton LocalContactUs
 			{
-				get{return (PushButton)Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) ContactUs"];}
+				get{return (PushButton)root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) ContactUs"];}
 			}
 			[OriginalNameAttribute("(L) Info Field[1]")]
 			public FieldWithEvents<string> LocalInfoField1
 			{
-				get{return (FieldWithEvents<string>)Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) Info Field[1]"];}
+				get{return (FieldWithEvents<string>)root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) Info Field[1]"];}
 			}
 			[OriginalNameAttribute("(L) Info Field[2]")]
 			public FieldWithEvents<string> LocalInfoField2
 			{
-				get{return (FieldWithEvents<string>)Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) Info Field[2]"];}
+				get{return (FieldWithEvents<string>)root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) Info Field[2]"];}
 			}
 			[OriginalNameAttribute("(L) AboutLeft")]
 			public SingleSelectList<short> LocalAboutLeft
 			{
-				get{return (SingleSelectList<short>)Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) AboutLeft"];}
+				get{return (SingleSelectList<short>)root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) AboutLeft"];}
 			}
 			[OriginalNameAttribute("(L) AboutRight")]
 			public SingleSelectList<short> LocalAboutRight
 			{
-				get{return (SingleSelectList<short>)Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) AboutRight"];}
+				get{return (SingleSelectList<short>)root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) AboutRight"];}
 			}
 			[OriginalNameAttribute("(L) Info Field[3]")]
 			public FieldWithEvents<string> LocalInfoField3
 			{
-				get{return (FieldWithEvents<string>)Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) Info Field[3]"];}
+				get{return (FieldWithEvents<string>)root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) Info Field[3]"];}
 			}
 		}
 		#endregion
@@ -178,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
 			#region Scripts
 			protected override Script WrappedScript
 			{
-				get { return Dictionary.Forms["MEP_About"].Functions["FormatURLSiteName"]; }
+				get { return root.Dictionary.Forms["MEP_About"].Functions["FormatURLSiteName"]; }
 			}
 			#endregion 
 

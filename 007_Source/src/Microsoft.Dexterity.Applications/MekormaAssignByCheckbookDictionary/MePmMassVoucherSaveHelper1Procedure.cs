@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
             args[0] = root.PrimitiveToArgument<bool>(inoutParam1);
             args[1] = root.PrimitiveToArgument<bool>(inoutParam2);
             args[2] = root.PrimitiveToArgument<string>(inParam3);
-            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((inoutParam2.IsAnchored == false)) {
                 inoutParam2.Value = ((bool)(args[1].Value));
             }

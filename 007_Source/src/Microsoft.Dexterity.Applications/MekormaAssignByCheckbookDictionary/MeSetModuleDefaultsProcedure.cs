@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
             args[1] = root.PrimitiveToArgument<string>(inParam2);
             args[2] = root.PrimitiveToArgument<string>(inParam3);
             args[3] = root.PrimitiveToArgument<string>(inoutParam4);
-            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((inoutParam4.IsAnchored == false)) {
                 inoutParam4.Value = ((string)(args[3].Value));
             }

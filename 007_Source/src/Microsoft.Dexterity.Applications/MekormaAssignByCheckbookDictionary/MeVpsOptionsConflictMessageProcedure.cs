@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
             args[1] = root.PrimitiveToArgument<string>(inParam2);
             args[2] = root.PrimitiveToArgument<string>(inParam3);
             args[3] = root.PrimitiveToArgument<string>(inParam4);
-            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
         
         public void Invoke() {
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Procedures["TRIGGER_OnlineHelp"];
+                    return root.Dictionary.Procedures["TRIGGER_OnlineHelp"];
                 }
             }
             

@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Procedures["TRIGGER_Receipt_Number_of_POP_Receivings_Entry_CHG"];
+                    return root.Dictionary.Procedures["TRIGGER_Receipt_Number_of_POP_Receivings_Entry_CHG"];
                 }
             }
             

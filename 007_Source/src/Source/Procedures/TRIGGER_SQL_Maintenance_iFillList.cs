@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return this.root.Dictionary.Procedures["TRIGGER_SQL_Maintenance_iFillList"];
+                    return root.Dictionary.Procedures["TRIGGER_SQL_Maintenance_iFillList"];
                 }
             }
 

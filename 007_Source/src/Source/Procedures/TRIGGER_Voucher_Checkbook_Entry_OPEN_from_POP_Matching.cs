@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Procedures["TRIGGER_Voucher_Checkbook_Entry_OPEN_from_POP_Matching"];
+                    return root.Dictionary.Procedures["TRIGGER_Voucher_Checkbook_Entry_OPEN_from_POP_Matching"];
                 }
             }
             

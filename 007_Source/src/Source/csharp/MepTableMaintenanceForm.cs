@@ -88,9 +88,9 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
         
             private static CheckAndCreatePrimaryTablesProcedure instance;
         
-            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.BeforeOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.Before); } remove { base.RemoveEventHandler(value); } }
         
-            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.AfterOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.After); } remove { base.RemoveEventHandler(value); } }
         
             private CheckAndCreatePrimaryTablesProcedure()
             {
@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
                 Argument[] invokeArgs = new Argument[2];
                 invokeArgs[0] = root.PrimitiveToArgument(inoutParam1);
                 invokeArgs[1] = root.PrimitiveToArgument(outOptionalParam2);
-                WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if (!outOptionalParam2.IsAnchored) 
                     outOptionalParam2.Value = (string)invokeArgs[1].Value;
                 if (!inoutParam1.IsAnchored) 
@@ -152,9 +152,9 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
         
             private static CheckAndCreateTablesProcedure instance;
         
-            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.BeforeOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.Before); } remove { base.RemoveEventHandler(value); } }
         
-            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.AfterOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.After); } remove { base.RemoveEventHandler(value); } }
         
             private CheckAndCreateTablesProcedure()
             {
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
                 invokeArgs[0] = root.PrimitiveToArgument(inParam1);
                 invokeArgs[1] = root.PrimitiveToArgument(inoutParam2);
                 invokeArgs[2] = root.PrimitiveToArgument(outOptionalParam3);
-                WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if (!outOptionalParam3.IsAnchored) 
                     outOptionalParam3.Value = (string)invokeArgs[2].Value;
                 if (!inoutParam2.IsAnchored) 
@@ -222,9 +222,9 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
         
             private static CreateConvertVoucherCheckbookProcedure instance;
         
-            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.BeforeOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.Before); } remove { base.RemoveEventHandler(value); } }
         
-            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.AfterOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.After); } remove { base.RemoveEventHandler(value); } }
         
             private CreateConvertVoucherCheckbookProcedure()
             {
@@ -247,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
                 invokeArgs[0] = root.PrimitiveToArgument(inParam1);
                 invokeArgs[1] = root.PrimitiveToArgument(inoutParam2);
                 invokeArgs[2] = root.PrimitiveToArgument(inoutParam3);
-                WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if (!inoutParam3.IsAnchored) 
                     inoutParam3.Value = (int)invokeArgs[2].Value;
                 if (!inoutParam2.IsAnchored) 
@@ -292,9 +292,9 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
         
             private static CreateConvertVoucherCheckbookPoProcedure instance;
         
-            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.BeforeOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.Before); } remove { base.RemoveEventHandler(value); } }
         
-            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.AfterOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.After); } remove { base.RemoveEventHandler(value); } }
         
             private CreateConvertVoucherCheckbookPoProcedure()
             {
@@ -317,7 +317,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
                 invokeArgs[0] = root.PrimitiveToArgument(inParam1);
                 invokeArgs[1] = root.PrimitiveToArgument(inoutParam2);
                 invokeArgs[2] = root.PrimitiveToArgument(inoutParam3);
-                WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if (!inoutParam3.IsAnchored) 
                     inoutParam3.Value = (int)invokeArgs[2].Value;
                 if (!inoutParam2.IsAnchored) 
@@ -362,9 +362,9 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
         
             private static CreateConvertPaymentCheckbookProcedure instance;
         
-            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.BeforeOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.Before); } remove { base.RemoveEventHandler(value); } }
         
-            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.AfterOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.After); } remove { base.RemoveEventHandler(value); } }
         
             private CreateConvertPaymentCheckbookProcedure()
             {
@@ -387,7 +387,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
                 invokeArgs[0] = root.PrimitiveToArgument(inParam1);
                 invokeArgs[1] = root.PrimitiveToArgument(inoutParam2);
                 invokeArgs[2] = root.PrimitiveToArgument(inoutParam3);
-                WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if (!inoutParam3.IsAnchored) 
                     inoutParam3.Value = (int)invokeArgs[2].Value;
                 if (!inoutParam2.IsAnchored) 
@@ -432,9 +432,9 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
         
             private static ConvertVoucherCheckbook1Procedure instance;
         
-            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.BeforeOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.Before); } remove { base.RemoveEventHandler(value); } }
         
-            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.AfterOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.After); } remove { base.RemoveEventHandler(value); } }
         
             private ConvertVoucherCheckbook1Procedure()
             {
@@ -458,7 +458,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
                 invokeArgs[1] = root.PrimitiveToArgument(inParam2);
                 invokeArgs[2] = root.PrimitiveToArgument(inoutParam3);
                 invokeArgs[3] = root.PrimitiveToArgument(inoutParam4);
-                WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if (!inoutParam4.IsAnchored) 
                     inoutParam4.Value = (short)invokeArgs[3].Value;
                 if (!inoutParam3.IsAnchored) 
@@ -508,9 +508,9 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
         
             private static ConvertVoucherCheckbook2Procedure instance;
         
-            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.BeforeOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.Before); } remove { base.RemoveEventHandler(value); } }
         
-            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.AfterOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.After); } remove { base.RemoveEventHandler(value); } }
         
             private ConvertVoucherCheckbook2Procedure()
             {
@@ -534,7 +534,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
                 invokeArgs[1] = root.PrimitiveToArgument(inParam2);
                 invokeArgs[2] = root.PrimitiveToArgument(inoutParam3);
                 invokeArgs[3] = root.PrimitiveToArgument(inoutParam4);
-                WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if (!inoutParam4.IsAnchored) 
                     inoutParam4.Value = (short)invokeArgs[3].Value;
                 if (!inoutParam3.IsAnchored) 
@@ -584,9 +584,9 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
         
             private static CreateConvertVpsDefaultsProcedure instance;
         
-            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.BeforeOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.Before); } remove { base.RemoveEventHandler(value); } }
         
-            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.AfterOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.After); } remove { base.RemoveEventHandler(value); } }
         
             private CreateConvertVpsDefaultsProcedure()
             {
@@ -609,7 +609,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
                 invokeArgs[0] = root.PrimitiveToArgument(inParam1);
                 invokeArgs[1] = root.PrimitiveToArgument(inoutParam2);
                 invokeArgs[2] = root.PrimitiveToArgument(inoutParam3);
-                WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if (!inoutParam3.IsAnchored) 
                     inoutParam3.Value = (int)invokeArgs[2].Value;
                 if (!inoutParam2.IsAnchored) 
@@ -654,9 +654,9 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
         
             private static CreateConvertVpsDefaultSetupProcedure instance;
         
-            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.BeforeOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.Before); } remove { base.RemoveEventHandler(value); } }
         
-            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.AfterOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.After); } remove { base.RemoveEventHandler(value); } }
         
             private CreateConvertVpsDefaultSetupProcedure()
             {
@@ -679,7 +679,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
                 invokeArgs[0] = root.PrimitiveToArgument(inParam1);
                 invokeArgs[1] = root.PrimitiveToArgument(inoutParam2);
                 invokeArgs[2] = root.PrimitiveToArgument(inoutParam3);
-                WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if (!inoutParam3.IsAnchored) 
                     inoutParam3.Value = (int)invokeArgs[2].Value;
                 if (!inoutParam2.IsAnchored) 
@@ -724,9 +724,9 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
         
             private static CreateConvertVpsUserCheckbookSetupProcedure instance;
         
-            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.BeforeOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.Before); } remove { base.RemoveEventHandler(value); } }
         
-            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.AfterOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.After); } remove { base.RemoveEventHandler(value); } }
         
             private CreateConvertVpsUserCheckbookSetupProcedure()
             {
@@ -749,7 +749,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
                 invokeArgs[0] = root.PrimitiveToArgument(inParam1);
                 invokeArgs[1] = root.PrimitiveToArgument(inoutParam2);
                 invokeArgs[2] = root.PrimitiveToArgument(inoutParam3);
-                WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if (!inoutParam3.IsAnchored) 
                     inoutParam3.Value = (int)invokeArgs[2].Value;
                 if (!inoutParam2.IsAnchored) 
@@ -832,9 +832,9 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
         
             private static TableChecksFunction instance;
         
-            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.BeforeOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.Before); } remove { base.RemoveEventHandler(value); } }
         
-            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.AfterOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.After); } remove { base.RemoveEventHandler(value); } }
         
             private TableChecksFunction()
             {
@@ -857,7 +857,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
                 Field<bool> result = false;
                 invokeArgs[0] = root.PrimitiveToArgument(result);
                 invokeArgs[1] = root.PrimitiveToArgument(inoutOptionalParam1);
-                WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if (!inoutOptionalParam1.IsAnchored) 
                     inoutOptionalParam1.Value = (string)invokeArgs[1].Value;
                 if (!result.IsAnchored) 
@@ -897,9 +897,9 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
         
             private static UpdateMicrVpnFlagFunction instance;
         
-            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.BeforeOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.Before); } remove { base.RemoveEventHandler(value); } }
         
-            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.AfterOriginal); } remove { base.RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.After); } remove { base.RemoveEventHandler(value); } }
         
             private UpdateMicrVpnFlagFunction()
             {
@@ -921,7 +921,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
                 Argument[] invokeArgs = new Argument[1];
                 Field<string> result = ((string)(null));
                 invokeArgs[0] = root.PrimitiveToArgument(result);
-                WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if (!result.IsAnchored) 
                     result.Value = (string)invokeArgs[0].Value;
                 return result;

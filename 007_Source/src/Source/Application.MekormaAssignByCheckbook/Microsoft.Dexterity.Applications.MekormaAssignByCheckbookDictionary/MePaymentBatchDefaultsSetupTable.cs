@@ -43,11 +43,11 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["mePaymentBatchDefaultsSetup"];
+                        this.wrappedTable = root.Dictionary.Tables["mePaymentBatchDefaultsSetup"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["mePaymentBatchDefaultsSetup"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["mePaymentBatchDefaultsSetup"];
                     }
                 }
                 return this.wrappedTable;

@@ -43,11 +43,11 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["ME_Payment_Checkbook"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_Payment_Checkbook"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_Payment_Checkbook"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_Payment_Checkbook"];
                     }
                 }
                 return this.wrappedTable;

@@ -44,11 +44,11 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["ME_TableVersion_MSTR"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_TableVersion_MSTR"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_TableVersion_MSTR"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_TableVersion_MSTR"];
                     }
                 }
                 return this.wrappedTable;

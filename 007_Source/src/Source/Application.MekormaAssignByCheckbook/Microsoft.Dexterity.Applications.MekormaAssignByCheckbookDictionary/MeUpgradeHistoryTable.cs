@@ -44,11 +44,11 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["ME_UpgradeHistory"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_UpgradeHistory"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_UpgradeHistory"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_UpgradeHistory"];
                     }
                 }
                 return this.wrappedTable;

@@ -43,11 +43,11 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["ME_VPS_Default_Setup"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_VPS_Default_Setup"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_VPS_Default_Setup"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_VPS_Default_Setup"];
                     }
                 }
                 return this.wrappedTable;

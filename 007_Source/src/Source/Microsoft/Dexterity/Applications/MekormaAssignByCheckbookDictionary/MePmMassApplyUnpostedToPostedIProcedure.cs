@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
         
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["ME_PM_Mass_Apply_Unposted_To_Posted_I"];
+                return root.Dictionary.Procedures["ME_PM_Mass_Apply_Unposted_To_Posted_I"];
             }
         }
         

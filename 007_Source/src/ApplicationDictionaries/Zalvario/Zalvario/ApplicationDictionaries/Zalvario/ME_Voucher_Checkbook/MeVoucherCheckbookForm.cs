@@ -15,7 +15,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
         protected MeVoucherCheckbookForm()
             : base(
 #pragma warning disable 612, 618
-Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"])
+root.Dictionary.Forms["ME_Voucher_Checkbook"])
 #pragma warning restore 612, 618
         {
         }
@@ -50,7 +50,7 @@ Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"])
             if (Disposed_ == false)
             {
 #pragma warning disable 612, 618
-                Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_Voucher_Checkbook"]);
 #pragma warning restore 612, 618
                 Disposed_ = true;
                 instance = null;

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
                 get
                 {
 #pragma warning disable 612, 618
-                    return Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].Procedures.Item["OPEN"];
+                    return root.Dictionary.Forms["ME_Voucher_Checkbook"].Procedures["OPEN"];
 #pragma warning restore 612, 618
                 }
             }
@@ -49,11 +49,11 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam3, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam4, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam5)
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[5];
-                args[0] = Microsoft.Dexterity.Applications.DynamicsDictionary.Globals._Instance.PrimitiveToArgument<short> (inParam1);
-                args[1] = Microsoft.Dexterity.Applications.DynamicsDictionary.Globals._Instance.PrimitiveToArgument<string> (inParam2);
-                args[2] = Microsoft.Dexterity.Applications.DynamicsDictionary.Globals._Instance.PrimitiveToArgument<short> (inParam3);
-                args[3] = Microsoft.Dexterity.Applications.DynamicsDictionary.Globals._Instance.PrimitiveToArgument<string> (inParam4);
-                args[4] = Microsoft.Dexterity.Applications.DynamicsDictionary.Globals._Instance.PrimitiveToArgument<string> (inParam5);
+                args[0] = root.PrimitiveToArgument<short> (inParam1);
+                args[1] = root.PrimitiveToArgument<string> (inParam2);
+                args[2] = root.PrimitiveToArgument<short> (inParam3);
+                args[3] = root.PrimitiveToArgument<string> (inParam4);
+                args[4] = root.PrimitiveToArgument<string> (inParam5);
                 WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 

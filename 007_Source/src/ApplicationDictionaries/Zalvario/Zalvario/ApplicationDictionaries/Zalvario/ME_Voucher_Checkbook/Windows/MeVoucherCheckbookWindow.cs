@@ -15,7 +15,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
             protected internal MeVoucherCheckbookWindow()
                 : base (
 #pragma warning disable 612, 618
-Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].Windows.Item["ME_Voucher_Checkbook"])
+root.Dictionary.Forms["ME_Voucher_Checkbook"].Windows["ME_Voucher_Checkbook"])
 #pragma warning restore 612, 618
             {
             }
@@ -29,7 +29,7 @@ Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].
                 get
                 {
 #pragma warning disable 612, 618
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].Windows.Item["ME_Voucher_Checkbook"].Fields.Item["(L) Document Label"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["ME_Voucher_Checkbook"].Windows["ME_Voucher_Checkbook"].Fields["(L) Document Label"];
 #pragma warning restore 612, 618
                 }
             }
@@ -43,7 +43,7 @@ Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].
                 get
                 {
 #pragma warning disable 612, 618
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].Windows.Item["ME_Voucher_Checkbook"].Fields.Item["Checkbook ID"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["ME_Voucher_Checkbook"].Windows["ME_Voucher_Checkbook"].Fields["Checkbook ID"];
 #pragma warning restore 612, 618
                 }
             }
@@ -57,7 +57,7 @@ Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].
                 get
                 {
 #pragma warning disable 612, 618
-                    return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].Windows.Item["ME_Voucher_Checkbook"].Fields.Item["OK Button"];
+                    return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Voucher_Checkbook"].Windows["ME_Voucher_Checkbook"].Fields["OK Button"];
 #pragma warning restore 612, 618
                 }
             }
@@ -71,7 +71,7 @@ Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].
                 get
                 {
 #pragma warning disable 612, 618
-                    return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].Windows.Item["ME_Voucher_Checkbook"].Fields.Item["Cancel Button"];
+                    return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Voucher_Checkbook"].Windows["ME_Voucher_Checkbook"].Fields["Cancel Button"];
 #pragma warning restore 612, 618
                 }
             }
@@ -85,7 +85,7 @@ Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].
                 get
                 {
 #pragma warning disable 612, 618
-                    return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].Windows.Item["ME_Voucher_Checkbook"].Fields.Item["Lookup Button 1"];
+                    return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Voucher_Checkbook"].Windows["ME_Voucher_Checkbook"].Fields["Lookup Button 1"];
 #pragma warning restore 612, 618
                 }
             }
@@ -99,7 +99,7 @@ Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].
                 get
                 {
 #pragma warning disable 612, 618
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].Windows.Item["ME_Voucher_Checkbook"].Fields.Item["Checkbook Name"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["ME_Voucher_Checkbook"].Windows["ME_Voucher_Checkbook"].Fields["Checkbook Name"];
 #pragma warning restore 612, 618
                 }
             }
@@ -113,7 +113,7 @@ Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].
                 get
                 {
 #pragma warning disable 612, 618
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].Windows.Item["ME_Voucher_Checkbook"].Fields.Item["Vendor ID"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["ME_Voucher_Checkbook"].Windows["ME_Voucher_Checkbook"].Fields["Vendor ID"];
 #pragma warning restore 612, 618
                 }
             }
@@ -127,7 +127,7 @@ Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].
                 get
                 {
 #pragma warning disable 612, 618
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].Windows.Item["ME_Voucher_Checkbook"].Fields.Item["Vendor Name"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["ME_Voucher_Checkbook"].Windows["ME_Voucher_Checkbook"].Fields["Vendor Name"];
 #pragma warning restore 612, 618
                 }
             }
@@ -141,7 +141,7 @@ Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].
                 get
                 {
 #pragma warning disable 612, 618
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].Windows.Item["ME_Voucher_Checkbook"].Fields.Item["Batch Number"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["ME_Voucher_Checkbook"].Windows["ME_Voucher_Checkbook"].Fields["Batch Number"];
 #pragma warning restore 612, 618
                 }
             }
@@ -155,7 +155,7 @@ Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].
                 get
                 {
 #pragma warning disable 612, 618
-                    return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].Windows.Item["ME_Voucher_Checkbook"].Fields.Item["WindowHelp"];
+                    return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Voucher_Checkbook"].Windows["ME_Voucher_Checkbook"].Fields["WindowHelp"];
 #pragma warning restore 612, 618
                 }
             }
@@ -169,7 +169,7 @@ Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].
                 get
                 {
 #pragma warning disable 612, 618
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].Windows.Item["ME_Voucher_Checkbook"].Fields.Item["Voucher Number"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["ME_Voucher_Checkbook"].Windows["ME_Voucher_Checkbook"].Fields["Voucher Number"];
 #pragma warning restore 612, 618
                 }
             }
@@ -183,7 +183,7 @@ Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].
                 get
                 {
 #pragma warning disable 612, 618
-                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].Windows.Item["ME_Voucher_Checkbook"].Fields.Item["(L) Called From"];
+                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)root.Dictionary.Forms["ME_Voucher_Checkbook"].Windows["ME_Voucher_Checkbook"].Fields["(L) Called From"];
 #pragma warning restore 612, 618
                 }
             }
@@ -197,7 +197,7 @@ Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].
                 get
                 {
 #pragma warning disable 612, 618
-                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].Windows.Item["ME_Voucher_Checkbook"].Fields.Item["Document Type"];
+                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)root.Dictionary.Forms["ME_Voucher_Checkbook"].Windows["ME_Voucher_Checkbook"].Fields["Document Type"];
 #pragma warning restore 612, 618
                 }
             }
@@ -211,7 +211,7 @@ Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].
                 get
                 {
 #pragma warning disable 612, 618
-                    return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].Windows.Item["ME_Voucher_Checkbook"].Fields.Item["Note Present Button - Toolbar"];
+                    return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Voucher_Checkbook"].Windows["ME_Voucher_Checkbook"].Fields["Note Present Button - Toolbar"];
 #pragma warning restore 612, 618
                 }
             }
@@ -225,7 +225,7 @@ Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].
                 get
                 {
 #pragma warning disable 612, 618
-                    return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].Windows.Item["ME_Voucher_Checkbook"].Fields.Item["Note Absent Button - Toolbar"];
+                    return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Voucher_Checkbook"].Windows["ME_Voucher_Checkbook"].Fields["Note Absent Button - Toolbar"];
 #pragma warning restore 612, 618
                 }
             }
@@ -239,7 +239,7 @@ Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].
                 get
                 {
 #pragma warning disable 612, 618
-                    return new NoteObjectCompositeWithFullEvents ((Microsoft.Dexterity.Bridge.CompositeField)Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Item["ME_Voucher_Checkbook"].Windows.Item["ME_Voucher_Checkbook"].Fields.Item["NoteObject"]);
+                    return new NoteObjectCompositeWithFullEvents ((Microsoft.Dexterity.Bridge.CompositeField)root.Dictionary.Forms["ME_Voucher_Checkbook"].Windows["ME_Voucher_Checkbook"].Fields["NoteObject"]);
 #pragma warning restore 612, 618
                 }
             }
