@@ -1,7 +1,4 @@
 // Stand-in for Dynamics GP: part of the Dexterity runtime (Microsoft.Dexterity.Bridge), written from what the add-ins call.
-using System;
-using System.Collections.ObjectModel;
-
 namespace Microsoft.Dexterity.Bridge
 {
     /// <summary>An array argument of a script, read and written in place.</summary>
@@ -22,14 +19,14 @@ namespace Microsoft.Dexterity.Bridge
             set { elements[index].Value = value; }
         }
 
-        public ReadOnlyCollection<T> AsReadOnly()
+        public System.Collections.ObjectModel.ReadOnlyCollection<T> AsReadOnly()
         {
-            var values = new T[Length];
-            for (int i = 0; i < values.Length; i++)
+            var items = new T[elements.Length];
+            for (int i = 0; i < items.Length; i++)
             {
-                values[i] = this[i];
+                items[i] = this[i];
             }
-            return Array.AsReadOnly(values);
+            return System.Array.AsReadOnly(items);
         }
     }
 }

@@ -1,7 +1,4 @@
 // Stand-in for Dynamics GP: part of the Dexterity runtime (Microsoft.Dexterity.Bridge), written from what the add-ins call.
-using System;
-using System.ComponentModel;
-
 namespace Microsoft.Dexterity.Bridge
 {
     /// <summary>A scrolling window of a window and its fields.</summary>
@@ -15,19 +12,20 @@ namespace Microsoft.Dexterity.Bridge
 
         public BaseNamedCollection<FieldBase> Fields { get; }
 
+        /// <summary>Whether a line of the scrolling window was changed since it was last saved.</summary>
         public bool IsChanged { get; set; }
 
-        public event CancelEventHandler LineChangeBeforeOriginal;
-        public event EventHandler LineChangeAfterOriginal;
-        public event CancelEventHandler LineDeleteBeforeOriginal;
-        public event EventHandler LineDeleteAfterOriginal;
-        public event CancelEventHandler LineFillBeforeOriginal;
-        public event EventHandler LineFillAfterOriginal;
-        public event CancelEventHandler LineInsertBeforeOriginal;
-        public event EventHandler LineInsertAfterOriginal;
-        public event CancelEventHandler LineLeaveBeforeOriginal;
-        public event EventHandler LineLeaveAfterOriginal;
-        public event CancelEventHandler LineEnterBeforeOriginal;
-        public event EventHandler LineEnterAfterOriginal;
+        public event System.ComponentModel.CancelEventHandler LineChangeBeforeOriginal;
+        public event System.EventHandler LineChangeAfterOriginal;
+        public event System.ComponentModel.CancelEventHandler LineDeleteBeforeOriginal;
+        public event System.EventHandler LineDeleteAfterOriginal;
+        public event System.ComponentModel.CancelEventHandler LineEnterBeforeOriginal;
+        public event System.EventHandler LineEnterAfterOriginal;
+        public event System.ComponentModel.CancelEventHandler LineFillBeforeOriginal;
+        public event System.EventHandler LineFillAfterOriginal;
+        public event System.ComponentModel.CancelEventHandler LineInsertBeforeOriginal;
+        public event System.EventHandler LineInsertAfterOriginal;
+        public event System.ComponentModel.CancelEventHandler LineLeaveBeforeOriginal;
+        public event System.EventHandler LineLeaveAfterOriginal;
     }
 }

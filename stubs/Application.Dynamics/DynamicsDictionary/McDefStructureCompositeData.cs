@@ -3,9 +3,9 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.DynamicsDictionary
 {
-    /// <summary>The values of GP's multicurrency definition composite, held apart from any field.</summary>
-    public class McDefStructureCompositeData
+    /// <summary>The value of a MC_Def_Structure composite: its component values, by name, as a script hands them over.</summary>
+    public struct McDefStructureCompositeData
     {
-        internal readonly ComponentValueCollection Values = new ComponentValueCollection();
+        internal ComponentValueCollection Components;
     }
 }

@@ -3,24 +3,46 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.DynamicsDictionary
 {
-    /// <summary>GP's multicurrency definition composite as a script parameter carries it.</summary>
+    /// <summary>A MC_Def_Structure composite: a composite field, or a value (see McDefStructureCompositeData).</summary>
     public class McDefStructureCompositeReadOnly
     {
-        internal readonly ComponentValueCollection Values;
+        internal CompositeField _CompositeField;
+        internal McDefStructureCompositeData _CompositeStruct;
 
-        public McDefStructureCompositeReadOnly(ComponentValueCollection values)
+        public McDefStructureCompositeReadOnly(CompositeField compositeField)
         {
-            Values = values;
+            _CompositeField = compositeField;
         }
 
-        public static implicit operator McDefStructureCompositeReadOnly(McDefStructureCompositeData data)
+        public McDefStructureCompositeReadOnly(McDefStructureCompositeData compositeStruct)
         {
-            return new McDefStructureCompositeReadOnly(data.Values);
+            _CompositeStruct = compositeStruct;
         }
 
-        public Argument ToArgument()
+        public McDefStructureCompositeReadOnly(ComponentValueCollection components)
         {
-            return new Argument { Value = Values };
+            _CompositeStruct.Components = components;
+        }
+
+        public bool IsAnchored => _CompositeField != null;
+
+        public static implicit operator McDefStructureCompositeReadOnly(McDefStructureCompositeData composite)
+        {
+            return new McDefStructureCompositeReadOnly(composite);
+        }
+
+        public static implicit operator McDefStructureCompositeData(McDefStructureCompositeReadOnly composite)
+        {
+            return composite._CompositeStruct;
+        }
+
+        public virtual Argument ToArgument()
+        {
+            if (IsAnchored)
+            {
+                return new Argument { Handle = _CompositeField.FullName, ProductId = _CompositeField.Dictionary.ProductId };
+            }
+            return new Argument { Value = _CompositeStruct.Components ?? new ComponentValueCollection() };
         }
     }
 }
