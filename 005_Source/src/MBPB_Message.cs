@@ -271,7 +271,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -301,7 +301,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 args[0] = root.PrimitiveToArgument<string>(inParam1);
                 args[1] = root.PrimitiveToArgument<string>(inParam2);
                 args[2] = root.PrimitiveToArgument<System.Int16>(inOptionalParam3);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Void);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 
         }
@@ -406,7 +406,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -416,7 +416,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -436,7 +436,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 args[0] = root.PrimitiveToArgument<string>(inParam1);
                 args[1] = root.PrimitiveToArgument<string>(inParam2);
                 args[2] = root.PrimitiveToArgument<System.Int16>(inOptionalParam3);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Void);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 
         }

@@ -453,7 +453,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -463,7 +463,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -481,7 +481,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 args[0] = root.PrimitiveToArgument<string>(inParam1);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Void);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 
         }

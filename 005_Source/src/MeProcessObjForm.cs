@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
     using System;
     using Microsoft.Dexterity.Bridge;
 
-    [OriginalName("meProcessObj")]
     public partial class MeProcessObjForm : FormProxy, System.IDisposable
     {
         public partial class FormProcedures

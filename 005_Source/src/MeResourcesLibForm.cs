@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 
-using Dynamics;
 
 using Microsoft.Dexterity.Bridge;
 
@@ -16,9 +15,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				Argument[] arguments = new Argument[3];
 				Field<bool> returnValue = (Field<bool>)false;
-				arguments[0] = ScriptRoot.PrimitiveToArgument(returnValue);
-				arguments[1] = ScriptRoot.PrimitiveToArgument(inParam1);
-				arguments[2] = ScriptRoot.PrimitiveToArgument(inParam2);
+				arguments[0] = root.PrimitiveToArgument(returnValue);
+				arguments[1] = root.PrimitiveToArgument(inParam1);
+				arguments[2] = root.PrimitiveToArgument(inParam2);
 
 				this.WrappedScript.Invoke(arguments);
 				
@@ -110,9 +109,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				Argument[] arguments = new Argument[3];
 				Field<bool> returnValue = (Field<bool>)false;
-				arguments[0] = ScriptRoot.PrimitiveToArgument(returnValue);
-				arguments[1] = ScriptRoot.PrimitiveToArgument(inParam1);
-				arguments[2] = ScriptRoot.PrimitiveToArgument(inoutOptionalParam2);
+				arguments[0] = root.PrimitiveToArgument(returnValue);
+				arguments[1] = root.PrimitiveToArgument(inParam1);
+				arguments[2] = root.PrimitiveToArgument(inoutOptionalParam2);
 
 				this.WrappedScript.Invoke(arguments);
 				
@@ -243,9 +242,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				Argument[] arguments = new Argument[3];
 				Field<bool> returnValue = (Field<bool>)false;
-				arguments[0] = ScriptRoot.PrimitiveToArgument(returnValue);
-				arguments[1] = ScriptRoot.PrimitiveToArgument(inParam1);
-				arguments[2] = ScriptRoot.PrimitiveToArgument(inParam2);
+				arguments[0] = root.PrimitiveToArgument(returnValue);
+				arguments[1] = root.PrimitiveToArgument(inParam1);
+				arguments[2] = root.PrimitiveToArgument(inParam2);
 
 				this.WrappedScript.Invoke(arguments);
 				
@@ -359,10 +358,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				Argument[] arguments = new Argument[4];
 				Field<string> returnValue = (string)null;
-				arguments[0] = ScriptRoot.PrimitiveToArgument(returnValue);
-				arguments[1] = ScriptRoot.PrimitiveToArgument(inParam1);
+				arguments[0] = root.PrimitiveToArgument(returnValue);
+				arguments[1] = root.PrimitiveToArgument(inParam1);
 				arguments[2] = inoutParam2.ToArgument();
-				arguments[3] = ScriptRoot.PrimitiveToArgument(inoutOptionalParam3);
+				arguments[3] = root.PrimitiveToArgument(inoutOptionalParam3);
 
 				this.WrappedScript.Invoke(arguments);
 				
@@ -508,9 +507,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				Argument[] arguments = new Argument[3];
 				Field<bool> returnValue = (Field<bool>)false;
-				arguments[0] = ScriptRoot.PrimitiveToArgument(returnValue);
+				arguments[0] = root.PrimitiveToArgument(returnValue);
 				arguments[1] = inoutParam1.ToArgument();
-				arguments[2] = ScriptRoot.PrimitiveToArgument(inoutOptionalParam2);
+				arguments[2] = root.PrimitiveToArgument(inoutOptionalParam2);
 
 				this.WrappedScript.Invoke(arguments);
 				
@@ -646,10 +645,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				Argument[] arguments = new Argument[4];
 				Field<bool> returnValue = (Field<bool>)false;
-				arguments[0] = ScriptRoot.PrimitiveToArgument(returnValue);
-				arguments[1] = ScriptRoot.PrimitiveToArgument(inParam1);
-				arguments[2] = ScriptRoot.PrimitiveToArgument(inParam2);
-				arguments[3] = ScriptRoot.PrimitiveToArgument(inoutOptionalParam3);
+				arguments[0] = root.PrimitiveToArgument(returnValue);
+				arguments[1] = root.PrimitiveToArgument(inParam1);
+				arguments[2] = root.PrimitiveToArgument(inParam2);
+				arguments[3] = root.PrimitiveToArgument(inoutOptionalParam3);
 
 				this.WrappedScript.Invoke(arguments);
 				

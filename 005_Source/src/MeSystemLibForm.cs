@@ -249,7 +249,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				args[0] = root.PrimitiveToArgument(inoutOptionalParam1);
 				args[1] = root.PrimitiveToArgument(inoutOptionalParam2);
 				args[2] = root.PrimitiveToArgument(inoutOptionalParam3);
-				WrappedScript.Invoke(args,InvokeOptions.Default);
+				WrappedScript.Invoke(args,InvokeOptions.None);
 				if (!inoutOptionalParam3.IsAnchored)
 					inoutOptionalParam3.Value = (string)args[2].Value;
 				if (!inoutOptionalParam2.IsAnchored)
@@ -406,7 +406,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				Argument[] args = new Argument[2];
 				args[0] = root.PrimitiveToArgument(inoutParam1);
 				args[1] = inoutParam2.ToArgument();
-				WrappedScript.Invoke(args,InvokeOptions.Default);
+				WrappedScript.Invoke(args,InvokeOptions.None);
 				if (!inoutParam2.IsAnchored)
 					inoutParam2.FromResult((ComponentValueCollection)args[1].Value);
 				if (!inoutParam1.IsAnchored)
@@ -595,7 +595,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				args[1] = root.PrimitiveToArgument(outParam2);
 				args[2] = root.PrimitiveToArgument(outOptionalParam3);
 				args[3] = root.PrimitiveToArgument(outOptionalParam4);
-				WrappedScript.Invoke(args,InvokeOptions.Default);
+				WrappedScript.Invoke(args,InvokeOptions.None);
 				if (!outOptionalParam4.IsAnchored)
 					outOptionalParam4.Value = (Int16)args[3].Value;
 				if (!outOptionalParam3.IsAnchored)
@@ -735,7 +735,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				Argument[] args = new Argument[1];
 				args[0] = inoutParam1.ToArgument();
-				WrappedScript.Invoke(args,InvokeOptions.Default);
+				WrappedScript.Invoke(args,InvokeOptions.None);
 				if (!inoutParam1.IsAnchored)
 					inoutParam1.FromResult((ComponentValueCollection)args[0].Value);
 			}
@@ -914,7 +914,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				args[1] = root.PrimitiveToArgument(outParam2);
 				args[2] = root.PrimitiveToArgument(outParam3);
 				args[3] = root.PrimitiveToArgument(inOptionalParam4);
-				WrappedScript.Invoke(args,InvokeOptions.Default);
+				WrappedScript.Invoke(args,InvokeOptions.None);
 				if (!outParam3.IsAnchored)
 					outParam3.Value = (Int16)args[2].Value;
 				if (!outParam2.IsAnchored)
@@ -1128,7 +1128,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				args[2] = root.PrimitiveToArgument(outParam3);
 				args[3] = root.PrimitiveToArgument(outParam4);
 				args[4] = root.PrimitiveToArgument(inoutOptionalParam5);
-				WrappedScript.Invoke(args,InvokeOptions.Default);
+				WrappedScript.Invoke(args,InvokeOptions.None);
 				if (!inoutOptionalParam5.IsAnchored)
 					inoutOptionalParam5.Value = (Int16)args[4].Value;
 				if (!outParam4.IsAnchored)
@@ -1369,7 +1369,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				args[4] = root.PrimitiveToArgument(inOptionalParam5);
 				args[5] = root.PrimitiveToArgument(outParam6);
 				args[6] = root.PrimitiveToArgument(outParam7);
-				WrappedScript.Invoke(args,InvokeOptions.Default);
+				WrappedScript.Invoke(args,InvokeOptions.None);
 				if (!outParam7.IsAnchored)
 					outParam7.Value = (bool)args[6].Value;
 				if (!outParam6.IsAnchored)
@@ -1589,7 +1589,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				Field<bool> returnValue = false;
 				args[0] = root.PrimitiveToArgument(returnValue);
 				args[1] = root.PrimitiveToArgument(inParam1);
-				WrappedScript.Invoke(args,InvokeOptions.Default);
+				WrappedScript.Invoke(args,InvokeOptions.None);
 				if (!returnValue.IsAnchored)
 					returnValue.Value = (bool)args[0].Value;
 				return (bool)returnValue;
@@ -1730,7 +1730,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				Field<bool> returnValue = false;
 				args[0] = root.PrimitiveToArgument(returnValue);
 				args[1] = root.PrimitiveToArgument(inParam1);
-				WrappedScript.Invoke(args,InvokeOptions.Default);
+				WrappedScript.Invoke(args,InvokeOptions.None);
 				if (!returnValue.IsAnchored)
 					returnValue.Value = (bool)args[0].Value;
 				return (bool)returnValue;
@@ -1876,7 +1876,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				Field<bool> returnValue = false;
 				args[0] = root.PrimitiveToArgument(returnValue);
 				args[1] = root.PrimitiveToArgument(inoutParam1);
-				WrappedScript.Invoke(args,InvokeOptions.Default);
+				WrappedScript.Invoke(args,InvokeOptions.None);
 				if (!inoutParam1.IsAnchored)
 					inoutParam1.Value = (Int16)args[1].Value;
 				if (!returnValue.IsAnchored)
@@ -2047,7 +2047,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				args[0] = root.PrimitiveToArgument(returnValue);
 				args[1] = root.PrimitiveToArgument(inParam1);
 				args[2] = root.PrimitiveToArgument(inParam2);
-				WrappedScript.Invoke(args,InvokeOptions.Default);
+				WrappedScript.Invoke(args,InvokeOptions.None);
 				if (!returnValue.IsAnchored)
 					returnValue.Value = (bool)args[0].Value;
 				return (bool)returnValue;
@@ -2188,7 +2188,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				Field<bool> returnValue = false;
 				args[0] = root.PrimitiveToArgument(returnValue);
 				args[1] = root.PrimitiveToArgument(inParam1);
-				WrappedScript.Invoke(args,InvokeOptions.Default);
+				WrappedScript.Invoke(args,InvokeOptions.None);
 				if (!returnValue.IsAnchored)
 					returnValue.Value = (bool)args[0].Value;
 				return (bool)returnValue;
@@ -2343,7 +2343,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				args[0] = root.PrimitiveToArgument(returnValue);
 				args[1] = root.PrimitiveToArgument(inParam1);
 				args[2] = root.PrimitiveToArgument(inParam2);
-				WrappedScript.Invoke(args,InvokeOptions.Default);
+				WrappedScript.Invoke(args,InvokeOptions.None);
 				if (!returnValue.IsAnchored)
 					returnValue.Value = (bool)args[0].Value;
 				return (bool)returnValue;
@@ -2484,7 +2484,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				Field<short> returnValue = (short)0;
 				args[0] = root.PrimitiveToArgument(returnValue);
 				args[1] = root.PrimitiveToArgument(inParam1);
-				WrappedScript.Invoke(args,InvokeOptions.Default);
+				WrappedScript.Invoke(args,InvokeOptions.None);
 				if (!returnValue.IsAnchored)
 					returnValue.Value = (short)args[0].Value;
 				return (short)returnValue;
@@ -2639,7 +2639,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				args[0] = root.PrimitiveToArgument(returnValue);
 				args[1] = root.PrimitiveToArgument(inParam1);
 				args[2] = root.PrimitiveToArgument(inParam2);
-				WrappedScript.Invoke(args,InvokeOptions.Default);
+				WrappedScript.Invoke(args,InvokeOptions.None);
 				if (!returnValue.IsAnchored)
 					returnValue.Value = (bool)args[0].Value;
 				return (bool)returnValue;
@@ -2785,7 +2785,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				Field<bool> returnValue = false;
 				args[0] = root.PrimitiveToArgument(returnValue);
 				args[1] = root.PrimitiveToArgument(inoutParam1);
-				WrappedScript.Invoke(args,InvokeOptions.Default);
+				WrappedScript.Invoke(args,InvokeOptions.None);
 				if (!inoutParam1.IsAnchored)
 					inoutParam1.Value = (Int16)args[1].Value;
 				if (!returnValue.IsAnchored)
@@ -2947,7 +2947,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				Field<bool> returnValue = false;
 				args[0] = root.PrimitiveToArgument(returnValue);
 				args[1] = root.PrimitiveToArgument(inoutParam1);
-				WrappedScript.Invoke(args,InvokeOptions.Default);
+				WrappedScript.Invoke(args,InvokeOptions.None);
 				if (!inoutParam1.IsAnchored)
 					inoutParam1.Value = (Int16)args[1].Value;
 				if (!returnValue.IsAnchored)
@@ -3123,7 +3123,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				args[0] = root.PrimitiveToArgument(returnValue);
 				args[1] = root.PrimitiveToArgument(inoutParam1);
 				args[2] = root.PrimitiveToArgument(inOptionalParam2);
-				WrappedScript.Invoke(args,InvokeOptions.Default);
+				WrappedScript.Invoke(args,InvokeOptions.None);
 				if (!inoutParam1.IsAnchored)
 					inoutParam1.Value = (Int16)args[1].Value;
 				if (!returnValue.IsAnchored)
@@ -3344,7 +3344,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				args[3] = root.PrimitiveToArgument(inParam3);
 				args[4] = root.PrimitiveToArgument(inOptionalParam4);
 				args[5] = root.PrimitiveToArgument(inoutOptionalParam5);
-				WrappedScript.Invoke(args,InvokeOptions.Default);
+				WrappedScript.Invoke(args,InvokeOptions.None);
 				if (!inoutOptionalParam5.IsAnchored)
 					inoutOptionalParam5.Value = (Int16)args[5].Value;
 				if (!returnValue.IsAnchored)
@@ -3516,7 +3516,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				Field<bool> returnValue = false;
 				args[0] = root.PrimitiveToArgument(returnValue);
 				args[1] = root.PrimitiveToArgument(inoutParam1);
-				WrappedScript.Invoke(args,InvokeOptions.Default);
+				WrappedScript.Invoke(args,InvokeOptions.None);
 				if (!inoutParam1.IsAnchored)
 					inoutParam1.Value = (Int16)args[1].Value;
 				if (!returnValue.IsAnchored)

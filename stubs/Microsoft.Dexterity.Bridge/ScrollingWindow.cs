@@ -11,5 +11,21 @@ namespace Microsoft.Dexterity.Bridge
         }
 
         public BaseNamedCollection<FieldBase> Fields { get; }
+
+        /// <summary>Whether a line of the scrolling window was changed since it was last saved.</summary>
+        public bool IsChanged { get; set; }
+
+        public event System.ComponentModel.CancelEventHandler LineChangeBeforeOriginal;
+        public event System.EventHandler LineChangeAfterOriginal;
+        public event System.ComponentModel.CancelEventHandler LineDeleteBeforeOriginal;
+        public event System.EventHandler LineDeleteAfterOriginal;
+        public event System.ComponentModel.CancelEventHandler LineEnterBeforeOriginal;
+        public event System.EventHandler LineEnterAfterOriginal;
+        public event System.ComponentModel.CancelEventHandler LineFillBeforeOriginal;
+        public event System.EventHandler LineFillAfterOriginal;
+        public event System.ComponentModel.CancelEventHandler LineInsertBeforeOriginal;
+        public event System.EventHandler LineInsertAfterOriginal;
+        public event System.ComponentModel.CancelEventHandler LineLeaveBeforeOriginal;
+        public event System.EventHandler LineLeaveAfterOriginal;
     }
 }

@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms[@"meProcessObj"].Procedures[@"RecoverGlobals"];
+                    return root.Dictionary.Forms[@"meProcessObj"].Procedures[@"RecoverGlobals"];
                 }
             }
 
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms[@"meProcessObj"].Procedures[@"Redisplay"];
+                    return root.Dictionary.Forms[@"meProcessObj"].Procedures[@"Redisplay"];
                 }
             }
 
@@ -325,7 +325,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms[@"meProcessObj"].Procedures[@"RemoveBusyCompanies"];
+                    return root.Dictionary.Forms[@"meProcessObj"].Procedures[@"RemoveBusyCompanies"];
                 }
             }
 
@@ -419,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms[@"meProcessObj"].Procedures[@"Action_EFT"];
+                    return root.Dictionary.Forms[@"meProcessObj"].Procedures[@"Action_EFT"];
                 }
             }
 
@@ -537,7 +537,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms[@"meProcessObj"].Procedures[@"Action_PrintAndPost"];
+                    return root.Dictionary.Forms[@"meProcessObj"].Procedures[@"Action_PrintAndPost"];
                 }
             }
 
@@ -655,7 +655,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms[@"meProcessObj"].Procedures[@"Action_Safepay"];
+                    return root.Dictionary.Forms[@"meProcessObj"].Procedures[@"Action_Safepay"];
                 }
             }
 
@@ -773,7 +773,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms[@"meProcessObj"].Procedures[@"Shutdown_Processing"];
+                    return root.Dictionary.Forms[@"meProcessObj"].Procedures[@"Shutdown_Processing"];
                 }
             }
 
@@ -867,7 +867,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms[@"meProcessObj"].Procedures[@"_ProcessAction_Build"];
+                    return root.Dictionary.Forms[@"meProcessObj"].Procedures[@"_ProcessAction_Build"];
                 }
             }
 
@@ -985,7 +985,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms[@"meProcessObj"].Procedures[@"_ProcessAction_Build_Pending"];
+                    return root.Dictionary.Forms[@"meProcessObj"].Procedures[@"_ProcessAction_Build_Pending"];
                 }
             }
 
@@ -1020,8 +1020,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// <param name="inParam2"> The value for the inParam2.</param>
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<System.String> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean> inParam2) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-                args[0] = this.root.PrimitiveToArgument(inParam1);
-                args[1] = this.root.PrimitiveToArgument(inParam2);
+                args[0] = root.PrimitiveToArgument(inParam1);
+                args[1] = root.PrimitiveToArgument(inParam2);
                 this.WrappedScript.Invoke(args, 0);
             }
 

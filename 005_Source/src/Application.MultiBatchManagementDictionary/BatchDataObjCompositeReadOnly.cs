@@ -1,16 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.SqlTypes;
-using Microsoft.Dexterity.Bridge.Uds;
-using Microsoft.Dexterity.Bridge.Uds.SqlTypes;
 using Dynamics  = Microsoft.Dexterity.Applications.Dynamics;
 using DexCS     = Microsoft.Dexterity.Bridge;
-using DexCSR    = Microsoft.Dexterity.Bridge.Runtime;
-using DexI      = Microsoft.Dexterity.Bridge.Internal;
-using DexSQL    = Microsoft.Dexterity.Bridge.SqlTypes;
-using DexUDS    = Microsoft.Dexterity.Bridge.Uds;
-using DexUDSSQL = Microsoft.Dexterity.Bridge.Uds.SqlTypes;
 namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
     #region BatchDataObjComposite (read-only)
     [OriginalNameAttribute("BatchDataObj")]

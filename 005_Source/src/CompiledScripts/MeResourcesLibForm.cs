@@ -72,8 +72,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 Argument[] args = new Argument[5];
                 Field<Boolean> returnValue = false;
-                args[0] = this.root.PrimitiveToArgument<Boolean>(returnValue);
-                args[1] = this.root.PrimitiveToArgument<String>(inParam1);
+                args[0] = root.PrimitiveToArgument<Boolean>(returnValue);
+                args[1] = root.PrimitiveToArgument<String>(inParam1);
                 if ((inoutParam2.Length != 20))
                 {
                     string template = "Array {0} has a different length then expected. Expected length is {1}.";
@@ -82,10 +82,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                     inserts[1] = "20";
                     throw new System.ArgumentException(Microsoft.Dexterity.Bridge.Localizer.GetFormattedString(template, inserts), "inoutParam2");
                 }
-                args[2] = this.root.ArrayOfPrimitivesToArgument<String>(inoutParam2);
-                args[3] = this.root.PrimitiveToArgument<Int16>(inoutParam3);
-                args[4] = this.root.PrimitiveToArgument<Int16>(inoutOptionalParam4);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                args[2] = root.ArrayOfPrimitivesToArgument<String>(inoutParam2);
+                args[3] = root.PrimitiveToArgument<Int16>(inoutParam3);
+                args[4] = root.PrimitiveToArgument<Int16>(inoutOptionalParam4);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((inoutOptionalParam4.IsAnchored == false))
                 {
                     inoutOptionalParam4.Value = ((Int16)(args[4].Value));
@@ -268,11 +268,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 Argument[] args = new Argument[4];
                 Field<Boolean> returnValue = false;
-                args[0] = this.root.PrimitiveToArgument<Boolean>(returnValue);
-                args[1] = this.root.PrimitiveToArgument<String>(inParam1);
-                args[2] = this.root.PrimitiveToArgument<String>(inParam2);
-                args[3] = this.root.PrimitiveToArgument<Int16>(inoutOptionalParam3);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                args[0] = root.PrimitiveToArgument<Boolean>(returnValue);
+                args[1] = root.PrimitiveToArgument<String>(inParam1);
+                args[2] = root.PrimitiveToArgument<String>(inParam2);
+                args[3] = root.PrimitiveToArgument<Int16>(inoutOptionalParam3);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((inoutOptionalParam3.IsAnchored == false))
                 {
                     inoutOptionalParam3.Value = ((Int16)(args[3].Value));
@@ -425,11 +425,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 Argument[] args = new Argument[4];
                 Field<Boolean> returnValue = false;
-                args[0] = this.root.PrimitiveToArgument<Boolean>(returnValue);
-                args[1] = this.root.PrimitiveToArgument<String>(inParam1);
-                args[2] = this.root.PrimitiveToArgument<String>(inParam2);
-                args[3] = this.root.PrimitiveToArgument<Int16>(inoutOptionalParam3);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                args[0] = root.PrimitiveToArgument<Boolean>(returnValue);
+                args[1] = root.PrimitiveToArgument<String>(inParam1);
+                args[2] = root.PrimitiveToArgument<String>(inParam2);
+                args[3] = root.PrimitiveToArgument<Int16>(inoutOptionalParam3);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((inoutOptionalParam3.IsAnchored == false))
                 {
                     inoutOptionalParam3.Value = ((Int16)(args[3].Value));
@@ -582,12 +582,12 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 Argument[] args = new Argument[5];
                 Field<Boolean> returnValue = false;
-                args[0] = this.root.PrimitiveToArgument<Boolean>(returnValue);
-                args[1] = this.root.PrimitiveToArgument<String>(inParam1);
-                args[2] = this.root.PrimitiveToArgument<Int32>(outParam2);
-                args[3] = this.root.PrimitiveToArgument<Decimal>(outParam3);
-                args[4] = this.root.PrimitiveToArgument<Int16>(inoutOptionalParam4);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                args[0] = root.PrimitiveToArgument<Boolean>(returnValue);
+                args[1] = root.PrimitiveToArgument<String>(inParam1);
+                args[2] = root.PrimitiveToArgument<Int32>(outParam2);
+                args[3] = root.PrimitiveToArgument<Decimal>(outParam3);
+                args[4] = root.PrimitiveToArgument<Int16>(inoutOptionalParam4);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((inoutOptionalParam4.IsAnchored == false))
                 {
                     inoutOptionalParam4.Value = ((Int16)(args[4].Value));
@@ -772,10 +772,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 Argument[] args = new Argument[3];
                 Field<Int16> returnValue = ((Int16)(0));
-                args[0] = this.root.PrimitiveToArgument<Int16>(returnValue);
+                args[0] = root.PrimitiveToArgument<Int16>(returnValue);
                 args[1] = inoutParam1.ToArgument();
-                args[2] = this.root.PrimitiveToArgument<Int16>(inoutParam2);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                args[2] = root.PrimitiveToArgument<Int16>(inoutParam2);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((inoutParam2.IsAnchored == false))
                 {
                     inoutParam2.Value = ((Int16)(args[2].Value));

@@ -35,10 +35,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["ME_UpgradeTableHistory"];
+						this.wrappedTable = root.Dictionary.Tables["ME_UpgradeTableHistory"];
 					}
 					else {
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_UpgradeTableHistory"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_UpgradeTableHistory"];
 					}
 				}
 				return this.wrappedTable;

@@ -35,10 +35,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["TORRADOR_MEM_Entities_SETP"];
+						this.wrappedTable = root.Dictionary.Tables["TORRADOR_MEM_Entities_SETP"];
 					}
 					else {
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["TORRADOR_MEM_Entities_SETP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TORRADOR_MEM_Entities_SETP"];
 					}
 				}
 				return this.wrappedTable;

@@ -35,10 +35,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["TORRADOR_Setup"];
+						this.wrappedTable = root.Dictionary.Tables["TORRADOR_Setup"];
 					}
 					else {
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["TORRADOR_Setup"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TORRADOR_Setup"];
 					}
 				}
 				return this.wrappedTable;

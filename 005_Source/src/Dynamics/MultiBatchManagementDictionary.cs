@@ -373,7 +373,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 args[1] = root.PrimitiveToArgument<string>(inParam1);
                 args[2] = root.PrimitiveToArgument<string>(inParam2);
                 args[3] = root.PrimitiveToArgument<bool>(inParam3);
-                WrappedScript.Invoke(args, InvokeOptions.Normal);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 
                 if (!result.IsAnchored) ((FieldReadWrite<bool>)result).Value = (bool)args[0].Value;
                 
@@ -504,7 +504,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 args[0] = root.PrimitiveToArgument<short>(result);
                 args[1] = root.PrimitiveToArgument<string>(inParam1);
                 args[2] = root.PrimitiveToArgument<short>(inoutOptionalParam2);
-                WrappedScript.Invoke(args, InvokeOptions.Normal);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 
                 if (!inoutOptionalParam2.IsAnchored) ((FieldReadWrite<short>)inoutOptionalParam2).Value = (short)args[2].Value;
                 
@@ -639,7 +639,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 Field<bool> result = false;
                 
                 args[0] = root.PrimitiveToArgument<bool>(result);
-                WrappedScript.Invoke(args, InvokeOptions.Normal);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 
                 if (!result.IsAnchored) ((FieldReadWrite<bool>)result).Value = (bool)args[0].Value;
                 

@@ -9,7 +9,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["meResourcesLib"].Functions["IsOriginalForm"];
+                    return root.Dictionary.Forms["meResourcesLib"].Functions["IsOriginalForm"];
                 }
             }
             
@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["meResourcesLib"].Functions["VerifyMaxCheckAmount"];
+                    return root.Dictionary.Forms["meResourcesLib"].Functions["VerifyMaxCheckAmount"];
                 }
             }
             
@@ -254,7 +254,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["meResourcesLib"].Functions["IsBatchBusy"];
+                    return root.Dictionary.Forms["meResourcesLib"].Functions["IsBatchBusy"];
                 }
             }
             
@@ -380,7 +380,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["meResourcesLib"].Functions["IsCheckbookInUse"];
+                    return root.Dictionary.Forms["meResourcesLib"].Functions["IsCheckbookInUse"];
                 }
             }
             
@@ -517,7 +517,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["meResourcesLib"].Functions["IsPurchasingRemittanceEnabled"];
+                    return root.Dictionary.Forms["meResourcesLib"].Functions["IsPurchasingRemittanceEnabled"];
                 }
             }
             
@@ -621,7 +621,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["meResourcesLib"].Functions["CCExists"];
+                    return root.Dictionary.Forms["meResourcesLib"].Functions["CCExists"];
                 }
             }
             

@@ -2,7 +2,6 @@ using Microsoft.Dexterity.Bridge;
 
 
 namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
-    [OriginalName("meResourcesLib")]
     public partial class MeResourcesLibForm : FormProxy, System.IDisposable {
         public partial class CheckSecurityAlternateFunction : FunctionBase {
 

@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       {
         add
         {
-          AddEventHandler(value, AttachType.BeforeOriginal);
+          AddEventHandler(value, AttachType.Before);
         }
         remove
         {
@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       {
         add
         {
-          AddEventHandler(value, AttachType.AfterOriginal);
+          AddEventHandler(value, AttachType.After);
         }
         remove
         {
@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       {
         add
         {
-          AddEventHandler(value, AttachType.BeforeOriginal);
+          AddEventHandler(value, AttachType.Before);
         }
         remove
         {
@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       {
         add
         {
-          AddEventHandler(value, AttachType.AfterOriginal);
+          AddEventHandler(value, AttachType.After);
         }
         remove
         {
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       {
         add
         {
-          AddEventHandler(value, AttachType.BeforeOriginal);
+          AddEventHandler(value, AttachType.Before);
         }
         remove
         {
@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       {
         add
         {
-          AddEventHandler(value, AttachType.AfterOriginal);
+          AddEventHandler(value, AttachType.After);
         }
         remove
         {
@@ -313,7 +313,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       {
         add
         {
-          AddEventHandler(value, AttachType.BeforeOriginal);
+          AddEventHandler(value, AttachType.Before);
         }
         remove
         {
@@ -325,7 +325,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       {
         add
         {
-          AddEventHandler(value, AttachType.AfterOriginal);
+          AddEventHandler(value, AttachType.After);
         }
         remove
         {
@@ -418,7 +418,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       {
         add
         {
-          AddEventHandler(value, AttachType.BeforeOriginal);
+          AddEventHandler(value, AttachType.Before);
         }
         remove
         {
@@ -430,7 +430,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       {
         add
         {
-          AddEventHandler(value, AttachType.AfterOriginal);
+          AddEventHandler(value, AttachType.After);
         }
         remove
         {
@@ -500,7 +500,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       {
         add
         {
-          AddEventHandler(value, AttachType.BeforeOriginal);
+          AddEventHandler(value, AttachType.Before);
         }
         remove
         {
@@ -512,7 +512,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       {
         add
         {
-          AddEventHandler(value, AttachType.AfterOriginal);
+          AddEventHandler(value, AttachType.After);
         }
         remove
         {
@@ -582,7 +582,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       {
         add
         {
-          AddEventHandler(value, AttachType.BeforeOriginal);
+          AddEventHandler(value, AttachType.Before);
         }
         remove
         {
@@ -594,7 +594,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       {
         add
         {
-          AddEventHandler(value, AttachType.AfterOriginal);
+          AddEventHandler(value, AttachType.After);
         }
         remove
         {
@@ -676,7 +676,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       {
         add
         {
-          AddEventHandler(value, AttachType.BeforeOriginal);
+          AddEventHandler(value, AttachType.Before);
         }
         remove
         {
@@ -688,7 +688,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       {
         add
         {
-          AddEventHandler(value, AttachType.AfterOriginal);
+          AddEventHandler(value, AttachType.After);
         }
         remove
         {
@@ -781,7 +781,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       {
         add
         {
-          AddEventHandler(value, AttachType.BeforeOriginal);
+          AddEventHandler(value, AttachType.Before);
         }
         remove
         {
@@ -793,7 +793,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       {
         add
         {
-          AddEventHandler(value, AttachType.AfterOriginal);
+          AddEventHandler(value, AttachType.After);
         }
         remove
         {
@@ -863,7 +863,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       {
         add
         {
-          AddEventHandler(value, AttachType.BeforeOriginal);
+          AddEventHandler(value, AttachType.Before);
         }
         remove
         {
@@ -875,7 +875,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       {
         add
         {
-          AddEventHandler(value, AttachType.AfterOriginal);
+          AddEventHandler(value, AttachType.After);
         }
         remove
         {

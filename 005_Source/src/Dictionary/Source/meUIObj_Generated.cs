@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
         args[4] = root.PrimitiveToArgument<string>(inParam5);
         args[5] = root.PrimitiveToArgument<short>(inParam6);
         
-        WrappedScript.Invoke(args, InvokeOptions.pgNone);
+        WrappedScript.Invoke(args, InvokeOptions.None);
       }
       
       public event InvokeEventHandler InvokeBeforeOriginal
@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
         Argument[] args = new Argument[1];
         args[0] = inParam1.ToArgument();
         
-        WrappedScript.Invoke(args, InvokeOptions.pgNone);
+        WrappedScript.Invoke(args, InvokeOptions.None);
       }
       
       public event InvokeEventHandler InvokeBeforeOriginal
@@ -374,7 +374,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
         args[3] = root.PrimitiveToArgument<string>(inParam4);
         args[4] = root.PrimitiveToArgument<string>(inParam5);
         
-        WrappedScript.Invoke(args, InvokeOptions.pgNone);
+        WrappedScript.Invoke(args, InvokeOptions.None);
       }
       
       public event InvokeEventHandler InvokeBeforeOriginal
@@ -505,7 +505,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
         args[1] = root.PrimitiveToArgument<bool>(inParam2);
         args[2] = root.PrimitiveToArgument<bool>(inParam3);
         
-        WrappedScript.Invoke(args, InvokeOptions.pgNone);
+        WrappedScript.Invoke(args, InvokeOptions.None);
         if (!inoutParam1.IsAnchored)
         {
           inoutParam1.FromResult((ComponentValueCollection)args[0].Value);
@@ -634,7 +634,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
         args[6] = root.PrimitiveToArgument<System.DateTime>(inParam7);
         args[7] = root.PrimitiveToArgument<System.DateTime>(inParam8);
         
-        WrappedScript.Invoke(args, InvokeOptions.pgNone);
+        WrappedScript.Invoke(args, InvokeOptions.None);
       }
       
       public event InvokeEventHandler InvokeBeforeOriginal
@@ -794,7 +794,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
         args[0] = inoutParam1.ToArgument();
         args[1] = root.PrimitiveToArgument<string>(inParam2);
         
-        WrappedScript.Invoke(args, InvokeOptions.pgNone);
+        WrappedScript.Invoke(args, InvokeOptions.None);
         if (!inoutParam1.IsAnchored)
         {
           inoutParam1.FromResult((ComponentValueCollection)args[0].Value);
@@ -936,7 +936,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
         Field<short> returnValue = 0;
         args[0] = root.PrimitiveToArgument<short>(returnValue);
         
-        WrappedScript.Invoke(args, InvokeOptions.pgNone);
+        WrappedScript.Invoke(args, InvokeOptions.None);
         if (!returnValue.IsAnchored)
         {
           returnValue.Value = (short)args[0].Value;

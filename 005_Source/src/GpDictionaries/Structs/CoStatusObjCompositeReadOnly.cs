@@ -6,7 +6,6 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
     using System.Dynamic;
     using System.Linq;
     using Microsoft.Dexterity.Applications;
-    using Microsoft.Dexterity.Applications.Dynamics.Reporting;
     using Microsoft.Dexterity.Bridge;
 
     /// <summary>

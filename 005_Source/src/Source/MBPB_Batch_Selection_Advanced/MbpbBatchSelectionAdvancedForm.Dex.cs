@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       protected internal FormCommands() {
       }
     }
-    protected MbpbBatchSelectionAdvancedForm() : base(MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"]) {
+    protected MbpbBatchSelectionAdvancedForm() : base(root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"]) {
     }
     internal static MbpbBatchSelectionAdvancedForm Instance {
       get {
@@ -308,7 +308,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       if (!managedResources)
         return;
       if (Disposed_ == false) {
-        MultiBatchManagement.Dictionary.Forms.Remove(MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"]);
+        root.Dictionary.Forms.Remove(root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"]);
         Disposed_ = true;
         instance = null;
       }
@@ -335,266 +335,266 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
     /// </summary>
     [Dex::OriginalName("Main")]
     public class MainWindow : Dex::WindowProxy {
-      protected internal MainWindow() : base(MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"]) {
+      protected internal MainWindow() : base(root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"]) {
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("(L) BDL_ReloadCriteria")]
       public Dex::SingleSelectList<short> LocalBdlReloadCriteria {
-        get { return (Dex::SingleSelectList<short>) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) BDL_ReloadCriteria"]; }
+        get { return (Dex::SingleSelectList<short>) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) BDL_ReloadCriteria"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("(L) PI_Loading")]
       public Dex::FieldWithEvents<short> LocalPiLoading {
-        get { return (Dex::FieldWithEvents<short>) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) PI_Loading"]; }
+        get { return (Dex::FieldWithEvents<short>) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) PI_Loading"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("MBPB_Process_ID")]
       public Dex::FieldWithEvents<string> MbpbProcessId {
-        get { return (Dex::FieldWithEvents<string>) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["MBPB_Process_ID"];}
+        get { return (Dex::FieldWithEvents<string>) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["MBPB_Process_ID"];}
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("MBPB_Process_Desc")]
       public Dex::FieldWithEvents<string> MbpbProcessDesc {
-        get { return (Dex::FieldWithEvents<string>) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["MBPB_Process_Desc"];}
+        get { return (Dex::FieldWithEvents<string>) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["MBPB_Process_Desc"];}
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("Save Button")]
       public Dex::PushButton SaveButton {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Save Button"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Save Button"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("Clear Button")]
       public Dex::PushButton ClearButton {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Clear Button"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Clear Button"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("Delete Button")]
       public Dex::PushButton DeleteButton {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Delete Button"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Delete Button"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("Lookup Button 1")]
       public Dex::PushButton LookupButton1 {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Lookup Button 1"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Lookup Button 1"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("(L) PB_Down_One")]
       public Dex::PushButton LocalPbDownOne {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) PB_Down_One"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) PB_Down_One"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("(L) PB_Up_One")]
       public Dex::PushButton LocalPbUpOne {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) PB_Up_One"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) PB_Up_One"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("(L) PB_InsertAll")]
       public Dex::PushButton LocalPbInsertAll {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) PB_InsertAll"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) PB_InsertAll"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("(L) PB_RemoveAll")]
       public Dex::PushButton LocalPbRemoveAll {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) PB_RemoveAll"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) PB_RemoveAll"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("Save Record")]
       public Dex::FieldWithEvents<bool> SaveRecord {
-        get { return (Dex::FieldWithEvents<bool>) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Save Record"]; }
+        get { return (Dex::FieldWithEvents<bool>) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Save Record"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("BrowseBox")]
       public Dex::FieldWithEvents<string> BrowseBox {
-        get { return (Dex::FieldWithEvents<string>) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["BrowseBox"]; }
+        get { return (Dex::FieldWithEvents<string>) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["BrowseBox"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("Top of File Button - Toolbar")]
       public Dex::PushButton TopOfFileButtonToolbar {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Top of File Button - Toolbar"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Top of File Button - Toolbar"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("Previous Button - Toolbar")]
       public Dex::PushButton PreviousButtonToolbar {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Previous Button - Toolbar"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Previous Button - Toolbar"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("Next Button - Toolbar")]
       public Dex::PushButton NextButtonToolbar {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Next Button - Toolbar"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Next Button - Toolbar"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("End of File Button - Toolbar")]
       public Dex::PushButton EndOfFileButtonToolbar {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["End of File Button - Toolbar"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["End of File Button - Toolbar"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("Redisplay Button")]
       public Dex::PushButton RedisplayButton {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Redisplay Button"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Redisplay Button"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("Called By")]
       public Dex::FieldWithEvents<short> CalledBy {
-        get { return (Dex::FieldWithEvents<short>) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Called By"];}
+        get { return (Dex::FieldWithEvents<short>) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Called By"];}
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("(L) BDL_Checkbook_List")]
       public Dex::SingleSelectList<short> LocalBdlCheckbookList {
-        get { return (Dex::SingleSelectList<short>) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) BDL_Checkbook_List"]; }
+        get { return (Dex::SingleSelectList<short>) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) BDL_Checkbook_List"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("(L) Copy_From_Process_ID")]
       public Dex::FieldWithEvents<string> LocalCopyFromProcessId {
-        get { return (Dex::FieldWithEvents<string>) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) Copy_From_Process_ID"];}
+        get { return (Dex::FieldWithEvents<string>) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) Copy_From_Process_ID"];}
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("(L) PB_Basic")]
       public Dex::PushButton LocalPbBasic {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) PB_Basic"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) PB_Basic"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("(L) PB_Insert_Check")]
       public Dex::PushButton LocalPbInsertCheck {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) PB_Insert_Check"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) PB_Insert_Check"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("(L) PB_Insert_EFTs")]
       public Dex::PushButton LocalPbInsertEfTs {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) PB_Insert_EFTs"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) PB_Insert_EFTs"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("(L) PB_Remove")]
       public Dex::PushButton LocalPbRemove {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) PB_Remove"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) PB_Remove"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("WindowHelp")]
       public Dex::PushButton WindowHelp {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["WindowHelp"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["WindowHelp"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("Note Present Button - Toolbar")]
       public Dex::PushButton NotePresentButtonToolbar {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Note Present Button - Toolbar"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Note Present Button - Toolbar"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("Note Absent Button - Toolbar")]
       public Dex::PushButton NoteAbsentButtonToolbar {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Note Absent Button - Toolbar"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Note Absent Button - Toolbar"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("Dummy Note Show Hide")]
       public Dex::FieldWithEvents<short> DummyNoteShowHide {
-        get { return (Dex::FieldWithEvents<short>) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Dummy Note Show Hide"];}
+        get { return (Dex::FieldWithEvents<short>) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Dummy Note Show Hide"];}
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("(L) RG_CompanyView")]
       public Dex::FieldWithEvents<short> LocalRgCompanyView {
-        get { return (Dex::FieldWithEvents<short>) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) RG_CompanyView"];}
+        get { return (Dex::FieldWithEvents<short>) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) RG_CompanyView"];}
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("(L) RG_DetailView")]
       public Dex::FieldWithEvents<short> LocalRgDetailView {
-        get { return (Dex::FieldWithEvents<short>) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) RG_DetailView"];}
+        get { return (Dex::FieldWithEvents<short>) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) RG_DetailView"];}
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("(L) TEST")]
       public Dex::PushButton LocalTest {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) TEST"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) TEST"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("(L) HideCCOption")]
       public Dex::PushButton LocalHideCcOption {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) HideCCOption"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) HideCCOption"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("(L) MEM")]
       public Dex::PushButton LocalMem {
-        get { return (Dex::PushButton) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) MEM"]; }
+        get { return (Dex::PushButton) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["(L) MEM"]; }
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("Company Name")]
       public Dex::FieldWithEvents<string> CompanyName {
-        get { return (Dex::FieldWithEvents<string>) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Company Name"];}
+        get { return (Dex::FieldWithEvents<string>) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["Company Name"];}
       }
       /// <summary>
       /// A Field element definition.
       /// </summary>
       [Dex::OriginalName("MBPB_Criteria_ID")]
       public Dex::FieldWithEvents<string> MbpbCriteriaId {
-        get { return (Dex::FieldWithEvents<string>) MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["MBPB_Criteria_ID"];}
+        get { return (Dex::FieldWithEvents<string>) root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Windows["Main"].Fields["MBPB_Criteria_ID"];}
       }
     }
     /// <summary>
@@ -612,7 +612,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private PopulateTempProcedure() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["Populate_Temp"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["Populate_Temp"]; }
       }
       [CLSCompliant(false)]
       public static PopulateTempProcedure _Instance {
@@ -657,7 +657,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private BrowseProcedure() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["Browse"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["Browse"]; }
       }
       [CLSCompliant(false)]
       public static BrowseProcedure _Instance {
@@ -673,7 +673,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       public void Invoke(Dex::FieldReadOnly<short> inParam1) {
         Dex::Argument[] args = new Dex::Argument[1];
-        args[0] = MultiBatchManagement.PrimitiveToArgument(inParam1);
+        args[0] = root.PrimitiveToArgument(inParam1);
         WrappedScript.Invoke(args, Dex::InvokeOptions.None);
       }
       public class InvokeEventArgs : Dex::ProcedureEventArgs {
@@ -702,7 +702,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private DisplayExistingRecordProcedure() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["DisplayExistingRecord"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["DisplayExistingRecord"]; }
       }
       [CLSCompliant(false)]
       public static DisplayExistingRecordProcedure _Instance {
@@ -741,7 +741,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private OpenWindowProcedure() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["OpenWindow"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["OpenWindow"]; }
       }
       [CLSCompliant(false)]
       public static OpenWindowProcedure _Instance {
@@ -757,8 +757,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       public void Invoke(Dex::FieldReadOnly<string> inParam1, Dex::FieldReadOnly<bool> inOptionalParam2) {
         Dex::Argument[] args = new Dex::Argument[2];
-        args[0] = MultiBatchManagement.PrimitiveToArgument(inParam1);
-        args[1] = MultiBatchManagement.PrimitiveToArgument(inOptionalParam2);
+        args[0] = root.PrimitiveToArgument(inParam1);
+        args[1] = root.PrimitiveToArgument(inOptionalParam2);
         WrappedScript.Invoke(args, Dex::InvokeOptions.None);
       }
       public class InvokeEventArgs : Dex::ProcedureEventArgs {
@@ -792,7 +792,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private PopulateCheckListViewProcedure() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["Populate_CheckListView"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["Populate_CheckListView"]; }
       }
       [CLSCompliant(false)]
       public static PopulateCheckListViewProcedure _Instance {
@@ -837,7 +837,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private PopulateCheckbookBdlProcedure() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["Populate_Checkbook_BDL"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["Populate_Checkbook_BDL"]; }
       }
       [CLSCompliant(false)]
       public static PopulateCheckbookBdlProcedure _Instance {
@@ -853,7 +853,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       public void Invoke(Dex::FieldReadOnly<string> inOptionalParam1) {
         Dex::Argument[] args = new Dex::Argument[1];
-        args[0] = MultiBatchManagement.PrimitiveToArgument(inOptionalParam1);
+        args[0] = root.PrimitiveToArgument(inOptionalParam1);
         WrappedScript.Invoke(args, Dex::InvokeOptions.None);
       }
       public class InvokeEventArgs : Dex::ProcedureEventArgs {
@@ -882,7 +882,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private ProcessIdDeleteProcedure() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["ProcessID_Delete"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["ProcessID_Delete"]; }
       }
       [CLSCompliant(false)]
       public static ProcessIdDeleteProcedure _Instance {
@@ -898,8 +898,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       public void Invoke(Dex::FieldReadOnly<string> inParam1, Dex::FieldReadOnly<bool> inOptionalParam2) {
         Dex::Argument[] args = new Dex::Argument[2];
-        args[0] = MultiBatchManagement.PrimitiveToArgument(inParam1);
-        args[1] = MultiBatchManagement.PrimitiveToArgument(inOptionalParam2);
+        args[0] = root.PrimitiveToArgument(inParam1);
+        args[1] = root.PrimitiveToArgument(inOptionalParam2);
         WrappedScript.Invoke(args, Dex::InvokeOptions.None);
       }
       public class InvokeEventArgs : Dex::ProcedureEventArgs {
@@ -933,7 +933,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private ProcessIdLinkCheckbookProcedure() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["ProcessID_LinkCheckbook"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["ProcessID_LinkCheckbook"]; }
       }
       [CLSCompliant(false)]
       public static ProcessIdLinkCheckbookProcedure _Instance {
@@ -949,8 +949,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       public void Invoke(Dex::FieldReadOnly<short> inParam1, Dex::FieldReadOnly<bool> inParam2) {
         Dex::Argument[] args = new Dex::Argument[2];
-        args[0] = MultiBatchManagement.PrimitiveToArgument(inParam1);
-        args[1] = MultiBatchManagement.PrimitiveToArgument(inParam2);
+        args[0] = root.PrimitiveToArgument(inParam1);
+        args[1] = root.PrimitiveToArgument(inParam2);
         WrappedScript.Invoke(args, Dex::InvokeOptions.None);
       }
       public class InvokeEventArgs : Dex::ProcedureEventArgs {
@@ -984,7 +984,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private ProcessIdUnLinkCheckbookProcedure() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["ProcessID_UnLinkCheckbook"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["ProcessID_UnLinkCheckbook"]; }
       }
       [CLSCompliant(false)]
       public static ProcessIdUnLinkCheckbookProcedure _Instance {
@@ -1023,7 +1023,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private ResynchronizeCompanyProcedure() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["Resynchronize_Company"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["Resynchronize_Company"]; }
       }
       [CLSCompliant(false)]
       public static ResynchronizeCompanyProcedure _Instance {
@@ -1062,7 +1062,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private PopulateBuildListViewProcedure() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["Populate_BuildListView"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["Populate_BuildListView"]; }
       }
       [CLSCompliant(false)]
       public static PopulateBuildListViewProcedure _Instance {
@@ -1101,7 +1101,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private SortInProcessOrderProcedure() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["SortInProcessOrder"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["SortInProcessOrder"]; }
       }
       [CLSCompliant(false)]
       public static SortInProcessOrderProcedure _Instance {
@@ -1140,7 +1140,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private PopulateCurrencyListViewProcedure() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["Populate_CurrencyListView"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["Populate_CurrencyListView"]; }
       }
       [CLSCompliant(false)]
       public static PopulateCurrencyListViewProcedure _Instance {
@@ -1179,7 +1179,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private SetBuildIdStatusImageProcedure() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["Set_BuildIDStatusImage"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["Set_BuildIDStatusImage"]; }
       }
       [CLSCompliant(false)]
       public static SetBuildIdStatusImageProcedure _Instance {
@@ -1218,7 +1218,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private SetCurrencyStatusImageProcedure() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["Set_CurrencyStatusImage"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["Set_CurrencyStatusImage"]; }
       }
       [CLSCompliant(false)]
       public static SetCurrencyStatusImageProcedure _Instance {
@@ -1257,7 +1257,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private UpdateUiProcedure() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["Update_UI"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Procedures["Update_UI"]; }
       }
       [CLSCompliant(false)]
       public static UpdateUiProcedure _Instance {
@@ -1296,7 +1296,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private CheckbookLvLineFunction() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["CheckbookLV_Line"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["CheckbookLV_Line"]; }
       }
       [CLSCompliant(false)]
       public static CheckbookLvLineFunction _Instance {
@@ -1313,10 +1313,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       public short Invoke(Dex::FieldReadOnly<string> inParam1, Dex::FieldReadOnly<string> inParam2, Dex::FieldReadOnly<string> inParam3) {
         Dex::Argument[] args = new Dex::Argument[4];
         Dex::Field<short> returnValue = (short) 0;
-        args[0] = MultiBatchManagement.PrimitiveToArgument(returnValue);
-        args[1] = MultiBatchManagement.PrimitiveToArgument(inParam1);
-        args[2] = MultiBatchManagement.PrimitiveToArgument(inParam2);
-        args[3] = MultiBatchManagement.PrimitiveToArgument(inParam3);
+        args[0] = root.PrimitiveToArgument(returnValue);
+        args[1] = root.PrimitiveToArgument(inParam1);
+        args[2] = root.PrimitiveToArgument(inParam2);
+        args[3] = root.PrimitiveToArgument(inParam3);
         WrappedScript.Invoke(args, Dex::InvokeOptions.None);
         if (!returnValue.IsAnchored) returnValue.Value = (short) args[0].Value;
         return returnValue;
@@ -1363,7 +1363,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private CheckbookStatusMessageFunction() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["CheckbookStatusMessage"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["CheckbookStatusMessage"]; }
       }
       [CLSCompliant(false)]
       public static CheckbookStatusMessageFunction _Instance {
@@ -1380,10 +1380,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       public string Invoke(Dex::FieldReadOnly<short> inParam1, Dex::FieldReadOnly<string> inParam2, Dex::FieldReadOnly<int> inParam3) {
         Dex::Argument[] args = new Dex::Argument[4];
         Dex::Field<string> returnValue = (string) null;
-        args[0] = MultiBatchManagement.PrimitiveToArgument(returnValue);
-        args[1] = MultiBatchManagement.PrimitiveToArgument(inParam1);
-        args[2] = MultiBatchManagement.PrimitiveToArgument(inParam2);
-        args[3] = MultiBatchManagement.PrimitiveToArgument(inParam3);
+        args[0] = root.PrimitiveToArgument(returnValue);
+        args[1] = root.PrimitiveToArgument(inParam1);
+        args[2] = root.PrimitiveToArgument(inParam2);
+        args[3] = root.PrimitiveToArgument(inParam3);
         WrappedScript.Invoke(args, Dex::InvokeOptions.None);
         if (!returnValue.IsAnchored) returnValue.Value = (string) args[0].Value;
         return returnValue;
@@ -1430,7 +1430,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private HandleChangesFunction() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["HandleChanges"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["HandleChanges"]; }
       }
       [CLSCompliant(false)]
       public static HandleChangesFunction _Instance {
@@ -1447,7 +1447,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       public bool Invoke() {
         Dex::Argument[] args = new Dex::Argument[1];
         Dex::Field<bool> returnValue = false;
-        args[0] = MultiBatchManagement.PrimitiveToArgument(returnValue);
+        args[0] = root.PrimitiveToArgument(returnValue);
         WrappedScript.Invoke(args, Dex::InvokeOptions.None);
         if (!returnValue.IsAnchored) returnValue.Value = (bool) args[0].Value;
         return returnValue;
@@ -1479,7 +1479,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private IsInProcessingOrderFunction() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["IsInProcessingOrder"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["IsInProcessingOrder"]; }
       }
       [CLSCompliant(false)]
       public static IsInProcessingOrderFunction _Instance {
@@ -1496,8 +1496,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       public bool Invoke(Dex::FieldReadOnly<bool> inOptionalParam1) {
         Dex::Argument[] args = new Dex::Argument[2];
         Dex::Field<bool> returnValue = false;
-        args[0] = MultiBatchManagement.PrimitiveToArgument(returnValue);
-        args[1] = MultiBatchManagement.PrimitiveToArgument(inOptionalParam1);
+        args[0] = root.PrimitiveToArgument(returnValue);
+        args[1] = root.PrimitiveToArgument(inOptionalParam1);
         WrappedScript.Invoke(args, Dex::InvokeOptions.None);
         if (!returnValue.IsAnchored) returnValue.Value = (bool) args[0].Value;
         return returnValue;
@@ -1534,7 +1534,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private CheckbookMessageArrayFunction() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["CheckbookMessageArray"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["CheckbookMessageArray"]; }
       }
       [CLSCompliant(false)]
       public static CheckbookMessageArrayFunction _Instance {
@@ -1551,12 +1551,12 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       public string Invoke(ChkbookStatusObjCompositeReadOnly inParam1, ref Dex::FieldArray<string> inoutOptionalParam2) {
         Dex::Argument[] args = new Dex::Argument[3];
         Dex::Field<string> returnValue = (string) null;
-        args[0] = MultiBatchManagement.PrimitiveToArgument(returnValue);
+        args[0] = root.PrimitiveToArgument(returnValue);
         args[1] = inParam1.ToArgument();
         if (inoutOptionalParam2.Length != 10) {
           throw new ArgumentException(Dex::Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inoutOptionalParam2", "10"), "inoutOptionalParam2");
         }
-        args[2] = MultiBatchManagement.ArrayOfPrimitivesToArgument(inoutOptionalParam2);
+        args[2] = root.ArrayOfPrimitivesToArgument(inoutOptionalParam2);
         WrappedScript.Invoke(args, Dex::InvokeOptions.None);
         if (!inoutOptionalParam2.IsAnchored) for (int i = 9; i >= 0; --i) inoutOptionalParam2[i].Value = (string) ((Dex::Argument[]) args[2].Value)[i].Value;
         if (!returnValue.IsAnchored) returnValue.Value = (string) args[0].Value;
@@ -1606,7 +1606,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private CountCriteriaListViewFunction() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["Count_CriteriaListView"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["Count_CriteriaListView"]; }
       }
       [CLSCompliant(false)]
       public static CountCriteriaListViewFunction _Instance {
@@ -1623,7 +1623,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       public short Invoke() {
         Dex::Argument[] args = new Dex::Argument[1];
         Dex::Field<short> returnValue = (short) 0;
-        args[0] = MultiBatchManagement.PrimitiveToArgument(returnValue);
+        args[0] = root.PrimitiveToArgument(returnValue);
         WrappedScript.Invoke(args, Dex::InvokeOptions.None);
         if (!returnValue.IsAnchored) returnValue.Value = (short) args[0].Value;
         return returnValue;
@@ -1655,7 +1655,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private GetStateCheckbooksFunction() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["GetState_Checkbooks"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["GetState_Checkbooks"]; }
       }
       [CLSCompliant(false)]
       public static GetStateCheckbooksFunction _Instance {
@@ -1672,11 +1672,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       public short Invoke(Dex::FieldReadOnly<string> inParam1, Dex::FieldReadOnly<string> inParam2, Dex::FieldReadOnly<short> inParam3, ref Dex::Field<string> inoutOptionalParam4) {
         Dex::Argument[] args = new Dex::Argument[5];
         Dex::Field<short> returnValue = (short) 0;
-        args[0] = MultiBatchManagement.PrimitiveToArgument(returnValue);
-        args[1] = MultiBatchManagement.PrimitiveToArgument(inParam1);
-        args[2] = MultiBatchManagement.PrimitiveToArgument(inParam2);
-        args[3] = MultiBatchManagement.PrimitiveToArgument(inParam3);
-        args[4] = MultiBatchManagement.PrimitiveToArgument(inoutOptionalParam4);
+        args[0] = root.PrimitiveToArgument(returnValue);
+        args[1] = root.PrimitiveToArgument(inParam1);
+        args[2] = root.PrimitiveToArgument(inParam2);
+        args[3] = root.PrimitiveToArgument(inParam3);
+        args[4] = root.PrimitiveToArgument(inoutOptionalParam4);
         WrappedScript.Invoke(args, Dex::InvokeOptions.None);
         if (!inoutOptionalParam4.IsAnchored) inoutOptionalParam4.Value = (string) args[4].Value;
         if (!returnValue.IsAnchored) returnValue.Value = (short) args[0].Value;
@@ -1739,7 +1739,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private GetStateLinkedCheckbooksFunction() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["GetState_LinkedCheckbooks"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["GetState_LinkedCheckbooks"]; }
       }
       [CLSCompliant(false)]
       public static GetStateLinkedCheckbooksFunction _Instance {
@@ -1756,12 +1756,12 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       public short Invoke(Dex::FieldReadOnly<string> inParam1, Dex::FieldReadOnly<string> inParam2, Dex::FieldReadOnly<short> inParam3, Dex::FieldReadOnly<string> inParam4, ref Dex::Field<string> inoutOptionalParam5) {
         Dex::Argument[] args = new Dex::Argument[6];
         Dex::Field<short> returnValue = (short) 0;
-        args[0] = MultiBatchManagement.PrimitiveToArgument(returnValue);
-        args[1] = MultiBatchManagement.PrimitiveToArgument(inParam1);
-        args[2] = MultiBatchManagement.PrimitiveToArgument(inParam2);
-        args[3] = MultiBatchManagement.PrimitiveToArgument(inParam3);
-        args[4] = MultiBatchManagement.PrimitiveToArgument(inParam4);
-        args[5] = MultiBatchManagement.PrimitiveToArgument(inoutOptionalParam5);
+        args[0] = root.PrimitiveToArgument(returnValue);
+        args[1] = root.PrimitiveToArgument(inParam1);
+        args[2] = root.PrimitiveToArgument(inParam2);
+        args[3] = root.PrimitiveToArgument(inParam3);
+        args[4] = root.PrimitiveToArgument(inParam4);
+        args[5] = root.PrimitiveToArgument(inoutOptionalParam5);
         WrappedScript.Invoke(args, Dex::InvokeOptions.None);
         if (!inoutOptionalParam5.IsAnchored) inoutOptionalParam5.Value = (string) args[5].Value;
         if (!returnValue.IsAnchored) returnValue.Value = (short) args[0].Value;
@@ -1830,7 +1830,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private IsCompanyNameValidFunction() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["IsCompanyNameValid"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["IsCompanyNameValid"]; }
       }
       [CLSCompliant(false)]
       public static IsCompanyNameValidFunction _Instance {
@@ -1847,10 +1847,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       public bool Invoke(Dex::FieldReadOnly<string> inParam1, ref Dex::Field<string> inoutParam2, ref Dex::Field<short> inoutParam3) {
         Dex::Argument[] args = new Dex::Argument[4];
         Dex::Field<bool> returnValue = false;
-        args[0] = MultiBatchManagement.PrimitiveToArgument(returnValue);
-        args[1] = MultiBatchManagement.PrimitiveToArgument(inParam1);
-        args[2] = MultiBatchManagement.PrimitiveToArgument(inoutParam2);
-        args[3] = MultiBatchManagement.PrimitiveToArgument(inoutParam3);
+        args[0] = root.PrimitiveToArgument(returnValue);
+        args[1] = root.PrimitiveToArgument(inParam1);
+        args[2] = root.PrimitiveToArgument(inoutParam2);
+        args[3] = root.PrimitiveToArgument(inoutParam3);
         WrappedScript.Invoke(args, Dex::InvokeOptions.None);
         if (!inoutParam3.IsAnchored) inoutParam3.Value = (short) args[3].Value;
         if (!inoutParam2.IsAnchored) inoutParam2.Value = (string) args[2].Value;
@@ -1910,7 +1910,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private GetStateBuildIdFunction() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["GetState_BuildID"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["GetState_BuildID"]; }
       }
       [CLSCompliant(false)]
       public static GetStateBuildIdFunction _Instance {
@@ -1927,9 +1927,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       public short Invoke(Dex::FieldReadOnly<string> inParam1, ref Dex::Field<string> inoutOptionalParam2) {
         Dex::Argument[] args = new Dex::Argument[3];
         Dex::Field<short> returnValue = (short) 0;
-        args[0] = MultiBatchManagement.PrimitiveToArgument(returnValue);
-        args[1] = MultiBatchManagement.PrimitiveToArgument(inParam1);
-        args[2] = MultiBatchManagement.PrimitiveToArgument(inoutOptionalParam2);
+        args[0] = root.PrimitiveToArgument(returnValue);
+        args[1] = root.PrimitiveToArgument(inParam1);
+        args[2] = root.PrimitiveToArgument(inoutOptionalParam2);
         WrappedScript.Invoke(args, Dex::InvokeOptions.None);
         if (!inoutOptionalParam2.IsAnchored) inoutOptionalParam2.Value = (string) args[2].Value;
         if (!returnValue.IsAnchored) returnValue.Value = (short) args[0].Value;
@@ -1980,7 +1980,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private GetStateCurrencyFunction() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["GetState_Currency"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["GetState_Currency"]; }
       }
       [CLSCompliant(false)]
       public static GetStateCurrencyFunction _Instance {
@@ -1997,9 +1997,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       public short Invoke(Dex::FieldReadOnly<string> inParam1, ref Dex::Field<string> inoutOptionalParam2) {
         Dex::Argument[] args = new Dex::Argument[3];
         Dex::Field<short> returnValue = (short) 0;
-        args[0] = MultiBatchManagement.PrimitiveToArgument(returnValue);
-        args[1] = MultiBatchManagement.PrimitiveToArgument(inParam1);
-        args[2] = MultiBatchManagement.PrimitiveToArgument(inoutOptionalParam2);
+        args[0] = root.PrimitiveToArgument(returnValue);
+        args[1] = root.PrimitiveToArgument(inParam1);
+        args[2] = root.PrimitiveToArgument(inoutOptionalParam2);
         WrappedScript.Invoke(args, Dex::InvokeOptions.None);
         if (!inoutOptionalParam2.IsAnchored) inoutOptionalParam2.Value = (string) args[2].Value;
         if (!returnValue.IsAnchored) returnValue.Value = (short) args[0].Value;
@@ -2050,7 +2050,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private PaymentNameToValueFunction() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["___PaymentName_To_Value"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["___PaymentName_To_Value"]; }
       }
       [CLSCompliant(false)]
       public static PaymentNameToValueFunction _Instance {
@@ -2067,8 +2067,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       public short Invoke(Dex::FieldReadOnly<string> inParam1) {
         Dex::Argument[] args = new Dex::Argument[2];
         Dex::Field<short> returnValue = (short) 0;
-        args[0] = MultiBatchManagement.PrimitiveToArgument(returnValue);
-        args[1] = MultiBatchManagement.PrimitiveToArgument(inParam1);
+        args[0] = root.PrimitiveToArgument(returnValue);
+        args[1] = root.PrimitiveToArgument(inParam1);
         WrappedScript.Invoke(args, Dex::InvokeOptions.None);
         if (!returnValue.IsAnchored) returnValue.Value = (short) args[0].Value;
         return returnValue;
@@ -2105,7 +2105,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       }
       private PaymentValueToNameFunction() {}
       protected override Dex::Script WrappedScript {
-        get { return MultiBatchManagement.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["___PaymentValue_To_Name"]; }
+        get { return root.Dictionary.Forms["MBPB_Batch_Selection_Advanced"].Functions["___PaymentValue_To_Name"]; }
       }
       [CLSCompliant(false)]
       public static PaymentValueToNameFunction _Instance {
@@ -2122,8 +2122,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
       public string Invoke(Dex::FieldReadOnly<short> inParam1) {
         Dex::Argument[] args = new Dex::Argument[2];
         Dex::Field<string> returnValue = (string) null;
-        args[0] = MultiBatchManagement.PrimitiveToArgument(returnValue);
-        args[1] = MultiBatchManagement.PrimitiveToArgument(inParam1);
+        args[0] = root.PrimitiveToArgument(returnValue);
+        args[1] = root.PrimitiveToArgument(inParam1);
         WrappedScript.Invoke(args, Dex::InvokeOptions.None);
         if (!returnValue.IsAnchored) returnValue.Value = (string) args[0].Value;
         return returnValue;

@@ -10,7 +10,7 @@ namespace Microsoft.Dexterity.Applications {
 		[OriginalNameAttribute("ME_Ctrl_Process_Maintenance")]
 		public class MeCtrlProcessMaintenanceForm : FormProxy, IDisposable {
 			protected MeCtrlProcessMaintenanceForm() : 
-					base(global::Dictionary.Forms["ME_Ctrl_Process_Maintenance"]) {
+					base(root.Dictionary.Forms["ME_Ctrl_Process_Maintenance"]) {
 			}
 			
 			private static MeCtrlProcessMaintenanceForm instance;
@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications {
 					return;
 				}
 				if ((Disposed_ == false)) {
-					global::Dictionary.Forms.Remove(global::Dictionary.Forms["ME_Ctrl_Process_Maintenance"]);
+					root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_Ctrl_Process_Maintenance"]);
 					Disposed_ = true;
 					instance = null;
 				}

@@ -274,7 +274,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -337,7 +337,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
                 arguments[0] = root.PrimitiveToArgument(inoutParam1);
                 arguments[1] = inoutParam2.ToArgument();
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ( !(inoutParam2.IsAnchored) ) {
                     inoutParam2.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(arguments[1].Value)));
                 }
@@ -436,7 +436,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
                 arguments[0] = root.PrimitiveToArgument(inParam1);
                 arguments[1] = inoutParam2.ToArgument();
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ( !(inoutParam2.IsAnchored) ) {
                     inoutParam2.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(arguments[1].Value)));
                 }
@@ -526,7 +526,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public void Invoke(ref Field<Int32> inoutParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
                 arguments[0] = root.PrimitiveToArgument(inoutParam1);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ( !(inoutParam1.IsAnchored) ) {
                     inoutParam1.Value = ((System.Int32)(arguments[0].Value));
                 }
@@ -609,7 +609,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -671,7 +671,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public void Invoke(ref Field<Int32> inoutParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
                 arguments[0] = root.PrimitiveToArgument(inoutParam1);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ( !(inoutParam1.IsAnchored) ) {
                     inoutParam1.Value = ((System.Int32)(arguments[0].Value));
                 }
@@ -807,7 +807,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 Field<bool> result = false;
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inoutParam1);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ( !(inoutParam1.IsAnchored) ) {
                     inoutParam1.Value = ((System.Int16)(arguments[1].Value));
                 }
@@ -914,7 +914,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 arguments[2] = root.PrimitiveToArgument(inoutParam2);
                 arguments[3] = root.PrimitiveToArgument(inoutParam3);
                 arguments[4] = root.PrimitiveToArgument(inoutParam4);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ( !(inoutParam4.IsAnchored) ) {
                     inoutParam4.Value = ((System.String)(arguments[4].Value));
                 }
@@ -1073,7 +1073,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 arguments[4] = root.PrimitiveToArgument(inoutParam4);
                 arguments[5] = root.PrimitiveToArgument(inoutParam5);
                 arguments[6] = root.PrimitiveToArgument(inoutParam6);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ( !(inoutParam6.IsAnchored) ) {
                     inoutParam6.Value = ((System.String)(arguments[6].Value));
                 }
@@ -1270,7 +1270,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 arguments[2] = root.PrimitiveToArgument(inoutParam2);
                 arguments[3] = root.PrimitiveToArgument(inoutParam3);
                 arguments[4] = root.PrimitiveToArgument(inoutParam4);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ( !(inoutParam4.IsAnchored) ) {
                     inoutParam4.Value = ((System.String)(arguments[4].Value));
                 }
@@ -1427,7 +1427,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 arguments[6] = root.PrimitiveToArgument(inoutParam6);
                 arguments[7] = root.PrimitiveToArgument(inoutParam7);
                 arguments[8] = root.PrimitiveToArgument(inOptionalParam8);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ( !(inoutParam7.IsAnchored) ) {
                     inoutParam7.Value = ((System.String)(arguments[7].Value));
                 }
@@ -1629,7 +1629,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 arguments[3] = root.PrimitiveToArgument(inoutParam3);
                 arguments[4] = root.PrimitiveToArgument(inoutParam4);
                 arguments[5] = root.PrimitiveToArgument(inoutParam5);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ( !(inoutParam5.IsAnchored) ) {
                     inoutParam5.Value = ((System.String)(arguments[5].Value));
                 }

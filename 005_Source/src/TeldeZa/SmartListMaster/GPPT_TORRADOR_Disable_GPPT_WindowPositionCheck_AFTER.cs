@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using Microsoft.Dexterity.Applications.SmartListMasterDictionary;
 using Microsoft.Dexterity.Applications.MultiBatchManagementDictionary;
-using Microsoft.Dexterity.Shell;
 namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
     
     public class TorradorDisableGpptWindowPositionCheckProcedure : ProcedureBase
@@ -16,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                AddEventHandler(value, AttachType.BeforeOriginal);
+                AddEventHandler(value, AttachType.Before);
             }
             remove {
                 RemoveEventHandler(value);
@@ -25,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                AddEventHandler(value, AttachType.AfterOriginal);
+                AddEventHandler(value, AttachType.After);
             }
             remove {
                 RemoveEventHandler(value);

@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             args[21] = root.PrimitiveToArgument( inParam22 );
             args[22] = root.PrimitiveToArgument( inParam23 );
             args[23] = root.PrimitiveToArgument( inoutParam24 );
-            WrappedScript.Invoke(args, InvokeOptions.Normal);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             if (inoutParam24.IsAnchored == false) inoutParam24.Value = (decimal)args[23].Value; 
             if (inoutParam21.IsAnchored == false) inoutParam21.Value = (int)args[20].Value; 
             if (inoutParam18.IsAnchored == false) inoutParam18.Value = (int)args[17].Value; 

@@ -1,4 +1,3 @@
-using Application.Dynamics;
 using Microsoft.Dexterity.Bridge;
 using System.Collections.Generic;
 using System;

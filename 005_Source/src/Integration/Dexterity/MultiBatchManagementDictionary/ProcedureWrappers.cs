@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
     using System;
     using System.Collections.Generic;
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Bridge.ProcedureWrapperTypes;
 
     public class TriggerScBarProcedure : ProcedureBase
     {

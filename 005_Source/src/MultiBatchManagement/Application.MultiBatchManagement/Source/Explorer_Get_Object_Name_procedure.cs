@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Explorer_Get_Object_Name"];
+                return root.Dictionary.Procedures["Explorer_Get_Object_Name"];
             }
         }
         
@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         
         public event ExplorerGetObjectNameProcedure.InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         
         public event ExplorerGetObjectNameProcedure.InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -51,9 +51,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         
         public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam2, ref Microsoft.Dexterity.Bridge.Field<string> inoutParam3) {
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
-            args[0] = this.root.PrimitiveToArgument<short>(inParam1);
-            args[1] = this.root.PrimitiveToArgument<short>(inParam2);
-            args[2] = this.root.PrimitiveToArgument<string>(inoutParam3);
+            args[0] = root.PrimitiveToArgument<short>(inParam1);
+            args[1] = root.PrimitiveToArgument<short>(inParam2);
+            args[2] = root.PrimitiveToArgument<string>(inoutParam3);
             this.WrappedScript.Invoke(args, new Microsoft.Dexterity.Bridge.InvokeOptions());
             if ((inoutParam3.IsAnchored == false)) {
                 inoutParam3.Value = ((string)(args[2].Value));

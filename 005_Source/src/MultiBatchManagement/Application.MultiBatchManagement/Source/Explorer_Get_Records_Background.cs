@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Explorer_Get_Records_Background"];
+                return root.Dictionary.Procedures["Explorer_Get_Records_Background"];
             }
         }
         
@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         
         public event ExplorerGetRecordsBackgroundProcedure.InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         
         public event ExplorerGetRecordsBackgroundProcedure.InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -51,77 +51,77 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         
         public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam2, Microsoft.Dexterity.Bridge.FieldArrayReadOnly<short> inParam3, Microsoft.Dexterity.Bridge.FieldArrayReadOnly<short> inParam4, Microsoft.Dexterity.Bridge.FieldArrayReadOnly<short> inParam5, Microsoft.Dexterity.Bridge.FieldArrayReadOnly<string> inParam6, Microsoft.Dexterity.Bridge.FieldArrayReadOnly<string> inParam7, Microsoft.Dexterity.Bridge.FieldArrayReadOnly<bool> inParam8, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam9, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam10, Microsoft.Dexterity.Bridge.FieldArrayReadOnly<short> inParam11, Microsoft.Dexterity.Bridge.FieldArrayReadOnly<short> inParam12, Microsoft.Dexterity.Bridge.FieldArrayReadOnly<bool> inParam13, Microsoft.Dexterity.Bridge.FieldArrayReadOnly<short> inParam14, Microsoft.Dexterity.Bridge.FieldArrayReadOnly<short> inParam15, Microsoft.Dexterity.Bridge.FieldArrayReadOnly<short> inParam16, Microsoft.Dexterity.Bridge.FieldArrayReadOnly<short> inParam17, Microsoft.Dexterity.Bridge.FieldArrayReadOnly<short> inParam18, Microsoft.Dexterity.Bridge.FieldArrayReadOnly<short> inParam19, ref Microsoft.Dexterity.Bridge.Field<int> inoutParam20, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> inParam21, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam22, ref Microsoft.Dexterity.Bridge.Field<int> inoutParam23, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam24, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam25, ref Microsoft.Dexterity.Bridge.Field<decimal> inoutParam26) {
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[26];
-            args[0] = this.root.PrimitiveToArgument<short>(inParam1);
-            args[1] = this.root.PrimitiveToArgument<short>(inParam2);
+            args[0] = root.PrimitiveToArgument<short>(inParam1);
+            args[1] = root.PrimitiveToArgument<short>(inParam2);
             if ((inParam3.Length != 4)) {
                 throw new System.ArgumentException(Microsoft.Dexterity.Bridge.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inParam3", "4"), "inParam3");
             }
-            args[2] = this.root.ArrayOfPrimitivesToArgument<short>(inParam3);
+            args[2] = root.ArrayOfPrimitivesToArgument<short>(inParam3);
             if ((inParam4.Length != 4)) {
                 throw new System.ArgumentException(Microsoft.Dexterity.Bridge.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inParam4", "4"), "inParam4");
             }
-            args[3] = this.root.ArrayOfPrimitivesToArgument<short>(inParam4);
+            args[3] = root.ArrayOfPrimitivesToArgument<short>(inParam4);
             if ((inParam5.Length != 4)) {
                 throw new System.ArgumentException(Microsoft.Dexterity.Bridge.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inParam5", "4"), "inParam5");
             }
-            args[4] = this.root.ArrayOfPrimitivesToArgument<short>(inParam5);
+            args[4] = root.ArrayOfPrimitivesToArgument<short>(inParam5);
             if ((inParam6.Length != 4)) {
                 throw new System.ArgumentException(Microsoft.Dexterity.Bridge.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inParam6", "4"), "inParam6");
             }
-            args[5] = this.root.ArrayOfPrimitivesToArgument<string>(inParam6);
+            args[5] = root.ArrayOfPrimitivesToArgument<string>(inParam6);
             if ((inParam7.Length != 4)) {
                 throw new System.ArgumentException(Microsoft.Dexterity.Bridge.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inParam7", "4"), "inParam7");
             }
-            args[6] = this.root.ArrayOfPrimitivesToArgument<string>(inParam7);
+            args[6] = root.ArrayOfPrimitivesToArgument<string>(inParam7);
             if ((inParam8.Length != 4)) {
                 throw new System.ArgumentException(Microsoft.Dexterity.Bridge.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inParam8", "4"), "inParam8");
             }
-            args[7] = this.root.ArrayOfPrimitivesToArgument<bool>(inParam8);
-            args[8] = this.root.PrimitiveToArgument<short>(inParam9);
-            args[9] = this.root.PrimitiveToArgument<short>(inParam10);
+            args[7] = root.ArrayOfPrimitivesToArgument<bool>(inParam8);
+            args[8] = root.PrimitiveToArgument<short>(inParam9);
+            args[9] = root.PrimitiveToArgument<short>(inParam10);
             if ((inParam11.Length != 256)) {
                 throw new System.ArgumentException(Microsoft.Dexterity.Bridge.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inParam11", "256"), "inParam11");
             }
-            args[10] = this.root.ArrayOfPrimitivesToArgument<short>(inParam11);
+            args[10] = root.ArrayOfPrimitivesToArgument<short>(inParam11);
             if ((inParam12.Length != 256)) {
                 throw new System.ArgumentException(Microsoft.Dexterity.Bridge.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inParam12", "256"), "inParam12");
             }
-            args[11] = this.root.ArrayOfPrimitivesToArgument<short>(inParam12);
+            args[11] = root.ArrayOfPrimitivesToArgument<short>(inParam12);
             if ((inParam13.Length != 4)) {
                 throw new System.ArgumentException(Microsoft.Dexterity.Bridge.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inParam13", "4"), "inParam13");
             }
-            args[12] = this.root.ArrayOfPrimitivesToArgument<bool>(inParam13);
+            args[12] = root.ArrayOfPrimitivesToArgument<bool>(inParam13);
             if ((inParam14.Length != 4)) {
                 throw new System.ArgumentException(Microsoft.Dexterity.Bridge.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inParam14", "4"), "inParam14");
             }
-            args[13] = this.root.ArrayOfPrimitivesToArgument<short>(inParam14);
+            args[13] = root.ArrayOfPrimitivesToArgument<short>(inParam14);
             if ((inParam15.Length != 4)) {
                 throw new System.ArgumentException(Microsoft.Dexterity.Bridge.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inParam15", "4"), "inParam15");
             }
-            args[14] = this.root.ArrayOfPrimitivesToArgument<short>(inParam15);
+            args[14] = root.ArrayOfPrimitivesToArgument<short>(inParam15);
             if ((inParam16.Length != 4)) {
                 throw new System.ArgumentException(Microsoft.Dexterity.Bridge.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inParam16", "4"), "inParam16");
             }
-            args[15] = this.root.ArrayOfPrimitivesToArgument<short>(inParam16);
+            args[15] = root.ArrayOfPrimitivesToArgument<short>(inParam16);
             if ((inParam17.Length != 4)) {
                 throw new System.ArgumentException(Microsoft.Dexterity.Bridge.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inParam17", "4"), "inParam17");
             }
-            args[16] = this.root.ArrayOfPrimitivesToArgument<short>(inParam17);
+            args[16] = root.ArrayOfPrimitivesToArgument<short>(inParam17);
             if ((inParam18.Length != 4)) {
                 throw new System.ArgumentException(Microsoft.Dexterity.Bridge.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inParam18", "4"), "inParam18");
             }
-            args[17] = this.root.ArrayOfPrimitivesToArgument<short>(inParam18);
+            args[17] = root.ArrayOfPrimitivesToArgument<short>(inParam18);
             if ((inParam19.Length != 4)) {
                 throw new System.ArgumentException(Microsoft.Dexterity.Bridge.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inParam19", "4"), "inParam19");
             }
-            args[18] = this.root.ArrayOfPrimitivesToArgument<short>(inParam19);
-            args[19] = this.root.PrimitiveToArgument<int>(inoutParam20);
-            args[20] = this.root.PrimitiveToArgument<bool>(inParam21);
-            args[21] = this.root.PrimitiveToArgument<short>(inParam22);
-            args[22] = this.root.PrimitiveToArgument<int>(inoutParam23);
-            args[23] = this.root.PrimitiveToArgument<short>(inParam24);
-            args[24] = this.root.PrimitiveToArgument<short>(inParam25);
-            args[25] = this.root.PrimitiveToArgument<decimal>(inoutParam26);
+            args[18] = root.ArrayOfPrimitivesToArgument<short>(inParam19);
+            args[19] = root.PrimitiveToArgument<int>(inoutParam20);
+            args[20] = root.PrimitiveToArgument<bool>(inParam21);
+            args[21] = root.PrimitiveToArgument<short>(inParam22);
+            args[22] = root.PrimitiveToArgument<int>(inoutParam23);
+            args[23] = root.PrimitiveToArgument<short>(inParam24);
+            args[24] = root.PrimitiveToArgument<short>(inParam25);
+            args[25] = root.PrimitiveToArgument<decimal>(inoutParam26);
             this.WrappedScript.Invoke(args, new Microsoft.Dexterity.Bridge.InvokeOptions());
             if ((inoutParam26.IsAnchored == false)) {
                 inoutParam26.Value = ((decimal)(args[25].Value));

@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MPP_PrintAndPost"].Functions["IsUserLoggedIn"];
+                    return root.Dictionary.Forms["MPP_PrintAndPost"].Functions["IsUserLoggedIn"];
                 }
             }
             
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public bool Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument [1];
                 Microsoft.Dexterity.Bridge.Field<bool> result = false;
-                args[0] = this.root.PrimitiveToArgument<bool>(result);
+                args[0] = root.PrimitiveToArgument<bool>(result);
                 this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored != true)) {
                     result.Value = ((bool)(args[0].Value));
@@ -314,7 +314,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MPP_PrintAndPost"].Functions["Printer_Destination_ID"];
+                    return root.Dictionary.Forms["MPP_PrintAndPost"].Functions["Printer_Destination_ID"];
                 }
             }
             
@@ -349,14 +349,14 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<bool> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> inParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> inParam3, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> inParam4, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam5, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam6, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam7) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument [8];
                 Microsoft.Dexterity.Bridge.Field<string> result = ((string)(null));
-                args[0] = this.root.PrimitiveToArgument<string>(result);
-                args[1] = this.root.PrimitiveToArgument<bool>(inParam1);
-                args[2] = this.root.PrimitiveToArgument<bool>(inParam2);
-                args[3] = this.root.PrimitiveToArgument<bool>(inParam3);
-                args[4] = this.root.PrimitiveToArgument<bool>(inParam4);
-                args[5] = this.root.PrimitiveToArgument<short>(inParam5);
-                args[6] = this.root.PrimitiveToArgument<string>(inParam6);
-                args[7] = this.root.PrimitiveToArgument<string>(inParam7);
+                args[0] = root.PrimitiveToArgument<string>(result);
+                args[1] = root.PrimitiveToArgument<bool>(inParam1);
+                args[2] = root.PrimitiveToArgument<bool>(inParam2);
+                args[3] = root.PrimitiveToArgument<bool>(inParam3);
+                args[4] = root.PrimitiveToArgument<bool>(inParam4);
+                args[5] = root.PrimitiveToArgument<short>(inParam5);
+                args[6] = root.PrimitiveToArgument<string>(inParam6);
+                args[7] = root.PrimitiveToArgument<string>(inParam7);
                 this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored != true)) {
                     result.Value = ((string)(args[0].Value));

@@ -19,7 +19,7 @@ public partial class MeProcessObjForm : FormProxy, IDisposable
 
         if (Disposed_ == false)
         {
-            _ = root.Dictionary.Forms.Remove(root.Dictionary.Forms["meProcessObj"]);
+            root.Dictionary.Forms.Remove(root.Dictionary.Forms["meProcessObj"]);
             Disposed_ = true;
             instance = null;
         }

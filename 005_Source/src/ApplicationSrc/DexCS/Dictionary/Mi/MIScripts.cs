@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return ((Microsoft.Dexterity.Bridge.Script) ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>) root.Dictionary.Forms)["meResourcesLib"].Functions)["IsVendorRemittanceEnabled"];
+					return ((Microsoft.Dexterity.Bridge.Script) ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>) root.Dictionary.Forms)["meResourcesLib"].Functions["IsVendorRemittanceEnabled"]);
 				}
 			}
 
@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return ((Microsoft.Dexterity.Bridge.Script) ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>) root.Dictionary.Forms)["meResourcesLib"].Functions)["PrintSeparateRemittance"];
+					return ((Microsoft.Dexterity.Bridge.Script) ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>) root.Dictionary.Forms)["meResourcesLib"].Functions["PrintSeparateRemittance"]);
 				}
 			}
 
@@ -278,7 +278,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return ((Microsoft.Dexterity.Bridge.Script) ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>) root.Dictionary.Forms)["meResourcesLib"].Functions)["CCInfo"];
+					return ((Microsoft.Dexterity.Bridge.Script) ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>) root.Dictionary.Forms)["meResourcesLib"].Functions["CCInfo"]);
 				}
 			}
 
@@ -399,7 +399,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return ((Microsoft.Dexterity.Bridge.Script) ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>) root.Dictionary.Forms)["meResourcesLib"].Functions)["CheckbookHasApprovers"];
+					return ((Microsoft.Dexterity.Bridge.Script) ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>) root.Dictionary.Forms)["meResourcesLib"].Functions["CheckbookHasApprovers"]);
 				}
 			}
 
@@ -504,7 +504,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return ((Microsoft.Dexterity.Bridge.Script) ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>) root.Dictionary.Forms)["meResourcesLib"].Functions)["CheckbookMEMConnectorPayables"];
+					return ((Microsoft.Dexterity.Bridge.Script) ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>) root.Dictionary.Forms)["meResourcesLib"].Functions["CheckbookMEMConnectorPayables"]);
 				}
 			}
 
@@ -595,7 +595,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return ((Microsoft.Dexterity.Bridge.Script) ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>) root.Dictionary.Forms)["meResourcesLib"].Functions)["CloseForm"];
+					return ((Microsoft.Dexterity.Bridge.Script) ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>) root.Dictionary.Forms)["meResourcesLib"].Functions["CloseForm"]);
 				}
 			}
 

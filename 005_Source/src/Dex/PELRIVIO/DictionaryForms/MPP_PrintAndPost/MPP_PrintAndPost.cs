@@ -6,10 +6,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 	using Microsoft.Dexterity.Applications.MultiBatchManagementDictionary;
 
-	[OriginalName("MPP_PrintAndPost")]
 	public partial class MppPrintAndPostForm : FormProxy, System.IDisposable
 	{
-		[OriginalName("Main")]
 		public partial class MainWindow : WindowProxy
 		{
 

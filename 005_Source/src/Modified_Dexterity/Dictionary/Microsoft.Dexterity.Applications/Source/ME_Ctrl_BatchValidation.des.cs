@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				
 				public event InvokeEventHandler InvokeBeforeOriginal {
 					add {
-						AddEventHandler(value, AttachType.BeforeOriginal);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove {
 						RemoveEventHandler(value);
@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				
 				public event InvokeEventHandler InvokeAfterOriginal {
 					add {
-						AddEventHandler(value, AttachType.AfterOriginal);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove {
 						RemoveEventHandler(value);
@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				
 				public event InvokeEventHandler InvokeBeforeOriginal {
 					add {
-						AddEventHandler(value, AttachType.BeforeOriginal);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove {
 						RemoveEventHandler(value);
@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				
 				public event InvokeEventHandler InvokeAfterOriginal {
 					add {
-						AddEventHandler(value, AttachType.AfterOriginal);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove {
 						RemoveEventHandler(value);
@@ -314,7 +314,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				
 				public event InvokeEventHandler InvokeBeforeOriginal {
 					add {
-						AddEventHandler(value, AttachType.BeforeOriginal);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove {
 						RemoveEventHandler(value);
@@ -323,7 +323,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				
 				public event InvokeEventHandler InvokeAfterOriginal {
 					add {
-						AddEventHandler(value, AttachType.AfterOriginal);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove {
 						RemoveEventHandler(value);
@@ -450,7 +450,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				
 				public event InvokeEventHandler InvokeBeforeOriginal {
 					add {
-						AddEventHandler(value, AttachType.BeforeOriginal);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove {
 						RemoveEventHandler(value);
@@ -459,7 +459,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				
 				public event InvokeEventHandler InvokeAfterOriginal {
 					add {
-						AddEventHandler(value, AttachType.AfterOriginal);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove {
 						RemoveEventHandler(value);

@@ -69,11 +69,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			/// <summary>
 			/// Attach an event handler that will be invoked before CheckbookExists.
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
 			/// <summary>
 			/// Attach an event handler that will be invoked after CheckbookExists.
 			/// </summary>
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
 			private CheckbookExistsFunction()
 			{
@@ -205,11 +205,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			/// <summary>
 			/// Attach an event handler that will be invoked before FormExists.
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
 			/// <summary>
 			/// Attach an event handler that will be invoked after FormExists.
 			/// </summary>
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
 			private FormExistsFunction()
 			{
@@ -267,11 +267,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			/// <summary>
 			/// Attach an event handler that will be invoked before IsAlternateForm.
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
 			/// <summary>
 			/// Attach an event handler that will be invoked after IsAlternateForm.
 			/// </summary>
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
 			private IsAlternateFormFunction()
 			{
@@ -353,11 +353,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			/// <summary>
 			/// Attach an event handler that will be invoked before GetCCStatus.
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
 			/// <summary>
 			/// Attach an event handler that will be invoked after GetCCStatus.
 			/// </summary>
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
 			private GetCcStatusProcedure()
 			{
@@ -481,11 +481,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			/// <summary>
 			/// Attach an event handler that will be invoked before SetBatchActivity.
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
 			/// <summary>
 			/// Attach an event handler that will be invoked after SetBatchActivity.
 			/// </summary>
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
 			private SetBatchActivityProcedure()
 			{

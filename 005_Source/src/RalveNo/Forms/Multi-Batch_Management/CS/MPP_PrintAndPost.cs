@@ -18,7 +18,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Checkbook ID"]));
+				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Checkbook ID"]));
 			}
 		}
 
@@ -30,7 +30,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) PaymentType"]));
+				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) PaymentType"]));
 			}
 		}
 
@@ -42,7 +42,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Document Date"]));
+				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Document Date"]));
 			}
 		}
 
@@ -54,7 +54,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["GL Posting Date"]));
+				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["GL Posting Date"]));
 			}
 		}
 
@@ -66,7 +66,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Number Of TRX"]));
+				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Number Of TRX"]));
 			}
 		}
 
@@ -78,7 +78,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Batch Total"]));
+				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Batch Total"]));
 			}
 		}
 
@@ -90,7 +90,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["MPP_Batch_Status_Desc"]));
+				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["MPP_Batch_Status_Desc"]));
 			}
 		}
 
@@ -102,7 +102,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Intercompany ID"]));
+				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Intercompany ID"]));
 			}
 		}
 
@@ -114,7 +114,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Marked To Process"]));
+				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Marked To Process"]));
 			}
 		}
 
@@ -126,7 +126,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Company ID"]));
+				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Company ID"]));
 			}
 		}
 
@@ -138,7 +138,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Batch Source"]));
+				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Batch Source"]));
 			}
 		}
 
@@ -150,7 +150,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["MPP_Batch_Status"]));
+				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["MPP_Batch_Status"]));
 			}
 		}
 
@@ -162,7 +162,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) VS_Status"]));
+				return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) VS_Status"]));
 			}
 		}
 
@@ -174,7 +174,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) ToolTip"]));
+				return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) ToolTip"]));
 			}
 		}
 
@@ -186,7 +186,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Originating Batch Total"]));
+				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Originating Batch Total"]));
 			}
 		}
 
@@ -198,7 +198,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Currency Index"]));
+				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Currency Index"]));
 			}
 		}
 
@@ -210,7 +210,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Currency ID"]));
+				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Currency ID"]));
 			}
 		}
 
@@ -222,7 +222,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Originating Currency Index"]));
+				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Originating Currency Index"]));
 			}
 		}
 
@@ -234,7 +234,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Originating Currency ID"]));
+				return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Originating Currency ID"]));
 			}
 		}
 
@@ -246,7 +246,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) VS_Fake_Button"]));
+				return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) VS_Fake_Button"]));
 			}
 		}
 		#pragma warning disable 1591
@@ -294,7 +294,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return this.root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["Add_BDL_Actions"];
+				return root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["Add_BDL_Actions"];
 			}
 		}
 
@@ -388,7 +388,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return this.root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["BatchScroll_MarkBatch"];
+				return root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["BatchScroll_MarkBatch"];
 			}
 		}
 
@@ -486,7 +486,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return this.root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["SortActionBoard"];
+				return root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["SortActionBoard"];
 			}
 		}
 
@@ -619,7 +619,7 @@ public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy,
 		{
 			get
 			{
-				return this.root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["MassUpdate_Dates"];
+				return root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["MassUpdate_Dates"];
 			}
 		}
 

@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
     using Microsoft.Dexterity.Bridge;
     
     
-    [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MPP_PrintAndPost")]
     public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable {
         
         public partial class FormProcedures {

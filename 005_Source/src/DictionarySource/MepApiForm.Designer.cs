@@ -1,0 +1,24 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
+	
+	[OriginalName("MEP_API")]
+	public class MepApiForm : FormProxy {
+		
+		private static MepApiForm instance;
+		
+		protected MepApiForm() : 
+				base(root.Dictionary.Forms["MEP_API"]) {
+		}
+		
+		internal static MepApiForm Instance {
+			get {
+				if ((instance == null)) {
+					instance = new MepApiForm();
+				}
+				return instance;
+			}
+		}
+	}
+}

@@ -1,0 +1,56 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
+	
+	
+	public class SyCompanyMstrTable : TableProxy {
+		
+		private string formName;
+		
+		private static SyCompanyMstrTable instance;
+		
+		private Table wrappedTable;
+		
+		public SyCompanyMstrTable Clone(TableReferenceValue arg) {
+			SyCompanyMstrTable result = new SyCompanyMstrTable();
+			result.wrappedTable = this.WrappedTable.Clone(arg);
+			return result;
+		}
+		
+		internal SyCompanyMstrTable(string formName) {
+			this.formName = formName;
+		}
+		
+		private SyCompanyMstrTable() {
+		}
+		
+		protected override Table WrappedTable {
+			get {
+				if ((this.wrappedTable == null)) {
+					if ((this.formName == null)) {
+						this.wrappedTable = root.Dictionary.Tables["SY_Company_MSTR"];
+					}
+					else {
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SY_Company_MSTR"];
+					}
+				}
+				return this.wrappedTable;
+			}
+		}
+		
+		[CLSCompliant(false)]
+		public static SyCompanyMstrTable _Instance {
+			get {
+				if ((instance == null)) {
+					instance = new SyCompanyMstrTable();
+				}
+				return instance;
+			}
+		}
+		
+		public virtual Argument ToArgument() {
+			return this.WrappedTable.ToArgument();
+		}
+	}
+}

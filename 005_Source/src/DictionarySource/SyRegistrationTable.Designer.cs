@@ -1,0 +1,56 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
+	
+	
+	public class SyRegistrationTable : TableProxy {
+		
+		private string formName;
+		
+		private static SyRegistrationTable instance;
+		
+		private Table wrappedTable;
+		
+		public SyRegistrationTable Clone(TableReferenceValue arg) {
+			SyRegistrationTable result = new SyRegistrationTable();
+			result.wrappedTable = this.WrappedTable.Clone(arg);
+			return result;
+		}
+		
+		internal SyRegistrationTable(string formName) {
+			this.formName = formName;
+		}
+		
+		private SyRegistrationTable() {
+		}
+		
+		protected override Table WrappedTable {
+			get {
+				if ((this.wrappedTable == null)) {
+					if ((this.formName == null)) {
+						this.wrappedTable = root.Dictionary.Tables["SY_Registration"];
+					}
+					else {
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SY_Registration"];
+					}
+				}
+				return this.wrappedTable;
+			}
+		}
+		
+		[CLSCompliant(false)]
+		public static SyRegistrationTable _Instance {
+			get {
+				if ((instance == null)) {
+					instance = new SyRegistrationTable();
+				}
+				return instance;
+			}
+		}
+		
+		public virtual Argument ToArgument() {
+			return this.WrappedTable.ToArgument();
+		}
+	}
+}
