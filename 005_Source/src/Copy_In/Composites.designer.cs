@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             this._CompositeStruct.CompanyId = value;
             if ((this._ComponentCollection != null))
             {
-                this._ComponentCollection["CompanyId"] = value;
+                this._ComponentCollection["Company ID"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             this._CompositeStruct.CompanyName = value;
             if ((this._ComponentCollection != null))
             {
-                this._ComponentCollection["CompanyName"] = value;
+                this._ComponentCollection["Company Name"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             this._CompositeStruct.IntercompanyId = value;
             if ((this._ComponentCollection != null))
             {
-                this._ComponentCollection["IntercompanyId"] = value;
+                this._ComponentCollection["Intercompany ID"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             this._CompositeStruct.CompanyExists = value;
             if ((this._ComponentCollection != null))
             {
-                this._ComponentCollection["CompanyExists"] = value;
+                this._ComponentCollection["Company Exists"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             this._CompositeStruct.CompanyOffline = value;
             if ((this._ComponentCollection != null))
             {
-                this._ComponentCollection["CompanyOffline"] = value;
+                this._ComponentCollection["Company Offline"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -184,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             this._CompositeStruct.CompanyOfflineSql = value;
             if ((this._ComponentCollection != null))
             {
-                this._ComponentCollection["CompanyOfflineSql"] = value;
+                this._ComponentCollection["Company Offline SQL"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             this._CompositeStruct.UseSecurity = value;
             if ((this._ComponentCollection != null))
             {
-                this._ComponentCollection["UseSecurity"] = value;
+                this._ComponentCollection["Use Security"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             this._CompositeStruct.DataPathname = value;
             if ((this._ComponentCollection != null))
             {
-                this._ComponentCollection["DataPathname"] = value;
+                this._ComponentCollection["Data Pathname"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -214,7 +214,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             this._CompositeStruct.ArePostingJournalsSetUp = value;
             if ((this._ComponentCollection != null))
             {
-                this._ComponentCollection["ArePostingJournalsSetUp"] = value;
+                this._ComponentCollection["Are Posting Journals Set Up"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -224,7 +224,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             this._CompositeStruct.RequireBatchApproval = value;
             if ((this._ComponentCollection != null))
             {
-                this._ComponentCollection["RequireBatchApproval"] = value;
+                this._ComponentCollection["Require Batch Approval"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -234,7 +234,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             this._CompositeStruct.StatusMessage = value;
             if ((this._ComponentCollection != null))
             {
-                this._ComponentCollection["StatusMessage"] = value;
+                this._ComponentCollection["Status Message"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             this._CompositeStruct.MppActiveCompany = value;
             if ((this._ComponentCollection != null))
             {
-                this._ComponentCollection["MppActiveCompany"] = value;
+                this._ComponentCollection["MPP_Active_Company"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -254,7 +254,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             this._CompositeStruct.TorradorTestCompany = value;
             if ((this._ComponentCollection != null))
             {
-                this._ComponentCollection["TorradorTestCompany"] = value;
+                this._ComponentCollection["TORRADOR_Test_Company"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -264,7 +264,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             this._CompositeStruct.KeyNumber = value;
             if ((this._ComponentCollection != null))
             {
-                this._ComponentCollection["KeyNumber"] = value;
+                this._ComponentCollection["Key Number"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }

@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.GlPostingDate = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["GlPostingDate"] = value;
+                     _ComponentCollection["GL Posting Date"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.BatchSource = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["BatchSource"] = value;
+                     _ComponentCollection["Batch Source"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -148,7 +148,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.BatchNumber = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["BatchNumber"] = value;
+                     _ComponentCollection["Batch Number"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.MarkedToPost = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["MarkedToPost"] = value;
+                     _ComponentCollection["Marked To Post"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.NumberOfTrx = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["NumberOfTrx"] = value;
+                     _ComponentCollection["Number Of TRX"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -212,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.RecurringPostings = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["RecurringPostings"] = value;
+                     _ComponentCollection["Recurring Postings"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -228,7 +228,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.DeleteBatch = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["DeleteBatch"] = value;
+                     _ComponentCollection["Delete Batch"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.MiscBatchDaysToIncrement = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["MiscBatchDaysToIncrement"] = value;
+                     _ComponentCollection["Misc Batch Days To Increment"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -260,7 +260,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.BatchFrequency = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["BatchFrequency"] = value;
+                     _ComponentCollection["Batch Frequency"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -276,7 +276,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.RecurringLastPostedDate = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["RecurringLastPostedDate"] = value;
+                     _ComponentCollection["Recurring Last Posted Date"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.NumberOfPostings = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["NumberOfPostings"] = value;
+                     _ComponentCollection["Number of Postings"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -308,7 +308,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.BatchComment = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["BatchComment"] = value;
+                     _ComponentCollection["Batch Comment"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -324,7 +324,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.BreakDownAlloc = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["BreakDownAlloc"] = value;
+                     _ComponentCollection["Break Down Alloc"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -340,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.ChecksPrinted = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["ChecksPrinted"] = value;
+                     _ComponentCollection["Checks Printed"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -356,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.ReverseBatch = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["ReverseBatch"] = value;
+                     _ComponentCollection["Reverse Batch"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -372,7 +372,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.UserId = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["UserId"] = value;
+                     _ComponentCollection["User ID"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -388,7 +388,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.CheckbookId = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["CheckbookId"] = value;
+                     _ComponentCollection["Checkbook ID"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -404,7 +404,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.CheckTotal = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["CheckTotal"] = value;
+                     _ComponentCollection["Check Total"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -420,7 +420,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.HasZeroDollarCheck = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["HasZeroDollarCheck"] = value;
+                     _ComponentCollection["Has Zero Dollar Check"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -436,7 +436,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.PaymentMethod = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["PaymentMethod"] = value;
+                     _ComponentCollection["Payment Method"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -452,7 +452,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.BatchTotal = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["BatchTotal"] = value;
+                     _ComponentCollection["Batch Total"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -468,7 +468,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.BatchErrorMessages1 = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["BatchErrorMessages1"] = value;
+                     _ComponentCollection["Batch Error Messages 1"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -484,7 +484,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.BatchErrorMessages2 = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["BatchErrorMessages2"] = value;
+                     _ComponentCollection["Batch Error Messages 2"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -500,7 +500,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.BatchDate = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["BatchDate"] = value;
+                     _ComponentCollection["Batch Date"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -516,7 +516,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.BatchString1 = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["BatchString1"] = value;
+                     _ComponentCollection["Batch String 1"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -532,7 +532,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.BatchString2 = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["BatchString2"] = value;
+                     _ComponentCollection["Batch String 2"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -548,7 +548,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.PostToGl = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["PostToGl"] = value;
+                     _ComponentCollection["Post To GL"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -564,7 +564,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.ModifiedDate = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["ModifiedDate"] = value;
+                     _ComponentCollection["Modified Date"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -580,7 +580,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.CreatedDate = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["CreatedDate"] = value;
+                     _ComponentCollection["Created Date"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -596,7 +596,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.NoteIndex = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["NoteIndex"] = value;
+                     _ComponentCollection["Note Index"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -612,7 +612,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.CurrencyId = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["CurrencyId"] = value;
+                     _ComponentCollection["Currency ID"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -628,7 +628,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.BatchStatus = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["BatchStatus"] = value;
+                     _ComponentCollection["Batch Status"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -644,7 +644,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.ControlTrxCount = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["ControlTrxCount"] = value;
+                     _ComponentCollection["Control TRX Count"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -660,7 +660,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.ControlTotal = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["ControlTotal"] = value;
+                     _ComponentCollection["Control Total"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -692,7 +692,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.ApprovalDate = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["ApprovalDate"] = value;
+                     _ComponentCollection["Approval Date"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -708,7 +708,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.ApprovalUserId = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["ApprovalUserId"] = value;
+                     _ComponentCollection["Approval User ID"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -756,7 +756,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.WorkflowApprovalStatus = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["WorkflowApprovalStatus"] = value;
+                     _ComponentCollection["Workflow Approval Status"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -772,7 +772,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.WorkflowPriority = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["WorkflowPriority"] = value;
+                     _ComponentCollection["Workflow Priority"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -788,7 +788,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.WorkflowStatus = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["WorkflowStatus"] = value;
+                     _ComponentCollection["Workflow Status"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -804,7 +804,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.ComputerCheckDocumentDate = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["ComputerCheckDocumentDate"] = value;
+                     _ComponentCollection["Computer Check Document Date"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -820,7 +820,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.CurrencyIndex = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["CurrencyIndex"] = value;
+                     _ComponentCollection["Currency Index"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -836,7 +836,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.ExchangeTableId = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["ExchangeTableId"] = value;
+                     _ComponentCollection["Exchange Table ID"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -852,7 +852,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.ExchangeRate = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["ExchangeRate"] = value;
+                     _ComponentCollection["Exchange Rate"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -868,7 +868,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.RateTypeId = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["RateTypeId"] = value;
+                     _ComponentCollection["Rate Type ID"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -884,7 +884,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.RateCalculationMethod = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["RateCalculationMethod"] = value;
+                     _ComponentCollection["Rate Calculation Method"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -900,7 +900,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.OriginatingBatchTotal = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["OriginatingBatchTotal"] = value;
+                     _ComponentCollection["Originating Batch Total"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -916,7 +916,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.TorradorBuilt = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["TorradorBuilt"] = value;
+                     _ComponentCollection["TORRADOR_Built"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -932,7 +932,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.TorradorRequestedApproval = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["TorradorRequestedApproval"] = value;
+                     _ComponentCollection["TORRADOR_Requested_Approval"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -948,7 +948,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.TorradorApproved = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["TorradorApproved"] = value;
+                     _ComponentCollection["TORRADOR_Approved"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -964,7 +964,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.TorradorPosted = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["TorradorPosted"] = value;
+                     _ComponentCollection["TORRADOR_Posted"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -980,7 +980,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.TorradorPrinted = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["TorradorPrinted"] = value;
+                     _ComponentCollection["TORRADOR_Printed"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -996,7 +996,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.TorradorTestBatch = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["TorradorTestBatch"] = value;
+                     _ComponentCollection["TORRADOR_Test_Batch"] = value;
                 }
 
                 synchronize(_CompositeStruct);
@@ -1012,7 +1012,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 _CompositeStruct.TorradorLogSecurityCode = value;
                 if (_ComponentCollection != null)
                 {
-                     _ComponentCollection["TorradorLogSecurityCode"] = value;
+                     _ComponentCollection["TORRADOR_LogSecurityCode"] = value;
                 }
 
                 synchronize(_CompositeStruct);

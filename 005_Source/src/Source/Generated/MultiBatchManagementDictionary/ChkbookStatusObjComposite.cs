@@ -100,21 +100,21 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		internal void synchronize_CheckbookId(string value, object synchKey)
 		{
 			this._CompositeStruct.CheckbookId = value;
-			if (_ComponentCollection != null) { _ComponentCollection["CheckbookId"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Checkbook ID"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_CheckbookExists(bool value, object synchKey)
 		{
 			this._CompositeStruct.CheckbookExists = value;
-			if (_ComponentCollection != null) { _ComponentCollection["CheckbookExists"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Checkbook Exists"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_CheckbookActive(bool value, object synchKey)
 		{
 			this._CompositeStruct.CheckbookActive = value;
-			if (_ComponentCollection != null) { _ComponentCollection["CheckbookActive"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Checkbook Active"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
@@ -128,266 +128,266 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		internal void synchronize_BankId(string value, object synchKey)
 		{
 			this._CompositeStruct.BankId = value;
-			if (_ComponentCollection != null) { _ComponentCollection["BankId"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Bank ID"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_BankName(string value, object synchKey)
 		{
 			this._CompositeStruct.BankName = value;
-			if (_ComponentCollection != null) { _ComponentCollection["BankName"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Bank Name"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_CurrencyId(string value, object synchKey)
 		{
 			this._CompositeStruct.CurrencyId = value;
-			if (_ComponentCollection != null) { _ComponentCollection["CurrencyId"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Currency ID"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_CurrencyIndex(short value, object synchKey)
 		{
 			this._CompositeStruct.CurrencyIndex = value;
-			if (_ComponentCollection != null) { _ComponentCollection["CurrencyIndex"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Currency Index"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_EftEnabled(bool value, object synchKey)
 		{
 			this._CompositeStruct.EftEnabled = value;
-			if (_ComponentCollection != null) { _ComponentCollection["EftEnabled"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["EFT Enabled"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_IsEftFormatSet(bool value, object synchKey)
 		{
 			this._CompositeStruct.IsEftFormatSet = value;
-			if (_ComponentCollection != null) { _ComponentCollection["IsEftFormatSet"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Is EFT Format Set"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_EftPmServClassAll(string value, object synchKey)
 		{
 			this._CompositeStruct.EftPmServClassAll = value;
-			if (_ComponentCollection != null) { _ComponentCollection["EftPmServClassAll"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["EFT PM ServClass All"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_EftPmServClassBusiness(string value, object synchKey)
 		{
 			this._CompositeStruct.EftPmServClassBusiness = value;
-			if (_ComponentCollection != null) { _ComponentCollection["EftPmServClassBusiness"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["EFT PM ServClass Business"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_EftPmServClassCorporate(string value, object synchKey)
 		{
 			this._CompositeStruct.EftPmServClassCorporate = value;
-			if (_ComponentCollection != null) { _ComponentCollection["EftPmServClassCorporate"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["EFT PM ServClass Corporate"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_EftPmServClassForeign(string value, object synchKey)
 		{
 			this._CompositeStruct.EftPmServClassForeign = value;
-			if (_ComponentCollection != null) { _ComponentCollection["EftPmServClassForeign"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["EFT PM ServClass Foreign"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_EftPmServClassPersonal(string value, object synchKey)
 		{
 			this._CompositeStruct.EftPmServClassPersonal = value;
-			if (_ComponentCollection != null) { _ComponentCollection["EftPmServClassPersonal"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["EFT PM ServClass Personal"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_IsEftDomesticFilepathSet(bool value, object synchKey)
 		{
 			this._CompositeStruct.IsEftDomesticFilepathSet = value;
-			if (_ComponentCollection != null) { _ComponentCollection["IsEftDomesticFilepathSet"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Is EFT Domestic Filepath Set"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_IsEftDomesticFilepathValid(bool value, object synchKey)
 		{
 			this._CompositeStruct.IsEftDomesticFilepathValid = value;
-			if (_ComponentCollection != null) { _ComponentCollection["IsEftDomesticFilepathValid"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Is EFT Domestic Filepath Valid"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_IsEftForeignFilepathSet(bool value, object synchKey)
 		{
 			this._CompositeStruct.IsEftForeignFilepathSet = value;
-			if (_ComponentCollection != null) { _ComponentCollection["IsEftForeignFilepathSet"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Is EFT Foreign Filepath Set"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_IsEftForeignFilepathValid(bool value, object synchKey)
 		{
 			this._CompositeStruct.IsEftForeignFilepathValid = value;
-			if (_ComponentCollection != null) { _ComponentCollection["IsEftForeignFilepathValid"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Is EFT Foreign Filepath Valid"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_DomesticPaymentsFile(string value, object synchKey)
 		{
 			this._CompositeStruct.DomesticPaymentsFile = value;
-			if (_ComponentCollection != null) { _ComponentCollection["DomesticPaymentsFile"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Domestic Payments File"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_ForeignPaymentsFile(string value, object synchKey)
 		{
 			this._CompositeStruct.ForeignPaymentsFile = value;
-			if (_ComponentCollection != null) { _ComponentCollection["ForeignPaymentsFile"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Foreign Payments File"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_IsMicrEnabled(bool value, object synchKey)
 		{
 			this._CompositeStruct.IsMicrEnabled = value;
-			if (_ComponentCollection != null) { _ComponentCollection["IsMicrEnabled"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Is MICR Enabled"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_IsCfgEnabled(bool value, object synchKey)
 		{
 			this._CompositeStruct.IsCfgEnabled = value;
-			if (_ComponentCollection != null) { _ComponentCollection["IsCfgEnabled"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Is CFG Enabled"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_IsSafepayEnabled(bool value, object synchKey)
 		{
 			this._CompositeStruct.IsSafepayEnabled = value;
-			if (_ComponentCollection != null) { _ComponentCollection["IsSafepayEnabled"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Is Safepay Enabled"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MppSafePayUploadId(string value, object synchKey)
 		{
 			this._CompositeStruct.MppSafePayUploadId = value;
-			if (_ComponentCollection != null) { _ComponentCollection["MppSafePayUploadId"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["MPP_SafePay_Upload_ID"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_SafepayBankId(string value, object synchKey)
 		{
 			this._CompositeStruct.SafepayBankId = value;
-			if (_ComponentCollection != null) { _ComponentCollection["SafepayBankId"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Safepay Bank ID"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_IsSafepayOutputFileSet(bool value, object synchKey)
 		{
 			this._CompositeStruct.IsSafepayOutputFileSet = value;
-			if (_ComponentCollection != null) { _ComponentCollection["IsSafepayOutputFileSet"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Is Safepay Output File Set"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_IsOutputFilepathValid(bool value, object synchKey)
 		{
 			this._CompositeStruct.IsOutputFilepathValid = value;
-			if (_ComponentCollection != null) { _ComponentCollection["IsOutputFilepathValid"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Is Output Filepath Valid"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_SafepayOutputFile(string value, object synchKey)
 		{
 			this._CompositeStruct.SafepayOutputFile = value;
-			if (_ComponentCollection != null) { _ComponentCollection["SafepayOutputFile"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Safepay Output File"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_IsCommLinkEnabled(bool value, object synchKey)
 		{
 			this._CompositeStruct.IsCommLinkEnabled = value;
-			if (_ComponentCollection != null) { _ComponentCollection["IsCommLinkEnabled"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Is CommLink Enabled"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_IsCommLinkFilepathValid(bool value, object synchKey)
 		{
 			this._CompositeStruct.IsCommLinkFilepathValid = value;
-			if (_ComponentCollection != null) { _ComponentCollection["IsCommLinkFilepathValid"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Is CommLink Filepath Valid"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_SafepayCommLinkFilepath(string value, object synchKey)
 		{
 			this._CompositeStruct.SafepayCommLinkFilepath = value;
-			if (_ComponentCollection != null) { _ComponentCollection["SafepayCommLinkFilepath"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Safepay CommLink Filepath"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_SafepayIncludeEftTrx(bool value, object synchKey)
 		{
 			this._CompositeStruct.SafepayIncludeEftTrx = value;
-			if (_ComponentCollection != null) { _ComponentCollection["SafepayIncludeEftTrx"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Safepay Include EFT Trx"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_SafepayTrxCodeRequired(bool value, object synchKey)
 		{
 			this._CompositeStruct.SafepayTrxCodeRequired = value;
-			if (_ComponentCollection != null) { _ComponentCollection["SafepayTrxCodeRequired"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Safepay Trx Code Required"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_SafepayCheckMatchingCode(string value, object synchKey)
 		{
 			this._CompositeStruct.SafepayCheckMatchingCode = value;
-			if (_ComponentCollection != null) { _ComponentCollection["SafepayCheckMatchingCode"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Safepay Check Matching Code"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_SafepayVoidMatchingCode(string value, object synchKey)
 		{
 			this._CompositeStruct.SafepayVoidMatchingCode = value;
-			if (_ComponentCollection != null) { _ComponentCollection["SafepayVoidMatchingCode"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Safepay Void Matching Code"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_SafepayEftMatchingCode(string value, object synchKey)
 		{
 			this._CompositeStruct.SafepayEftMatchingCode = value;
-			if (_ComponentCollection != null) { _ComponentCollection["SafepayEftMatchingCode"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Safepay EFT Matching Code"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MppBankId(string value, object synchKey)
 		{
 			this._CompositeStruct.MppBankId = value;
-			if (_ComponentCollection != null) { _ComponentCollection["MppBankId"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["MPP_Bank_ID"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_TorradorMemPayablesConnector(bool value, object synchKey)
 		{
 			this._CompositeStruct.TorradorMemPayablesConnector = value;
-			if (_ComponentCollection != null) { _ComponentCollection["TorradorMemPayablesConnector"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["TORRADOR_MEMPayablesConnector"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_StatusMessage(string value, object synchKey)
 		{
 			this._CompositeStruct.StatusMessage = value;
-			if (_ComponentCollection != null) { _ComponentCollection["StatusMessage"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Status Message"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeEftOptions(short value, object synchKey)
 		{
 			this._CompositeStruct.MeEftOptions = value;
-			if (_ComponentCollection != null) { _ComponentCollection["MeEftOptions"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["ME_EFT_Options"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_NextCheckNumber(string value, object synchKey)
 		{
 			this._CompositeStruct.NextCheckNumber = value;
-			if (_ComponentCollection != null) { _ComponentCollection["NextCheckNumber"] = (value); }
+			if (_ComponentCollection != null) { _ComponentCollection["Next Check Number"] = (value); }
 			synchronize(_CompositeStruct);
 		}
 		
