@@ -1,66 +1,20 @@
 // Stand-in for Dynamics GP: part of the Dexterity runtime (Microsoft.Dexterity.Bridge), written from what the add-ins call.
 using System;
-using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
 
 namespace Microsoft.Dexterity.Bridge
 {
-    /// <summary>A composite field; its component fields are looked up by name in Value.</summary>
-    public class CompositeField : FieldBase
+    /// <summary>A composite field: a field whose value is a Composite, its component fields by name.</summary>
+    public class CompositeField : FieldWithEvents<Composite>
     {
         internal CompositeField(FieldState state)
             : base(state)
         {
-        }
-
-        public BaseNamedCollection<FieldBase> Value => State.Components;
-
-        public event EventHandler Change
-        {
-            add { State.AddHandler(nameof(Change), value); }
-            remove { State.RemoveHandler(nameof(Change), value); }
-        }
-
-        public event CancelEventHandler ValidateBeforeOriginal
-        {
-            add { State.AddHandler(nameof(ValidateBeforeOriginal), value); }
-            remove { State.RemoveHandler(nameof(ValidateBeforeOriginal), value); }
-        }
-
-        public event EventHandler ValidateAfterOriginal
-        {
-            add { State.AddHandler(nameof(ValidateAfterOriginal), value); }
-            remove { State.RemoveHandler(nameof(ValidateAfterOriginal), value); }
-        }
-
-        public void RunValidate()
-        {
-            FieldWithEvents<object>.Validate(State, this, "ran the change script of " + FullName);
-        }
-
-        public event CancelEventHandler EnterBeforeOriginal
-        {
-            add { State.AddHandler(nameof(EnterBeforeOriginal), value); }
-            remove { State.RemoveHandler(nameof(EnterBeforeOriginal), value); }
-        }
-
-        public event EventHandler EnterAfterOriginal
-        {
-            add { State.AddHandler(nameof(EnterAfterOriginal), value); }
-            remove { State.RemoveHandler(nameof(EnterAfterOriginal), value); }
-        }
-
-        public event CancelEventHandler LeaveBeforeOriginal
-        {
-            add { State.AddHandler(nameof(LeaveBeforeOriginal), value); }
-            remove { State.RemoveHandler(nameof(LeaveBeforeOriginal), value); }
-        }
-
-        public event EventHandler LeaveAfterOriginal
-        {
-            add { State.AddHandler(nameof(LeaveAfterOriginal), value); }
-            remove { State.RemoveHandler(nameof(LeaveAfterOriginal), value); }
+            if (!(state.Value is Composite))
+            {
+                state.Set(new Composite(state));
+            }
         }
 
         /// <summary>Every component holds its empty value.</summary>
@@ -87,25 +41,6 @@ namespace Microsoft.Dexterity.Bridge
                 component.Set(Greatest(component.Value));
             }
         }
-
-        /// <summary>Marks the field to be validated (or not) when the user leaves it: the stand-in has no user.</summary>
-        public void ForceValidate(bool force)
-        {
-        }
-
-        public void Enable() { StandInHost.Report("enabled " + FullName); }
-
-        public void Disable() { StandInHost.Report("disabled " + FullName); }
-
-        public void Show() { StandInHost.Report("showed " + FullName); }
-
-        public void Hide() { StandInHost.Report("hid " + FullName); }
-
-        public void Lock() { StandInHost.Report("locked " + FullName); }
-
-        public void Unlock() { StandInHost.Report("unlocked " + FullName); }
-
-        public void Focus() { StandInHost.Report("focused " + FullName); }
 
         private static object Greatest(object value)
         {
