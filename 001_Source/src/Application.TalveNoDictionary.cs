@@ -3,7 +3,7 @@ using Microsoft.Dexterity.Bridge;
 using System;
 namespace Microsoft.Dexterity.Applications
 {
-    namespace TalveNoDictionary
+    namespace MekormaEnhancedEPaymentsDictionary
     {
         [OriginalName("MEEP_Mstr_VendorEnrollment")]
         public class MeepMstrVendorEnrollmentForm : FormProxy, IDisposable
@@ -140,7 +140,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                     args[0] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(inParam1);
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoFire);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 }
                 public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
                 public class InvokeEventArgs : ProcedureEventArgs
@@ -216,7 +216,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                     args[0] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(inParam1);
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoFire);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 }
                 public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
                 public class InvokeEventArgs : ProcedureEventArgs
@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                     args[0] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(inParam1);
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoFire);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 }
                 public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
                 public class InvokeEventArgs : ProcedureEventArgs
@@ -370,7 +370,7 @@ namespace Microsoft.Dexterity.Applications
                     args[0] = inParam1.ToArgument();
                     args[1] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(inOptionalParam2);
                     args[2] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(inOptionalParam3);
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoFire);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 }
                 public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
                 public class InvokeEventArgs : ProcedureEventArgs
@@ -506,7 +506,7 @@ namespace Microsoft.Dexterity.Applications
                     args[1] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(inParam1);
                     args[2] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(inOptionalParam2);
                     args[3] = inoutParam3.ToArgument();
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoFire);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     if (!result.IsAnchored)
                     {
                         result.Value = ((bool)(args[0].Value));
@@ -621,7 +621,7 @@ namespace Microsoft.Dexterity.Applications
                     Field<bool> result = false;
                     args[0] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(result);
                     args[1] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(inParam1);
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoFire);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     if (!result.IsAnchored)
                     {
                         result.Value = ((bool)(args[0].Value));
@@ -718,7 +718,7 @@ namespace Microsoft.Dexterity.Applications
                     Field<string> result = default(string);
                     args[0] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(result);
                     args[1] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(inParam1);
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoFire);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     if (!result.IsAnchored)
                     {
                         result.Value = ((string)(args[0].Value));
@@ -815,7 +815,7 @@ namespace Microsoft.Dexterity.Applications
                     Field<string> result = default(string);
                     args[0] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(result);
                     args[1] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(inParam1);
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoFire);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     if (!result.IsAnchored)
                     {
                         result.Value = ((string)(args[0].Value));
@@ -912,7 +912,7 @@ namespace Microsoft.Dexterity.Applications
                     Field<string> result = default(string);
                     args[0] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(result);
                     args[1] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(inParam1);
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoFire);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     if (!result.IsAnchored)
                     {
                         result.Value = ((string)(args[0].Value));
@@ -1009,7 +1009,7 @@ namespace Microsoft.Dexterity.Applications
                     Field<bool> result = false;
                     args[0] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(result);
                     args[1] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(inoutParam1);
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoFire);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     if (!inoutParam1.IsAnchored)
                     {
                         inoutParam1.Value = ((string)(args[1].Value));
@@ -1124,7 +1124,7 @@ namespace Microsoft.Dexterity.Applications
                     args[1] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(inParam1);
                     args[2] = inoutParam2.ToArgument();
                     args[3] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(inOptionalParam3);
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoFire);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     if (!result.IsAnchored)
                     {
                         result.Value = ((bool)(args[0].Value));
@@ -1239,7 +1239,7 @@ namespace Microsoft.Dexterity.Applications
                     Field<short> result = ((short)(0));
                     args[0] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(result);
                     args[1] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(inParam1);
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoFire);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     if (!result.IsAnchored)
                     {
                         result.Value = ((short)(args[0].Value));
@@ -1337,7 +1337,7 @@ namespace Microsoft.Dexterity.Applications
                     args[0] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(result);
                     args[1] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(inParam1);
                     args[2] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(inoutParam2);
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoFire);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     if (!inoutParam2.IsAnchored)
                     {
                         inoutParam2.Value = ((string)(args[2].Value));
@@ -1460,7 +1460,7 @@ namespace Microsoft.Dexterity.Applications
                     Field<short> result = ((short)(0));
                     args[0] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(result);
                     args[1] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(inParam1);
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoFire);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     if (!result.IsAnchored)
                     {
                         result.Value = ((short)(args[0].Value));
@@ -1557,7 +1557,7 @@ namespace Microsoft.Dexterity.Applications
                     Field<bool> result = false;
                     args[0] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(result);
                     args[1] = Microsoft.Dexterity.Applications.root.PrimitiveToArgument(inoutParam1);
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoFire);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     if (!inoutParam1.IsAnchored)
                     {
                         inoutParam1.Value = ((string)(args[1].Value));

@@ -10,7 +10,7 @@ using Microsoft.Dexterity.Bridge;
 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 
 namespace Microsoft.Dexterity.Applications {
-	namespace TalveNoDictionary {
+	namespace MekormaEnhancedEPaymentsDictionary {
 		public partial class MeCtrlMessagesForm : FormProxy, System.IDisposable {
 			public partial class ViewAllFunction : FunctionBase {
 				public partial class InvokeEventArgs : FunctionEventArgs {

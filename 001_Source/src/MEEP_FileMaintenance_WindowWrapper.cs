@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         protected virtual void Dispose(bool managedResources) {
             if (managedResources) {
                 if ((this.Disposed_ == false)) {
-                    Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"]);
+                    root.Dictionary.Forms.Remove(root.Dictionary.Forms["MEEP_FileMaintenance"]);
                     this.Disposed_ = true;
                     instance = null;
                 }
@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         }
         
         protected MeepFileMaintenanceForm() : 
-                base(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"]) {
+                base(root.Dictionary.Forms["MEEP_FileMaintenance"]) {
         }
         
         internal static MeepFileMaintenanceForm Instance {
@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             private MeepFileMaintenanceScrollScrollingWindow _MeepFileMaintenanceScroll;
             
             protected internal MeepFileMaintenanceWindow() : 
-                    base(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"]) {
+                    base(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"]) {
             }
             
             [OriginalNameAttribute("MEEP_FileMaintenance_Scroll")]
@@ -111,119 +111,119 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             [OriginalNameAttribute("Zoom Buttons[1]")]
             public PushButton ZoomButtons1 {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["Zoom Buttons[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["Zoom Buttons[1]"]));
                 }
             }
             
             [OriginalNameAttribute("MEEP_FileOwner")]
             public FieldWithEvents<System.String> MeepFileOwner {
                 get {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["MEEP_FileOwner"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["MEEP_FileOwner"]));
                 }
             }
             
             [OriginalNameAttribute("MEEP_FileOwner2")]
             public FieldWithEvents<System.String> MeepFileOwner2 {
                 get {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["MEEP_FileOwner2"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["MEEP_FileOwner2"]));
                 }
             }
             
             [OriginalNameAttribute("MEEP_FileStatus")]
             public SingleSelectList<System.Int16> MeepFileStatus {
                 get {
-                    return ((SingleSelectList<System.Int16>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["MEEP_FileStatus"]));
+                    return ((SingleSelectList<System.Int16>)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["MEEP_FileStatus"]));
                 }
             }
             
             [OriginalNameAttribute("MEEP_RemoteBatchId")]
             public FieldWithEvents<System.Int32> MeepRemoteBatchId {
                 get {
-                    return ((FieldWithEvents<System.Int32>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["MEEP_RemoteBatchId"]));
+                    return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["MEEP_RemoteBatchId"]));
                 }
             }
             
             [OriginalNameAttribute("From Date")]
             public FieldWithEvents<System.DateTime> FromDate {
                 get {
-                    return ((FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["From Date"]));
+                    return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["From Date"]));
                 }
             }
             
             [OriginalNameAttribute("To Date")]
             public FieldWithEvents<System.DateTime> ToDate {
                 get {
-                    return ((FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["To Date"]));
+                    return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["To Date"]));
                 }
             }
             
             [OriginalNameAttribute("OK Button")]
             public PushButton OkButton {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["OK Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["OK Button"]));
                 }
             }
             
             [OriginalNameAttribute("Redisplay Button")]
             public PushButton RedisplayButton {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["Redisplay Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["Redisplay Button"]));
                 }
             }
             
             [OriginalNameAttribute("Assign Button A")]
             public PushButton AssignButtonA {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["Assign Button A"]));
+                    return ((PushButton)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["Assign Button A"]));
                 }
             }
             
             [OriginalNameAttribute("User Name")]
             public FieldWithEvents<System.String> UserName {
                 get {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["User Name"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["User Name"]));
                 }
             }
             
             [OriginalNameAttribute("(L) New Owner Name")]
             public FieldWithEvents<System.String> LocalNewOwnerName {
                 get {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["(L) New Owner Name"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["(L) New Owner Name"]));
                 }
             }
 
             [OriginalNameAttribute("Lookup Button 1")]
             public PushButton LookupButton1 {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["Lookup Button 1"]));
+                    return ((PushButton)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["Lookup Button 1"]));
                 }
             }
             
             [OriginalNameAttribute("Lookup Button 2")]
             public PushButton LookupButton2 {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["Lookup Button 2"]));
+                    return ((PushButton)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["Lookup Button 2"]));
                 }
             }
             
             [OriginalNameAttribute("syUserState")]
             public Microsoft.Dexterity.Applications.DynamicsDictionary.SyUserStateCompositeWithEvents SyUserState {
                 get {
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.SyUserStateCompositeWithEvents(((CompositeField)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["syUserState"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.SyUserStateCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["syUserState"])));
                 }
             }
 
             [OriginalNameAttribute("Show Detail Button")]
             public PushButton ShowDetailButton {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["Show Detail Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["Show Detail Button"]));
                 }
             }
             
             [OriginalNameAttribute("Show Summary Button")]
             public PushButton ShowSummaryButton {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["Show Summary Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].Fields["Show Summary Button"]));
                 }
             }
         }
@@ -236,7 +236,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             private ScrollingWindow scroll {
                 get {
-                    return ((ScrollingWindow)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].ScrollingWindows["MEEP_FileMaintenance_Scroll"]));
+                    return ((ScrollingWindow)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].ScrollingWindows["MEEP_FileMaintenance_Scroll"]));
                 }
             }
 
@@ -360,70 +360,70 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             [OriginalNameAttribute("fileName")]
             public FieldWithEvents<System.String> FileName {
                 get {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].ScrollingWindows["MEEP_FileMaintenance_Scroll"].Fields["fileName"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].ScrollingWindows["MEEP_FileMaintenance_Scroll"].Fields["fileName"]));
                 }
             }
             
             [OriginalNameAttribute("MEEP_AchFileName")]
             public FieldWithEvents<System.String> MeepAchFileName {
                 get {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].ScrollingWindows["MEEP_FileMaintenance_Scroll"].Fields["MEEP_AchFileName"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].ScrollingWindows["MEEP_FileMaintenance_Scroll"].Fields["MEEP_AchFileName"]));
                 }
             }
             
             [OriginalNameAttribute("MEEP_AchFilePath")]
             public FieldWithEvents<System.String> MeepAchFilePath {
                 get {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].ScrollingWindows["MEEP_FileMaintenance_Scroll"].Fields["MEEP_AchFilePath"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].ScrollingWindows["MEEP_FileMaintenance_Scroll"].Fields["MEEP_AchFilePath"]));
                 }
             }
             
             [OriginalNameAttribute("MEEP_StatusDate")]
             public FieldWithEvents<System.DateTime> MeepStatusDate {
                 get {
-                    return ((FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].ScrollingWindows["MEEP_FileMaintenance_Scroll"].Fields["MEEP_StatusDate"]));
+                    return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].ScrollingWindows["MEEP_FileMaintenance_Scroll"].Fields["MEEP_StatusDate"]));
                 }
             }
             
             [OriginalNameAttribute("MEEP_RemoteBatchId")]
             public FieldWithEvents<System.Int32> MeepRemoteBatchId {
                 get {
-                    return ((FieldWithEvents<System.Int32>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].ScrollingWindows["MEEP_FileMaintenance_Scroll"].Fields["MEEP_RemoteBatchId"]));
+                    return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].ScrollingWindows["MEEP_FileMaintenance_Scroll"].Fields["MEEP_RemoteBatchId"]));
                 }
             }
             
             [OriginalNameAttribute("Payment Number")]
             public FieldWithEvents<System.String> PaymentNumber {
                 get {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].ScrollingWindows["MEEP_FileMaintenance_Scroll"].Fields["Payment Number"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].ScrollingWindows["MEEP_FileMaintenance_Scroll"].Fields["Payment Number"]));
                 }
             }
             
             [OriginalNameAttribute("Batch Number")]
             public FieldWithEvents<System.String> BatchNumber {
                 get {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].ScrollingWindows["MEEP_FileMaintenance_Scroll"].Fields["Batch Number"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].ScrollingWindows["MEEP_FileMaintenance_Scroll"].Fields["Batch Number"]));
                 }
             }
             
             [OriginalNameAttribute("Checkbook ID")]
             public FieldWithEvents<System.String> CheckbookId {
                 get {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].ScrollingWindows["MEEP_FileMaintenance_Scroll"].Fields["Checkbook ID"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].ScrollingWindows["MEEP_FileMaintenance_Scroll"].Fields["Checkbook ID"]));
                 }
             }
 
             [OriginalNameAttribute("MEEP_PmtFileRcdId")]
             public FieldWithEvents<System.Int32> MeepPmtFileRcdId {
                 get {
-                    return ((FieldWithEvents<System.Int32>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].ScrollingWindows["MEEP_FileMaintenance_Scroll"].Fields["MEEP_PmtFileRcdId"]));
+                    return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].ScrollingWindows["MEEP_FileMaintenance_Scroll"].Fields["MEEP_PmtFileRcdId"]));
                 }
             }
             
             [OriginalNameAttribute("ME_Selected")]
             public FieldWithEvents<System.Boolean> MeSelected {
                 get {
-                    return ((FieldWithEvents<System.Boolean>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].ScrollingWindows["MEEP_FileMaintenance_Scroll"].Fields["ME_Selected"]));
+                    return ((FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MEEP_FileMaintenance"].Windows["MEEP_FileMaintenance"].ScrollingWindows["MEEP_FileMaintenance_Scroll"].Fields["ME_Selected"]));
                 }
             }
         }

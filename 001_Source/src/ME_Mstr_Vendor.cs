@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         private bool disposed;
         
         protected MeMstrVendorForm() : 
-                base(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["ME_Mstr_Vendor"]) {
+                base(root.Dictionary.Forms["ME_Mstr_Vendor"]) {
         }
         
         internal static MeMstrVendorForm Instance {
@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 return;
             }
             if (!this.Disposed_) {
-                Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["ME_Mstr_Vendor"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_Mstr_Vendor"]);
                 this.Disposed_ = true;
                 instance = null;
             }
@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["ME_Mstr_Vendor"].Functions["AddressExists"];
+                    return root.Dictionary.Forms["ME_Mstr_Vendor"].Functions["AddressExists"];
                 }
             }
             
@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["ME_Mstr_Vendor"].Functions["Exists"];
+                    return root.Dictionary.Forms["ME_Mstr_Vendor"].Functions["Exists"];
                 }
             }
             
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -284,7 +284,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms["ME_Mstr_Vendor"].Functions["GetVendor_RemitToAddressCode"];
+                    return root.Dictionary.Forms["ME_Mstr_Vendor"].Functions["GetVendor_RemitToAddressCode"];
                 }
             }
             
@@ -300,7 +300,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -309,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

@@ -197,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             public void Invoke(FieldReadOnly<int> inOptionalParam1) {
                 Argument[] args = new Argument[1];
                 args[0] = root.PrimitiveToArgument(inOptionalParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -353,7 +353,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[0] = root.PrimitiveToArgument(returnValue);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = root.PrimitiveToArgument(inParam2);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((returnValue.IsAnchored == false)) {
                     returnValue.Value = ((bool)(args[0].Value));
                 }
@@ -519,7 +519,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Field<string> returnValue = ((string)(null));
                 args[0] = root.PrimitiveToArgument(returnValue);
                 args[1] = root.PrimitiveToArgument(inParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((returnValue.IsAnchored == false)) {
                     returnValue.Value = ((string)(args[0].Value));
                 }
@@ -674,7 +674,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Field<short> returnValue = ((short)(0));
                 args[0] = root.PrimitiveToArgument(returnValue);
                 args[1] = root.PrimitiveToArgument(inParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((returnValue.IsAnchored == false)) {
                     returnValue.Value = ((short)(args[0].Value));
                 }
@@ -829,7 +829,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Field<short> returnValue = ((short)(0));
                 args[0] = root.PrimitiveToArgument(returnValue);
                 args[1] = root.PrimitiveToArgument(inParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((returnValue.IsAnchored == false)) {
                     returnValue.Value = ((short)(args[0].Value));
                 }

@@ -23,5 +23,10 @@ namespace Microsoft.Dexterity.Bridge
         {
             return new Field<T>(value);
         }
+
+        public Field()
+            : this(default(T))
+        {
+        }
     }
 }

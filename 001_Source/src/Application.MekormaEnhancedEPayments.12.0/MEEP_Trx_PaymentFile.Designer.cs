@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 arguments[1] = root.PrimitiveToArgument(inParam2);
                 arguments[2] = root.PrimitiveToArgument(inoutParam3);
                 arguments[3] = root.PrimitiveToArgument(inoutParam4);
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.StraightInvoke);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((inoutParam4.IsAnchored == false)) {
                     inoutParam4.Value = ((short)(arguments[3].Value));
                 }
@@ -253,7 +253,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 arguments[0] = root.PrimitiveToArgument(inParam1);
                 arguments[1] = root.PrimitiveToArgument(inParam2);
                 arguments[2] = root.PrimitiveToArgument(inoutParam3);
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.StraightInvoke);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((inoutParam3.IsAnchored == false)) {
                     inoutParam3.Value = ((string)(arguments[2].Value));
                 }
@@ -361,7 +361,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 arguments[3] = root.PrimitiveToArgument(inParam4);
                 arguments[4] = root.PrimitiveToArgument(inParam5);
                 arguments[5] = inoutParam6.ToArgument();
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.StraightInvoke);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -479,7 +479,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 arguments[1] = root.PrimitiveToArgument(inParam2);
                 arguments[2] = root.PrimitiveToArgument(inoutParam3);
                 arguments[3] = root.PrimitiveToArgument(inoutParam4);
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.StraightInvoke);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((inoutParam4.IsAnchored == false)) {
                     inoutParam4.Value = ((bool)(arguments[3].Value));
                 }
@@ -601,7 +601,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Argument[] arguments = new Argument[2];
                 arguments[0] = root.PrimitiveToArgument(inParam1);
                 arguments[1] = inParam2.ToArgument();
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.StraightInvoke);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -680,7 +680,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             public void Invoke(FieldReadOnly<int> inOptionalParam1) {
                 Argument[] arguments = new Argument[1];
                 arguments[0] = root.PrimitiveToArgument(inOptionalParam1);
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.StraightInvoke);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -750,7 +750,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             public void Invoke(FieldReadOnly<string> inParam1) {
                 Argument[] arguments = new Argument[1];
                 arguments[0] = root.PrimitiveToArgument(inParam1);
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.StraightInvoke);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -878,7 +878,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
                 arguments[2] = root.PrimitiveToArgument(inParam2);
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.StraightInvoke);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((bool)(arguments[0].Value));
                 }
@@ -976,7 +976,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.StraightInvoke);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(arguments[0].Value));
                 }
@@ -1065,7 +1065,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.StraightInvoke);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(arguments[0].Value));
                 }
@@ -1154,7 +1154,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Field<int> result = ((Microsoft.Dexterity.Bridge.Field<int>)(0));
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.StraightInvoke);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((int)(arguments[0].Value));
                 }
@@ -1245,7 +1245,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 arguments[1] = root.PrimitiveToArgument(inoutParam1);
                 arguments[2] = root.PrimitiveToArgument(inoutParam2);
                 arguments[3] = root.PrimitiveToArgument(inParam3);
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.StraightInvoke);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((inoutParam2.IsAnchored == false)) {
                     inoutParam2.Value = ((string)(arguments[2].Value));
                 }
@@ -1376,7 +1376,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.StraightInvoke);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(arguments[0].Value));
                 }
@@ -1465,7 +1465,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.StraightInvoke);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(arguments[0].Value));
                 }
@@ -1554,7 +1554,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Field<short> result = ((Microsoft.Dexterity.Bridge.Field<short>)(0));
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.StraightInvoke);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((short)(arguments[0].Value));
                 }
@@ -1643,7 +1643,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Field<short> result = ((Microsoft.Dexterity.Bridge.Field<short>)(0));
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.StraightInvoke);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((short)(arguments[0].Value));
                 }

@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             }
             protected override Script WrappedScript
             {
-                get { return this.root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardExpDateFrom"]; }
+                get { return root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardExpDateFrom"]; }
             }
 
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
@@ -197,9 +197,9 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 Argument[] args = new Argument[3];
 
                 Field<System.DateTime> result = default(System.DateTime);
-                args[0] = this.root.PrimitiveToArgument(result);
+                args[0] = root.PrimitiveToArgument(result);
                 args[1] = inoutParam1.ToArgument();
-                args[2] = this.root.PrimitiveToArgument(inOptionalParam2);
+                args[2] = root.PrimitiveToArgument(inOptionalParam2);
 
                 WrappedScript.Invoke(args);
 
@@ -315,7 +315,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             }
             protected override Script WrappedScript
             {
-                get { return this.root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardExpDateTo"]; }
+                get { return root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardExpDateTo"]; }
             }
 
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
@@ -347,9 +347,9 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 Argument[] args = new Argument[3];
 
                 Field<System.DateTime> result = default(System.DateTime);
-                args[0] = this.root.PrimitiveToArgument(result);
+                args[0] = root.PrimitiveToArgument(result);
                 args[1] = inoutParam1.ToArgument();
-                args[2] = this.root.PrimitiveToArgument(inOptionalParam2);
+                args[2] = root.PrimitiveToArgument(inOptionalParam2);
 
                 WrappedScript.Invoke(args);
 
@@ -472,7 +472,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             }
             protected override Script WrappedScript
             {
-                get { return this.root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardModel"]; }
+                get { return root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardModel"]; }
             }
 
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
@@ -504,10 +504,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 Argument[] args = new Argument[4];
 
                 Field<Boolean> result = false;
-                args[0] = this.root.PrimitiveToArgument(result);
+                args[0] = root.PrimitiveToArgument(result);
                 args[1] = inoutParam1.ToArgument();
-                args[2] = this.root.PrimitiveToArgument(inParam2);
-                args[3] = this.root.PrimitiveToArgument(inOptionalParam3);
+                args[2] = root.PrimitiveToArgument(inParam2);
+                args[3] = root.PrimitiveToArgument(inOptionalParam3);
 
                 WrappedScript.Invoke(args);
 
@@ -624,7 +624,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             }
             protected override Script WrappedScript
             {
-                get { return this.root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardModelSelector"]; }
+                get { return root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardModelSelector"]; }
             }
 
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
@@ -656,9 +656,9 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 Argument[] args = new Argument[3];
 
                 Field<int> result = 0;
-                args[0] = this.root.PrimitiveToArgument(result);
+                args[0] = root.PrimitiveToArgument(result);
                 args[1] = inoutParam1.ToArgument();
-                args[2] = this.root.PrimitiveToArgument(inOptionalParam2);
+                args[2] = root.PrimitiveToArgument(inOptionalParam2);
 
                 WrappedScript.Invoke(args);
 
@@ -781,7 +781,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             }
             protected override Script WrappedScript
             {
-                get { return this.root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardRemoteStatus"]; }
+                get { return root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardRemoteStatus"]; }
             }
 
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
@@ -813,10 +813,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 Argument[] args = new Argument[4];
 
                 Field<Boolean> result = false;
-                args[0] = this.root.PrimitiveToArgument(result);
+                args[0] = root.PrimitiveToArgument(result);
                 args[1] = inoutParam1.ToArgument();
-                args[2] = this.root.PrimitiveToArgument(inParam2);
-                args[3] = this.root.PrimitiveToArgument(inOptionalParam3);
+                args[2] = root.PrimitiveToArgument(inParam2);
+                args[3] = root.PrimitiveToArgument(inOptionalParam3);
 
                 WrappedScript.Invoke(args);
 
@@ -885,7 +885,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             }
             protected override Script WrappedScript
             {
-                get { return this.root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardRemoteStatusSelector"]; }
+                get { return root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardRemoteStatusSelector"]; }
             }
 
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)

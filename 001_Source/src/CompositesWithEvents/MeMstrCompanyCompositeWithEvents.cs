@@ -44,15 +44,15 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         }
         
         public void Focus() {
-            ((FieldWithEvents<Composite>)_CompositeField).Focus();
+            _CompositeField.Focus();
         }
         
         public void RunValidate() {
-            ((FieldWithEvents<Composite>)_CompositeField).RunValidate();
+            _CompositeField.RunValidate();
         }
         
         public void ForceValidate(bool force) {
-            ((FieldWithEvents<Composite>)_CompositeField).ForceValidate(force);
+            _CompositeField.ForceValidate(force);
         }
         
         /// <summary>
@@ -60,10 +60,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         ///</summary>
         public event System.ComponentModel.CancelEventHandler EnterBeforeOriginal {
             add {
-                ((FieldWithEvents<Composite>)_CompositeField).EnterBeforeOriginal += value;
+                _CompositeField.EnterBeforeOriginal += value;
             }
             remove{
-                ((FieldWithEvents<Composite>)_CompositeField).EnterBeforeOriginal -= value;
+                _CompositeField.EnterBeforeOriginal -= value;
             }
         }
         
@@ -72,10 +72,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         ///</summary>
         public event System.EventHandler EnterAfterOriginal {
             add {
-                ((FieldWithEvents<Composite>)_CompositeField).EnterAfterOriginal += value;
+                _CompositeField.EnterAfterOriginal += value;
             }
             remove{
-                ((FieldWithEvents<Composite>)_CompositeField).EnterAfterOriginal -= value;
+                _CompositeField.EnterAfterOriginal -= value;
             }
         }
         
@@ -84,10 +84,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         ///</summary>
         public event System.ComponentModel.CancelEventHandler LeaveBeforeOriginal {
             add {
-                ((FieldWithEvents<Composite>)_CompositeField).LeaveBeforeOriginal += value;
+                _CompositeField.LeaveBeforeOriginal += value;
             }
             remove{
-                ((FieldWithEvents<Composite>)_CompositeField).LeaveBeforeOriginal -= value;
+                _CompositeField.LeaveBeforeOriginal -= value;
             }
         }
         
@@ -96,10 +96,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         ///</summary>
         public event System.EventHandler LeaveAfterOriginal {
             add {
-                ((FieldWithEvents<Composite>)_CompositeField).LeaveAfterOriginal += value;
+                _CompositeField.LeaveAfterOriginal += value;
             }
             remove{
-                ((FieldWithEvents<Composite>)_CompositeField).LeaveAfterOriginal -= value;
+                _CompositeField.LeaveAfterOriginal -= value;
             }
         }
         
@@ -108,10 +108,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         ///</summary>
         public event System.ComponentModel.CancelEventHandler ValidateBeforeOriginal {
             add {
-                ((FieldWithEvents<Composite>)_CompositeField).ValidateBeforeOriginal += value;
+                _CompositeField.ValidateBeforeOriginal += value;
             }
             remove{
-                ((FieldWithEvents<Composite>)_CompositeField).ValidateBeforeOriginal -= value;
+                _CompositeField.ValidateBeforeOriginal -= value;
             }
         }
         
@@ -120,10 +120,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         ///</summary>
         public event System.EventHandler ValidateAfterOriginal {
             add {
-                ((FieldWithEvents<Composite>)_CompositeField).ValidateAfterOriginal += value;
+                _CompositeField.ValidateAfterOriginal += value;
             }
             remove{
-                ((FieldWithEvents<Composite>)_CompositeField).ValidateAfterOriginal -= value;
+                _CompositeField.ValidateAfterOriginal -= value;
             }
         }
         
@@ -132,10 +132,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         ///</summary>
         public event System.EventHandler Change {
             add {
-                ((FieldWithEvents<Composite>)_CompositeField).Change += value;
+                _CompositeField.Change += value;
             }
             remove{
-                ((FieldWithEvents<Composite>)_CompositeField).Change -= value;
+                _CompositeField.Change -= value;
             }
         }
 

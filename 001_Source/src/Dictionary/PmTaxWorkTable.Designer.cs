@@ -48,10 +48,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["PM_Tax_WORK"];
+						this.wrappedTable = root.Dictionary.Tables["PM_Tax_WORK"];
 					}
 					else {
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["PM_Tax_WORK"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["PM_Tax_WORK"];
 					}
 				}
 				return this.wrappedTable;
@@ -341,7 +341,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		/// </summary>
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["MEEP_HelpProcessor"];
+				return root.Dictionary.Procedures["MEEP_HelpProcessor"];
 			}
 		}
 		
@@ -371,7 +371,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		/// </summary>
 		public void Invoke() {
 			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoResult);
+			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 		/// <summary>
@@ -435,7 +435,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		/// </summary>
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["MEEP_TRIGGER_PM_Batch_Lookup_READ"];
+				return root.Dictionary.Procedures["MEEP_TRIGGER_PM_Batch_Lookup_READ"];
 			}
 		}
 		
@@ -466,7 +466,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		public void Invoke(BatchHeadersTable inParam1) {
 			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
 			args[0] = inParam1.ToArgument();
-			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoResult);
+			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 		/// <summary>
@@ -541,7 +541,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		/// </summary>
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["MEEP_Trigger_AddToMekormaMenu"];
+				return root.Dictionary.Procedures["MEEP_Trigger_AddToMekormaMenu"];
 			}
 		}
 		
@@ -571,11 +571,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		/// </summary>
 		public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam3, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam4) {
 			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[4];
-			args[0] = this.root.PrimitiveToArgument<string>(inParam1);
-			args[1] = this.root.PrimitiveToArgument<short>(inParam2);
-			args[2] = this.root.PrimitiveToArgument<short>(inParam3);
-			args[3] = this.root.PrimitiveToArgument<short>(inParam4);
-			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoResult);
+			args[0] = root.PrimitiveToArgument<string>(inParam1);
+			args[1] = root.PrimitiveToArgument<short>(inParam2);
+			args[2] = root.PrimitiveToArgument<short>(inParam3);
+			args[3] = root.PrimitiveToArgument<short>(inParam4);
+			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 		/// <summary>
@@ -683,7 +683,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		/// </summary>
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["MEEP_Trigger_CloseCommandForms"];
+				return root.Dictionary.Procedures["MEEP_Trigger_CloseCommandForms"];
 			}
 		}
 		
@@ -713,7 +713,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		/// </summary>
 		public void Invoke() {
 			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoResult);
+			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 		/// <summary>
@@ -777,7 +777,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		/// </summary>
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["MEEP_Trigger_CreateDefaultMenuStructure"];
+				return root.Dictionary.Procedures["MEEP_Trigger_CreateDefaultMenuStructure"];
 			}
 		}
 		
@@ -807,9 +807,9 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		/// </summary>
 		public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> inOptionalParam2) {
 			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-			args[0] = this.root.PrimitiveToArgument<short>(inParam1);
-			args[1] = this.root.PrimitiveToArgument<bool>(inOptionalParam2);
-			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoResult);
+			args[0] = root.PrimitiveToArgument<short>(inParam1);
+			args[1] = root.PrimitiveToArgument<bool>(inOptionalParam2);
+			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 		/// <summary>
@@ -895,7 +895,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		/// </summary>
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["MEEP_Trigger_FilterPMBatchLookup"];
+				return root.Dictionary.Procedures["MEEP_Trigger_FilterPMBatchLookup"];
 			}
 		}
 		
@@ -925,7 +925,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		/// </summary>
 		public void Invoke() {
 			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoResult);
+			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 		/// <summary>

@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				Field<bool> result = false;
 				_args[0] = root.PrimitiveToArgument(result);
 				_args[1] = root.PrimitiveToArgument(inParam1);
-				this.WrappedScript.Invoke(_args, InvokeOptions.Default);
+				this.WrappedScript.Invoke(_args, InvokeOptions.None);
 				if ( !(result.IsAnchored) ) {
 					result.Value = ((bool)(_args[0].Value));
 				}
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -186,7 +186,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -222,7 +222,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				Field<string> result = (string)null;
 				_args[0] = root.PrimitiveToArgument(result);
 				_args[1] = root.PrimitiveToArgument(inParam1);
-				this.WrappedScript.Invoke(_args, InvokeOptions.Default);
+				this.WrappedScript.Invoke(_args, InvokeOptions.None);
 				if ( !(result.IsAnchored) ) {
 					result.Value = ((string)(_args[0].Value));
 				}

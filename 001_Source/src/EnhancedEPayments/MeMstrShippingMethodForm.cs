@@ -5,7 +5,7 @@ using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-	namespace TalveNoDictionary {
+	namespace MekormaEnhancedEPaymentsDictionary {
 		/// <summary>
 		/// ME_Mstr_ShippingMethod
 		/// </summary>

@@ -2,7 +2,7 @@ using System;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-	namespace TalveNoDictionary {
+	namespace MekormaEnhancedEPaymentsDictionary {
 		/// <summary>
 		/// Represents the object in Dynamics GP named ME_Ctrl_Messages.
 		/// </summary>

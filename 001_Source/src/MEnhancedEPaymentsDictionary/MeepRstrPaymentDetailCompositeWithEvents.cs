@@ -30,83 +30,83 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         ///<para>Focuses this instance.</para>
         ///</summary>
         public void Focus() {
-            ((FieldWithEvents<Composite>)(_CompositeField)).Focus();
+            _CompositeField.Focus();
         }
         
         /// <summary>
         ///<para>Runs the validate for this composite.</para>
         ///</summary>
         public void RunValidate() {
-            ((FieldWithEvents<Composite>)(_CompositeField)).RunValidate();
+            _CompositeField.RunValidate();
         }
         
         /// <summary>
         ///<para>Forces validation for this composite.</para>
         ///</summary>
         public void ForceValidate(bool force) {
-            ((FieldWithEvents<Composite>)(_CompositeField)).ForceValidate(force);
+            _CompositeField.ForceValidate(force);
         }
         
         public event System.ComponentModel.CancelEventHandler EnterBeforeOriginal {
             add {
-                ((FieldWithEvents<Composite>)(_CompositeField)).EnterBeforeOriginal += value;
+                _CompositeField.EnterBeforeOriginal += value;
             }
             remove {
-                ((FieldWithEvents<Composite>)(_CompositeField)).EnterBeforeOriginal -= value;
+                _CompositeField.EnterBeforeOriginal -= value;
             }
         }
         
         public event System.EventHandler EnterAfterOriginal {
             add {
-                ((FieldWithEvents<Composite>)(_CompositeField)).EnterAfterOriginal += value;
+                _CompositeField.EnterAfterOriginal += value;
             }
             remove {
-                ((FieldWithEvents<Composite>)(_CompositeField)).EnterAfterOriginal -= value;
+                _CompositeField.EnterAfterOriginal -= value;
             }
         }
         
         public event System.ComponentModel.CancelEventHandler LeaveBeforeOriginal {
             add {
-                ((FieldWithEvents<Composite>)(_CompositeField)).LeaveBeforeOriginal += value;
+                _CompositeField.LeaveBeforeOriginal += value;
             }
             remove {
-                ((FieldWithEvents<Composite>)(_CompositeField)).LeaveBeforeOriginal -= value;
+                _CompositeField.LeaveBeforeOriginal -= value;
             }
         }
         
         public event System.EventHandler LeaveAfterOriginal {
             add {
-                ((FieldWithEvents<Composite>)(_CompositeField)).LeaveAfterOriginal += value;
+                _CompositeField.LeaveAfterOriginal += value;
             }
             remove {
-                ((FieldWithEvents<Composite>)(_CompositeField)).LeaveAfterOriginal -= value;
+                _CompositeField.LeaveAfterOriginal -= value;
             }
         }
         
         public event System.ComponentModel.CancelEventHandler ValidateBeforeOriginal {
             add {
-                ((FieldWithEvents<Composite>)(_CompositeField)).ValidateBeforeOriginal += value;
+                _CompositeField.ValidateBeforeOriginal += value;
             }
             remove {
-                ((FieldWithEvents<Composite>)(_CompositeField)).ValidateBeforeOriginal -= value;
+                _CompositeField.ValidateBeforeOriginal -= value;
             }
         }
         
         public event System.EventHandler ValidateAfterOriginal {
             add {
-                ((FieldWithEvents<Composite>)(_CompositeField)).ValidateAfterOriginal += value;
+                _CompositeField.ValidateAfterOriginal += value;
             }
             remove {
-                ((FieldWithEvents<Composite>)(_CompositeField)).ValidateAfterOriginal -= value;
+                _CompositeField.ValidateAfterOriginal -= value;
             }
         }
         
         public event System.EventHandler Change {
             add {
-                ((FieldWithEvents<Composite>)(_CompositeField)).Change += value;
+                _CompositeField.Change += value;
             }
             remove {
-                ((FieldWithEvents<Composite>)(_CompositeField)).Change -= value;
+                _CompositeField.Change -= value;
             }
         }
         

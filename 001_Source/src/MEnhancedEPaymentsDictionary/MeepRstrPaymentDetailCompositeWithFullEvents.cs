@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new SingleSelectList<short>(_CompositeStruct.MeSelectionStates, new ValueSynchronizer<short>(synchronize_MeSelectionStates, null));
                 }
-                return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["ME_SelectionStates"]));
+                return ((SingleSelectList<short>)(_CompositeField.Value["ME_SelectionStates"]));
             }
         }
         
@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new FieldWithEvents<short>(_CompositeStruct.MeepApplyFromDocumentTypeFrom, new ValueSynchronizer<short>(synchronize_MeepApplyFromDocumentTypeFrom, null));
                 }
-                return ((FieldWithEvents<short>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_ApplyFromDocumentTypeFrom"]));
+                return ((FieldWithEvents<short>)(_CompositeField.Value["MEEP_ApplyFromDocumentTypeFrom"]));
             }
         }
         
@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new FieldWithEvents<short>(_CompositeStruct.MeepApplyFromDocumentTypeTo, new ValueSynchronizer<short>(synchronize_MeepApplyFromDocumentTypeTo, null));
                 }
-                return ((FieldWithEvents<short>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_ApplyFromDocumentTypeTo"]));
+                return ((FieldWithEvents<short>)(_CompositeField.Value["MEEP_ApplyFromDocumentTypeTo"]));
             }
         }
         
@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new SingleSelectList<short>(_CompositeStruct.MeepApplyFromVoucherNumberOp1, new ValueSynchronizer<short>(synchronize_MeepApplyFromVoucherNumberOp1, null));
                 }
-                return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_ApplyFromVoucherNumberOp1"]));
+                return ((SingleSelectList<short>)(_CompositeField.Value["MEEP_ApplyFromVoucherNumberOp1"]));
             }
         }
         
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new FieldWithEvents<string>(_CompositeStruct.MeepApplyFromVoucherNumber1, new ValueSynchronizer<string>(synchronize_MeepApplyFromVoucherNumber1, null));
                 }
-                return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_ApplyFromVoucherNumber1"]));
+                return ((FieldWithEvents<string>)(_CompositeField.Value["MEEP_ApplyFromVoucherNumber1"]));
             }
         }
         
@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new SingleSelectList<short>(_CompositeStruct.MeepApplyFromVoucherNumberOp2, new ValueSynchronizer<short>(synchronize_MeepApplyFromVoucherNumberOp2, null));
                 }
-                return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_ApplyFromVoucherNumberOp2"]));
+                return ((SingleSelectList<short>)(_CompositeField.Value["MEEP_ApplyFromVoucherNumberOp2"]));
             }
         }
         
@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new FieldWithEvents<string>(_CompositeStruct.MeepApplyFromVoucherNumber2, new ValueSynchronizer<string>(synchronize_MeepApplyFromVoucherNumber2, null));
                 }
-                return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_ApplyFromVoucherNumber2"]));
+                return ((FieldWithEvents<string>)(_CompositeField.Value["MEEP_ApplyFromVoucherNumber2"]));
             }
         }
         
@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new MultiSelectList(_CompositeStruct.MeepApplyToDocumentTypeSlctr, new ValueSynchronizer<int>(synchronize_MeepApplyToDocumentTypeSlctr, null));
                 }
-                return ((MultiSelectList)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_ApplyToDocumentTypeSlctr"]));
+                return ((MultiSelectList)(_CompositeField.Value["MEEP_ApplyToDocumentTypeSlctr"]));
             }
         }
         
@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new SingleSelectList<short>(_CompositeStruct.MeepApplyToVoucherNumberOp1, new ValueSynchronizer<short>(synchronize_MeepApplyToVoucherNumberOp1, null));
                 }
-                return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_ApplyToVoucherNumberOp1"]));
+                return ((SingleSelectList<short>)(_CompositeField.Value["MEEP_ApplyToVoucherNumberOp1"]));
             }
         }
         
@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new FieldWithEvents<string>(_CompositeStruct.MeepApplyToVoucherNumber1, new ValueSynchronizer<string>(synchronize_MeepApplyToVoucherNumber1, null));
                 }
-                return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_ApplyToVoucherNumber1"]));
+                return ((FieldWithEvents<string>)(_CompositeField.Value["MEEP_ApplyToVoucherNumber1"]));
             }
         }
         
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new SingleSelectList<short>(_CompositeStruct.MeepApplyToVoucherNumberOp2, new ValueSynchronizer<short>(synchronize_MeepApplyToVoucherNumberOp2, null));
                 }
-                return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_ApplyToVoucherNumberOp2"]));
+                return ((SingleSelectList<short>)(_CompositeField.Value["MEEP_ApplyToVoucherNumberOp2"]));
             }
         }
         
@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new FieldWithEvents<string>(_CompositeStruct.MeepApplyToVoucherNumber2, new ValueSynchronizer<string>(synchronize_MeepApplyToVoucherNumber2, null));
                 }
-                return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_ApplyToVoucherNumber2"]));
+                return ((FieldWithEvents<string>)(_CompositeField.Value["MEEP_ApplyToVoucherNumber2"]));
             }
         }
         
@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new SingleSelectList<short>(_CompositeStruct.MeepCurrencyIdOp1, new ValueSynchronizer<short>(synchronize_MeepCurrencyIdOp1, null));
                 }
-                return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_CurrencyIDOp1"]));
+                return ((SingleSelectList<short>)(_CompositeField.Value["MEEP_CurrencyIDOp1"]));
             }
         }
         
@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new FieldWithEvents<string>(_CompositeStruct.MeepCurrencyID1, new ValueSynchronizer<string>(synchronize_MeepCurrencyID1, null));
                 }
-                return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_CurrencyID1"]));
+                return ((FieldWithEvents<string>)(_CompositeField.Value["MEEP_CurrencyID1"]));
             }
         }
         
@@ -182,7 +182,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new SingleSelectList<short>(_CompositeStruct.MeepCurrencyIdOp2, new ValueSynchronizer<short>(synchronize_MeepCurrencyIdOp2, null));
                 }
-                return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_CurrencyIDOp2"]));
+                return ((SingleSelectList<short>)(_CompositeField.Value["MEEP_CurrencyIDOp2"]));
             }
         }
         
@@ -191,7 +191,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new FieldWithEvents<string>(_CompositeStruct.MeepCurrencyID2, new ValueSynchronizer<string>(synchronize_MeepCurrencyID2, null));
                 }
-                return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_CurrencyID2"]));
+                return ((FieldWithEvents<string>)(_CompositeField.Value["MEEP_CurrencyID2"]));
             }
         }
         
@@ -200,7 +200,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new FieldWithEvents<short>(_CompositeStruct.MeepCurrencyIndexFrom, new ValueSynchronizer<short>(synchronize_MeepCurrencyIndexFrom, null));
                 }
-                return ((FieldWithEvents<short>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_CurrencyIndexFrom"]));
+                return ((FieldWithEvents<short>)(_CompositeField.Value["MEEP_CurrencyIndexFrom"]));
             }
         }
         
@@ -209,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new FieldWithEvents<short>(_CompositeStruct.MeepCurrencyIndexTo, new ValueSynchronizer<short>(synchronize_MeepCurrencyIndexTo, null));
                 }
-                return ((FieldWithEvents<short>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_CurrencyIndexTo"]));
+                return ((FieldWithEvents<short>)(_CompositeField.Value["MEEP_CurrencyIndexTo"]));
             }
         }
         
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new FieldWithEvents<DateTime>(_CompositeStruct.MeepDocumentDateFrom, new ValueSynchronizer<DateTime>(synchronize_MeepDocumentDateFrom, null));
                 }
-                return ((FieldWithEvents<DateTime>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_DocumentDateFrom"]));
+                return ((FieldWithEvents<DateTime>)(_CompositeField.Value["MEEP_DocumentDateFrom"]));
             }
         }
         
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new FieldWithEvents<DateTime>(_CompositeStruct.MeepDocumentDateTo, new ValueSynchronizer<DateTime>(synchronize_MeepDocumentDateTo, null));
                 }
-                return ((FieldWithEvents<DateTime>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_DocumentDateTo"]));
+                return ((FieldWithEvents<DateTime>)(_CompositeField.Value["MEEP_DocumentDateTo"]));
             }
         }
         
@@ -236,7 +236,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new SingleSelectList<short>(_CompositeStruct.MeepDocumentNumberOp1, new ValueSynchronizer<short>(synchronize_MeepDocumentNumberOp1, null));
                 }
-                return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_DocumentNumberOp1"]));
+                return ((SingleSelectList<short>)(_CompositeField.Value["MEEP_DocumentNumberOp1"]));
             }
         }
         
@@ -245,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new FieldWithEvents<string>(_CompositeStruct.MeepDocumentNumber1, new ValueSynchronizer<string>(synchronize_MeepDocumentNumber1, null));
                 }
-                return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_DocumentNumber1"]));
+                return ((FieldWithEvents<string>)(_CompositeField.Value["MEEP_DocumentNumber1"]));
             }
         }
         
@@ -254,7 +254,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new SingleSelectList<short>(_CompositeStruct.MeepDocumentNumberOp2, new ValueSynchronizer<short>(synchronize_MeepDocumentNumberOp2, null));
                 }
-                return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_DocumentNumberOp2"]));
+                return ((SingleSelectList<short>)(_CompositeField.Value["MEEP_DocumentNumberOp2"]));
             }
         }
         
@@ -263,7 +263,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new FieldWithEvents<string>(_CompositeStruct.MeepDocumentNumber2, new ValueSynchronizer<string>(synchronize_MeepDocumentNumber2, null));
                 }
-                return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_DocumentNumber2"]));
+                return ((FieldWithEvents<string>)(_CompositeField.Value["MEEP_DocumentNumber2"]));
             }
         }
 
@@ -272,7 +272,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new SingleSelectList<short>(_CompositeStruct.MeepVoucherNumberOp1, new ValueSynchronizer<short>(synchronize_MeepVoucherNumberOp1, null));
                 }
-                return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_VoucherNumberOp1"]));
+                return ((SingleSelectList<short>)(_CompositeField.Value["MEEP_VoucherNumberOp1"]));
             }
         }
 
@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new FieldWithEvents<string>(_CompositeStruct.MeepVoucherNumber1, new ValueSynchronizer<string>(synchronize_MeepVoucherNumber1, null));
                 }
-                return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_VoucherNumber1"]));
+                return ((FieldWithEvents<string>)(_CompositeField.Value["MEEP_VoucherNumber1"]));
             }
         }
 
@@ -290,7 +290,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new SingleSelectList<short>(_CompositeStruct.MeepVoucherNumberOp2, new ValueSynchronizer<short>(synchronize_MeepVoucherNumberOp2, null));
                 }
-                return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_VoucherNumberOp2"]));
+                return ((SingleSelectList<short>)(_CompositeField.Value["MEEP_VoucherNumberOp2"]));
             }
         }
 
@@ -299,7 +299,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 if ((IsAnchored == false)) {
                     return new FieldWithEvents<string>(_CompositeStruct.MeepVoucherNumber2, new ValueSynchronizer<string>(synchronize_MeepVoucherNumber2, null));
                 }
-                return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(_CompositeField)).Value["MEEP_VoucherNumber2"]));
+                return ((FieldWithEvents<string>)(_CompositeField.Value["MEEP_VoucherNumber2"]));
             }
         }
     }

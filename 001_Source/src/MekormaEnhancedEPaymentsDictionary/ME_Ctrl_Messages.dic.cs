@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.before);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.after);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.before);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -217,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.after);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -330,7 +330,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.before);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -342,7 +342,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.after);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -455,7 +455,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.before);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -467,7 +467,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.after);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -568,7 +568,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.before);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -580,7 +580,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.after);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -693,7 +693,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.before);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -705,7 +705,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.after);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -806,7 +806,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.before);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -818,7 +818,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.after);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -915,7 +915,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.before);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -927,7 +927,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.after);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -499,11 +499,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             add
             {
-                ((FieldWithEvents<Composite>)(this._CompositeField)).EnterBeforeOriginal += value;
+                this._CompositeField.EnterBeforeOriginal += value;
             }
             remove
             {
-                ((FieldWithEvents<Composite>)(this._CompositeField)).EnterBeforeOriginal -= value;
+                this._CompositeField.EnterBeforeOriginal -= value;
             }
         }
         
@@ -511,11 +511,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             add
             {
-                ((FieldWithEvents<Composite>)(this._CompositeField)).EnterAfterOriginal += value;
+                this._CompositeField.EnterAfterOriginal += value;
             }
             remove
             {
-                ((FieldWithEvents<Composite>)(this._CompositeField)).EnterAfterOriginal -= value;
+                this._CompositeField.EnterAfterOriginal -= value;
             }
         }
         
@@ -523,11 +523,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             add
             {
-                ((FieldWithEvents<Composite>)(this._CompositeField)).LeaveBeforeOriginal += value;
+                this._CompositeField.LeaveBeforeOriginal += value;
             }
             remove
             {
-                ((FieldWithEvents<Composite>)(this._CompositeField)).LeaveBeforeOriginal -= value;
+                this._CompositeField.LeaveBeforeOriginal -= value;
             }
         }
         
@@ -535,11 +535,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             add
             {
-                ((FieldWithEvents<Composite>)(this._CompositeField)).LeaveAfterOriginal += value;
+                this._CompositeField.LeaveAfterOriginal += value;
             }
             remove
             {
-                ((FieldWithEvents<Composite>)(this._CompositeField)).LeaveAfterOriginal -= value;
+                this._CompositeField.LeaveAfterOriginal -= value;
             }
         }
         
@@ -547,11 +547,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             add
             {
-                ((FieldWithEvents<Composite>)(this._CompositeField)).ValidateBeforeOriginal += value;
+                this._CompositeField.ValidateBeforeOriginal += value;
             }
             remove
             {
-                ((FieldWithEvents<Composite>)(this._CompositeField)).ValidateBeforeOriginal -= value;
+                this._CompositeField.ValidateBeforeOriginal -= value;
             }
         }
         
@@ -559,11 +559,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             add
             {
-                ((FieldWithEvents<Composite>)(this._CompositeField)).ValidateAfterOriginal += value;
+                this._CompositeField.ValidateAfterOriginal += value;
             }
             remove
             {
-                ((FieldWithEvents<Composite>)(this._CompositeField)).ValidateAfterOriginal -= value;
+                this._CompositeField.ValidateAfterOriginal -= value;
             }
         }
         
@@ -571,11 +571,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             add
             {
-                ((FieldWithEvents<Composite>)(this._CompositeField)).Change += value;
+                this._CompositeField.Change += value;
             }
             remove
             {
-                ((FieldWithEvents<Composite>)(this._CompositeField)).Change -= value;
+                this._CompositeField.Change -= value;
             }
         }
         public static Argument ArrayToArgument(CompositeFieldArray<MeTrxPmPaymentCompositeWithEvents, MeTrxPmPaymentCompositeData> array)

@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["PaymentMethodSelector"];
+                    return root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["PaymentMethodSelector"];
                 }
             }
             
@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["SelectionStates"];
+                    return root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["SelectionStates"];
                 }
             }
             
@@ -311,7 +311,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["TransactionIdFrom"];
+                    return root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["TransactionIdFrom"];
                 }
             }
             
@@ -428,7 +428,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["TransactionIdTo"];
+                    return root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["TransactionIdTo"];
                 }
             }
             
@@ -545,7 +545,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardBalanceFrom"];
+                    return root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardBalanceFrom"];
                 }
             }
             
@@ -662,7 +662,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardBalanceTo"];
+                    return root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardBalanceTo"];
                 }
             }
             

@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.First);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.Last);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -156,26 +156,26 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			{
 				Argument[] arguments = new Argument[21];
 				Field<Int16> _result = ((Field<Int16>)(((Int16)(0))));
-				arguments[0] = this.root.PrimitiveToArgument(_result);
-				arguments[1] = this.root.PrimitiveToArgument(inoutOptionalParam1);
-				arguments[2] = this.root.PrimitiveToArgument(inParam2);
-				arguments[3] = this.root.PrimitiveToArgument(inParam3);
-				arguments[4] = this.root.PrimitiveToArgument(inParam4);
-				arguments[5] = this.root.PrimitiveToArgument(inParam5);
-				arguments[6] = this.root.PrimitiveToArgument(inParam6);
-				arguments[7] = this.root.PrimitiveToArgument(inoutOptionalParam7);
+				arguments[0] = root.PrimitiveToArgument(_result);
+				arguments[1] = root.PrimitiveToArgument(inoutOptionalParam1);
+				arguments[2] = root.PrimitiveToArgument(inParam2);
+				arguments[3] = root.PrimitiveToArgument(inParam3);
+				arguments[4] = root.PrimitiveToArgument(inParam4);
+				arguments[5] = root.PrimitiveToArgument(inParam5);
+				arguments[6] = root.PrimitiveToArgument(inParam6);
+				arguments[7] = root.PrimitiveToArgument(inoutOptionalParam7);
 				arguments[8] = inParam8.ToArgument();
-				arguments[9] = this.root.PrimitiveToArgument(inParam9);
-				arguments[10] = this.root.PrimitiveToArgument(inParam10);
-				arguments[11] = this.root.PrimitiveToArgument(inParam11);
-				arguments[12] = this.root.PrimitiveToArgument(inParam12);
-				arguments[13] = this.root.PrimitiveToArgument(inParam13);
-				arguments[14] = this.root.PrimitiveToArgument(inOptionalParam14);
-				arguments[15] = this.root.PrimitiveToArgument(inOptionalParam15);
-				arguments[16] = this.root.PrimitiveToArgument(inOptionalParam16);
-				arguments[17] = this.root.PrimitiveToArgument(inOptionalParam17);
-				arguments[18] = this.root.PrimitiveToArgument(inOptionalParam18);
-				arguments[19] = this.root.PrimitiveToArgument(inOptionalParam19);
+				arguments[9] = root.PrimitiveToArgument(inParam9);
+				arguments[10] = root.PrimitiveToArgument(inParam10);
+				arguments[11] = root.PrimitiveToArgument(inParam11);
+				arguments[12] = root.PrimitiveToArgument(inParam12);
+				arguments[13] = root.PrimitiveToArgument(inParam13);
+				arguments[14] = root.PrimitiveToArgument(inOptionalParam14);
+				arguments[15] = root.PrimitiveToArgument(inOptionalParam15);
+				arguments[16] = root.PrimitiveToArgument(inOptionalParam16);
+				arguments[17] = root.PrimitiveToArgument(inOptionalParam17);
+				arguments[18] = root.PrimitiveToArgument(inOptionalParam18);
+				arguments[19] = root.PrimitiveToArgument(inOptionalParam19);
 				arguments[20] = inoutParam20.ToArgument();
 				this.WrappedScript.Invoke(arguments);
 				if ((inoutOptionalParam7.IsAnchored == false))

@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 for (int c=0; c<array.Length; c++)
                 {
                     b[c] = new Argument();
-                    b[c].Value = ((MeepRstrVcardsInvoiceDetailCompositeData)array[c]).ToArgument().Value;
+                    b[c].Value = array[c].ToArgument().Value;
                 }
                 a.Value = b;
             }
@@ -419,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 for (int c=0; c<array.Length; c++)
                 {
                     b[c] = new Argument();
-                    b[c].Value = ((MeepRstrVcardsInvoiceDetailCompositeData)array[c]).ToArgument().Value;
+                    b[c].Value = array[c].ToArgument().Value;
                 }
                 a.Value = b;
             }
@@ -470,7 +470,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 for (int c=0; c<array.Length; c++)
                 {
                     b[c] = new Argument();
-                    b[c].Value = ((MeepRstrVcardsInvoiceDetailCompositeData)array[c]).ToArgument().Value;
+                    b[c].Value = array[c].ToArgument().Value;
                 }
                 a.Value = b;
             }

@@ -3,7 +3,7 @@ using Microsoft.Dexterity.Bridge;
 
 
 namespace Microsoft.Dexterity.Applications {
-    namespace TalveNoDictionary {
+    namespace MekormaEnhancedEPaymentsDictionary {
         [OriginalName("MEEP_Trx_VcardsInvoice")]
         public class MeepTrxVcardsInvoiceForm : FormProxy, IDisposable {
 

@@ -8,7 +8,7 @@ using DexSqlDateTime = System.DateTime;
 using DexSqlBoolean = System.Boolean;
 using DexRowId = System.Int32;
 namespace Microsoft.Dexterity.Applications {
-	namespace TalveNoDictionary {
+	namespace MekormaEnhancedEPaymentsDictionary {
 		/// <summary>Strongly-typed and documented class that represents the Dynamics dictionary form ME_Mstr_Currency.</summary>
 		[OriginalName("ME_Mstr_Currency")]
 		public class MeMstrCurrencyForm : FormProxy, IDisposable {

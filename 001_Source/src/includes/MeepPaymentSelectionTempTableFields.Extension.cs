@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
     using System;
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Shell;
 
 
     public class MeepPaymentSelectionTempTable : TableProxy {

@@ -223,7 +223,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             public void Invoke()
             {
                 Argument[] args = new Argument[0];
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -323,7 +323,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 Argument[] args = new Argument[1];
                 args[0] = root.PrimitiveToArgument(inParam1);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -437,7 +437,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 Argument[] args = new Argument[1];
                 args[0] = root.PrimitiveToArgument(inParam1);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -601,7 +601,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 args[23] = root.PrimitiveToArgument(inParam24);
                 args[24] = root.PrimitiveToArgument(inParam25);
                 args[25] = root.PrimitiveToArgument(outParam26);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!outParam26.IsAnchored)
                 {
                     outParam26.Value = ((int)(args[25].Value));
@@ -1111,7 +1111,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 Argument[] args = new Argument[2];
                 args[0] = root.PrimitiveToArgument(inParam1);
                 args[1] = root.PrimitiveToArgument(inParam2);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -1241,7 +1241,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 Argument[] args = new Argument[2];
                 args[0] = root.PrimitiveToArgument(inParam1);
                 args[1] = root.PrimitiveToArgument(inParam2);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -1367,7 +1367,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             public void Invoke()
             {
                 Argument[] args = new Argument[0];
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -1563,7 +1563,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 Argument[] args = new Argument[1];
                 Field<string> _result_ = ((Field<string>)((string)(null)));
                 args[0] = root.PrimitiveToArgument(_result_);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!_result_.IsAnchored)
                 {
                     _result_.Value = ((string)(args[0].Value));

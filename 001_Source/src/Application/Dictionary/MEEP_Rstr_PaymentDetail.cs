@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Security.Permissions;
 using System.Windows.Forms;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Shell;
 using SysMath = System.Math;
 
 

@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 return;
             }
             if (!(Disposed_)) {
-                global::root.Dictionary.Forms.Remove(global::root.Dictionary.Forms["MEEP_Configuration"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["MEEP_Configuration"]);
                 Disposed_=true;
                 instance=null;
             }
@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         private FormCommands commands = new FormCommands();
         
         protected MeepConfigurationForm() : 
-                base(global::root.Dictionary.Forms["MEEP_Configuration"]) {
+                base(root.Dictionary.Forms["MEEP_Configuration"]) {
         }
         
         internal static MeepConfigurationForm Instance {
@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             private MeepConfigurationScrollScrollingWindow _MeepConfigurationScroll;
             
             protected internal MeepConfigurationWindow() : 
-                    base(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"]) {
+                    base(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"]) {
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_Configuration_Scroll")]
@@ -109,658 +109,658 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NotePresent[2]")]
             public Microsoft.Dexterity.Bridge.PushButton MeNotePresent2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NotePresent[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NotePresent[2]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NotePresent[1]")]
             public Microsoft.Dexterity.Bridge.PushButton MeNotePresent1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NotePresent[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NotePresent[1]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Present Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton NotePresentButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Note Present Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("BrowseBox")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> BrowseBox {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["BrowseBox"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["BrowseBox"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Top of File Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton TopOfFileButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Top of File Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Top of File Button - Toolbar"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Previous Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton PreviousButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Previous Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Previous Button - Toolbar"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Next Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton NextButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Next Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Next Button - Toolbar"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("End of File Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton EndOfFileButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["End of File Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["End of File Button - Toolbar"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_SubdomainName")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeepSubdomainName {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_SubdomainName"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_SubdomainName"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) ObfusEncryptKey")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalObfusEncryptKey {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["(L) ObfusEncryptKey"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["(L) ObfusEncryptKey"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_ReplyToEmail")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeepReplyToEmail {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_ReplyToEmail"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_ReplyToEmail"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_CheckPrintLocation")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> MeepCheckPrintLocation {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_CheckPrintLocation"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_CheckPrintLocation"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Credit Card ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> CreditCardId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Credit Card ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Credit Card ID"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Lookup[1]")]
             public Microsoft.Dexterity.Bridge.PushButton MeLookup1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Lookup[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Lookup[1]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Vendor ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> VendorId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Vendor ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Vendor ID"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Lookup[2]")]
             public Microsoft.Dexterity.Bridge.PushButton MeLookup2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Lookup[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Lookup[2]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_SendZeroValChecks")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> MeepSendZeroValChecks {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_SendZeroValChecks"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_SendZeroValChecks"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_Integration_Base_Folder")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeepIntegrationBaseFolder {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_Integration_Base_Folder"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_Integration_Base_Folder"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_DefCheckbookCheck")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeepDefCheckbookCheck {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_DefCheckbookCheck"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_DefCheckbookCheck"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_DefCheckbookEft")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeepDefCheckbookEft {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_DefCheckbookEft"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_DefCheckbookEft"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_DefCheckbookVcard")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeepDefCheckbookVcard {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_DefCheckbookVcard"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_DefCheckbookVcard"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) PB Send Vendor Master")]
             public Microsoft.Dexterity.Bridge.PushButton LocalPbSendVendorMaster {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["(L) PB Send Vendor Master"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["(L) PB Send Vendor Master"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Save Button")]
             public Microsoft.Dexterity.Bridge.PushButton SaveButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Save Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Save Button"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) ID Selector")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> LocalIdSelector {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["(L) ID Selector"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["(L) ID Selector"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Sort By")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> SortBy {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Sort By"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Sort By"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("OK Button")]
             public Microsoft.Dexterity.Bridge.PushButton OkButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["OK Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["OK Button"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Clear Button")]
             public Microsoft.Dexterity.Bridge.PushButton ClearButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Clear Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Clear Button"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Delete Button")]
             public Microsoft.Dexterity.Bridge.PushButton DeleteButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Delete Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Delete Button"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Absent Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Note Absent Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Present Button - Window Area")]
             public Microsoft.Dexterity.Bridge.PushButton NotePresentButtonWindowArea {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Note Present Button - Window Area"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Note Present Button - Window Area"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 1")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Lookup Button 1"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Lookup Button 1"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_ConfigurationId")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> MeepConfigurationId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_ConfigurationId"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_ConfigurationId"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowNote")]
             public Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents WindowNote {
                 get {
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["WindowNote"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["WindowNote"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("RecordNote")]
             public Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents RecordNote {
                 get {
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["RecordNote"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["RecordNote"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NoteAbsent[1]")]
             public Microsoft.Dexterity.Bridge.PushButton MeNoteAbsent1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteAbsent[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteAbsent[1]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NoteAbsent[2]")]
             public Microsoft.Dexterity.Bridge.PushButton MeNoteAbsent2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteAbsent[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteAbsent[2]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NoteAbsent[4]")]
             public Microsoft.Dexterity.Bridge.PushButton MeNoteAbsent4 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteAbsent[4]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteAbsent[4]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NoteAbsent[5]")]
             public Microsoft.Dexterity.Bridge.PushButton MeNoteAbsent5 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteAbsent[5]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteAbsent[5]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NoteAbsent[6]")]
             public Microsoft.Dexterity.Bridge.PushButton MeNoteAbsent6 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteAbsent[6]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteAbsent[6]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NoteAbsent[7]")]
             public Microsoft.Dexterity.Bridge.PushButton MeNoteAbsent7 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteAbsent[7]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteAbsent[7]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NoteAbsent[8]")]
             public Microsoft.Dexterity.Bridge.PushButton MeNoteAbsent8 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteAbsent[8]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteAbsent[8]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NoteAbsent[9]")]
             public Microsoft.Dexterity.Bridge.PushButton MeNoteAbsent9 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteAbsent[9]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteAbsent[9]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NoteAbsent[10]")]
             public Microsoft.Dexterity.Bridge.PushButton MeNoteAbsent10 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteAbsent[10]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteAbsent[10]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NotePresent[4]")]
             public Microsoft.Dexterity.Bridge.PushButton MeNotePresent4 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NotePresent[4]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NotePresent[4]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NotePresent[5]")]
             public Microsoft.Dexterity.Bridge.PushButton MeNotePresent5 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NotePresent[5]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NotePresent[5]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NotePresent[6]")]
             public Microsoft.Dexterity.Bridge.PushButton MeNotePresent6 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NotePresent[6]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NotePresent[6]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NotePresent[7]")]
             public Microsoft.Dexterity.Bridge.PushButton MeNotePresent7 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NotePresent[7]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NotePresent[7]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NotePresent[8]")]
             public Microsoft.Dexterity.Bridge.PushButton MeNotePresent8 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NotePresent[8]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NotePresent[8]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NotePresent[9]")]
             public Microsoft.Dexterity.Bridge.PushButton MeNotePresent9 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NotePresent[9]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NotePresent[9]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NotePresent[10]")]
             public Microsoft.Dexterity.Bridge.PushButton MeNotePresent10 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NotePresent[10]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NotePresent[10]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NoteObject[1]")]
             public Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents MeNoteObject1 {
                 get {
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteObject[1]"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteObject[1]"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NoteObject[2]")]
             public Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents MeNoteObject2 {
                 get {
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteObject[2]"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteObject[2]"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NoteObject[3]")]
             public Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents MeNoteObject3 {
                 get {
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteObject[3]"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteObject[3]"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NoteObject[4]")]
             public Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents MeNoteObject4 {
                 get {
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteObject[4]"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteObject[4]"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NoteObject[5]")]
             public Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents MeNoteObject5 {
                 get {
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteObject[5]"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteObject[5]"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NoteObject[6]")]
             public Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents MeNoteObject6 {
                 get {
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteObject[6]"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteObject[6]"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NoteObject[7]")]
             public Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents MeNoteObject7 {
                 get {
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteObject[7]"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteObject[7]"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NoteObject[8]")]
             public Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents MeNoteObject8 {
                 get {
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteObject[8]"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteObject[8]"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NoteObject[9]")]
             public Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents MeNoteObject9 {
                 get {
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteObject[9]"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteObject[9]"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NoteObject[10]")]
             public Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents MeNoteObject10 {
                 get {
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteObject[10]"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteObject[10]"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Zoom[1]")]
             public Microsoft.Dexterity.Bridge.PushButton MeZoom1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Zoom[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Zoom[1]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Zoom[2]")]
             public Microsoft.Dexterity.Bridge.PushButton MeZoom2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Zoom[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Zoom[2]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Zoom[3]")]
             public Microsoft.Dexterity.Bridge.PushButton MeZoom3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Zoom[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Zoom[3]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Zoom[4]")]
             public Microsoft.Dexterity.Bridge.PushButton MeZoom4 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Zoom[4]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Zoom[4]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Zoom[5]")]
             public Microsoft.Dexterity.Bridge.PushButton MeZoom5 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Zoom[5]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Zoom[5]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Zoom[6]")]
             public Microsoft.Dexterity.Bridge.PushButton MeZoom6 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Zoom[6]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Zoom[6]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Zoom[7]")]
             public Microsoft.Dexterity.Bridge.PushButton MeZoom7 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Zoom[7]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Zoom[7]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Zoom[8]")]
             public Microsoft.Dexterity.Bridge.PushButton MeZoom8 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Zoom[8]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Zoom[8]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Zoom[9]")]
             public Microsoft.Dexterity.Bridge.PushButton MeZoom9 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Zoom[9]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Zoom[9]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Zoom[10]")]
             public Microsoft.Dexterity.Bridge.PushButton MeZoom10 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Zoom[10]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Zoom[10]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_Setp_Configuration")]
             public MeepSetpConfigurationCompositeWithEvents MeepSetpConfiguration {
                 get {
-                    return new MeepSetpConfigurationCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_Setp_Configuration"])));
+                    return new MeepSetpConfigurationCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_Setp_Configuration"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Lookup[4]")]
             public Microsoft.Dexterity.Bridge.PushButton MeLookup4 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Lookup[4]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Lookup[4]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Lookup[5]")]
             public Microsoft.Dexterity.Bridge.PushButton MeLookup5 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Lookup[5]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Lookup[5]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Lookup[6]")]
             public Microsoft.Dexterity.Bridge.PushButton MeLookup6 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Lookup[6]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Lookup[6]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Lookup[7]")]
             public Microsoft.Dexterity.Bridge.PushButton MeLookup7 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Lookup[7]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Lookup[7]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Lookup[8]")]
             public Microsoft.Dexterity.Bridge.PushButton MeLookup8 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Lookup[8]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Lookup[8]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Lookup[9]")]
             public Microsoft.Dexterity.Bridge.PushButton MeLookup9 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Lookup[9]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Lookup[9]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Lookup[10]")]
             public Microsoft.Dexterity.Bridge.PushButton MeLookup10 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Lookup[10]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Lookup[10]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["WindowHelp"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["WindowHelp"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowPrint")]
             public Microsoft.Dexterity.Bridge.PushButton WindowPrint {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["WindowPrint"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["WindowPrint"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Absent Button - Window Area")]
             public Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonWindowArea {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Note Absent Button - Window Area"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Note Absent Button - Window Area"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Vendor Name")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> VendorName {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Vendor Name"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Vendor Name"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Path Button[1]")]
             public Microsoft.Dexterity.Bridge.PushButton PathButton1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Path Button[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Path Button[1]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_Setp_CompanyStatus")]
             public MeepSetpCompanyStatusCompositeWithEvents MeepSetpCompanyStatus {
                 get {
-                    return new MeepSetpCompanyStatusCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_Setp_CompanyStatus"])));
+                    return new MeepSetpCompanyStatusCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_Setp_CompanyStatus"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Lookup[3]")]
             public Microsoft.Dexterity.Bridge.PushButton MeLookup3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Lookup[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_Lookup[3]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NotePresent[3]")]
             public Microsoft.Dexterity.Bridge.PushButton MeNotePresent3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NotePresent[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NotePresent[3]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NoteAbsent[3]")]
             public Microsoft.Dexterity.Bridge.PushButton MeNoteAbsent3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteAbsent[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["ME_NoteAbsent[3]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_EncryptionKey")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeepEncryptionKey {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_EncryptionKey"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["MEEP_EncryptionKey"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 2")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Lookup Button 2"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Lookup Button 2"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 3")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Lookup Button 3"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Lookup Button 3"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 4")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton4 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Lookup Button 4"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["Lookup Button 4"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Check Checkbook Description")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalCheckCheckbookDescription {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["(L) Check Checkbook Description"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["(L) Check Checkbook Description"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) EFT Checkbook Description")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalEftCheckbookDescription {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["(L) EFT Checkbook Description"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["(L) EFT Checkbook Description"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Vcard Checkbook Description")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalVcardCheckbookDescription {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["(L) Vcard Checkbook Description"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].Fields["(L) Vcard Checkbook Description"]));
                 }
             }
         }
@@ -773,7 +773,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             private Microsoft.Dexterity.Bridge.ScrollingWindow scroll {
                 get {
-                    return global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].ScrollingWindows["MEEP_Configuration_Scroll"];
+                    return root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].ScrollingWindows["MEEP_Configuration_Scroll"];
                 }
             }
             
@@ -897,70 +897,70 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Checkbook ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> CheckbookId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].ScrollingWindows["MEEP_Configuration_Scroll"].Fields["Checkbook ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].ScrollingWindows["MEEP_Configuration_Scroll"].Fields["Checkbook ID"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Description")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> Description {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].ScrollingWindows["MEEP_Configuration_Scroll"].Fields["Description"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].ScrollingWindows["MEEP_Configuration_Scroll"].Fields["Description"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Bank Account Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> BankAccountNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].ScrollingWindows["MEEP_Configuration_Scroll"].Fields["Bank Account Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].ScrollingWindows["MEEP_Configuration_Scroll"].Fields["Bank Account Number"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Inactive")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> Inactive {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].ScrollingWindows["MEEP_Configuration_Scroll"].Fields["Inactive"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].ScrollingWindows["MEEP_Configuration_Scroll"].Fields["Inactive"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) RemoteBankAccounts")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> LocalRemoteBankAccounts {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].ScrollingWindows["MEEP_Configuration_Scroll"].Fields["(L) RemoteBankAccounts"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].ScrollingWindows["MEEP_Configuration_Scroll"].Fields["(L) RemoteBankAccounts"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_VcardAccountType")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> MeepVcardAccountType {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].ScrollingWindows["MEEP_Configuration_Scroll"].Fields["MEEP_VcardAccountType"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].ScrollingWindows["MEEP_Configuration_Scroll"].Fields["MEEP_VcardAccountType"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_VcardCreditLimit")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> MeepVcardCreditLimit {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].ScrollingWindows["MEEP_Configuration_Scroll"].Fields["MEEP_VcardCreditLimit"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].ScrollingWindows["MEEP_Configuration_Scroll"].Fields["MEEP_VcardCreditLimit"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_Bank_Account_Id")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> MeepBankAccountId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].ScrollingWindows["MEEP_Configuration_Scroll"].Fields["MEEP_Bank_Account_Id"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].ScrollingWindows["MEEP_Configuration_Scroll"].Fields["MEEP_Bank_Account_Id"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 1")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].ScrollingWindows["MEEP_Configuration_Scroll"].Fields["Lookup Button 1"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].ScrollingWindows["MEEP_Configuration_Scroll"].Fields["Lookup Button 1"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_Setp_ConfigCheckbook")]
             public MeepSetpConfigCheckbookCompositeWithEvents MeepSetpConfigCheckbook {
                 get {
-                    return new MeepSetpConfigCheckbookCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(global::root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].ScrollingWindows["MEEP_Configuration_Scroll"].Fields["MEEP_Setp_ConfigCheckbook"])));
+                    return new MeepSetpConfigCheckbookCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["MEEP_Configuration"].Windows["MEEP_Configuration"].ScrollingWindows["MEEP_Configuration_Scroll"].Fields["MEEP_Setp_ConfigCheckbook"])));
                 }
             }
         }
@@ -992,7 +992,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MEEP_Configuration"].Procedures["Discard_Changes"];
+                    return root.Dictionary.Forms["MEEP_Configuration"].Procedures["Discard_Changes"];
                 }
             }
             
@@ -1013,7 +1013,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowOnError);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -1053,7 +1053,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MEEP_Configuration"].Procedures["Display_Record"];
+                    return root.Dictionary.Forms["MEEP_Configuration"].Procedures["Display_Record"];
                 }
             }
             
@@ -1075,7 +1075,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<bool> inOptionalParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 args[0] = root.PrimitiveToArgument(inOptionalParam1);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowOnError);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -1124,7 +1124,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MEEP_Configuration"].Procedures["Open"];
+                    return root.Dictionary.Forms["MEEP_Configuration"].Procedures["Open"];
                 }
             }
             
@@ -1146,7 +1146,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<int> inOptionalParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 args[0] = root.PrimitiveToArgument(inOptionalParam1);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowOnError);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -1195,7 +1195,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MEEP_Configuration"].Procedures["Refresh_Record"];
+                    return root.Dictionary.Forms["MEEP_Configuration"].Procedures["Refresh_Record"];
                 }
             }
             
@@ -1216,7 +1216,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowOnError);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -1256,7 +1256,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MEEP_Configuration"].Procedures["Repaint"];
+                    return root.Dictionary.Forms["MEEP_Configuration"].Procedures["Repaint"];
                 }
             }
             
@@ -1277,7 +1277,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowOnError);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -1317,7 +1317,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MEEP_Configuration"].Procedures["Save_Record"];
+                    return root.Dictionary.Forms["MEEP_Configuration"].Procedures["Save_Record"];
                 }
             }
             
@@ -1338,7 +1338,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowOnError);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -1378,7 +1378,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MEEP_Configuration"].Procedures["ScrollRecordChanged"];
+                    return root.Dictionary.Forms["MEEP_Configuration"].Procedures["ScrollRecordChanged"];
                 }
             }
             
@@ -1399,7 +1399,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowOnError);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -1439,7 +1439,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MEEP_Configuration"].Procedures["_Display_RelatedData"];
+                    return root.Dictionary.Forms["MEEP_Configuration"].Procedures["_Display_RelatedData"];
                 }
             }
             
@@ -1460,7 +1460,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowOnError);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -1500,7 +1500,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MEEP_Configuration"].Procedures["_Update_UI"];
+                    return root.Dictionary.Forms["MEEP_Configuration"].Procedures["_Update_UI"];
                 }
             }
             
@@ -1521,7 +1521,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowOnError);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -1630,7 +1630,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MEEP_Configuration"].Functions["MyResourceID"];
+                    return root.Dictionary.Forms["MEEP_Configuration"].Functions["MyResourceID"];
                 }
             }
             
@@ -1653,7 +1653,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<short> p_Ref_MyResourceID = ((short)(0));
                 args[0] = root.PrimitiveToArgument(p_Ref_MyResourceID);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowOnError);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((p_Ref_MyResourceID.IsAnchored == false)) {
                     p_Ref_MyResourceID.Value = ((short)(args[0].Value));
                 }
@@ -1710,7 +1710,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MEEP_Configuration"].Functions["_Index"];
+                    return root.Dictionary.Forms["MEEP_Configuration"].Functions["_Index"];
                 }
             }
             
@@ -1733,7 +1733,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<short> p_Ref_Index = ((short)(0));
                 args[0] = root.PrimitiveToArgument(p_Ref_Index);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowOnError);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((p_Ref_Index.IsAnchored == false)) {
                     p_Ref_Index.Value = ((short)(args[0].Value));
                 }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.Dynamics;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary;
 using Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary

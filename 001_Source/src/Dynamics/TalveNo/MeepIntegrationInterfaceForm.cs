@@ -6,7 +6,7 @@ using Dynamics = Microsoft.Dexterity.Applications;
 using IO = System.IO;
 
 namespace Microsoft.Dexterity.Applications {
-    namespace TalveNoDictionary {
+    namespace MekormaEnhancedEPaymentsDictionary {
 
         [OriginalName("MEEP_Integration_Interface")]
         public partial class MeepIntegrationInterfaceForm : FormProxy, IDisposable {

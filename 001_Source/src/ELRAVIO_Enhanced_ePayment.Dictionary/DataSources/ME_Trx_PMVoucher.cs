@@ -184,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				Argument[] __args = new Argument[2];
 				__args[0] = root.PrimitiveToArgument<short>(inParam1);
 				__args[1] = root.PrimitiveToArgument<string>(inParam2);
-				WrappedScript.Invoke(__args, InvokeOptions.Default);
+				WrappedScript.Invoke(__args, InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -323,7 +323,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				__args[1] = root.PrimitiveToArgument<short>(inParam1);
 				__args[2] = root.PrimitiveToArgument<string>(inParam2);
 				__args[3] = root.PrimitiveToArgument<decimal>(outOptionalParam3);
-				WrappedScript.Invoke(__args, InvokeOptions.Default);
+				WrappedScript.Invoke(__args, InvokeOptions.None);
 				if (!outOptionalParam3.IsAnchored) {
 					outOptionalParam3.Value = (decimal)(__args[3].Value);
 				}
@@ -500,7 +500,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				__args[1] = root.PrimitiveToArgument<short>(inParam1);
 				__args[2] = root.PrimitiveToArgument<string>(inParam2);
 				__args[3] = root.PrimitiveToArgument<short>(inOptionalParam3);
-				WrappedScript.Invoke(__args, InvokeOptions.Default);
+				WrappedScript.Invoke(__args, InvokeOptions.None);
 				if (!__result.IsAnchored) {
 					__result.Value = (DateTime)(__args[0].Value);
 				}
@@ -657,7 +657,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				Field<string> __result = ((string)(null));
 				__args[0] = root.PrimitiveToArgument<string>(__result);
 				__args[1] = root.PrimitiveToArgument<short>(inParam1);
-				WrappedScript.Invoke(__args, InvokeOptions.Default);
+				WrappedScript.Invoke(__args, InvokeOptions.None);
 				if (!__result.IsAnchored) {
 					__result.Value = (string)(__args[0].Value);
 				}

@@ -33,10 +33,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = global::Microsoft.Dexterity.Applications.Dynamics.Globals.Dictionary.Tables["PM_Transaction_WORK"];
+                        this.wrappedTable = root.Dictionary.Tables["PM_Transaction_WORK"];
                     }
                     else {
-                        this.wrappedTable = global::Microsoft.Dexterity.Applications.Dynamics.Globals.Dictionary.Forms[this.formName].Tables["PM_Transaction_WORK"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["PM_Transaction_WORK"];
                     }
                 }
                 return this.wrappedTable;

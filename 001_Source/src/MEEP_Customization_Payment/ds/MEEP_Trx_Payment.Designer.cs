@@ -157,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1) {
 				Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
 				arguments[0] = root.PrimitiveToArgument(inParam1);
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -255,7 +255,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<int> inOptionalParam1) {
 				Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
 				arguments[0] = root.PrimitiveToArgument(inOptionalParam1);
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -387,7 +387,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				arguments[0] = root.PrimitiveToArgument(returnValue);
 				arguments[1] = root.PrimitiveToArgument(inParam1);
 				arguments[2] = root.PrimitiveToArgument(inParam2);
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(returnValue)).IsAnchored) {
 					((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(returnValue)).Value = ((bool)(arguments[0].Value));
 				}
@@ -520,7 +520,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
 				arguments[0] = root.PrimitiveToArgument(returnValue);
 				arguments[1] = root.PrimitiveToArgument(inParam1);
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(returnValue)).IsAnchored) {
 					((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(returnValue)).Value = ((string)(arguments[0].Value));
 				}
@@ -641,7 +641,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
 				arguments[0] = root.PrimitiveToArgument(returnValue);
 				arguments[1] = root.PrimitiveToArgument(inParam1);
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(returnValue)).IsAnchored) {
 					((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(returnValue)).Value = ((string)(arguments[0].Value));
 				}
@@ -762,7 +762,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
 				arguments[0] = root.PrimitiveToArgument(returnValue);
 				arguments[1] = root.PrimitiveToArgument(inParam1);
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(returnValue)).IsAnchored) {
 					((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(returnValue)).Value = ((string)(arguments[0].Value));
 				}
@@ -883,7 +883,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
 				arguments[0] = root.PrimitiveToArgument(returnValue);
 				arguments[1] = root.PrimitiveToArgument(inParam1);
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(returnValue)).IsAnchored) {
 					((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(returnValue)).Value = ((string)(arguments[0].Value));
 				}
@@ -1004,7 +1004,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
 				arguments[0] = root.PrimitiveToArgument(returnValue);
 				arguments[1] = root.PrimitiveToArgument(inParam1);
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(returnValue)).IsAnchored) {
 					((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(returnValue)).Value = ((string)(arguments[0].Value));
 				}
@@ -1125,7 +1125,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				Microsoft.Dexterity.Bridge.Field<short> returnValue = ((Microsoft.Dexterity.Bridge.Field<short>)(0));
 				arguments[0] = root.PrimitiveToArgument(returnValue);
 				arguments[1] = root.PrimitiveToArgument(inParam1);
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(returnValue)).IsAnchored) {
 					((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(returnValue)).Value = ((short)(arguments[0].Value));
 				}
@@ -1246,7 +1246,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				Microsoft.Dexterity.Bridge.Field<short> returnValue = ((Microsoft.Dexterity.Bridge.Field<short>)(0));
 				arguments[0] = root.PrimitiveToArgument(returnValue);
 				arguments[1] = root.PrimitiveToArgument(inParam1);
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(returnValue)).IsAnchored) {
 					((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(returnValue)).Value = ((short)(arguments[0].Value));
 				}
@@ -1367,7 +1367,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				Microsoft.Dexterity.Bridge.Field<short> returnValue = ((Microsoft.Dexterity.Bridge.Field<short>)(0));
 				arguments[0] = root.PrimitiveToArgument(returnValue);
 				arguments[1] = root.PrimitiveToArgument(inParam1);
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(returnValue)).IsAnchored) {
 					((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(returnValue)).Value = ((short)(arguments[0].Value));
 				}
@@ -1488,7 +1488,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				Microsoft.Dexterity.Bridge.Field<short> returnValue = ((Microsoft.Dexterity.Bridge.Field<short>)(0));
 				arguments[0] = root.PrimitiveToArgument(returnValue);
 				arguments[1] = root.PrimitiveToArgument(inParam1);
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(returnValue)).IsAnchored) {
 					((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(returnValue)).Value = ((short)(arguments[0].Value));
 				}
@@ -1609,7 +1609,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				Microsoft.Dexterity.Bridge.Field<short> returnValue = ((Microsoft.Dexterity.Bridge.Field<short>)(0));
 				arguments[0] = root.PrimitiveToArgument(returnValue);
 				arguments[1] = root.PrimitiveToArgument(inParam1);
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(returnValue)).IsAnchored) {
 					((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(returnValue)).Value = ((short)(arguments[0].Value));
 				}
@@ -1732,7 +1732,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				arguments[0] = root.PrimitiveToArgument(returnValue);
 				arguments[1] = root.PrimitiveToArgument(inParam1);
 				arguments[2] = root.PrimitiveToArgument(inoutParam2);
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(inoutParam2)).IsAnchored) {
 					((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(inoutParam2)).Value = ((string)(arguments[2].Value));
 				}
@@ -1889,7 +1889,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				arguments[1] = root.PrimitiveToArgument(inParam1);
 				arguments[2] = root.PrimitiveToArgument(inParam2);
 				arguments[3] = root.PrimitiveToArgument(inoutParam3);
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(inoutParam3)).IsAnchored) {
 					((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(inoutParam3)).Value = ((string)(arguments[3].Value));
 				}

@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new SingleSelectList<short>(_CompositeStruct.MeSelectionStates, new ValueSynchronizer<short>(synchronize_MeSelectionStates, null));
 				}
-				return (SingleSelectList<short>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["ME_SelectionStates"];
+				return (SingleSelectList<short>)(object)_CompositeField.Value["ME_SelectionStates"];
 			}
 		}
 		/// <summary>
@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new SingleSelectList<short>(_CompositeStruct.MeepAddressCodeOp1, new ValueSynchronizer<short>(synchronize_MeepAddressCodeOp1, null));
 				}
-				return (SingleSelectList<short>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_AddressCodeOp1"];
+				return (SingleSelectList<short>)(object)_CompositeField.Value["MEEP_AddressCodeOp1"];
 			}
 		}
 		/// <summary>
@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new SingleSelectList<short>(_CompositeStruct.MeepAddressCodeOp2, new ValueSynchronizer<short>(synchronize_MeepAddressCodeOp2, null));
 				}
-				return (SingleSelectList<short>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_AddressCodeOp2"];
+				return (SingleSelectList<short>)(object)_CompositeField.Value["MEEP_AddressCodeOp2"];
 			}
 		}
 		/// <summary>
@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new SingleSelectList<short>(_CompositeStruct.MeepDocumentNumberOp1, new ValueSynchronizer<short>(synchronize_MeepDocumentNumberOp1, null));
 				}
-				return (SingleSelectList<short>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_DocumentNumberOp1"];
+				return (SingleSelectList<short>)(object)_CompositeField.Value["MEEP_DocumentNumberOp1"];
 			}
 		}
 		/// <summary>
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new SingleSelectList<short>(_CompositeStruct.MeepDocumentNumberOp2, new ValueSynchronizer<short>(synchronize_MeepDocumentNumberOp2, null));
 				}
-				return (SingleSelectList<short>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_DocumentNumberOp2"];
+				return (SingleSelectList<short>)(object)_CompositeField.Value["MEEP_DocumentNumberOp2"];
 			}
 		}
 		/// <summary>
@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new SingleSelectList<short>(_CompositeStruct.MeepVendorIdOp1, new ValueSynchronizer<short>(synchronize_MeepVendorIdOp1, null));
 				}
-				return (SingleSelectList<short>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_VendorIDOp1"];
+				return (SingleSelectList<short>)(object)_CompositeField.Value["MEEP_VendorIDOp1"];
 			}
 		}
 		/// <summary>
@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new SingleSelectList<short>(_CompositeStruct.MeepVendorIdOp2, new ValueSynchronizer<short>(synchronize_MeepVendorIdOp2, null));
 				}
-				return (SingleSelectList<short>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_VendorIDOp2"];
+				return (SingleSelectList<short>)(object)_CompositeField.Value["MEEP_VendorIDOp2"];
 			}
 		}
 		/// <summary>
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new SingleSelectList<short>(_CompositeStruct.MeepVoucherNumberOp1, new ValueSynchronizer<short>(synchronize_MeepVoucherNumberOp1, null));
 				}
-				return (SingleSelectList<short>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_VoucherNumberOp1"];
+				return (SingleSelectList<short>)(object)_CompositeField.Value["MEEP_VoucherNumberOp1"];
 			}
 		}
 		/// <summary>
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new SingleSelectList<short>(_CompositeStruct.MeepVoucherNumberOp2, new ValueSynchronizer<short>(synchronize_MeepVoucherNumberOp2, null));
 				}
-				return (SingleSelectList<short>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_VoucherNumberOp2"];
+				return (SingleSelectList<short>)(object)_CompositeField.Value["MEEP_VoucherNumberOp2"];
 			}
 		}
 		/// <summary>
@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new SingleSelectList<short>(_CompositeStruct.MeepCheckbookIdOp1, new ValueSynchronizer<short>(synchronize_MeepCheckbookIdOp1, null));
 				}
-				return (SingleSelectList<short>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_CheckbookIDOp1"];
+				return (SingleSelectList<short>)(object)_CompositeField.Value["MEEP_CheckbookIDOp1"];
 			}
 		}
 		/// <summary>
@@ -261,7 +261,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new SingleSelectList<short>(_CompositeStruct.MeepCheckbookIdOp2, new ValueSynchronizer<short>(synchronize_MeepCheckbookIdOp2, null));
 				}
-				return (SingleSelectList<short>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_CheckbookIDOp2"];
+				return (SingleSelectList<short>)(object)_CompositeField.Value["MEEP_CheckbookIDOp2"];
 			}
 		}
 		#endregion
@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new MultiSelectList(_CompositeStruct.MeepDocumentTypeSlctr, new ValueSynchronizer<int>(synchronize_MeepDocumentTypeSlctr, null));
 				}
-				return (MultiSelectList)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_DocumentTypeSlctr"];
+				return (MultiSelectList)(object)_CompositeField.Value["MEEP_DocumentTypeSlctr"];
 			}
 		}
 		/// <summary>
@@ -298,7 +298,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new MultiSelectList(_CompositeStruct.MeepPaymentMethodSlctr, new ValueSynchronizer<int>(synchronize_MeepPaymentMethodSlctr, null));
 				}
-				return (MultiSelectList)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_PaymentMethod_Slctr"];
+				return (MultiSelectList)(object)_CompositeField.Value["MEEP_PaymentMethod_Slctr"];
 			}
 		}
 		/// <summary>
@@ -315,7 +315,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new MultiSelectList(_CompositeStruct.MeepVcardModelSlctr, new ValueSynchronizer<int>(synchronize_MeepVcardModelSlctr, null));
 				}
-				return (MultiSelectList)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_VcardModel_Slctr"];
+				return (MultiSelectList)(object)_CompositeField.Value["MEEP_VcardModel_Slctr"];
 			}
 		}
 		/// <summary>
@@ -332,7 +332,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new MultiSelectList(_CompositeStruct.MeepVcardStatusSlctr, new ValueSynchronizer<int>(synchronize_MeepVcardStatusSlctr, null));
 				}
-				return (MultiSelectList)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_VcardStatus_Slctr"];
+				return (MultiSelectList)(object)_CompositeField.Value["MEEP_VcardStatus_Slctr"];
 			}
 		}
 		/// <summary>
@@ -349,7 +349,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new MultiSelectList(_CompositeStruct.MeepVcardRemoteStatusSlctr, new ValueSynchronizer<int>(synchronize_MeepVcardRemoteStatusSlctr, null));
 				}
-				return (MultiSelectList)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_VcardRemoteStatus_Slctr"];
+				return (MultiSelectList)(object)_CompositeField.Value["MEEP_VcardRemoteStatus_Slctr"];
 			}
 		}
 		#endregion
@@ -374,7 +374,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new FieldWithEvents<string>(_CompositeStruct.MeepAddressCode1, new ValueSynchronizer<string>(synchronize_MeepAddressCode1, null));
 				}
-				return (FieldWithEvents<string>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_AddressCode1"];
+				return (FieldWithEvents<string>)(object)_CompositeField.Value["MEEP_AddressCode1"];
 			}
 		}
 
@@ -397,7 +397,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new FieldWithEvents<string>(_CompositeStruct.MeepAddressCode2, new ValueSynchronizer<string>(synchronize_MeepAddressCode2, null));
 				}
-				return (FieldWithEvents<string>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_AddressCode2"];
+				return (FieldWithEvents<string>)(object)_CompositeField.Value["MEEP_AddressCode2"];
 			}
 		}
 
@@ -420,7 +420,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new FieldWithEvents<string>(_CompositeStruct.MeepDocumentNumber1, new ValueSynchronizer<string>(synchronize_MeepDocumentNumber1, null));
 				}
-				return (FieldWithEvents<string>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_DocumentNumber1"];
+				return (FieldWithEvents<string>)(object)_CompositeField.Value["MEEP_DocumentNumber1"];
 			}
 		}
 
@@ -443,7 +443,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new FieldWithEvents<string>(_CompositeStruct.MeepDocumentNumber2, new ValueSynchronizer<string>(synchronize_MeepDocumentNumber2, null));
 				}
-				return (FieldWithEvents<string>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_DocumentNumber2"];
+				return (FieldWithEvents<string>)(object)_CompositeField.Value["MEEP_DocumentNumber2"];
 			}
 		}
 
@@ -466,7 +466,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new FieldWithEvents<string>(_CompositeStruct.MeepVendorID1, new ValueSynchronizer<string>(synchronize_MeepVendorID1, null));
 				}
-				return (FieldWithEvents<string>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_VendorID1"];
+				return (FieldWithEvents<string>)(object)_CompositeField.Value["MEEP_VendorID1"];
 			}
 		}
 
@@ -489,7 +489,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new FieldWithEvents<string>(_CompositeStruct.MeepVendorID2, new ValueSynchronizer<string>(synchronize_MeepVendorID2, null));
 				}
-				return (FieldWithEvents<string>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_VendorID2"];
+				return (FieldWithEvents<string>)(object)_CompositeField.Value["MEEP_VendorID2"];
 			}
 		}
 
@@ -512,7 +512,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new FieldWithEvents<string>(_CompositeStruct.MeepVoucherNumber1, new ValueSynchronizer<string>(synchronize_MeepVoucherNumber1, null));
 				}
-				return (FieldWithEvents<string>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_VoucherNumber1"];
+				return (FieldWithEvents<string>)(object)_CompositeField.Value["MEEP_VoucherNumber1"];
 			}
 		}
 
@@ -535,7 +535,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new FieldWithEvents<string>(_CompositeStruct.MeepVoucherNumber2, new ValueSynchronizer<string>(synchronize_MeepVoucherNumber2, null));
 				}
-				return (FieldWithEvents<string>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_VoucherNumber2"];
+				return (FieldWithEvents<string>)(object)_CompositeField.Value["MEEP_VoucherNumber2"];
 			}
 		}
 
@@ -558,7 +558,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new FieldWithEvents<string>(_CompositeStruct.MeepCheckbookID1, new ValueSynchronizer<string>(synchronize_MeepCheckbookID1, null));
 				}
-				return (FieldWithEvents<string>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_CheckbookID1"];
+				return (FieldWithEvents<string>)(object)_CompositeField.Value["MEEP_CheckbookID1"];
 			}
 		}
 
@@ -581,7 +581,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new FieldWithEvents<string>(_CompositeStruct.MeepCheckbookID2, new ValueSynchronizer<string>(synchronize_MeepCheckbookID2, null));
 				}
-				return (FieldWithEvents<string>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_CheckbookID2"];
+				return (FieldWithEvents<string>)(object)_CompositeField.Value["MEEP_CheckbookID2"];
 			}
 		}
 
@@ -604,7 +604,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new FieldWithEvents<decimal>(_CompositeStruct.MeepPaymentAmountFrom, new ValueSynchronizer<decimal>(synchronize_MeepPaymentAmountFrom, null));
 				}
-				return (FieldWithEvents<decimal>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_PaymentAmountFrom"];
+				return (FieldWithEvents<decimal>)(object)_CompositeField.Value["MEEP_PaymentAmountFrom"];
 			}
 		}
 
@@ -627,7 +627,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new FieldWithEvents<decimal>(_CompositeStruct.MeepPaymentAmountTo, new ValueSynchronizer<decimal>(synchronize_MeepPaymentAmountTo, null));
 				}
-				return (FieldWithEvents<decimal>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_PaymentAmountTo"];
+				return (FieldWithEvents<decimal>)(object)_CompositeField.Value["MEEP_PaymentAmountTo"];
 			}
 		}
 
@@ -650,7 +650,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new FieldWithEvents<DateTime>(_CompositeStruct.MeepPaymentDateFrom, new ValueSynchronizer<DateTime>(synchronize_MeepPaymentDateFrom, null));
 				}
-				return (FieldWithEvents<DateTime>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_PaymentDateFrom"];
+				return (FieldWithEvents<DateTime>)(object)_CompositeField.Value["MEEP_PaymentDateFrom"];
 			}
 		}
 
@@ -673,7 +673,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new FieldWithEvents<DateTime>(_CompositeStruct.MeepPaymentDateTo, new ValueSynchronizer<DateTime>(synchronize_MeepPaymentDateTo, null));
 				}
-				return (FieldWithEvents<DateTime>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_PaymentDateTo"];
+				return (FieldWithEvents<DateTime>)(object)_CompositeField.Value["MEEP_PaymentDateTo"];
 			}
 		}
 
@@ -696,7 +696,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new FieldWithEvents<int>(_CompositeStruct.MeepTransactionIdFrom, new ValueSynchronizer<int>(synchronize_MeepTransactionIdFrom, null));
 				}
-				return (FieldWithEvents<int>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_TransactionIdFrom"];
+				return (FieldWithEvents<int>)(object)_CompositeField.Value["MEEP_TransactionIdFrom"];
 			}
 		}
 
@@ -719,7 +719,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new FieldWithEvents<int>(_CompositeStruct.MeepTransactionIdTo, new ValueSynchronizer<int>(synchronize_MeepTransactionIdTo, null));
 				}
-				return (FieldWithEvents<int>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_TransactionIdTo"];
+				return (FieldWithEvents<int>)(object)_CompositeField.Value["MEEP_TransactionIdTo"];
 			}
 		}
 
@@ -742,7 +742,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new FieldWithEvents<DateTime>(_CompositeStruct.MeepVcardExpDateFrom, new ValueSynchronizer<DateTime>(synchronize_MeepVcardExpDateFrom, null));
 				}
-				return (FieldWithEvents<DateTime>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_VcardExpDateFrom"];
+				return (FieldWithEvents<DateTime>)(object)_CompositeField.Value["MEEP_VcardExpDateFrom"];
 			}
 		}
 
@@ -765,7 +765,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new FieldWithEvents<DateTime>(_CompositeStruct.MeepVcardExpDateTo, new ValueSynchronizer<DateTime>(synchronize_MeepVcardExpDateTo, null));
 				}
-				return (FieldWithEvents<DateTime>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_VcardExpDateTo"];
+				return (FieldWithEvents<DateTime>)(object)_CompositeField.Value["MEEP_VcardExpDateTo"];
 			}
 		}
 
@@ -788,7 +788,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new FieldWithEvents<decimal>(_CompositeStruct.MeepVcardBalanceFrom, new ValueSynchronizer<decimal>(synchronize_MeepVcardBalanceFrom, null));
 				}
-				return (FieldWithEvents<decimal>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_VcardBalanceFrom"];
+				return (FieldWithEvents<decimal>)(object)_CompositeField.Value["MEEP_VcardBalanceFrom"];
 			}
 		}
 
@@ -811,7 +811,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					return new FieldWithEvents<decimal>(_CompositeStruct.MeepVcardBalanceTo, new ValueSynchronizer<decimal>(synchronize_MeepVcardBalanceTo, null));
 				}
-				return (FieldWithEvents<decimal>)(object)((FieldReadWrite<Composite>)_CompositeField).Value["MEEP_VcardBalanceTo"];
+				return (FieldWithEvents<decimal>)(object)_CompositeField.Value["MEEP_VcardBalanceTo"];
 			}
 		}
 		#endregion

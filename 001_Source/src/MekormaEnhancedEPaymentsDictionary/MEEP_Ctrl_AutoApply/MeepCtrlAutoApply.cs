@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[0] = root.PrimitiveToArgument(result);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = root.PrimitiveToArgument(inParam2);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Synchronous);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((bool)(args[0].Value));
                 }

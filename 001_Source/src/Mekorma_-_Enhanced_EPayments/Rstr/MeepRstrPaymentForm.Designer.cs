@@ -13,9 +13,9 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			{
 				Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
 				Microsoft.Dexterity.Bridge.Field<string> param1 = ((string)(null));
-				arguments[0] = base.root.PrimitiveToArgument<string>(param1);
+				arguments[0] = root.PrimitiveToArgument<string>(param1);
 				arguments[1] = inoutParam1.ToArgument();
-				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((inoutParam1.IsAnchored == false))
 				{
 					inoutParam1.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(arguments[1].Value)));
@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(base.root.Dictionary.Forms))["MEEP_Rstr_Payment"].Functions))["ListVcardStatusSelector"]));
+					return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["MEEP_Rstr_Payment"].Functions))["ListVcardStatusSelector"]));
 				}
 			}
 			
@@ -164,9 +164,9 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			{
 				Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
 				Microsoft.Dexterity.Bridge.Field<string> param1 = ((string)(null));
-				arguments[0] = base.root.PrimitiveToArgument<string>(param1);
+				arguments[0] = root.PrimitiveToArgument<string>(param1);
 				arguments[1] = inoutParam1.ToArgument();
-				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((inoutParam1.IsAnchored == false))
 				{
 					inoutParam1.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(arguments[1].Value)));
@@ -280,7 +280,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(base.root.Dictionary.Forms))["MEEP_Rstr_Payment"].Functions))["PaymentAmountFrom"]));
+					return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["MEEP_Rstr_Payment"].Functions))["PaymentAmountFrom"]));
 				}
 			}
 			
@@ -315,10 +315,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			{
 				Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[3];
 				Microsoft.Dexterity.Bridge.Field<decimal> param1 = 0;
-				arguments[0] = base.root.PrimitiveToArgument<decimal>(param1);
+				arguments[0] = root.PrimitiveToArgument<decimal>(param1);
 				arguments[1] = inoutParam1.ToArgument();
-				arguments[2] = base.root.PrimitiveToArgument<decimal>(inOptionalParam2);
-				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				arguments[2] = root.PrimitiveToArgument<decimal>(inOptionalParam2);
+				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((inoutParam1.IsAnchored == false))
 				{
 					inoutParam1.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(arguments[1].Value)));
@@ -444,7 +444,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(base.root.Dictionary.Forms))["MEEP_Rstr_Payment"].Functions))["PaymentAmountTo"]));
+					return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["MEEP_Rstr_Payment"].Functions))["PaymentAmountTo"]));
 				}
 			}
 			
@@ -479,10 +479,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			{
 				Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[3];
 				Microsoft.Dexterity.Bridge.Field<decimal> param1 = 0;
-				arguments[0] = base.root.PrimitiveToArgument<decimal>(param1);
+				arguments[0] = root.PrimitiveToArgument<decimal>(param1);
 				arguments[1] = inoutParam1.ToArgument();
-				arguments[2] = base.root.PrimitiveToArgument<decimal>(inOptionalParam2);
-				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				arguments[2] = root.PrimitiveToArgument<decimal>(inOptionalParam2);
+				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((inoutParam1.IsAnchored == false))
 				{
 					inoutParam1.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(arguments[1].Value)));
@@ -608,7 +608,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(base.root.Dictionary.Forms))["MEEP_Rstr_Payment"].Functions))["PaymentDateFrom"]));
+					return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["MEEP_Rstr_Payment"].Functions))["PaymentDateFrom"]));
 				}
 			}
 			
@@ -643,10 +643,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			{
 				Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[3];
 				Microsoft.Dexterity.Bridge.Field<System.DateTime> param1 = default(System.DateTime);
-				arguments[0] = base.root.PrimitiveToArgument<System.DateTime>(param1);
+				arguments[0] = root.PrimitiveToArgument<System.DateTime>(param1);
 				arguments[1] = inoutParam1.ToArgument();
-				arguments[2] = base.root.PrimitiveToArgument<System.DateTime>(inOptionalParam2);
-				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				arguments[2] = root.PrimitiveToArgument<System.DateTime>(inOptionalParam2);
+				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((inoutParam1.IsAnchored == false))
 				{
 					inoutParam1.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(arguments[1].Value)));
@@ -772,7 +772,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(base.root.Dictionary.Forms))["MEEP_Rstr_Payment"].Functions))["PaymentDateTo"]));
+					return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["MEEP_Rstr_Payment"].Functions))["PaymentDateTo"]));
 				}
 			}
 			
@@ -807,10 +807,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			{
 				Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[3];
 				Microsoft.Dexterity.Bridge.Field<System.DateTime> param1 = default(System.DateTime);
-				arguments[0] = base.root.PrimitiveToArgument<System.DateTime>(param1);
+				arguments[0] = root.PrimitiveToArgument<System.DateTime>(param1);
 				arguments[1] = inoutParam1.ToArgument();
-				arguments[2] = base.root.PrimitiveToArgument<System.DateTime>(inOptionalParam2);
-				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				arguments[2] = root.PrimitiveToArgument<System.DateTime>(inOptionalParam2);
+				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((inoutParam1.IsAnchored == false))
 				{
 					inoutParam1.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(arguments[1].Value)));
@@ -936,7 +936,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(base.root.Dictionary.Forms))["MEEP_Rstr_Payment"].Functions))["PaymentMethod"]));
+					return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["MEEP_Rstr_Payment"].Functions))["PaymentMethod"]));
 				}
 			}
 			
@@ -971,11 +971,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			{
 				Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[4];
 				Microsoft.Dexterity.Bridge.Field<bool> param1 = false;
-				arguments[0] = base.root.PrimitiveToArgument<bool>(param1);
+				arguments[0] = root.PrimitiveToArgument<bool>(param1);
 				arguments[1] = inoutParam1.ToArgument();
-				arguments[2] = base.root.PrimitiveToArgument<short>(inParam2);
-				arguments[3] = base.root.PrimitiveToArgument<bool>(inOptionalParam3);
-				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				arguments[2] = root.PrimitiveToArgument<short>(inParam2);
+				arguments[3] = root.PrimitiveToArgument<bool>(inOptionalParam3);
+				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((inoutParam1.IsAnchored == false))
 				{
 					inoutParam1.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(arguments[1].Value)));

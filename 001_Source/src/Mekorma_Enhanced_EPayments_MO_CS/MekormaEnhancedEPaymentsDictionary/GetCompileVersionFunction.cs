@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             Microsoft.Dexterity.Bridge.Argument[] invokeArgs = new Microsoft.Dexterity.Bridge.Argument[1];
             Microsoft.Dexterity.Bridge.Field<short> result = ((Microsoft.Dexterity.Bridge.Field<short>)(0));
             invokeArgs[0] = root.PrimitiveToArgument(result);
-            WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((result.IsAnchored != true)) {
                 result.Value = ((short)(invokeArgs[0].Value));
             }

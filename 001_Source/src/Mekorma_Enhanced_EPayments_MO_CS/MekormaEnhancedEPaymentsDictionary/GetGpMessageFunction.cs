@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             Microsoft.Dexterity.Bridge.Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
             invokeArgs[0] = root.PrimitiveToArgument(result);
             invokeArgs[1] = root.PrimitiveToArgument(inParam1);
-            WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((result.IsAnchored != true)) {
                 result.Value = ((string)(invokeArgs[0].Value));
             }

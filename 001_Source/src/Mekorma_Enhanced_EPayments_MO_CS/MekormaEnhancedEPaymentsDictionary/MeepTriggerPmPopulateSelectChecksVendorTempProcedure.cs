@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             invokeArgs[25] = root.PrimitiveToArgument(inParam26);
             invokeArgs[26] = root.PrimitiveToArgument(inParam27);
             invokeArgs[27] = root.PrimitiveToArgument(outParam28);
-            WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((outParam28.IsAnchored != true)) {
                 outParam28.Value = ((int)(invokeArgs[27].Value));
             }

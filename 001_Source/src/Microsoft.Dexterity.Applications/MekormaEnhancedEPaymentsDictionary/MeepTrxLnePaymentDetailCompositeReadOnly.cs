@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 if (!IsAnchored)
                     return new FieldReadOnly<Int16>(this._CompositeStruct.Index);
-                return (FieldReadOnly<Int16>)((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)this._CompositeField).Value["Index"];
+                return (FieldReadOnly<Int16>)this._CompositeField.Value["Index"];
             }
         }
 
@@ -140,7 +140,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 if (!IsAnchored)
                     return new FieldReadOnly<Boolean>(this._CompositeStruct.IsAddingNew);
-                return (FieldReadOnly<Boolean>)((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)this._CompositeField).Value["IsAddingNew"];
+                return (FieldReadOnly<Boolean>)this._CompositeField.Value["IsAddingNew"];
             }
         }
 
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 if (!IsAnchored)
                     return new FieldReadOnly<Boolean>(this._CompositeStruct.IsChanged);
-                return (FieldReadOnly<Boolean>)((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)this._CompositeField).Value["IsChanged"];
+                return (FieldReadOnly<Boolean>)this._CompositeField.Value["IsChanged"];
             }
         }
 
@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 if (!IsAnchored)
                     return new FieldReadOnly<Boolean>(this._CompositeStruct.IsCreated);
-                return (FieldReadOnly<Boolean>)((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)this._CompositeField).Value["IsCreated"];
+                return (FieldReadOnly<Boolean>)this._CompositeField.Value["IsCreated"];
             }
         }
 
@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 if (!IsAnchored)
                     return new FieldReadOnly<Boolean>(this._CompositeStruct.IsIndexSet);
-                return (FieldReadOnly<Boolean>)((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)this._CompositeField).Value["IsIndexSet"];
+                return (FieldReadOnly<Boolean>)this._CompositeField.Value["IsIndexSet"];
             }
         }
 
@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 if (!IsAnchored)
                     return new FieldReadOnly<Boolean>(this._CompositeStruct.IsRangeSet);
-                return (FieldReadOnly<Boolean>)((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)this._CompositeField).Value["IsRangeSet"];
+                return (FieldReadOnly<Boolean>)this._CompositeField.Value["IsRangeSet"];
             }
         }
 
@@ -190,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 if (!IsAnchored)
                     return new FieldReadOnly<Int16>(this._CompositeStruct.RowState);
-                return (FieldReadOnly<Int16>)((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)this._CompositeField).Value["RowState"];
+                return (FieldReadOnly<Int16>)this._CompositeField.Value["RowState"];
             }
         }
 
@@ -200,7 +200,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 if (!IsAnchored)
                     return new FieldReadOnly<Int16>(this._CompositeStruct.MeRangeSet);
-                return (FieldReadOnly<Int16>)((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)this._CompositeField).Value["ME_RangeSet"];
+                return (FieldReadOnly<Int16>)this._CompositeField.Value["ME_RangeSet"];
             }
         }
 
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 if (!IsAnchored)
                     return new FieldReadOnly<Boolean>(this._CompositeStruct.MeIsLocked);
-                return (FieldReadOnly<Boolean>)((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)this._CompositeField).Value["ME_IsLocked"];
+                return (FieldReadOnly<Boolean>)this._CompositeField.Value["ME_IsLocked"];
             }
         }
 
@@ -220,7 +220,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 if (!IsAnchored)
                     return new FieldReadOnly<Int16>(this._CompositeStruct.MeMode);
-                return (FieldReadOnly<Int16>)((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)this._CompositeField).Value["ME_Mode"];
+                return (FieldReadOnly<Int16>)this._CompositeField.Value["ME_Mode"];
             }
         }
 
@@ -230,7 +230,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 if (!IsAnchored)
                     return new FieldReadOnly<String>(this._CompositeStruct.MeAlert);
-                return (FieldReadOnly<String>)((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)this._CompositeField).Value["ME_Alert"];
+                return (FieldReadOnly<String>)this._CompositeField.Value["ME_Alert"];
             }
         }
 
@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 if (!IsAnchored)
                     return new FieldReadOnly<Int32>(this._CompositeStruct.MeAlertCode);
-                return (FieldReadOnly<Int32>)((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)this._CompositeField).Value["ME_AlertCode"];
+                return (FieldReadOnly<Int32>)this._CompositeField.Value["ME_AlertCode"];
             }
         }
 
@@ -250,7 +250,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 if (!IsAnchored)
                     return new FieldReadOnly<String>(this._CompositeStruct.MeNumberingKey);
-                return (FieldReadOnly<String>)((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)this._CompositeField).Value["ME_NumberingKey"];
+                return (FieldReadOnly<String>)this._CompositeField.Value["ME_NumberingKey"];
             }
         }
 

@@ -43,10 +43,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Tables["ME_UserPreferences_SETP"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_UserPreferences_SETP"];
                     }
                     else {
-                        this.wrappedTable = Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms[this.formName].Tables["ME_UserPreferences_SETP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_UserPreferences_SETP"];
                     }
                 }
                 return this.wrappedTable;

@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public void Invoke() {
                 Argument[] args = new Argument[0];
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
         
@@ -198,7 +198,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Field<short> result = ((short)(0));
                 args[0] = root.PrimitiveToArgument<short>(result);
                 args[1] = root.PrimitiveToArgument<string>(inParam1);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((short)(args[0].Value));
                 }
@@ -288,7 +288,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Field<string> result = ((string)(null));
                 args[0] = root.PrimitiveToArgument<string>(result);
                 args[1] = root.PrimitiveToArgument<string>(inParam1);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(args[0].Value));
                 }
@@ -392,7 +392,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[0] = root.PrimitiveToArgument<bool>(result);
                 args[1] = root.PrimitiveToArgument<string>(inParam1);
                 args[2] = root.PrimitiveToArgument<short>(inoutOptionalParam2);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((inoutOptionalParam2.IsAnchored == false)) {
                     inoutOptionalParam2.Value = ((short)(args[2].Value));
                 }
@@ -483,7 +483,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 var args = new Argument[1];
                 Field<string> result = ((string)(null));
                 args[0] = root.PrimitiveToArgument<string>(result);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(args[0].Value));
                 }

@@ -76,12 +76,12 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
       public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 
       public event InvokeEventHandler InvokeBeforeOriginal {
-        add { AddEventHandler(value, AttachType.AttachBefore); }
+        add { AddEventHandler(value, AttachType.Before); }
         remove { RemoveEventHandler(value); }
       }
 
       public event InvokeEventHandler InvokeAfterOriginal {
-        add { AddEventHandler(value, AttachType.AttachAfter); }
+        add { AddEventHandler(value, AttachType.After); }
         remove { RemoveEventHandler(value); }
       }
 
@@ -140,12 +140,12 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
       public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 
       public event InvokeEventHandler InvokeBeforeOriginal {
-        add { AddEventHandler(value, AttachType.AttachBefore); }
+        add { AddEventHandler(value, AttachType.Before); }
         remove { RemoveEventHandler(value); }
       }
 
       public event InvokeEventHandler InvokeAfterOriginal {
-        add { AddEventHandler(value, AttachType.AttachAfter); }
+        add { AddEventHandler(value, AttachType.After); }
         remove { RemoveEventHandler(value); }
       }
 
@@ -204,12 +204,12 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
       public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 
       public event InvokeEventHandler InvokeBeforeOriginal {
-        add { AddEventHandler(value, AttachType.AttachBefore); }
+        add { AddEventHandler(value, AttachType.Before); }
         remove { RemoveEventHandler(value); }
       }
 
       public event InvokeEventHandler InvokeAfterOriginal {
-        add { AddEventHandler(value, AttachType.AttachAfter); }
+        add { AddEventHandler(value, AttachType.After); }
         remove { RemoveEventHandler(value); }
       }
 

@@ -242,7 +242,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[0] = root.PrimitiveToArgument(object0);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = root.PrimitiveToArgument(inOptionalParam2);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!object0.IsAnchored) object0.Value = (Boolean)args[0].Value;
 
                 return object0;

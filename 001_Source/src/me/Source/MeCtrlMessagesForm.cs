@@ -188,7 +188,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 args[5] = root.PrimitiveToArgument(inOptionalParam5);
                 
                 args[6] = root.PrimitiveToArgument(inOptionalParam6);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowExceptions);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
                 if (!returnValue.IsAnchored)
                     returnValue.Value = (string)args[0].Value;
@@ -382,7 +382,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 args[5] = root.PrimitiveToArgument(inOptionalParam5);
                 
                 args[6] = root.PrimitiveToArgument(inOptionalParam6);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowExceptions);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
                 if (!returnValue.IsAnchored)
                     returnValue.Value = (string)args[0].Value;
@@ -490,7 +490,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 args[0] = root.PrimitiveToArgument(returnValue);
                 
                 args[1] = root.PrimitiveToArgument(inParam1);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowExceptions);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
                 if (!returnValue.IsAnchored)
                     returnValue.Value = (string)args[0].Value;
@@ -675,7 +675,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 args[3] = root.PrimitiveToArgument(outParam3);
                 
                 args[4] = root.PrimitiveToArgument(outParam4);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowExceptions);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
                 if (!outParam4.IsAnchored)
                     outParam4.Value = (string)args[4].Value;
@@ -832,7 +832,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 args[0] = root.PrimitiveToArgument(returnValue);
                 
                 args[1] = root.PrimitiveToArgument(inParam1);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowExceptions);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
                 if (!returnValue.IsAnchored)
                     returnValue.Value = (string)args[0].Value;
@@ -954,7 +954,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 
                 Microsoft.Dexterity.Bridge.Field<bool> returnValue = false;
                 args[0] = root.PrimitiveToArgument(returnValue);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowExceptions);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
                 if (!returnValue.IsAnchored)
                     returnValue.Value = (bool)args[0].Value;
@@ -1032,7 +1032,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 args[0] = root.PrimitiveToArgument(returnValue);
                 
                 args[1] = root.PrimitiveToArgument(inParam1);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowExceptions);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
                 if (!returnValue.IsAnchored)
                     returnValue.Value = (string)args[0].Value;

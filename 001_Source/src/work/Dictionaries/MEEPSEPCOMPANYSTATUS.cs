@@ -59,27 +59,27 @@ public class MeepSetpCompanyStatusComposite : MeepSetpCompanyStatusCompositeRead
     }
     public void Enable()
     {
-        ((Field<Composite>)_CompositeField).Enable();
+        _CompositeField.Enable();
     }
     public void Disable()
     {
-        ((Field<Composite>)_CompositeField).Disable();
+        _CompositeField.Disable();
     }
     public void Show()
     {
-        ((Field<Composite>)_CompositeField).Show();
+        _CompositeField.Show();
     }
     public void Hide()
     {
-        ((Field<Composite>)_CompositeField).Hide();
+        _CompositeField.Hide();
     }
     public void Lock()
     {
-        ((Field<Composite>)_CompositeField).Lock();
+        _CompositeField.Lock();
     }
     public void Unlock()
     {
-        ((Field<Composite>)_CompositeField).Unlock();
+        _CompositeField.Unlock();
     }
     public void Clear()
     {
@@ -271,7 +271,7 @@ public class MeepSetpCompanyStatusComposite : MeepSetpCompanyStatusCompositeRead
             {
                 return new FieldReadWrite<short>(_CompositeStruct.Index, new ValueSynchronizer<short>(synchronize_Index, null));
             }
-            return (FieldReadWrite<short>)((FieldReadWrite<Composite>)_CompositeField).Value["Index"];
+            return (FieldReadWrite<short>)_CompositeField.Value["Index"];
         }
     }
     public new FieldReadWrite<bool> IsAddingNew
@@ -282,7 +282,7 @@ public class MeepSetpCompanyStatusComposite : MeepSetpCompanyStatusCompositeRead
             {
                 return new FieldReadWrite<bool>(_CompositeStruct.IsAddingNew, new ValueSynchronizer<bool>(synchronize_IsAddingNew, null));
             }
-            return (FieldReadWrite<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsAddingNew"];
+            return (FieldReadWrite<bool>)_CompositeField.Value["IsAddingNew"];
         }
     }
     public new FieldReadWrite<bool> IsChanged
@@ -293,7 +293,7 @@ public class MeepSetpCompanyStatusComposite : MeepSetpCompanyStatusCompositeRead
             {
                 return new FieldReadWrite<bool>(_CompositeStruct.IsChanged, new ValueSynchronizer<bool>(synchronize_IsChanged, null));
             }
-            return (FieldReadWrite<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsChanged"];
+            return (FieldReadWrite<bool>)_CompositeField.Value["IsChanged"];
         }
     }
     public new FieldReadWrite<bool> IsCreated
@@ -304,7 +304,7 @@ public class MeepSetpCompanyStatusComposite : MeepSetpCompanyStatusCompositeRead
             {
                 return new FieldReadWrite<bool>(_CompositeStruct.IsCreated, new ValueSynchronizer<bool>(synchronize_IsCreated, null));
             }
-            return (FieldReadWrite<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsCreated"];
+            return (FieldReadWrite<bool>)_CompositeField.Value["IsCreated"];
         }
     }
     public new FieldReadWrite<bool> IsIndexSet
@@ -315,7 +315,7 @@ public class MeepSetpCompanyStatusComposite : MeepSetpCompanyStatusCompositeRead
             {
                 return new FieldReadWrite<bool>(_CompositeStruct.IsIndexSet, new ValueSynchronizer<bool>(synchronize_IsIndexSet, null));
             }
-            return (FieldReadWrite<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsIndexSet"];
+            return (FieldReadWrite<bool>)_CompositeField.Value["IsIndexSet"];
         }
     }
     public new FieldReadWrite<bool> IsRangeSet
@@ -326,7 +326,7 @@ public class MeepSetpCompanyStatusComposite : MeepSetpCompanyStatusCompositeRead
             {
                 return new FieldReadWrite<bool>(_CompositeStruct.IsRangeSet, new ValueSynchronizer<bool>(synchronize_IsRangeSet, null));
             }
-            return (FieldReadWrite<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsRangeSet"];
+            return (FieldReadWrite<bool>)_CompositeField.Value["IsRangeSet"];
         }
     }
     public new FieldReadWrite<short> RowState
@@ -337,7 +337,7 @@ public class MeepSetpCompanyStatusComposite : MeepSetpCompanyStatusCompositeRead
             {
                 return new FieldReadWrite<short>(_CompositeStruct.RowState, new ValueSynchronizer<short>(synchronize_RowState, null));
             }
-            return (FieldReadWrite<short>)((FieldReadWrite<Composite>)_CompositeField).Value["RowState"];
+            return (FieldReadWrite<short>)_CompositeField.Value["RowState"];
         }
     }
     public new FieldReadWrite<short> MeRangeSet
@@ -348,7 +348,7 @@ public class MeepSetpCompanyStatusComposite : MeepSetpCompanyStatusCompositeRead
             {
                 return new FieldReadWrite<short>(_CompositeStruct.MeRangeSet, new ValueSynchronizer<short>(synchronize_MeRangeSet, null));
             }
-            return (FieldReadWrite<short>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_RangeSet"];
+            return (FieldReadWrite<short>)_CompositeField.Value["ME_RangeSet"];
         }
     }
     public new FieldReadWrite<bool> MeIsLocked
@@ -359,7 +359,7 @@ public class MeepSetpCompanyStatusComposite : MeepSetpCompanyStatusCompositeRead
             {
                 return new FieldReadWrite<bool>(_CompositeStruct.MeIsLocked, new ValueSynchronizer<bool>(synchronize_MeIsLocked, null));
             }
-            return (FieldReadWrite<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_IsLocked"];
+            return (FieldReadWrite<bool>)_CompositeField.Value["ME_IsLocked"];
         }
     }
     public new FieldReadWrite<short> MeMode
@@ -370,7 +370,7 @@ public class MeepSetpCompanyStatusComposite : MeepSetpCompanyStatusCompositeRead
             {
                 return new FieldReadWrite<short>(_CompositeStruct.MeMode, new ValueSynchronizer<short>(synchronize_MeMode, null));
             }
-            return (FieldReadWrite<short>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_Mode"];
+            return (FieldReadWrite<short>)_CompositeField.Value["ME_Mode"];
         }
     }
     public new FieldReadWrite<string> MeAlert
@@ -381,7 +381,7 @@ public class MeepSetpCompanyStatusComposite : MeepSetpCompanyStatusCompositeRead
             {
                 return new FieldReadWrite<string>(_CompositeStruct.MeAlert, new ValueSynchronizer<string>(synchronize_MeAlert, null));
             }
-            return (FieldReadWrite<string>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_Alert"];
+            return (FieldReadWrite<string>)_CompositeField.Value["ME_Alert"];
         }
     }
     public new FieldReadWrite<int> MeAlertCode
@@ -392,7 +392,7 @@ public class MeepSetpCompanyStatusComposite : MeepSetpCompanyStatusCompositeRead
             {
                 return new FieldReadWrite<int>(_CompositeStruct.MeAlertCode, new ValueSynchronizer<int>(synchronize_MeAlertCode, null));
             }
-            return (FieldReadWrite<int>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_AlertCode"];
+            return (FieldReadWrite<int>)_CompositeField.Value["ME_AlertCode"];
         }
     }
     public new FieldReadWrite<short> MeSelectedCount
@@ -403,7 +403,7 @@ public class MeepSetpCompanyStatusComposite : MeepSetpCompanyStatusCompositeRead
             {
                 return new FieldReadWrite<short>(_CompositeStruct.MeSelectedCount, new ValueSynchronizer<short>(synchronize_MeSelectedCount, null));
             }
-            return (FieldReadWrite<short>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_SelectedCount"];
+            return (FieldReadWrite<short>)_CompositeField.Value["ME_SelectedCount"];
         }
     }
     public new FieldReadWrite<bool> Selected
@@ -414,7 +414,7 @@ public class MeepSetpCompanyStatusComposite : MeepSetpCompanyStatusCompositeRead
             {
                 return new FieldReadWrite<bool>(_CompositeStruct.Selected, new ValueSynchronizer<bool>(synchronize_Selected, null));
             }
-            return (FieldReadWrite<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["Selected"];
+            return (FieldReadWrite<bool>)_CompositeField.Value["Selected"];
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -457,91 +457,91 @@ public class MeepSetpCompanyStatusCompositeWithEvents : MeepSetpCompanyStatusCom
     }
     public void Focus()
     {
-        ((FieldWithEvents<Composite>)_CompositeField).Focus();
+        _CompositeField.Focus();
     }
     public void RunValidate()
     {
-        ((FieldWithEvents<Composite>)_CompositeField).RunValidate();
+        _CompositeField.RunValidate();
     }
     public void ForceValidate(bool force)
     {
-        ((FieldWithEvents<Composite>)_CompositeField).ForceValidate(force);
+        _CompositeField.ForceValidate(force);
     }
     public event CancelEventHandler EnterBeforeOriginal
     {
         add
         {
-            ((FieldWithEvents<Composite>)_CompositeField).EnterBeforeOriginal += value;
+            _CompositeField.EnterBeforeOriginal += value;
         }
         remove
         {
-            ((FieldWithEvents<Composite>)_CompositeField).EnterBeforeOriginal -= value;
+            _CompositeField.EnterBeforeOriginal -= value;
         }
     }
     public event EventHandler EnterAfterOriginal
     {
         add
         {
-            ((FieldWithEvents<Composite>)_CompositeField).EnterAfterOriginal += value;
+            _CompositeField.EnterAfterOriginal += value;
         }
         remove
         {
-            ((FieldWithEvents<Composite>)_CompositeField).EnterAfterOriginal -= value;
+            _CompositeField.EnterAfterOriginal -= value;
         }
     }
     public event CancelEventHandler LeaveBeforeOriginal
     {
         add
         {
-            ((FieldWithEvents<Composite>)_CompositeField).LeaveBeforeOriginal += value;
+            _CompositeField.LeaveBeforeOriginal += value;
         }
         remove
         {
-            ((FieldWithEvents<Composite>)_CompositeField).LeaveBeforeOriginal -= value;
+            _CompositeField.LeaveBeforeOriginal -= value;
         }
     }
     public event EventHandler LeaveAfterOriginal
     {
         add
         {
-            ((FieldWithEvents<Composite>)_CompositeField).LeaveAfterOriginal += value;
+            _CompositeField.LeaveAfterOriginal += value;
         }
         remove
         {
-            ((FieldWithEvents<Composite>)_CompositeField).LeaveAfterOriginal -= value;
+            _CompositeField.LeaveAfterOriginal -= value;
         }
     }
     public event CancelEventHandler ValidateBeforeOriginal
     {
         add
         {
-            ((FieldWithEvents<Composite>)_CompositeField).ValidateBeforeOriginal += value;
+            _CompositeField.ValidateBeforeOriginal += value;
         }
         remove
         {
-            ((FieldWithEvents<Composite>)_CompositeField).ValidateBeforeOriginal -= value;
+            _CompositeField.ValidateBeforeOriginal -= value;
         }
     }
     public event EventHandler ValidateAfterOriginal
     {
         add
         {
-            ((FieldWithEvents<Composite>)_CompositeField).ValidateAfterOriginal += value;
+            _CompositeField.ValidateAfterOriginal += value;
         }
         remove
         {
-            ((FieldWithEvents<Composite>)_CompositeField).ValidateAfterOriginal -= value;
+            _CompositeField.ValidateAfterOriginal -= value;
         }
     }
     public event EventHandler Change
     {
         add
         {
-            ((FieldWithEvents<Composite>)_CompositeField).Change += value;
+            _CompositeField.Change += value;
         }
         remove
         {
-            ((FieldWithEvents<Composite>)_CompositeField).Change -= value;
+            _CompositeField.Change -= value;
         }
     }
     public static new Argument ArrayToArgument(CompositeFieldArray<MeepSetpCompanyStatusCompositeWithEvents, MeepSetpCompanyStatusCompositeData> array)

@@ -27,29 +27,29 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 
         public void Focus()
         {
-            ((FieldWithEvents<Composite>)_CompositeField).Focus();
+            _CompositeField.Focus();
         }
 
         public void RunValidate()
         {
-            ((FieldWithEvents<Composite>)_CompositeField).RunValidate();
+            _CompositeField.RunValidate();
         }
 
         public void ForceValidate(bool force)
         {
-            ((FieldWithEvents<Composite>)_CompositeField).ForceValidate(force);
+            _CompositeField.ForceValidate(force);
         }
 
         public event System.ComponentModel.CancelEventHandler EnterBeforeOriginal
         {
             add
             {
-                ((FieldWithEvents<Composite>)_CompositeField).EnterBeforeOriginal += value;
+                _CompositeField.EnterBeforeOriginal += value;
             }
 
             remove
             {
-                ((FieldWithEvents<Composite>)_CompositeField).EnterBeforeOriginal -= value;
+                _CompositeField.EnterBeforeOriginal -= value;
             }
         }
 
@@ -57,12 +57,12 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             add
             {
-                ((FieldWithEvents<Composite>)_CompositeField).EnterAfterOriginal += value;
+                _CompositeField.EnterAfterOriginal += value;
             }
 
             remove
             {
-                ((FieldWithEvents<Composite>)_CompositeField).EnterAfterOriginal -= value;
+                _CompositeField.EnterAfterOriginal -= value;
             }
         }
 
@@ -70,12 +70,12 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             add
             {
-                ((FieldWithEvents<Composite>)_CompositeField).LeaveBeforeOriginal += value;
+                _CompositeField.LeaveBeforeOriginal += value;
             }
 
             remove
             {
-                ((FieldWithEvents<Composite>)_CompositeField).LeaveBeforeOriginal -= value;
+                _CompositeField.LeaveBeforeOriginal -= value;
             }
         }
 
@@ -83,12 +83,12 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             add
             {
-                ((FieldWithEvents<Composite>)_CompositeField).LeaveAfterOriginal += value;
+                _CompositeField.LeaveAfterOriginal += value;
             }
 
             remove
             {
-                ((FieldWithEvents<Composite>)_CompositeField).LeaveAfterOriginal -= value;
+                _CompositeField.LeaveAfterOriginal -= value;
             }
         }
 
@@ -96,12 +96,12 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             add
             {
-                ((FieldWithEvents<Composite>)_CompositeField).ValidateBeforeOriginal += value;
+                _CompositeField.ValidateBeforeOriginal += value;
             }
 
             remove
             {
-                ((FieldWithEvents<Composite>)_CompositeField).ValidateBeforeOriginal -= value;
+                _CompositeField.ValidateBeforeOriginal -= value;
             }
         }
 
@@ -109,12 +109,12 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             add
             {
-                ((FieldWithEvents<Composite>)_CompositeField).ValidateAfterOriginal += value;
+                _CompositeField.ValidateAfterOriginal += value;
             }
 
             remove
             {
-                ((FieldWithEvents<Composite>)_CompositeField).ValidateAfterOriginal -= value;
+                _CompositeField.ValidateAfterOriginal -= value;
             }
         }
 
@@ -122,12 +122,12 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             add
             {
-                ((FieldWithEvents<Composite>)_CompositeField).Change += value;
+                _CompositeField.Change += value;
             }
 
             remove
             {
-                ((FieldWithEvents<Composite>)_CompositeField).Change -= value;
+                _CompositeField.Change -= value;
             }
         }
 

@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return (FieldWithEvents<short>)((FieldReadWrite<Composite>)_CompositeField).Value["Index"];
+                    return (FieldWithEvents<short>)_CompositeField.Value["Index"];
                 }
             }
         }
@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return (FieldWithEvents<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsAddingNew"];
+                    return (FieldWithEvents<bool>)_CompositeField.Value["IsAddingNew"];
                 }
             }
         }
@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return (FieldWithEvents<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsChanged"];
+                    return (FieldWithEvents<bool>)_CompositeField.Value["IsChanged"];
                 }
             }
         }
@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return (FieldWithEvents<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsCreated"];
+                    return (FieldWithEvents<bool>)_CompositeField.Value["IsCreated"];
                 }
             }
         }
@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return (FieldWithEvents<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsIndexSet"];
+                    return (FieldWithEvents<bool>)_CompositeField.Value["IsIndexSet"];
                 }
             }
         }
@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return (FieldWithEvents<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsRangeSet"];
+                    return (FieldWithEvents<bool>)_CompositeField.Value["IsRangeSet"];
                 }
             }
         }
@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return (FieldWithEvents<short>)((FieldReadWrite<Composite>)_CompositeField).Value["RowState"];
+                    return (FieldWithEvents<short>)_CompositeField.Value["RowState"];
                 }
             }
         }
@@ -171,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return (FieldWithEvents<short>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_RangeSet"];
+                    return (FieldWithEvents<short>)_CompositeField.Value["ME_RangeSet"];
                 }
             }
         }
@@ -186,7 +186,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return (FieldWithEvents<short>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_ObjClass"];
+                    return (FieldWithEvents<short>)_CompositeField.Value["ME_ObjClass"];
                 }
             }
         }
@@ -201,7 +201,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return (FieldWithEvents<string>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_ObjIDKey"];
+                    return (FieldWithEvents<string>)_CompositeField.Value["ME_ObjIDKey"];
                 }
             }
         }
@@ -216,7 +216,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return (FieldWithEvents<decimal>)((FieldReadWrite<Composite>)_CompositeField).Value["Document Amount"];
+                    return (FieldWithEvents<decimal>)_CompositeField.Value["Document Amount"];
                 }
             }
         }
@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return (FieldWithEvents<decimal>)((FieldReadWrite<Composite>)_CompositeField).Value["Cash Amount"];
+                    return (FieldWithEvents<decimal>)_CompositeField.Value["Cash Amount"];
                 }
             }
         }
@@ -246,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return (FieldWithEvents<decimal>)((FieldReadWrite<Composite>)_CompositeField).Value["Check Amount"];
+                    return (FieldWithEvents<decimal>)_CompositeField.Value["Check Amount"];
                 }
             }
         }
@@ -261,7 +261,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return (FieldWithEvents<decimal>)((FieldReadWrite<Composite>)_CompositeField).Value["Credit Card Amount"];
+                    return (FieldWithEvents<decimal>)_CompositeField.Value["Credit Card Amount"];
                 }
             }
         }
@@ -276,7 +276,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return (SingleSelectList<short>)((FieldReadWrite<Composite>)_CompositeField).Value["Originating Decimal Places Currency"];
+                    return (SingleSelectList<short>)_CompositeField.Value["Originating Decimal Places Currency"];
                 }
             }
         }
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return (FieldWithEvents<short>)((FieldReadWrite<Composite>)_CompositeField).Value["View Mode"];
+                    return (FieldWithEvents<short>)_CompositeField.Value["View Mode"];
                 }
             }
         }
@@ -306,7 +306,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return (FieldWithEvents<short>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_ModeDistributions"];
+                    return (FieldWithEvents<short>)_CompositeField.Value["ME_ModeDistributions"];
                 }
             }
         }
@@ -321,7 +321,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return (FieldWithEvents<short>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_ModeTaxes"];
+                    return (FieldWithEvents<short>)_CompositeField.Value["ME_ModeTaxes"];
                 }
             }
         }
@@ -336,7 +336,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return (FieldWithEvents<string>)((FieldReadWrite<Composite>)_CompositeField).Value["Tax Schedule ID"];
+                    return (FieldWithEvents<string>)_CompositeField.Value["Tax Schedule ID"];
                 }
             }
         }
@@ -351,7 +351,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return (FieldWithEvents<short>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_ModeTerms"];
+                    return (FieldWithEvents<short>)_CompositeField.Value["ME_ModeTerms"];
                 }
             }
         }
@@ -366,7 +366,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return (FieldWithEvents<int>)((FieldReadWrite<Composite>)_CompositeField).Value["Distribution Sequence Number"];
+                    return (FieldWithEvents<int>)_CompositeField.Value["Distribution Sequence Number"];
                 }
             }
         }

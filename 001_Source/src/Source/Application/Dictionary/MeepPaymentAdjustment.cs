@@ -32,10 +32,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = MekormaEnhancedEPayments.Dictionary.Tables["MEEP_PaymentAdjustment"];
+                        this.wrappedTable = root.Dictionary.Tables["MEEP_PaymentAdjustment"];
                     }
                     else {
-                        this.wrappedTable = MekormaEnhancedEPayments.Dictionary.Forms[this.formName].Tables["MEEP_PaymentAdjustment"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MEEP_PaymentAdjustment"];
                     }
                 }
                 return this.wrappedTable;

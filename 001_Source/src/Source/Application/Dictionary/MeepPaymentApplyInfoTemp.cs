@@ -32,10 +32,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = MekormaEnhancedEPayments.Dictionary.Tables["MEEP_PaymentApplyInfo_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["MEEP_PaymentApplyInfo_TEMP"];
                     }
                     else {
-                        this.wrappedTable = MekormaEnhancedEPayments.Dictionary.Forms[this.formName].Tables["MEEP_PaymentApplyInfo_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MEEP_PaymentApplyInfo_TEMP"];
                     }
                 }
                 return this.wrappedTable;

@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 t_args[2] = root.PrimitiveToArgument(inParam3);
                 t_args[3] = root.PrimitiveToArgument(inParam4);
  
-                WrappedScript.Invoke(t_args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(t_args, Dex.InvokeOptions.None);
             }
  
             public class InvokeEventArgs : Dex.ProcedureEventArgs

@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 t_args[8] = root.PrimitiveToArgument(inoutOptionalParam9);
                 t_args[9] = root.PrimitiveToArgument(inOptionalParam10);
  
-                WrappedScript.Invoke(t_args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(t_args, Dex.InvokeOptions.None);
                 if (!inoutOptionalParam9.IsAnchored)
                     inoutOptionalParam9.Value = (short)t_args[8].Value;
             }

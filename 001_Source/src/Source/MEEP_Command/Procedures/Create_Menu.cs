@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 t_args[0] = root.PrimitiveToArgument(inParam1);
                 t_args[1] = root.PrimitiveToArgument(inParam2);
  
-                WrappedScript.Invoke(t_args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(t_args, Dex.InvokeOptions.None);
             }
  
             public class InvokeEventArgs : Dex.ProcedureEventArgs

@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 Dex.Argument[] t_args = new Dex.Argument[1];
                 t_args[0] = root.PrimitiveToArgument(inParam1);
  
-                WrappedScript.Invoke(t_args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(t_args, Dex.InvokeOptions.None);
             }
  
             public class InvokeEventArgs : Dex.ProcedureEventArgs

@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 Dex.Argument[] t_args = new Dex.Argument[0];
  
-                WrappedScript.Invoke(t_args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(t_args, Dex.InvokeOptions.None);
             }
  
             public class InvokeEventArgs : Dex.ProcedureEventArgs

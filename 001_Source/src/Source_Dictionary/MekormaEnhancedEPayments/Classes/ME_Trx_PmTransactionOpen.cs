@@ -308,32 +308,32 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 
 		public void Enable()
 		{
-			((Field<Composite>)_CompositeField).Enable();
+			_CompositeField.Enable();
 		}
 
 		public void Disable()
 		{
-			((Field<Composite>)_CompositeField).Disable();
+			_CompositeField.Disable();
 		}
 
 		public void Show()
 		{
-			((Field<Composite>)_CompositeField).Show();
+			_CompositeField.Show();
 		}
 
 		public void Hide()
 		{
-			((Field<Composite>)_CompositeField).Hide();
+			_CompositeField.Hide();
 		}
 
 		public void Lock()
 		{
-			((Field<Composite>)_CompositeField).Lock();
+			_CompositeField.Lock();
 		}
 
 		public void Unlock()
 		{
-			((Field<Composite>)_CompositeField).Unlock();
+			_CompositeField.Unlock();
 		}
 
 		public void Clear()

@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
     /// <summary>
     /// Represents the .NET interface for the "MEEP_Rstr_Payment" form.
     /// </summary>
-    [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_Rstr_Payment")]
     public partial class MeepRstrPaymentForm : global::Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable {
         private static MeepRstrPaymentForm instance;
         private bool disposed;
@@ -156,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     }
                 }
                 if (!inoutParam1.IsAnchored) {
-                    inoutParam1.FromResult(args[0].Value);
+                    inoutParam1.FromResult(((global::Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[0].Value)));
                 }
             }
             
@@ -176,8 +175,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 
                 internal InvokeEventArgs(global::Microsoft.Dexterity.Bridge.Argument[] args) : 
                         base(args) {
-                    this._inoutParam1 = new MeepRstrPaymentComposite(args[0].Value);
-                    this._inoutParam2 = new global::Microsoft.Dexterity.Bridge.SanScriptArray<string>(args[1].Value);
+                    this._inoutParam1 = new MeepRstrPaymentComposite(((global::Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[0].Value)));
+                    this._inoutParam2 = new global::Microsoft.Dexterity.Bridge.SanScriptArray<string>(((global::Microsoft.Dexterity.Bridge.Argument[])(args[1].Value)));
                 }
                 
                 public virtual MeepRstrPaymentComposite inoutParam1 {
@@ -270,10 +269,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[5] = root.PrimitiveToArgument(inOptionalParam5);
                 WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!inoutParam1.IsAnchored) {
-                    inoutParam1.FromResult(args[1].Value);
+                    inoutParam1.FromResult(((global::Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
                 }
                 if (!result.IsAnchored) {
-                    result.FromResult(args[0].Value);
+                    result.FromResult(((global::Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[0].Value)));
                 }
                 return ((MeStringCompareCompositeData)(result));
             }
@@ -305,8 +304,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 
                 internal InvokeEventArgs(global::Microsoft.Dexterity.Bridge.Argument[] args, global::Microsoft.Dexterity.Bridge.Argument returnValue) : 
                         base(args, returnValue) {
-                    this._result = new MeStringCompareComposite(returnValue.Value);
-                    this._inoutParam1 = new MeepRstrPaymentComposite(args[0].Value);
+                    this._result = new MeStringCompareComposite(((global::Microsoft.Dexterity.Bridge.ComponentValueCollection)(returnValue.Value)));
+                    this._inoutParam1 = new MeepRstrPaymentComposite(((global::Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[0].Value)));
                     this._inOptionalParam2 = ((short)(global::System.Convert.ChangeType(args[1].Value, typeof(short))));
                     this._inOptionalParam3 = ((string)(global::System.Convert.ChangeType(args[2].Value, typeof(string))));
                     this._inOptionalParam4 = ((short)(global::System.Convert.ChangeType(args[3].Value, typeof(short))));
@@ -409,10 +408,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[5] = root.PrimitiveToArgument(inOptionalParam5);
                 WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!inoutParam1.IsAnchored) {
-                    inoutParam1.FromResult(args[1].Value);
+                    inoutParam1.FromResult(((global::Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
                 }
                 if (!result.IsAnchored) {
-                    result.FromResult(args[0].Value);
+                    result.FromResult(((global::Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[0].Value)));
                 }
                 return ((MeStringCompareCompositeData)(result));
             }
@@ -444,8 +443,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 
                 internal InvokeEventArgs(global::Microsoft.Dexterity.Bridge.Argument[] args, global::Microsoft.Dexterity.Bridge.Argument returnValue) : 
                         base(args, returnValue) {
-                    this._result = new MeStringCompareComposite(returnValue.Value);
-                    this._inoutParam1 = new MeepRstrPaymentComposite(args[0].Value);
+                    this._result = new MeStringCompareComposite(((global::Microsoft.Dexterity.Bridge.ComponentValueCollection)(returnValue.Value)));
+                    this._inoutParam1 = new MeepRstrPaymentComposite(((global::Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[0].Value)));
                     this._inOptionalParam2 = ((short)(global::System.Convert.ChangeType(args[1].Value, typeof(short))));
                     this._inOptionalParam3 = ((string)(global::System.Convert.ChangeType(args[2].Value, typeof(string))));
                     this._inOptionalParam4 = ((short)(global::System.Convert.ChangeType(args[3].Value, typeof(short))));
@@ -543,7 +542,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[0] = result.ToArgument();
                 WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!result.IsAnchored) {
-                    result.FromResult(args[0].Value);
+                    result.FromResult(((global::Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[0].Value)));
                 }
                 return ((MeepRstrPaymentCompositeData)(result));
             }
@@ -554,7 +553,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 
                 internal InvokeEventArgs(global::Microsoft.Dexterity.Bridge.Argument[] args, global::Microsoft.Dexterity.Bridge.Argument returnValue) : 
                         base(args, returnValue) {
-                    this._result = new MeepRstrPaymentComposite(returnValue.Value);
+                    this._result = new MeepRstrPaymentComposite(((global::Microsoft.Dexterity.Bridge.ComponentValueCollection)(returnValue.Value)));
                 }
                 
                 public virtual MeepRstrPaymentComposite result {
@@ -623,10 +622,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[5] = root.PrimitiveToArgument(inOptionalParam5);
                 WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!inoutParam1.IsAnchored) {
-                    inoutParam1.FromResult(args[1].Value);
+                    inoutParam1.FromResult(((global::Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
                 }
                 if (!result.IsAnchored) {
-                    result.FromResult(args[0].Value);
+                    result.FromResult(((global::Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[0].Value)));
                 }
                 return ((MeStringCompareCompositeData)(result));
             }
@@ -658,8 +657,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 
                 internal InvokeEventArgs(global::Microsoft.Dexterity.Bridge.Argument[] args, global::Microsoft.Dexterity.Bridge.Argument returnValue) : 
                         base(args, returnValue) {
-                    this._result = new MeStringCompareComposite(returnValue.Value);
-                    this._inoutParam1 = new MeepRstrPaymentComposite(args[0].Value);
+                    this._result = new MeStringCompareComposite(((global::Microsoft.Dexterity.Bridge.ComponentValueCollection)(returnValue.Value)));
+                    this._inoutParam1 = new MeepRstrPaymentComposite(((global::Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[0].Value)));
                     this._inOptionalParam2 = ((short)(global::System.Convert.ChangeType(args[1].Value, typeof(short))));
                     this._inOptionalParam3 = ((string)(global::System.Convert.ChangeType(args[2].Value, typeof(string))));
                     this._inOptionalParam4 = ((short)(global::System.Convert.ChangeType(args[3].Value, typeof(short))));

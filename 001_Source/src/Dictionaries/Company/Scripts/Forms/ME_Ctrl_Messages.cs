@@ -2,7 +2,7 @@ using System;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-  namespace TalveNoDictionary {
+  namespace MekormaEnhancedEPaymentsDictionary {
     
     public partial class MeCtrlMessagesForm : FormProxy {
       

@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             add
             {
-                base.AddEventHandler(value, Dex.AttachType.Pre);
+                base.AddEventHandler(value, Dex.AttachType.Before);
             }
             remove
             {
@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             add
             {
-                base.AddEventHandler(value, Dex.AttachType.Post);
+                base.AddEventHandler(value, Dex.AttachType.After);
             }
             remove
             {
@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         }
     
         /// <summary>
-        /// Generated wrapper around CallInvoke() with Microsoft.Dexterity.Bridge.InvokeOptions.Default    
+        /// Generated wrapper around CallInvoke() with Microsoft.Dexterity.Bridge.InvokeOptions.None    
         /// </summary>
         /// <param name="inoutParam1">
         /// An object of type PmKeyMstrTable
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             var temp = (Dex.Field<bool>)false;
             args[0] = root.PrimitiveToArgument(temp);
             args[1] = inoutParam1.ToArgument();
-            this.WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
             if (!temp.IsAnchored) temp.Value = (bool)args[0].Value;
             return temp;
         }

@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             add
             {
-                base.AddEventHandler(value, Dex.AttachType.Pre);
+                base.AddEventHandler(value, Dex.AttachType.Before);
             }
             remove
             {
@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             add
             {
-                base.AddEventHandler(value, Dex.AttachType.Post);
+                base.AddEventHandler(value, Dex.AttachType.After);
             }
             remove
             {
@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         }
     
         /// <summary>
-        /// Generated wrapper around CallInvoke() with Microsoft.Dexterity.Bridge.InvokeOptions.Default    
+        /// Generated wrapper around CallInvoke() with Microsoft.Dexterity.Bridge.InvokeOptions.None    
         /// </summary>
         /// <param name="inParam1">
         /// An object of type System.Int16
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             var temp = (Dex.Field<bool>)false;
             args[0] = root.PrimitiveToArgument(temp);
             args[1] = root.PrimitiveToArgument(inParam1);
-            this.WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
             if (!temp.IsAnchored) temp.Value = (bool)args[0].Value;
             return temp;
         }

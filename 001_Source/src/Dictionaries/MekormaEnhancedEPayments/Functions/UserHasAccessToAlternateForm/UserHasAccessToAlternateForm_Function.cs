@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             add
             {
-                base.AddEventHandler(value, Dex.AttachType.Pre);
+                base.AddEventHandler(value, Dex.AttachType.Before);
             }
             remove
             {
@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             add
             {
-                base.AddEventHandler(value, Dex.AttachType.Post);
+                base.AddEventHandler(value, Dex.AttachType.After);
             }
             remove
             {
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         }
     
         /// <summary>
-        /// Generated wrapper around CallInvoke() with Microsoft.Dexterity.Bridge.InvokeOptions.Default    
+        /// Generated wrapper around CallInvoke() with Microsoft.Dexterity.Bridge.InvokeOptions.None    
         /// </summary>
         /// <param name="inoutParam1">
         /// An object of type System.Int16
@@ -181,7 +181,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             args[1] = root.PrimitiveToArgument(inoutParam1);
             args[2] = root.PrimitiveToArgument(inParam2);
             args[3] = root.PrimitiveToArgument(inOptionalParam3);
-            this.WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
             if (!inoutParam1.IsAnchored) inoutParam1.Value = (short)args[1].Value;
             if (!temp.IsAnchored) temp.Value = (bool)args[0].Value;
             return temp;

@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 
             if (!Disposed_)
             {
-                this.root.Dictionary.Forms.Remove(this.root.Dictionary.Forms["ME_Mstr_GLAccount"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_Mstr_GLAccount"]);
                 Disposed_ = true;
                 instance = null;
             }
@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_Mstr_GLAccount"].Functions["Exists"];
+                    return root.Dictionary.Forms["ME_Mstr_GLAccount"].Functions["Exists"];
                 }
             }
 
@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_Mstr_GLAccount"].Functions["GetMainAccountSegment"];
+                    return root.Dictionary.Forms["ME_Mstr_GLAccount"].Functions["GetMainAccountSegment"];
                 }
             }
 
@@ -370,7 +370,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_Mstr_GLAccount"].Functions["Get_AccountInformation"];
+                    return root.Dictionary.Forms["ME_Mstr_GLAccount"].Functions["Get_AccountInformation"];
                 }
             }
 
@@ -536,7 +536,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_Mstr_GLAccount"].Functions["Override_Segments"];
+                    return root.Dictionary.Forms["ME_Mstr_GLAccount"].Functions["Override_Segments"];
                 }
             }
 

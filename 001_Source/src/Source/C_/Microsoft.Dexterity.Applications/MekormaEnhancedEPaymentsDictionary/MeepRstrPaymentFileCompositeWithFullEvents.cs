@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new SingleSelectList<short>(this._CompositeStruct.MeSelectionStates, new ValueSynchronizer<short>(this.synchronize_MeSelectionStates, null));
                 }
                 else {
-                    return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["ME_SelectionStates"]));
+                    return ((SingleSelectList<short>)(this._CompositeField.Value["ME_SelectionStates"]));
                 }
             }
         }
@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new SingleSelectList<short>(this._CompositeStruct.MeepBatchNumberOp1, new ValueSynchronizer<short>(this.synchronize_MeepBatchNumberOp1, null));
                 }
                 else {
-                    return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_BatchNumberOp1"]));
+                    return ((SingleSelectList<short>)(this._CompositeField.Value["MEEP_BatchNumberOp1"]));
                 }
             }
         }
@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new FieldWithEvents<string>(this._CompositeStruct.MeepBatchNumber1, new ValueSynchronizer<string>(this.synchronize_MeepBatchNumber1, null));
                 }
                 else {
-                    return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_BatchNumber1"]));
+                    return ((FieldWithEvents<string>)(this._CompositeField.Value["MEEP_BatchNumber1"]));
                 }
             }
         }
@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new SingleSelectList<short>(this._CompositeStruct.MeepBatchNumberOp2, new ValueSynchronizer<short>(this.synchronize_MeepBatchNumberOp2, null));
                 }
                 else {
-                    return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_BatchNumberOp2"]));
+                    return ((SingleSelectList<short>)(this._CompositeField.Value["MEEP_BatchNumberOp2"]));
                 }
             }
         }
@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new FieldWithEvents<string>(this._CompositeStruct.MeepBatchNumber2, new ValueSynchronizer<string>(this.synchronize_MeepBatchNumber2, null));
                 }
                 else {
-                    return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_BatchNumber2"]));
+                    return ((FieldWithEvents<string>)(this._CompositeField.Value["MEEP_BatchNumber2"]));
                 }
             }
         }
@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new SingleSelectList<short>(this._CompositeStruct.MeepBatchSourceOp1, new ValueSynchronizer<short>(this.synchronize_MeepBatchSourceOp1, null));
                 }
                 else {
-                    return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_BatchSourceOp1"]));
+                    return ((SingleSelectList<short>)(this._CompositeField.Value["MEEP_BatchSourceOp1"]));
                 }
             }
         }
@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new FieldWithEvents<string>(this._CompositeStruct.MeepBatchSource1, new ValueSynchronizer<string>(this.synchronize_MeepBatchSource1, null));
                 }
                 else {
-                    return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_BatchSource1"]));
+                    return ((FieldWithEvents<string>)(this._CompositeField.Value["MEEP_BatchSource1"]));
                 }
             }
         }
@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new SingleSelectList<short>(this._CompositeStruct.MeepBatchSourceOp2, new ValueSynchronizer<short>(this.synchronize_MeepBatchSourceOp2, null));
                 }
                 else {
-                    return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_BatchSourceOp2"]));
+                    return ((SingleSelectList<short>)(this._CompositeField.Value["MEEP_BatchSourceOp2"]));
                 }
             }
         }
@@ -143,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new FieldWithEvents<string>(this._CompositeStruct.MeepBatchSource2, new ValueSynchronizer<string>(this.synchronize_MeepBatchSource2, null));
                 }
                 else {
-                    return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_BatchSource2"]));
+                    return ((FieldWithEvents<string>)(this._CompositeField.Value["MEEP_BatchSource2"]));
                 }
             }
         }
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new SingleSelectList<short>(this._CompositeStruct.MeepFileOwnerOp1, new ValueSynchronizer<short>(this.synchronize_MeepFileOwnerOp1, null));
                 }
                 else {
-                    return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_FileOwnerOp1"]));
+                    return ((SingleSelectList<short>)(this._CompositeField.Value["MEEP_FileOwnerOp1"]));
                 }
             }
         }
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new FieldWithEvents<string>(this._CompositeStruct.MeepFileOwner1, new ValueSynchronizer<string>(this.synchronize_MeepFileOwner1, null));
                 }
                 else {
-                    return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_FileOwner1"]));
+                    return ((FieldWithEvents<string>)(this._CompositeField.Value["MEEP_FileOwner1"]));
                 }
             }
         }
@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new SingleSelectList<short>(this._CompositeStruct.MeepFileOwnerOp2, new ValueSynchronizer<short>(this.synchronize_MeepFileOwnerOp2, null));
                 }
                 else {
-                    return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_FileOwnerOp2"]));
+                    return ((SingleSelectList<short>)(this._CompositeField.Value["MEEP_FileOwnerOp2"]));
                 }
             }
         }
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new FieldWithEvents<string>(this._CompositeStruct.MeepFileOwner2, new ValueSynchronizer<string>(this.synchronize_MeepFileOwner2, null));
                 }
                 else {
-                    return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_FileOwner2"]));
+                    return ((FieldWithEvents<string>)(this._CompositeField.Value["MEEP_FileOwner2"]));
                 }
             }
         }
@@ -198,7 +198,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new MultiSelectList(this._CompositeStruct.MeepFileStatusSlctr, new ValueSynchronizer<int>(this.synchronize_MeepFileStatusSlctr, null));
                 }
                 else {
-                    return ((MultiSelectList)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_FileStatus_Slctr"]));
+                    return ((MultiSelectList)(this._CompositeField.Value["MEEP_FileStatus_Slctr"]));
                 }
             }
         }
@@ -209,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new SingleSelectList<short>(this._CompositeStruct.MeepPaymentBatchNumberOp1, new ValueSynchronizer<short>(this.synchronize_MeepPaymentBatchNumberOp1, null));
                 }
                 else {
-                    return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_PaymentBatchNumberOp1"]));
+                    return ((SingleSelectList<short>)(this._CompositeField.Value["MEEP_PaymentBatchNumberOp1"]));
                 }
             }
         }
@@ -220,7 +220,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new FieldWithEvents<string>(this._CompositeStruct.MeepPaymentBatchNumber1, new ValueSynchronizer<string>(this.synchronize_MeepPaymentBatchNumber1, null));
                 }
                 else {
-                    return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_PaymentBatchNumber1"]));
+                    return ((FieldWithEvents<string>)(this._CompositeField.Value["MEEP_PaymentBatchNumber1"]));
                 }
             }
         }
@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new SingleSelectList<short>(this._CompositeStruct.MeepPaymentBatchNumberOp2, new ValueSynchronizer<short>(this.synchronize_MeepPaymentBatchNumberOp2, null));
                 }
                 else {
-                    return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_PaymentBatchNumberOp2"]));
+                    return ((SingleSelectList<short>)(this._CompositeField.Value["MEEP_PaymentBatchNumberOp2"]));
                 }
             }
         }
@@ -242,7 +242,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new FieldWithEvents<string>(this._CompositeStruct.MeepPaymentBatchNumber2, new ValueSynchronizer<string>(this.synchronize_MeepPaymentBatchNumber2, null));
                 }
                 else {
-                    return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_PaymentBatchNumber2"]));
+                    return ((FieldWithEvents<string>)(this._CompositeField.Value["MEEP_PaymentBatchNumber2"]));
                 }
             }
         }
@@ -253,7 +253,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new SingleSelectList<short>(this._CompositeStruct.MeepPaymentBatchSourceOp1, new ValueSynchronizer<short>(this.synchronize_MeepPaymentBatchSourceOp1, null));
                 }
                 else {
-                    return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_PaymentBatchSourceOp1"]));
+                    return ((SingleSelectList<short>)(this._CompositeField.Value["MEEP_PaymentBatchSourceOp1"]));
                 }
             }
         }
@@ -264,7 +264,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new FieldWithEvents<string>(this._CompositeStruct.MeepPaymentBatchSource1, new ValueSynchronizer<string>(this.synchronize_MeepPaymentBatchSource1, null));
                 }
                 else {
-                    return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_PaymentBatchSource1"]));
+                    return ((FieldWithEvents<string>)(this._CompositeField.Value["MEEP_PaymentBatchSource1"]));
                 }
             }
         }
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new SingleSelectList<short>(this._CompositeStruct.MeepPaymentBatchSourceOp2, new ValueSynchronizer<short>(this.synchronize_MeepPaymentBatchSourceOp2, null));
                 }
                 else {
-                    return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_PaymentBatchSourceOp2"]));
+                    return ((SingleSelectList<short>)(this._CompositeField.Value["MEEP_PaymentBatchSourceOp2"]));
                 }
             }
         }
@@ -286,7 +286,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new FieldWithEvents<string>(this._CompositeStruct.MeepPaymentBatchSource2, new ValueSynchronizer<string>(this.synchronize_MeepPaymentBatchSource2, null));
                 }
                 else {
-                    return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_PaymentBatchSource2"]));
+                    return ((FieldWithEvents<string>)(this._CompositeField.Value["MEEP_PaymentBatchSource2"]));
                 }
             }
         }
@@ -297,7 +297,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new SingleSelectList<short>(this._CompositeStruct.MeepPaymentFileNameOp1, new ValueSynchronizer<short>(this.synchronize_MeepPaymentFileNameOp1, null));
                 }
                 else {
-                    return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_PaymentFileNameOp1"]));
+                    return ((SingleSelectList<short>)(this._CompositeField.Value["MEEP_PaymentFileNameOp1"]));
                 }
             }
         }
@@ -308,7 +308,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new FieldWithEvents<string>(this._CompositeStruct.MeepPaymentFileName1, new ValueSynchronizer<string>(this.synchronize_MeepPaymentFileName1, null));
                 }
                 else {
-                    return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_PaymentFileName1"]));
+                    return ((FieldWithEvents<string>)(this._CompositeField.Value["MEEP_PaymentFileName1"]));
                 }
             }
         }
@@ -319,7 +319,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new SingleSelectList<short>(this._CompositeStruct.MeepPaymentFileNameOp2, new ValueSynchronizer<short>(this.synchronize_MeepPaymentFileNameOp2, null));
                 }
                 else {
-                    return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_PaymentFileNameOp2"]));
+                    return ((SingleSelectList<short>)(this._CompositeField.Value["MEEP_PaymentFileNameOp2"]));
                 }
             }
         }
@@ -330,7 +330,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new FieldWithEvents<string>(this._CompositeStruct.MeepPaymentFileName2, new ValueSynchronizer<string>(this.synchronize_MeepPaymentFileName2, null));
                 }
                 else {
-                    return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_PaymentFileName2"]));
+                    return ((FieldWithEvents<string>)(this._CompositeField.Value["MEEP_PaymentFileName2"]));
                 }
             }
         }
@@ -341,7 +341,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new FieldWithEvents<int>(this._CompositeStruct.MeepRemoteBatchIdFrom, new ValueSynchronizer<int>(this.synchronize_MeepRemoteBatchIdFrom, null));
                 }
                 else {
-                    return ((FieldWithEvents<int>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_RemoteBatchIdFrom"]));
+                    return ((FieldWithEvents<int>)(this._CompositeField.Value["MEEP_RemoteBatchIdFrom"]));
                 }
             }
         }
@@ -352,7 +352,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new FieldWithEvents<int>(this._CompositeStruct.MeepRemoteBatchIdTo, new ValueSynchronizer<int>(this.synchronize_MeepRemoteBatchIdTo, null));
                 }
                 else {
-                    return ((FieldWithEvents<int>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_RemoteBatchIdTo"]));
+                    return ((FieldWithEvents<int>)(this._CompositeField.Value["MEEP_RemoteBatchIdTo"]));
                 }
             }
         }
@@ -363,7 +363,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new SingleSelectList<short>(this._CompositeStruct.MeepVcardBatchNumberOp1, new ValueSynchronizer<short>(this.synchronize_MeepVcardBatchNumberOp1, null));
                 }
                 else {
-                    return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_VcardBatchNumberOp1"]));
+                    return ((SingleSelectList<short>)(this._CompositeField.Value["MEEP_VcardBatchNumberOp1"]));
                 }
             }
         }
@@ -374,7 +374,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new FieldWithEvents<string>(this._CompositeStruct.MeepVcardBatchNumber1, new ValueSynchronizer<string>(this.synchronize_MeepVcardBatchNumber1, null));
                 }
                 else {
-                    return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_VcardBatchNumber1"]));
+                    return ((FieldWithEvents<string>)(this._CompositeField.Value["MEEP_VcardBatchNumber1"]));
                 }
             }
         }
@@ -385,7 +385,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new SingleSelectList<short>(this._CompositeStruct.MeepVcardBatchNumberOp2, new ValueSynchronizer<short>(this.synchronize_MeepVcardBatchNumberOp2, null));
                 }
                 else {
-                    return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_VcardBatchNumberOp2"]));
+                    return ((SingleSelectList<short>)(this._CompositeField.Value["MEEP_VcardBatchNumberOp2"]));
                 }
             }
         }
@@ -396,7 +396,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new FieldWithEvents<string>(this._CompositeStruct.MeepVcardBatchNumber2, new ValueSynchronizer<string>(this.synchronize_MeepVcardBatchNumber2, null));
                 }
                 else {
-                    return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_VcardBatchNumber2"]));
+                    return ((FieldWithEvents<string>)(this._CompositeField.Value["MEEP_VcardBatchNumber2"]));
                 }
             }
         }
@@ -407,7 +407,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new SingleSelectList<short>(this._CompositeStruct.MeepVcardBatchSourceOp1, new ValueSynchronizer<short>(this.synchronize_MeepVcardBatchSourceOp1, null));
                 }
                 else {
-                    return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_VcardBatchSourceOp1"]));
+                    return ((SingleSelectList<short>)(this._CompositeField.Value["MEEP_VcardBatchSourceOp1"]));
                 }
             }
         }
@@ -418,7 +418,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new FieldWithEvents<string>(this._CompositeStruct.MeepVcardBatchSource1, new ValueSynchronizer<string>(this.synchronize_MeepVcardBatchSource1, null));
                 }
                 else {
-                    return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_VcardBatchSource1"]));
+                    return ((FieldWithEvents<string>)(this._CompositeField.Value["MEEP_VcardBatchSource1"]));
                 }
             }
         }
@@ -429,7 +429,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new SingleSelectList<short>(this._CompositeStruct.MeepVcardBatchSourceOp2, new ValueSynchronizer<short>(this.synchronize_MeepVcardBatchSourceOp2, null));
                 }
                 else {
-                    return ((SingleSelectList<short>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_VcardBatchSourceOp2"]));
+                    return ((SingleSelectList<short>)(this._CompositeField.Value["MEEP_VcardBatchSourceOp2"]));
                 }
             }
         }
@@ -440,7 +440,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new FieldWithEvents<string>(this._CompositeStruct.MeepVcardBatchSource2, new ValueSynchronizer<string>(this.synchronize_MeepVcardBatchSource2, null));
                 }
                 else {
-                    return ((FieldWithEvents<string>)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_VcardBatchSource2"]));
+                    return ((FieldWithEvents<string>)(this._CompositeField.Value["MEEP_VcardBatchSource2"]));
                 }
             }
         }
@@ -451,7 +451,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     return new MultiSelectList(this._CompositeStruct.MeepVendorPaymentTypeSlctr, new ValueSynchronizer<int>(this.synchronize_MeepVendorPaymentTypeSlctr, null));
                 }
                 else {
-                    return ((MultiSelectList)(((FieldReadWrite<Composite>)(this._CompositeField)).Value["MEEP_VendorPaymentType_Slctr"]));
+                    return ((MultiSelectList)(this._CompositeField.Value["MEEP_VendorPaymentType_Slctr"]));
                 }
             }
         }

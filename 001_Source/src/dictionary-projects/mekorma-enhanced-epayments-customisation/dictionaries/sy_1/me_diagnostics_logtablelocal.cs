@@ -32,11 +32,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 {
                     if ((formName == null))
                     {
-                        wrappedTable = global::root.Dictionary.Tables["ME_Diagnostics_LOG"];
+                        wrappedTable = root.Dictionary.Tables["ME_Diagnostics_LOG"];
                     }
                     else
                     {
-                        wrappedTable = global::root.Dictionary.Forms[formName].Tables["ME_Diagnostics_LOG"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["ME_Diagnostics_LOG"];
                     }
                 }
                 return wrappedTable;

@@ -32,11 +32,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 {
                     if ((formName == null))
                     {
-                        wrappedTable = global::root.Dictionary.Tables["ME_PmTransactionOpenSelection_TEMP"];
+                        wrappedTable = root.Dictionary.Tables["ME_PmTransactionOpenSelection_TEMP"];
                     }
                     else
                     {
-                        wrappedTable = global::root.Dictionary.Forms[formName].Tables["ME_PmTransactionOpenSelection_TEMP"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["ME_PmTransactionOpenSelection_TEMP"];
                     }
                 }
                 return wrappedTable;

@@ -32,11 +32,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 {
                     if ((formName == null))
                     {
-                        wrappedTable = global::root.Dictionary.Tables["ME_RecordNumbering"];
+                        wrappedTable = root.Dictionary.Tables["ME_RecordNumbering"];
                     }
                     else
                     {
-                        wrappedTable = global::root.Dictionary.Forms[formName].Tables["ME_RecordNumbering"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["ME_RecordNumbering"];
                     }
                 }
                 return wrappedTable;

@@ -32,11 +32,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 {
                     if ((formName == null))
                     {
-                        wrappedTable = global::root.Dictionary.Tables["ME_TableVersion_MSTR"];
+                        wrappedTable = root.Dictionary.Tables["ME_TableVersion_MSTR"];
                     }
                     else
                     {
-                        wrappedTable = global::root.Dictionary.Forms[formName].Tables["ME_TableVersion_MSTR"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["ME_TableVersion_MSTR"];
                     }
                 }
                 return wrappedTable;

@@ -32,11 +32,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 {
                     if ((formName == null))
                     {
-                        wrappedTable = global::root.Dictionary.Tables["ME_UpgradeHistory"];
+                        wrappedTable = root.Dictionary.Tables["ME_UpgradeHistory"];
                     }
                     else
                     {
-                        wrappedTable = global::root.Dictionary.Forms[formName].Tables["ME_UpgradeHistory"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["ME_UpgradeHistory"];
                     }
                 }
                 return wrappedTable;

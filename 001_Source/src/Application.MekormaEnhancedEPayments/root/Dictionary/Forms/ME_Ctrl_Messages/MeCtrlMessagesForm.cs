@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Field<bool> ret = ((Field<bool>)(false));
                 invokeArgs[0] = root.PrimitiveToArgument(ret);
                 invokeArgs[1] = root.PrimitiveToArgument(inParam1);
-                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if (!(ret.IsAnchored)) {
                     ((Field<bool>)(ret)).Value = ((bool)(invokeArgs[0].Value));
                 }
@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["ME_Ctrl_Messages"].Functions["Ask_SaveChanges"];
+                    return root.Dictionary.Forms["ME_Ctrl_Messages"].Functions["Ask_SaveChanges"];
                 }
             }
 
@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 invokeArgs[0] = root.PrimitiveToArgument(ret);
                 invokeArgs[1] = root.PrimitiveToArgument(inOptionalParam1);
                 invokeArgs[2] = root.PrimitiveToArgument(inOptionalParam2);
-                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if (!(ret.IsAnchored)) {
                     ((Field<short>)(ret)).Value = ((short)(invokeArgs[0].Value));
                 }
@@ -184,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["ME_Ctrl_Messages"].Functions["Ask_YesNo"];
+                    return root.Dictionary.Forms["ME_Ctrl_Messages"].Functions["Ask_YesNo"];
                 }
             }
 
@@ -213,7 +213,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 invokeArgs[3] = root.PrimitiveToArgument(inOptionalParam3);
                 invokeArgs[4] = root.PrimitiveToArgument(inOptionalParam4);
                 invokeArgs[5] = root.PrimitiveToArgument(inOptionalParam5);
-                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if (!(ret.IsAnchored)) {
                     ((Field<bool>)(ret)).Value = ((bool)(invokeArgs[0].Value));
                 }
@@ -315,7 +315,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["ME_Ctrl_Messages"].Functions["Build_Name"];
+                    return root.Dictionary.Forms["ME_Ctrl_Messages"].Functions["Build_Name"];
                 }
             }
 
@@ -343,7 +343,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 invokeArgs[2] = root.PrimitiveToArgument(inParam2);
                 invokeArgs[3] = root.PrimitiveToArgument(inParam3);
                 invokeArgs[4] = root.PrimitiveToArgument(inParam4);
-                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if (!(ret.IsAnchored)) {
                     ((Field<string>)(ret)).Value = ((string)(invokeArgs[0].Value));
                 }
@@ -436,7 +436,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["ME_Ctrl_Messages"].Functions["Duplicate_TempRecord"];
+                    return root.Dictionary.Forms["ME_Ctrl_Messages"].Functions["Duplicate_TempRecord"];
                 }
             }
 
@@ -462,7 +462,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 invokeArgs[0] = root.PrimitiveToArgument(ret);
                 invokeArgs[1] = root.PrimitiveToArgument(inParam1);
                 invokeArgs[2] = root.PrimitiveToArgument(inParam2);
-                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if (!(ret.IsAnchored)) {
                     ((Field<string>)(ret)).Value = ((string)(invokeArgs[0].Value));
                 }
@@ -537,7 +537,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["ME_Ctrl_Messages"].Functions["EndOfLine"];
+                    return root.Dictionary.Forms["ME_Ctrl_Messages"].Functions["EndOfLine"];
                 }
             }
 
@@ -561,7 +561,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Argument[] invokeArgs = new Argument[1];
                 Field<string> ret = ((Field<string>)(null));
                 invokeArgs[0] = root.PrimitiveToArgument(ret);
-                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if (!(ret.IsAnchored)) {
                     ((Field<string>)(ret)).Value = ((string)(invokeArgs[0].Value));
                 }
@@ -618,7 +618,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["ME_Ctrl_Messages"].Functions["Error"];
+                    return root.Dictionary.Forms["ME_Ctrl_Messages"].Functions["Error"];
                 }
             }
 
@@ -647,7 +647,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 invokeArgs[3] = root.PrimitiveToArgument(inOptionalParam3);
                 invokeArgs[4] = root.PrimitiveToArgument(inOptionalParam4);
                 invokeArgs[5] = root.PrimitiveToArgument(inOptionalParam5);
-                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if (!(ret.IsAnchored)) {
                     ((Field<bool>)(ret)).Value = ((bool)(invokeArgs[0].Value));
                 }
@@ -749,7 +749,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["ME_Ctrl_Messages"].Functions["FindBy"];
+                    return root.Dictionary.Forms["ME_Ctrl_Messages"].Functions["FindBy"];
                 }
             }
         }

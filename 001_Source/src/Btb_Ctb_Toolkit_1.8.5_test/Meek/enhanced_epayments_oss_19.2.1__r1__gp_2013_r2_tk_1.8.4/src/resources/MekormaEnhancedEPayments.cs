@@ -580,42 +580,42 @@ namespace Microsoft.Dexterity.Applications
 			/// <summary>
 			/// Returns Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.MekormaEnhancedEPaymentsGlobals.MeCompanyReady.
 			/// </summary>
-			public FieldReadOnly<bool> MeCompanyReady { get { return (FieldReadOnly<bool>) Dictionary.Globals["ME_CompanyReady"]; } }
+			public FieldReadOnly<bool> MeCompanyReady { get { return (FieldReadOnly<bool>) root.Dictionary.Globals["ME_CompanyReady"]; } }
 
 			/// <summary>
 			/// Returns Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.MekormaEnhancedEPaymentsGlobals.MeProductInstalled.
 			/// </summary>
-			public FieldArrayReadOnly<bool> MeProductInstalled { get { return new FieldArrayReadOnly<bool>((ArrayField) Dictionary.Globals["ME_ProductInstalled"]); } }
+			public FieldArrayReadOnly<bool> MeProductInstalled { get { return new FieldArrayReadOnly<bool>((ArrayField) root.Dictionary.Globals["ME_ProductInstalled"]); } }
 
 			/// <summary>
 			/// Returns Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.MekormaEnhancedEPaymentsGlobals.MeRegistered.
 			/// </summary>
-			public FieldArrayReadOnly<bool> MeRegistered { get { return new FieldArrayReadOnly<bool>((ArrayField) Dictionary.Globals["ME_Registered"]); } }
+			public FieldArrayReadOnly<bool> MeRegistered { get { return new FieldArrayReadOnly<bool>((ArrayField) root.Dictionary.Globals["ME_Registered"]); } }
 
 			/// <summary>
 			/// Returns Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.MekormaEnhancedEPaymentsGlobals.MeCachedGlobals.
 			/// </summary>
-			public FieldReadOnly<bool> MeCachedGlobals { get { return (FieldReadOnly<bool>) Dictionary.Globals["ME_CachedGlobals"]; } }
+			public FieldReadOnly<bool> MeCachedGlobals { get { return (FieldReadOnly<bool>) root.Dictionary.Globals["ME_CachedGlobals"]; } }
 
 			/// <summary>
 			/// Returns Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.MekormaEnhancedEPaymentsGlobals.MeepPollGroupId.
 			/// </summary>
-			public FieldReadOnly<int> MeepPollGroupId { get { return (FieldReadOnly<int>) Dictionary.Globals["MEEP_PollGroupID"]; } }
+			public FieldReadOnly<int> MeepPollGroupId { get { return (FieldReadOnly<int>) root.Dictionary.Globals["MEEP_PollGroupID"]; } }
 
 			/// <summary>
 			/// Returns Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.MekormaEnhancedEPaymentsGlobals.MeepPrintTriggerTag.
 			/// </summary>
-			public FieldReadOnly<short> MeepPrintTriggerTag { get { return (FieldReadOnly<short>) Dictionary.Globals["MEEP_PrintTriggerTag"]; } }
+			public FieldReadOnly<short> MeepPrintTriggerTag { get { return (FieldReadOnly<short>) root.Dictionary.Globals["MEEP_PrintTriggerTag"]; } }
 
 			/// <summary>
 			/// Returns Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.MekormaEnhancedEPaymentsGlobals.MeepControlCheckbookId.
 			/// </summary>
-			public FieldReadOnly<string> MeepControlCheckbookId { get { return (FieldReadOnly<string>) Dictionary.Globals["MEEP_ControlCheckbookID"]; } }
+			public FieldReadOnly<string> MeepControlCheckbookId { get { return (FieldReadOnly<string>) root.Dictionary.Globals["MEEP_ControlCheckbookID"]; } }
 
 			/// <summary>
 			/// Returns Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.MekormaEnhancedEPaymentsGlobals.MeepSuppressVoidMessages.
 			/// </summary>
-			public FieldReadOnly<bool> MeepSuppressVoidMessages { get { return (FieldReadOnly<bool>) Dictionary.Globals["MEEP_SuppressVoidMessages"]; } }
+			public FieldReadOnly<bool> MeepSuppressVoidMessages { get { return (FieldReadOnly<bool>) root.Dictionary.Globals["MEEP_SuppressVoidMessages"]; } }
 		}
 
 		/// <summary>

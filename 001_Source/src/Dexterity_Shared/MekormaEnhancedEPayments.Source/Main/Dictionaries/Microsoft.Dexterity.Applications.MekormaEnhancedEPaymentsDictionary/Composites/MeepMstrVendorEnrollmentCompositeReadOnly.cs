@@ -393,7 +393,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["Index"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(this._CompositeField.Value["Index"]));
                 }
             }
         }
@@ -408,7 +408,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["IsAddingNew"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(this._CompositeField.Value["IsAddingNew"]));
                 }
             }
         }
@@ -423,7 +423,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["IsChanged"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(this._CompositeField.Value["IsChanged"]));
                 }
             }
         }
@@ -438,7 +438,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["IsCreated"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(this._CompositeField.Value["IsCreated"]));
                 }
             }
         }
@@ -453,7 +453,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["IsIndexSet"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(this._CompositeField.Value["IsIndexSet"]));
                 }
             }
         }
@@ -468,7 +468,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["IsRangeSet"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(this._CompositeField.Value["IsRangeSet"]));
                 }
             }
         }
@@ -483,7 +483,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["RowState"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(this._CompositeField.Value["RowState"]));
                 }
             }
         }
@@ -498,7 +498,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["ME_RangeSet"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(this._CompositeField.Value["ME_RangeSet"]));
                 }
             }
         }
@@ -513,7 +513,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["ME_IsLocked"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(this._CompositeField.Value["ME_IsLocked"]));
                 }
             }
         }
@@ -528,7 +528,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["ME_Mode"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(this._CompositeField.Value["ME_Mode"]));
                 }
             }
         }
@@ -543,7 +543,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["ME_Alert"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(this._CompositeField.Value["ME_Alert"]));
                 }
             }
         }
@@ -558,7 +558,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<int>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["ME_AlertCode"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<int>)(this._CompositeField.Value["ME_AlertCode"]));
                 }
             }
         }

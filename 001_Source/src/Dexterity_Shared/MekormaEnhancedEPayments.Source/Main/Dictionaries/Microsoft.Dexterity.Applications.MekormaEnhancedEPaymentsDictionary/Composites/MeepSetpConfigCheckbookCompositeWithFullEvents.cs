@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["Index"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this._CompositeField.Value["Index"]));
                 }
             }
         }
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["IsAddingNew"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this._CompositeField.Value["IsAddingNew"]));
                 }
             }
         }
@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["IsChanged"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this._CompositeField.Value["IsChanged"]));
                 }
             }
         }
@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["IsCreated"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this._CompositeField.Value["IsCreated"]));
                 }
             }
         }
@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["IsIndexSet"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this._CompositeField.Value["IsIndexSet"]));
                 }
             }
         }
@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["IsRangeSet"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this._CompositeField.Value["IsRangeSet"]));
                 }
             }
         }
@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["RowState"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this._CompositeField.Value["RowState"]));
                 }
             }
         }
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["ME_RangeSet"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this._CompositeField.Value["ME_RangeSet"]));
                 }
             }
         }
@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["ME_IsLocked"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this._CompositeField.Value["ME_IsLocked"]));
                 }
             }
         }
@@ -209,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["ME_Mode"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this._CompositeField.Value["ME_Mode"]));
                 }
             }
         }
@@ -224,7 +224,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["ME_Alert"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this._CompositeField.Value["ME_Alert"]));
                 }
             }
         }
@@ -239,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 }
                 else
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(((Microsoft.Dexterity.Bridge.FieldReadWrite<Microsoft.Dexterity.Bridge.Composite>)(this._CompositeField)).Value["ME_AlertCode"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this._CompositeField.Value["ME_AlertCode"]));
                 }
             }
         }

@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                     return new FieldReadOnly<Int16>(_CompositeStruct.Index);
                 }
 
-                return (FieldReadOnly<Int16>)((FieldReadWrite<Composite>)_CompositeField).Value["Index"];
+                return (FieldReadOnly<Int16>)_CompositeField.Value["Index"];
             }
         }
     
@@ -148,7 +148,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                     return new FieldReadOnly<bool>(_CompositeStruct.IsAddingNew);
                 }
 
-                return (FieldReadOnly<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsAddingNew"];
+                return (FieldReadOnly<bool>)_CompositeField.Value["IsAddingNew"];
             }
         }
     
@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                     return new FieldReadOnly<bool>(_CompositeStruct.IsChanged);
                 }
 
-                return (FieldReadOnly<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsChanged"];
+                return (FieldReadOnly<bool>)_CompositeField.Value["IsChanged"];
             }
         }
     
@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                     return new FieldReadOnly<bool>(_CompositeStruct.IsCreated);
                 }
 
-                return (FieldReadOnly<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsCreated"];
+                return (FieldReadOnly<bool>)_CompositeField.Value["IsCreated"];
             }
         }
     
@@ -190,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                     return new FieldReadOnly<bool>(_CompositeStruct.IsIndexSet);
                 }
 
-                return (FieldReadOnly<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsIndexSet"];
+                return (FieldReadOnly<bool>)_CompositeField.Value["IsIndexSet"];
             }
         }
     
@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                     return new FieldReadOnly<bool>(_CompositeStruct.IsRangeSet);
                 }
 
-                return (FieldReadOnly<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsRangeSet"];
+                return (FieldReadOnly<bool>)_CompositeField.Value["IsRangeSet"];
             }
         }
     
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                     return new FieldReadOnly<Int16>(_CompositeStruct.RowState);
                 }
 
-                return (FieldReadOnly<Int16>)((FieldReadWrite<Composite>)_CompositeField).Value["RowState"];
+                return (FieldReadOnly<Int16>)_CompositeField.Value["RowState"];
             }
         }
     
@@ -232,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                     return new FieldReadOnly<Int16>(_CompositeStruct.MeRangeSet);
                 }
 
-                return (FieldReadOnly<Int16>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_RangeSet"];
+                return (FieldReadOnly<Int16>)_CompositeField.Value["ME_RangeSet"];
             }
         }
     
@@ -246,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                     return new FieldReadOnly<bool>(_CompositeStruct.MeIsLocked);
                 }
 
-                return (FieldReadOnly<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_IsLocked"];
+                return (FieldReadOnly<bool>)_CompositeField.Value["ME_IsLocked"];
             }
         }
     
@@ -260,7 +260,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                     return new FieldReadOnly<Int16>(_CompositeStruct.MeMode);
                 }
 
-                return (FieldReadOnly<Int16>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_Mode"];
+                return (FieldReadOnly<Int16>)_CompositeField.Value["ME_Mode"];
             }
         }
     
@@ -274,7 +274,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                     return new FieldReadOnly<String>(_CompositeStruct.MeAlert);
                 }
 
-                return (FieldReadOnly<String>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_Alert"];
+                return (FieldReadOnly<String>)_CompositeField.Value["ME_Alert"];
             }
         }
     
@@ -288,7 +288,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                     return new FieldReadOnly<Int32>(_CompositeStruct.MeAlertCode);
                 }
 
-                return (FieldReadOnly<Int32>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_AlertCode"];
+                return (FieldReadOnly<Int32>)_CompositeField.Value["ME_AlertCode"];
             }
         }
     
@@ -302,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                     return new FieldReadOnly<String>(_CompositeStruct.MeNumberingKey);
                 }
 
-                return (FieldReadOnly<String>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_NumberingKey"];
+                return (FieldReadOnly<String>)_CompositeField.Value["ME_NumberingKey"];
             }
         }
     

@@ -72,27 +72,27 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		}
 
 		public void Enable() {
-			((Field<Composite>)_CompositeField).Enable();
+			_CompositeField.Enable();
 		}
 
 		public void Disable() {
-			((Field<Composite>)_CompositeField).Disable();
+			_CompositeField.Disable();
 		}
 
 		public void Show() {
-			((Field<Composite>)_CompositeField).Show();
+			_CompositeField.Show();
 		}
 
 		public void Hide() {
-			((Field<Composite>)_CompositeField).Hide();
+			_CompositeField.Hide();
 		}
 
 		public void Lock() {
-			((Field<Composite>)_CompositeField).Lock();
+			_CompositeField.Lock();
 		}
 
 		public void Unlock() {
-			((Field<Composite>)_CompositeField).Unlock();
+			_CompositeField.Unlock();
 		}
 
 		public void Clear() {
@@ -261,7 +261,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 					return new FieldReadWrite<short>(_CompositeStruct.Index, new ValueSynchronizer<short>(synchronize_Index, null));
 				}
 				// create a FieldReadWrite instance out of the underlying Field
-				return (FieldReadWrite<short>)((FieldReadWrite<Composite>)_CompositeField).Value["Index"];
+				return (FieldReadWrite<short>)_CompositeField.Value["Index"];
 			}
 		}
 		
@@ -271,7 +271,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 					return new FieldReadWrite<bool>(_CompositeStruct.IsAddingNew, new ValueSynchronizer<bool>(synchronize_IsAddingNew, null));
 				}
 				// create a FieldReadWrite instance out of the underlying Field
-				return (FieldReadWrite<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsAddingNew"];
+				return (FieldReadWrite<bool>)_CompositeField.Value["IsAddingNew"];
 			}
 		}
 		
@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 					return new FieldReadWrite<bool>(_CompositeStruct.IsChanged, new ValueSynchronizer<bool>(synchronize_IsChanged, null));
 				}
 				// create a FieldReadWrite instance out of the underlying Field
-				return (FieldReadWrite<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsChanged"];
+				return (FieldReadWrite<bool>)_CompositeField.Value["IsChanged"];
 			}
 		}
 		
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 					return new FieldReadWrite<bool>(_CompositeStruct.IsCreated, new ValueSynchronizer<bool>(synchronize_IsCreated, null));
 				}
 				// create a FieldReadWrite instance out of the underlying Field
-				return (FieldReadWrite<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsCreated"];
+				return (FieldReadWrite<bool>)_CompositeField.Value["IsCreated"];
 			}
 		}
 		
@@ -301,7 +301,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 					return new FieldReadWrite<bool>(_CompositeStruct.IsIndexSet, new ValueSynchronizer<bool>(synchronize_IsIndexSet, null));
 				}
 				// create a FieldReadWrite instance out of the underlying Field
-				return (FieldReadWrite<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsIndexSet"];
+				return (FieldReadWrite<bool>)_CompositeField.Value["IsIndexSet"];
 			}
 		}
 		
@@ -311,7 +311,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 					return new FieldReadWrite<bool>(_CompositeStruct.IsRangeSet, new ValueSynchronizer<bool>(synchronize_IsRangeSet, null));
 				}
 				// create a FieldReadWrite instance out of the underlying Field
-				return (FieldReadWrite<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["IsRangeSet"];
+				return (FieldReadWrite<bool>)_CompositeField.Value["IsRangeSet"];
 			}
 		}
 		
@@ -321,7 +321,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 					return new FieldReadWrite<short>(_CompositeStruct.RowState, new ValueSynchronizer<short>(synchronize_RowState, null));
 				}
 				// create a FieldReadWrite instance out of the underlying Field
-				return (FieldReadWrite<short>)((FieldReadWrite<Composite>)_CompositeField).Value["RowState"];
+				return (FieldReadWrite<short>)_CompositeField.Value["RowState"];
 			}
 		}
 		
@@ -331,7 +331,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 					return new FieldReadWrite<short>(_CompositeStruct.MeRangeSet, new ValueSynchronizer<short>(synchronize_MeRangeSet, null));
 				}
 				// create a FieldReadWrite instance out of the underlying Field
-				return (FieldReadWrite<short>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_RangeSet"];
+				return (FieldReadWrite<short>)_CompositeField.Value["ME_RangeSet"];
 			}
 		}
 		
@@ -341,7 +341,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 					return new FieldReadWrite<bool>(_CompositeStruct.MeIsLocked, new ValueSynchronizer<bool>(synchronize_MeIsLocked, null));
 				}
 				// create a FieldReadWrite instance out of the underlying Field
-				return (FieldReadWrite<bool>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_IsLocked"];
+				return (FieldReadWrite<bool>)_CompositeField.Value["ME_IsLocked"];
 			}
 		}
 		
@@ -351,7 +351,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 					return new FieldReadWrite<short>(_CompositeStruct.MeMode, new ValueSynchronizer<short>(synchronize_MeMode, null));
 				}
 				// create a FieldReadWrite instance out of the underlying Field
-				return (FieldReadWrite<short>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_Mode"];
+				return (FieldReadWrite<short>)_CompositeField.Value["ME_Mode"];
 			}
 		}
 		
@@ -361,7 +361,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 					return new FieldReadWrite<string>(_CompositeStruct.MeAlert, new ValueSynchronizer<string>(synchronize_MeAlert, null));
 				}
 				// create a FieldReadWrite instance out of the underlying Field
-				return (FieldReadWrite<string>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_Alert"];
+				return (FieldReadWrite<string>)_CompositeField.Value["ME_Alert"];
 			}
 		}
 		
@@ -371,7 +371,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 					return new FieldReadWrite<int>(_CompositeStruct.MeAlertCode, new ValueSynchronizer<int>(synchronize_MeAlertCode, null));
 				}
 				// create a FieldReadWrite instance out of the underlying Field
-				return (FieldReadWrite<int>)((FieldReadWrite<Composite>)_CompositeField).Value["ME_AlertCode"];
+				return (FieldReadWrite<int>)_CompositeField.Value["ME_AlertCode"];
 			}
 		}
 
