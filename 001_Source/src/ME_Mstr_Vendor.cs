@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[2] = root.PrimitiveToArgument<string>(((FieldReadOnly<string>)(inParam2)));
                 this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!((FieldReadOnly<bool>)(result)).IsAnchored) {
-                    ((FieldReadWrite<bool>)(result)).Value = ((bool)(args[0].Value));
+                    result.Value = ((bool)(args[0].Value));
                 }
                 return ((bool)(result));
             }
@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[1] = root.PrimitiveToArgument<string>(((FieldReadOnly<string>)(inParam1)));
                 this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!((FieldReadOnly<bool>)(result)).IsAnchored) {
-                    ((FieldReadWrite<bool>)(result)).Value = ((bool)(args[0].Value));
+                    result.Value = ((bool)(args[0].Value));
                 }
                 return ((bool)(result));
             }
@@ -330,7 +330,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[1] = root.PrimitiveToArgument<string>(((FieldReadOnly<string>)(inParam1)));
                 this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!((FieldReadOnly<string>)(result)).IsAnchored) {
-                    ((FieldReadWrite<string>)(result)).Value = ((string)(args[0].Value));
+                    result.Value = ((string)(args[0].Value));
                 }
                 return ((string)(result));
             }

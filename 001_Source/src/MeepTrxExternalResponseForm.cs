@@ -302,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				args[1] = root.PrimitiveToArgument<string>(inParam1);
 				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!((FieldReadOnly<string>)result).IsAnchored)
-					((FieldReadWrite<string>)result).Value = (string)args[0].Value;
+					result.Value = (string)args[0].Value;
 				return (string)result;
 			}
 

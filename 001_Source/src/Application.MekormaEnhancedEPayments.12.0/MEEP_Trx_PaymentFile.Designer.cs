@@ -973,7 +973,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public string Invoke(FieldReadOnly<short> inParam1) {
                 Argument[] arguments = new Argument[2];
-                Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+                Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
@@ -1062,7 +1062,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public string Invoke(FieldReadOnly<short> inParam1) {
                 Argument[] arguments = new Argument[2];
-                Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+                Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
@@ -1373,7 +1373,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public string Invoke(FieldReadOnly<short> inParam1) {
                 Argument[] arguments = new Argument[2];
-                Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+                Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
@@ -1462,7 +1462,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public string Invoke(FieldReadOnly<short> inParam1) {
                 Argument[] arguments = new Argument[2];
-                Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+                Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);

@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications {
 
 					Argument[] args = new Argument[2];
 
-					Field<string> result = null;
+					Field<string> result = (string)null;
 					args[0] = root.PrimitiveToArgument(result);
 					args[1] = root.PrimitiveToArgument(inParam1);
 					WrappedScript.Invoke(args, InvokeOptions.None);

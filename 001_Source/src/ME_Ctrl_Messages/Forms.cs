@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications {
 					Argument[] args = new Argument[2];
 
 					// set up the return value...
-					Field<System.String> result = null;
+					Field<System.String> result = (System.String)null;
 					args[0] = root.PrimitiveToArgument<System.String>(result);
 
 					// set up the parameters...
@@ -331,7 +331,7 @@ namespace Microsoft.Dexterity.Applications {
 					Argument[] args = new Argument[3];
 
 					// set up the return value...
-					Field<System.String> result = null;
+					Field<System.String> result = (System.String)null;
 					args[0] = root.PrimitiveToArgument<System.String>(result);
 
 					// set up the parameters...
@@ -463,7 +463,7 @@ namespace Microsoft.Dexterity.Applications {
 					Argument[] args = new Argument[3];
 
 					// set up the return value...
-					Field<System.String> result = null;
+					Field<System.String> result = (System.String)null;
 					args[0] = root.PrimitiveToArgument<System.String>(result);
 
 					// set up the parameters...
@@ -595,7 +595,7 @@ namespace Microsoft.Dexterity.Applications {
 					Argument[] args = new Argument[2];
 
 					// set up the return value...
-					Field<System.String> result = null;
+					Field<System.String> result = (System.String)null;
 					args[0] = root.PrimitiveToArgument<System.String>(result);
 
 					// set up the parameters...
@@ -716,7 +716,7 @@ namespace Microsoft.Dexterity.Applications {
 					Argument[] args = new Argument[2];
 
 					// set up the return value...
-					Field<System.String> result = null;
+					Field<System.String> result = (System.String)null;
 					args[0] = root.PrimitiveToArgument<System.String>(result);
 
 					// set up the parameters...
@@ -837,7 +837,7 @@ namespace Microsoft.Dexterity.Applications {
 					Argument[] args = new Argument[4];
 
 					// set up the return value...
-					Field<System.String> result = null;
+					Field<System.String> result = (System.String)null;
 					args[0] = root.PrimitiveToArgument<System.String>(result);
 
 					// set up the parameters...

@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications {
                 
                 public string Invoke(FieldReadOnly<short> inParam1) {
                     Argument[] inout_args = new Argument[2];
-                    Field<string> __retval = ((Field<string>)(null));
+                    Field<string> __retval = ((Field<string>)(((string)(null))));
                     inout_args[0] = root.PrimitiveToArgument(__retval);
                     inout_args[1] = root.PrimitiveToArgument(inParam1);
                     this.WrappedScript.Invoke(inout_args,((InvokeOptions)(0)));
@@ -523,7 +523,7 @@ namespace Microsoft.Dexterity.Applications {
                 
                 public string Invoke(FieldReadOnly<short> inParam1) {
                     Argument[] inout_args = new Argument[2];
-                    Field<string> __retval = ((Field<string>)(null));
+                    Field<string> __retval = ((Field<string>)(((string)(null))));
                     inout_args[0] = root.PrimitiveToArgument(__retval);
                     inout_args[1] = root.PrimitiveToArgument(inParam1);
                     this.WrappedScript.Invoke(inout_args,((InvokeOptions)(0)));

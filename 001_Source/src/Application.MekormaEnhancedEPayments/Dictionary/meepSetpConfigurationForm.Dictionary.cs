@@ -433,7 +433,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			public System.String Invoke(FieldReadOnly<short> inParam1)
 			{
 				Argument[] args = new Argument[2];
-				Field<string> result = null;
+				Field<string> result = (string)null;
 				args[0] = root.PrimitiveToArgument(result);
 				args[1] = root.PrimitiveToArgument(inParam1);
 				WrappedScript.Invoke(args);
@@ -711,7 +711,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			public System.String Invoke(FieldReadOnly<string> inParam1)
 			{
 				Argument[] args = new Argument[2];
-				Field<string> result = null;
+				Field<string> result = (string)null;
 				args[0] = root.PrimitiveToArgument(result);
 				args[1] = root.PrimitiveToArgument(inParam1);
 				WrappedScript.Invoke(args);

@@ -147,10 +147,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 _args[4] = root.PrimitiveToArgument(inoutOptionalParam4);
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if (!inoutOptionalParam4.IsAnchored) {
-                    ((FieldReadWrite<string>)inoutOptionalParam4).Value = (string)_args[4].Value;
+                    inoutOptionalParam4.Value = (string)_args[4].Value;
                 }
                 if (!_result.IsAnchored) {
-                    ((FieldReadWrite<short>)_result).Value = (short)_args[0].Value;
+                    _result.Value = (short)_args[0].Value;
                 }
                 return _result;
             }
@@ -267,10 +267,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 _args[4] = root.PrimitiveToArgument(inoutParam4);
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if (!inoutParam4.IsAnchored) {
-                    ((FieldReadWrite<string>)inoutParam4).Value = (string)_args[4].Value;
+                    inoutParam4.Value = (string)_args[4].Value;
                 }
                 if (!_result.IsAnchored) {
-                    ((FieldReadWrite<short>)_result).Value = (short)_args[0].Value;
+                    _result.Value = (short)_args[0].Value;
                 }
                 return _result;
             }
@@ -385,10 +385,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 _args[3] = root.PrimitiveToArgument(inoutOptionalParam3);
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if (!inoutOptionalParam3.IsAnchored) {
-                    ((FieldReadWrite<string>)inoutOptionalParam3).Value = (string)_args[3].Value;
+                    inoutOptionalParam3.Value = (string)_args[3].Value;
                 }
                 if (!_result.IsAnchored) {
-                    ((FieldReadWrite<short>)_result).Value = (short)_args[0].Value;
+                    _result.Value = (short)_args[0].Value;
                 }
                 return _result;
             }
@@ -682,10 +682,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 _args[1] = root.PrimitiveToArgument(outParam2);
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if (!outParam2.IsAnchored) {
-                    ((FieldReadWrite<string>)outParam2).Value = (string)_args[1].Value;
+                    outParam2.Value = (string)_args[1].Value;
                 }
                 if (!outParam1.IsAnchored) {
-                    ((FieldReadWrite<short>)outParam1).Value = (short)_args[0].Value;
+                    outParam1.Value = (short)_args[0].Value;
                 }
             }
             
@@ -775,10 +775,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 _args[2] = root.PrimitiveToArgument(inoutParam3);
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if (!inoutParam3.IsAnchored) {
-                    ((FieldReadWrite<string>)inoutParam3).Value = (string)_args[2].Value;
+                    inoutParam3.Value = (string)_args[2].Value;
                 }
                 if (!outParam2.IsAnchored) {
-                    ((FieldReadWrite<short>)outParam2).Value = (short)_args[1].Value;
+                    outParam2.Value = (short)_args[1].Value;
                 }
             }
             
@@ -874,10 +874,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 _args[1] = root.PrimitiveToArgument(inoutParam2);
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if (!inoutParam2.IsAnchored) {
-                    ((FieldReadWrite<string>)inoutParam2).Value = (string)_args[1].Value;
+                    inoutParam2.Value = (string)_args[1].Value;
                 }
                 if (!outParam1.IsAnchored) {
-                    ((FieldReadWrite<short>)outParam1).Value = (short)_args[0].Value;
+                    outParam1.Value = (short)_args[0].Value;
                 }
             }
             
@@ -963,7 +963,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 _args[0] = root.PrimitiveToArgument(outParam1);
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if (!outParam1.IsAnchored) {
-                    ((FieldReadWrite<short>)outParam1).Value = (short)_args[0].Value;
+                    outParam1.Value = (short)_args[0].Value;
                 }
             }
             
@@ -1036,7 +1036,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 _args[0] = root.PrimitiveToArgument(outParam1);
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if (!outParam1.IsAnchored) {
-                    ((FieldReadWrite<short>)outParam1).Value = (short)_args[0].Value;
+                    outParam1.Value = (short)_args[0].Value;
                 }
             }
             
@@ -1211,10 +1211,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 _args[2] = root.PrimitiveToArgument(inoutParam3);
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if (!inoutParam3.IsAnchored) {
-                    ((FieldReadWrite<string>)inoutParam3).Value = (string)_args[2].Value;
+                    inoutParam3.Value = (string)_args[2].Value;
                 }
                 if (!outParam2.IsAnchored) {
-                    ((FieldReadWrite<short>)outParam2).Value = (short)_args[1].Value;
+                    outParam2.Value = (short)_args[1].Value;
                 }
             }
             
@@ -1310,10 +1310,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 _args[1] = root.PrimitiveToArgument(inoutParam2);
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if (!inoutParam2.IsAnchored) {
-                    ((FieldReadWrite<string>)inoutParam2).Value = (string)_args[1].Value;
+                    inoutParam2.Value = (string)_args[1].Value;
                 }
                 if (!outParam1.IsAnchored) {
-                    ((FieldReadWrite<short>)outParam1).Value = (short)_args[0].Value;
+                    outParam1.Value = (short)_args[0].Value;
                 }
             }
             
@@ -1401,7 +1401,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 _args[1] = root.PrimitiveToArgument(outParam2);
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if (!outParam2.IsAnchored) {
-                    ((FieldReadWrite<short>)outParam2).Value = (short)_args[1].Value;
+                    outParam2.Value = (short)_args[1].Value;
                 }
             }
             
@@ -1484,7 +1484,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 _args[1] = root.PrimitiveToArgument(outParam2);
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if (!outParam2.IsAnchored) {
-                    ((FieldReadWrite<short>)outParam2).Value = (short)_args[1].Value;
+                    outParam2.Value = (short)_args[1].Value;
                 }
             }
             
@@ -1567,7 +1567,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 _args[1] = root.PrimitiveToArgument(outParam2);
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if (!outParam2.IsAnchored) {
-                    ((FieldReadWrite<short>)outParam2).Value = (short)_args[1].Value;
+                    outParam2.Value = (short)_args[1].Value;
                 }
             }
             
@@ -1650,7 +1650,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 _args[1] = root.PrimitiveToArgument(outParam2);
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if (!outParam2.IsAnchored) {
-                    ((FieldReadWrite<short>)outParam2).Value = (short)_args[1].Value;
+                    outParam2.Value = (short)_args[1].Value;
                 }
             }
             
@@ -1733,7 +1733,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 _args[1] = root.PrimitiveToArgument(outParam2);
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if (!outParam2.IsAnchored) {
-                    ((FieldReadWrite<short>)outParam2).Value = (short)_args[1].Value;
+                    outParam2.Value = (short)_args[1].Value;
                 }
             }
             
@@ -1816,7 +1816,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 _args[1] = root.PrimitiveToArgument(outParam2);
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if (!outParam2.IsAnchored) {
-                    ((FieldReadWrite<short>)outParam2).Value = (short)_args[1].Value;
+                    outParam2.Value = (short)_args[1].Value;
                 }
             }
             
@@ -1899,7 +1899,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 _args[1] = root.PrimitiveToArgument(outParam2);
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if (!outParam2.IsAnchored) {
-                    ((FieldReadWrite<short>)outParam2).Value = (short)_args[1].Value;
+                    outParam2.Value = (short)_args[1].Value;
                 }
             }
             
@@ -1982,7 +1982,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 _args[1] = root.PrimitiveToArgument(outParam2);
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if (!outParam2.IsAnchored) {
-                    ((FieldReadWrite<short>)outParam2).Value = (short)_args[1].Value;
+                    outParam2.Value = (short)_args[1].Value;
                 }
             }
             
@@ -2065,7 +2065,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 _args[1] = root.PrimitiveToArgument(outParam2);
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if (!outParam2.IsAnchored) {
-                    ((FieldReadWrite<short>)outParam2).Value = (short)_args[1].Value;
+                    outParam2.Value = (short)_args[1].Value;
                 }
             }
             
@@ -2148,7 +2148,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 _args[1] = root.PrimitiveToArgument(outParam2);
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if (!outParam2.IsAnchored) {
-                    ((FieldReadWrite<short>)outParam2).Value = (short)_args[1].Value;
+                    outParam2.Value = (short)_args[1].Value;
                 }
             }
             
@@ -2231,7 +2231,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 _args[1] = root.PrimitiveToArgument(outParam2);
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if (!outParam2.IsAnchored) {
-                    ((FieldReadWrite<short>)outParam2).Value = (short)_args[1].Value;
+                    outParam2.Value = (short)_args[1].Value;
                 }
             }
             

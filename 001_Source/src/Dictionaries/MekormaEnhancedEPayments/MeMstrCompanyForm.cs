@@ -254,7 +254,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             public System.String Invoke(FieldReadOnly<System.Int16> inParam1) {
                 Argument[] args = new Argument[2];
                 Field<System.String> result;
-                result = ((Field<System.String>)(null));
+                result = ((Field<System.String>)(((System.String)(null))));
                 args[0] = root.PrimitiveToArgument(result);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 WrappedScript.Invoke(args, InvokeOptions.None);

@@ -389,7 +389,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				arguments[2] = root.PrimitiveToArgument(inParam2);
 				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(returnValue)).IsAnchored) {
-					((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(returnValue)).Value = ((bool)(arguments[0].Value));
+					returnValue.Value = ((bool)(arguments[0].Value));
 				}
 				return returnValue;
 			}
@@ -517,12 +517,12 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			/// <param name="inParam1">Represents the function&apos;s inParam1 parameter.</param>
 			public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1) {
 				Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
-				Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+				Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
 				arguments[0] = root.PrimitiveToArgument(returnValue);
 				arguments[1] = root.PrimitiveToArgument(inParam1);
 				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(returnValue)).IsAnchored) {
-					((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(returnValue)).Value = ((string)(arguments[0].Value));
+					returnValue.Value = ((string)(arguments[0].Value));
 				}
 				return returnValue;
 			}
@@ -638,12 +638,12 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			/// <param name="inParam1">Represents the function&apos;s inParam1 parameter.</param>
 			public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1) {
 				Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
-				Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+				Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
 				arguments[0] = root.PrimitiveToArgument(returnValue);
 				arguments[1] = root.PrimitiveToArgument(inParam1);
 				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(returnValue)).IsAnchored) {
-					((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(returnValue)).Value = ((string)(arguments[0].Value));
+					returnValue.Value = ((string)(arguments[0].Value));
 				}
 				return returnValue;
 			}
@@ -759,12 +759,12 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			/// <param name="inParam1">Represents the function&apos;s inParam1 parameter.</param>
 			public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1) {
 				Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
-				Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+				Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
 				arguments[0] = root.PrimitiveToArgument(returnValue);
 				arguments[1] = root.PrimitiveToArgument(inParam1);
 				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(returnValue)).IsAnchored) {
-					((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(returnValue)).Value = ((string)(arguments[0].Value));
+					returnValue.Value = ((string)(arguments[0].Value));
 				}
 				return returnValue;
 			}
@@ -880,12 +880,12 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			/// <param name="inParam1">Represents the function&apos;s inParam1 parameter.</param>
 			public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1) {
 				Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
-				Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+				Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
 				arguments[0] = root.PrimitiveToArgument(returnValue);
 				arguments[1] = root.PrimitiveToArgument(inParam1);
 				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(returnValue)).IsAnchored) {
-					((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(returnValue)).Value = ((string)(arguments[0].Value));
+					returnValue.Value = ((string)(arguments[0].Value));
 				}
 				return returnValue;
 			}
@@ -1001,12 +1001,12 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			/// <param name="inParam1">Represents the function&apos;s inParam1 parameter.</param>
 			public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1) {
 				Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
-				Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+				Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
 				arguments[0] = root.PrimitiveToArgument(returnValue);
 				arguments[1] = root.PrimitiveToArgument(inParam1);
 				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(returnValue)).IsAnchored) {
-					((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(returnValue)).Value = ((string)(arguments[0].Value));
+					returnValue.Value = ((string)(arguments[0].Value));
 				}
 				return returnValue;
 			}
@@ -1127,7 +1127,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				arguments[1] = root.PrimitiveToArgument(inParam1);
 				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(returnValue)).IsAnchored) {
-					((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(returnValue)).Value = ((short)(arguments[0].Value));
+					returnValue.Value = ((short)(arguments[0].Value));
 				}
 				return returnValue;
 			}
@@ -1248,7 +1248,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				arguments[1] = root.PrimitiveToArgument(inParam1);
 				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(returnValue)).IsAnchored) {
-					((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(returnValue)).Value = ((short)(arguments[0].Value));
+					returnValue.Value = ((short)(arguments[0].Value));
 				}
 				return returnValue;
 			}
@@ -1369,7 +1369,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				arguments[1] = root.PrimitiveToArgument(inParam1);
 				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(returnValue)).IsAnchored) {
-					((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(returnValue)).Value = ((short)(arguments[0].Value));
+					returnValue.Value = ((short)(arguments[0].Value));
 				}
 				return returnValue;
 			}
@@ -1490,7 +1490,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				arguments[1] = root.PrimitiveToArgument(inParam1);
 				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(returnValue)).IsAnchored) {
-					((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(returnValue)).Value = ((short)(arguments[0].Value));
+					returnValue.Value = ((short)(arguments[0].Value));
 				}
 				return returnValue;
 			}
@@ -1611,7 +1611,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				arguments[1] = root.PrimitiveToArgument(inParam1);
 				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(returnValue)).IsAnchored) {
-					((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(returnValue)).Value = ((short)(arguments[0].Value));
+					returnValue.Value = ((short)(arguments[0].Value));
 				}
 				return returnValue;
 			}
@@ -1734,10 +1734,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				arguments[2] = root.PrimitiveToArgument(inoutParam2);
 				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(inoutParam2)).IsAnchored) {
-					((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(inoutParam2)).Value = ((string)(arguments[2].Value));
+					inoutParam2.Value = ((string)(arguments[2].Value));
 				}
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(returnValue)).IsAnchored) {
-					((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(returnValue)).Value = ((bool)(arguments[0].Value));
+					returnValue.Value = ((bool)(arguments[0].Value));
 				}
 				return returnValue;
 			}
@@ -1891,10 +1891,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				arguments[3] = root.PrimitiveToArgument(inoutParam3);
 				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(inoutParam3)).IsAnchored) {
-					((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(inoutParam3)).Value = ((string)(arguments[3].Value));
+					inoutParam3.Value = ((string)(arguments[3].Value));
 				}
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(returnValue)).IsAnchored) {
-					((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(returnValue)).Value = ((bool)(arguments[0].Value));
+					returnValue.Value = ((bool)(arguments[0].Value));
 				}
 				return returnValue;
 			}

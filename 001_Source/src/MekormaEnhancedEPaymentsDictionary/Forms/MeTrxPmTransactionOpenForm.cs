@@ -234,7 +234,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
             
             public new String Invoke(FieldReadOnly<Int16> inParam1) {
                 Argument[] argsArray = new Argument[2];
-				Field<String> resultTemp= null;
+				Field<String> resultTemp= (String)null;
                 argsArray[0] = root.PrimitiveToArgument<String>(resultTemp);
                 argsArray[1] = root.PrimitiveToArgument<Int16>(inParam1);
                 WrappedScript.Invoke(argsArray);
@@ -324,7 +324,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
             
             public new String Invoke(FieldReadOnly<Int16> inParam1) {
                 Argument[] argsArray = new Argument[2];
-				Field<String> resultTemp= null;
+				Field<String> resultTemp= (String)null;
                 argsArray[0] = root.PrimitiveToArgument<String>(resultTemp);
                 argsArray[1] = root.PrimitiveToArgument<Int16>(inParam1);
                 WrappedScript.Invoke(argsArray);
@@ -414,7 +414,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
             
             public new String Invoke(FieldReadOnly<Int16> inParam1) {
                 Argument[] argsArray = new Argument[2];
-				Field<String> resultTemp= null;
+				Field<String> resultTemp= (String)null;
                 argsArray[0] = root.PrimitiveToArgument<String>(resultTemp);
                 argsArray[1] = root.PrimitiveToArgument<Int16>(inParam1);
                 WrappedScript.Invoke(argsArray);
@@ -504,7 +504,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
             
             public new String Invoke(FieldReadOnly<Int16> inParam1) {
                 Argument[] argsArray = new Argument[2];
-				Field<String> resultTemp= null;
+				Field<String> resultTemp= (String)null;
                 argsArray[0] = root.PrimitiveToArgument<String>(resultTemp);
                 argsArray[1] = root.PrimitiveToArgument<Int16>(inParam1);
                 WrappedScript.Invoke(argsArray);

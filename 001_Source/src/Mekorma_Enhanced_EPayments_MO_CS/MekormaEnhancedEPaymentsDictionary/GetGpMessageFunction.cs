@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         
         public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1) {
             Microsoft.Dexterity.Bridge.Argument[] invokeArgs = new Microsoft.Dexterity.Bridge.Argument[2];
-            Microsoft.Dexterity.Bridge.Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+            Microsoft.Dexterity.Bridge.Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
             invokeArgs[0] = root.PrimitiveToArgument(result);
             invokeArgs[1] = root.PrimitiveToArgument(inParam1);
             WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);

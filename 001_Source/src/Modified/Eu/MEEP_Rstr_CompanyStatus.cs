@@ -287,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				args[2] = root.PrimitiveToArgument(inOptionalParam2);
 				WrappedScript.Invoke(args);
 				if (!inoutParam1.IsAnchored) inoutParam1.FromResult((ComponentValueCollection)args[1].Value);
-				if (!((FieldReadOnly<short>)returnValue).IsAnchored) ((FieldReadWrite<short>)returnValue).Value = (short)args[0].Value;
+				if (!((FieldReadOnly<short>)returnValue).IsAnchored) returnValue.Value = (short)args[0].Value;
 				return ((short)returnValue);
 			}
 
@@ -396,7 +396,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				args[2] = root.PrimitiveToArgument(inOptionalParam2);
 				WrappedScript.Invoke(args);
 				if (!inoutParam1.IsAnchored) inoutParam1.FromResult((ComponentValueCollection)args[1].Value);
-				if (!((FieldReadOnly<short>)returnValue).IsAnchored) ((FieldReadWrite<short>)returnValue).Value = (short)args[0].Value;
+				if (!((FieldReadOnly<short>)returnValue).IsAnchored) returnValue.Value = (short)args[0].Value;
 				return ((short)returnValue);
 			}
 
@@ -513,7 +513,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				args[3] = root.PrimitiveToArgument(inOptionalParam3);
 				WrappedScript.Invoke(args);
 				if (!inoutParam1.IsAnchored) inoutParam1.FromResult((ComponentValueCollection)args[1].Value);
-				if (!((FieldReadOnly<bool>)returnValue).IsAnchored) ((FieldReadWrite<bool>)returnValue).Value = (bool)args[0].Value;
+				if (!((FieldReadOnly<bool>)returnValue).IsAnchored) returnValue.Value = (bool)args[0].Value;
 				return ((bool)returnValue);
 			}
 
@@ -623,7 +623,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				args[2] = root.PrimitiveToArgument(inOptionalParam2);
 				WrappedScript.Invoke(args);
 				if (!inoutParam1.IsAnchored) inoutParam1.FromResult((ComponentValueCollection)args[1].Value);
-				if (!((FieldReadOnly<int>)returnValue).IsAnchored) ((FieldReadWrite<int>)returnValue).Value = (int)args[0].Value;
+				if (!((FieldReadOnly<int>)returnValue).IsAnchored) returnValue.Value = (int)args[0].Value;
 				return ((int)returnValue);
 			}
 
@@ -806,7 +806,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				args[1] = inoutParam1.ToArgument();
 				WrappedScript.Invoke(args);
 				if (!inoutParam1.IsAnchored) inoutParam1.FromResult((ComponentValueCollection)args[1].Value);
-				if (!((FieldReadOnly<bool>)returnValue).IsAnchored) ((FieldReadWrite<bool>)returnValue).Value = (bool)args[0].Value;
+				if (!((FieldReadOnly<bool>)returnValue).IsAnchored) returnValue.Value = (bool)args[0].Value;
 				return ((bool)returnValue);
 			}
 
@@ -906,7 +906,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				args[1] = inoutParam1.ToArgument();
 				WrappedScript.Invoke(args);
 				if (!inoutParam1.IsAnchored) inoutParam1.FromResult((ComponentValueCollection)args[1].Value);
-				if (!((FieldReadOnly<string>)returnValue).IsAnchored) ((FieldReadWrite<string>)returnValue).Value = (string)args[0].Value;
+				if (!((FieldReadOnly<string>)returnValue).IsAnchored) returnValue.Value = (string)args[0].Value;
 				return ((string)returnValue);
 			}
 
@@ -1014,7 +1014,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				args[2] = root.PrimitiveToArgument(inOptionalParam2);
 				WrappedScript.Invoke(args);
 				if (!inoutParam1.IsAnchored) inoutParam1.FromResult((ComponentValueCollection)args[1].Value);
-				if (!((FieldReadOnly<short>)returnValue).IsAnchored) ((FieldReadWrite<short>)returnValue).Value = (short)args[0].Value;
+				if (!((FieldReadOnly<short>)returnValue).IsAnchored) returnValue.Value = (short)args[0].Value;
 				return ((short)returnValue);
 			}
 
@@ -1123,7 +1123,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				args[2] = root.PrimitiveToArgument(inOptionalParam2);
 				WrappedScript.Invoke(args);
 				if (!inoutParam1.IsAnchored) inoutParam1.FromResult((ComponentValueCollection)args[1].Value);
-				if (!((FieldReadOnly<DateTime>)returnValue).IsAnchored) ((FieldReadWrite<DateTime>)returnValue).Value = (DateTime)args[0].Value;
+				if (!((FieldReadOnly<DateTime>)returnValue).IsAnchored) returnValue.Value = (DateTime)args[0].Value;
 				return ((DateTime)returnValue);
 			}
 
@@ -1232,7 +1232,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				args[2] = root.PrimitiveToArgument(inOptionalParam2);
 				WrappedScript.Invoke(args);
 				if (!inoutParam1.IsAnchored) inoutParam1.FromResult((ComponentValueCollection)args[1].Value);
-				if (!((FieldReadOnly<DateTime>)returnValue).IsAnchored) ((FieldReadWrite<DateTime>)returnValue).Value = (DateTime)args[0].Value;
+				if (!((FieldReadOnly<DateTime>)returnValue).IsAnchored) returnValue.Value = (DateTime)args[0].Value;
 				return ((DateTime)returnValue);
 			}
 

@@ -302,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			
 			public string Invoke(FieldReadOnly<short> inParam1) {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-				Field<string> result = ((Field<string>)(null));
+				Field<string> result = ((Field<string>)(((string)(null))));
 				args[0] = root.PrimitiveToArgument(result);
 				args[1] = root.PrimitiveToArgument(inParam1);
 				this.WrappedScript.Invoke(args, InvokeOptions.None);
@@ -392,7 +392,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			
 			public string Invoke(FieldReadOnly<short> inParam1) {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-				Field<string> result = ((Field<string>)(null));
+				Field<string> result = ((Field<string>)(((string)(null))));
 				args[0] = root.PrimitiveToArgument(result);
 				args[1] = root.PrimitiveToArgument(inParam1);
 				this.WrappedScript.Invoke(args, InvokeOptions.None);

@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 Argument[] args = new Argument[7];
                 
-                Microsoft.Dexterity.Bridge.Field<string> returnValue = null;
+                Microsoft.Dexterity.Bridge.Field<string> returnValue = (string)null;
                 args[0] = root.PrimitiveToArgument(returnValue);
                 
                 args[1] = root.PrimitiveToArgument(inParam1);
@@ -368,7 +368,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 Argument[] args = new Argument[7];
                 
-                Microsoft.Dexterity.Bridge.Field<string> returnValue = null;
+                Microsoft.Dexterity.Bridge.Field<string> returnValue = (string)null;
                 args[0] = root.PrimitiveToArgument(returnValue);
                 
                 args[1] = root.PrimitiveToArgument(inParam1);
@@ -486,7 +486,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 Argument[] args = new Argument[2];
                 
-                Microsoft.Dexterity.Bridge.Field<string> returnValue = null;
+                Microsoft.Dexterity.Bridge.Field<string> returnValue = (string)null;
                 args[0] = root.PrimitiveToArgument(returnValue);
                 
                 args[1] = root.PrimitiveToArgument(inParam1);
@@ -828,7 +828,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 Argument[] args = new Argument[2];
                 
-                Microsoft.Dexterity.Bridge.Field<string> returnValue = null;
+                Microsoft.Dexterity.Bridge.Field<string> returnValue = (string)null;
                 args[0] = root.PrimitiveToArgument(returnValue);
                 
                 args[1] = root.PrimitiveToArgument(inParam1);
@@ -1028,7 +1028,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 Argument[] args = new Argument[2];
                 
-                Microsoft.Dexterity.Bridge.Field<string> returnValue = null;
+                Microsoft.Dexterity.Bridge.Field<string> returnValue = (string)null;
                 args[0] = root.PrimitiveToArgument(returnValue);
                 
                 args[1] = root.PrimitiveToArgument(inParam1);

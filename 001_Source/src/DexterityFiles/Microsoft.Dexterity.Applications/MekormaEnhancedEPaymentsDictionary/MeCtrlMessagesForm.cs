@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				public virtual String inParam1 { get { return _inParam1; } }
 			}
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-			public Int16 Invoke(FieldReadOnly<String> inParam1) { Argument[] arguments = new Argument[2]; Field<Int16> result = new Field<Int16>(0); arguments[0] = root.PrimitiveToArgument(result); arguments[1] = root.PrimitiveToArgument(inParam1); WrappedScript.Invoke(arguments, InvokeOptions.None); if (!result.IsAnchored) { ((FieldReadWrite<Int16>) result).Value = (Int16) arguments[0].Value; } return result; }
+			public Int16 Invoke(FieldReadOnly<String> inParam1) { Argument[] arguments = new Argument[2]; Field<Int16> result = new Field<Int16>(0); arguments[0] = root.PrimitiveToArgument(result); arguments[1] = root.PrimitiveToArgument(inParam1); WrappedScript.Invoke(arguments, InvokeOptions.None); if (!result.IsAnchored) { result.Value = (Int16) arguments[0].Value; } return result; }
 		}
 		public class ImportTimeFunction : FunctionBase
 		{
@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				public virtual String inParam1 { get { return _inParam1; } }
 			}
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-			public DateTime Invoke(FieldReadOnly<String> inParam1) { Argument[] arguments = new Argument[2]; Field<DateTime> result = new Field<DateTime>(); arguments[0] = root.PrimitiveToArgument(result); arguments[1] = root.PrimitiveToArgument(inParam1); WrappedScript.Invoke(arguments, InvokeOptions.None); if (!result.IsAnchored) { ((FieldReadWrite<DateTime>) result).Value = (DateTime) arguments[0].Value; } return result; }
+			public DateTime Invoke(FieldReadOnly<String> inParam1) { Argument[] arguments = new Argument[2]; Field<DateTime> result = new Field<DateTime>(); arguments[0] = root.PrimitiveToArgument(result); arguments[1] = root.PrimitiveToArgument(inParam1); WrappedScript.Invoke(arguments, InvokeOptions.None); if (!result.IsAnchored) { result.Value = (DateTime) arguments[0].Value; } return result; }
 		}
 		public class IoErrorMessageFunction : FunctionBase
 		{
@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				public virtual Int32 inOptionalParam5 { get { return _inOptionalParam5; } }
 			}
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-			public String Invoke(FieldReadOnly<Int16> inParam1, FieldReadOnly<String> inParam2, FieldReadOnly<String> inParam3, FieldReadOnly<String> inOptionalParam4, FieldReadOnly<Int32> inOptionalParam5) { Argument[] arguments = new Argument[6]; Field<String> result = new Field<String>(); arguments[0] = root.PrimitiveToArgument(result); arguments[1] = root.PrimitiveToArgument(inParam1); arguments[2] = root.PrimitiveToArgument(inParam2); arguments[3] = root.PrimitiveToArgument(inParam3); arguments[4] = root.PrimitiveToArgument(inOptionalParam4); arguments[5] = root.PrimitiveToArgument(inOptionalParam5); WrappedScript.Invoke(arguments, InvokeOptions.None); if (!result.IsAnchored) { ((FieldReadWrite<String>) result).Value = (String) arguments[0].Value; } return result; }
+			public String Invoke(FieldReadOnly<Int16> inParam1, FieldReadOnly<String> inParam2, FieldReadOnly<String> inParam3, FieldReadOnly<String> inOptionalParam4, FieldReadOnly<Int32> inOptionalParam5) { Argument[] arguments = new Argument[6]; Field<String> result = new Field<String>(); arguments[0] = root.PrimitiveToArgument(result); arguments[1] = root.PrimitiveToArgument(inParam1); arguments[2] = root.PrimitiveToArgument(inParam2); arguments[3] = root.PrimitiveToArgument(inParam3); arguments[4] = root.PrimitiveToArgument(inOptionalParam4); arguments[5] = root.PrimitiveToArgument(inOptionalParam5); WrappedScript.Invoke(arguments, InvokeOptions.None); if (!result.IsAnchored) { result.Value = (String) arguments[0].Value; } return result; }
 		}
 		public class IsDecimalFunction : FunctionBase
 		{
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				public virtual String inParam1 { get { return _inParam1; } }
 			}
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-			public Boolean Invoke(FieldReadOnly<String> inParam1) { Argument[] arguments = new Argument[2]; Field<Boolean> result = new Field<Boolean>(false); arguments[0] = root.PrimitiveToArgument(result); arguments[1] = root.PrimitiveToArgument(inParam1); WrappedScript.Invoke(arguments, InvokeOptions.None); if (!result.IsAnchored) { ((FieldReadWrite<Boolean>) result).Value = (Boolean) arguments[0].Value; } return result; }
+			public Boolean Invoke(FieldReadOnly<String> inParam1) { Argument[] arguments = new Argument[2]; Field<Boolean> result = new Field<Boolean>(false); arguments[0] = root.PrimitiveToArgument(result); arguments[1] = root.PrimitiveToArgument(inParam1); WrappedScript.Invoke(arguments, InvokeOptions.None); if (!result.IsAnchored) { result.Value = (Boolean) arguments[0].Value; } return result; }
 		}
 		public class IsNumericFunction : FunctionBase
 		{
@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				public virtual String inParam1 { get { return _inParam1; } }
 			}
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-			public Boolean Invoke(FieldReadOnly<String> inParam1) { Argument[] arguments = new Argument[2]; Field<Boolean> result = new Field<Boolean>(false); arguments[0] = root.PrimitiveToArgument(result); arguments[1] = root.PrimitiveToArgument(inParam1); WrappedScript.Invoke(arguments, InvokeOptions.None); if (!result.IsAnchored) { ((FieldReadWrite<Boolean>) result).Value = (Boolean) arguments[0].Value; } return result; }
+			public Boolean Invoke(FieldReadOnly<String> inParam1) { Argument[] arguments = new Argument[2]; Field<Boolean> result = new Field<Boolean>(false); arguments[0] = root.PrimitiveToArgument(result); arguments[1] = root.PrimitiveToArgument(inParam1); WrappedScript.Invoke(arguments, InvokeOptions.None); if (!result.IsAnchored) { result.Value = (Boolean) arguments[0].Value; } return result; }
 		}
 		public class LastWordFunction : FunctionBase
 		{
@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				public virtual String outParam3 { get { return _outParam3; } set { _outParam3 = value; _arguments[2].Value = value; } }
 			}
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-			public Int16 Invoke(FieldReadOnly<String> inParam1, ref Field<String> outParam2, ref Field<String> outParam3) { Argument[] arguments = new Argument[4]; Field<Int16> result = new Field<Int16>(0); arguments[0] = root.PrimitiveToArgument(result); arguments[1] = root.PrimitiveToArgument(inParam1); arguments[2] = root.PrimitiveToArgument(outParam2); arguments[3] = root.PrimitiveToArgument(outParam3); WrappedScript.Invoke(arguments, InvokeOptions.None); if (!outParam3.IsAnchored) { ((FieldReadWrite<String>) outParam3).Value = (String) arguments[3].Value; } if (!outParam2.IsAnchored) { ((FieldReadWrite<String>) outParam2).Value = (String) arguments[2].Value; } if (!result.IsAnchored) { ((FieldReadWrite<Int16>) result).Value = (Int16) arguments[0].Value; } return result; }
+			public Int16 Invoke(FieldReadOnly<String> inParam1, ref Field<String> outParam2, ref Field<String> outParam3) { Argument[] arguments = new Argument[4]; Field<Int16> result = new Field<Int16>(0); arguments[0] = root.PrimitiveToArgument(result); arguments[1] = root.PrimitiveToArgument(inParam1); arguments[2] = root.PrimitiveToArgument(outParam2); arguments[3] = root.PrimitiveToArgument(outParam3); WrappedScript.Invoke(arguments, InvokeOptions.None); if (!outParam3.IsAnchored) { outParam3.Value = (String) arguments[3].Value; } if (!outParam2.IsAnchored) { outParam2.Value = (String) arguments[2].Value; } if (!result.IsAnchored) { result.Value = (Int16) arguments[0].Value; } return result; }
 			public Int16 Invoke(String inParam1, out String outParam2, out String outParam3) { FieldReadOnly<String> inParam1Field = inParam1; Field<String> outParam2Field = String.Empty; Field<String> outParam3Field = String.Empty; Int16 result = Invoke(inParam1Field, ref outParam2Field, ref outParam3Field); outParam2 = outParam2Field; outParam3 = outParam3Field; return result; }
 		}
 		public class MatchPrefixFunction : FunctionBase
@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				public virtual Boolean inParam3 { get { return _inParam3; } }
 			}
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-			public Int16 Invoke(FieldReadOnly<String> inParam1, FieldReadOnly<String> inParam2, FieldReadOnly<Boolean> inParam3) { Argument[] arguments = new Argument[4]; Field<Int16> result = new Field<Int16>(0); arguments[0] = root.PrimitiveToArgument(result); arguments[1] = root.PrimitiveToArgument(inParam1); arguments[2] = root.PrimitiveToArgument(inParam2); arguments[3] = root.PrimitiveToArgument(inParam3); WrappedScript.Invoke(arguments, InvokeOptions.None); if (!result.IsAnchored) { ((FieldReadWrite<Int16>) result).Value = (Int16) arguments[0].Value; } return result; }
+			public Int16 Invoke(FieldReadOnly<String> inParam1, FieldReadOnly<String> inParam2, FieldReadOnly<Boolean> inParam3) { Argument[] arguments = new Argument[4]; Field<Int16> result = new Field<Int16>(0); arguments[0] = root.PrimitiveToArgument(result); arguments[1] = root.PrimitiveToArgument(inParam1); arguments[2] = root.PrimitiveToArgument(inParam2); arguments[3] = root.PrimitiveToArgument(inParam3); WrappedScript.Invoke(arguments, InvokeOptions.None); if (!result.IsAnchored) { result.Value = (Int16) arguments[0].Value; } return result; }
 		}
 		public partial class MonthNameFunction : FunctionBase
 		{

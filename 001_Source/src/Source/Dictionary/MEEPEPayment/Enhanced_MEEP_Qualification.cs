@@ -2512,7 +2512,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public string Invoke(FieldReadOnly<string> inOptionalParam1) {
                 Argument[] args = new Argument[2];
-                Field<string> result = ((Field<string>)(null));
+                Field<string> result = ((Field<string>)(((string)(null))));
                 args[0] = (Argument)root.PrimitiveToArgument<string>(result);
                 args[1] = (Argument)root.PrimitiveToArgument<string>(inOptionalParam1);
                 WrappedScript.Invoke(args, InvokeOptions.None);

@@ -337,7 +337,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public string Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2, FieldReadOnly<string> inParam3, FieldReadOnly<short> inParam4) {
                 Argument[] invokeArgs = new Argument[5];
-                Field<string> ret = ((Field<string>)(null));
+                Field<string> ret = ((Field<string>)(((string)(null))));
                 invokeArgs[0] = root.PrimitiveToArgument(ret);
                 invokeArgs[1] = root.PrimitiveToArgument(inParam1);
                 invokeArgs[2] = root.PrimitiveToArgument(inParam2);
@@ -458,7 +458,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public string Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2) {
                 Argument[] invokeArgs = new Argument[3];
-                Field<string> ret = ((Field<string>)(null));
+                Field<string> ret = ((Field<string>)(((string)(null))));
                 invokeArgs[0] = root.PrimitiveToArgument(ret);
                 invokeArgs[1] = root.PrimitiveToArgument(inParam1);
                 invokeArgs[2] = root.PrimitiveToArgument(inParam2);
@@ -559,7 +559,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public string Invoke() {
                 Argument[] invokeArgs = new Argument[1];
-                Field<string> ret = ((Field<string>)(null));
+                Field<string> ret = ((Field<string>)(((string)(null))));
                 invokeArgs[0] = root.PrimitiveToArgument(ret);
                 this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if (!(ret.IsAnchored)) {
