@@ -5,7 +5,7 @@ using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-	namespace TalveNoDictionary {
+	namespace MekormaEnhancedEPaymentsDictionary {
 		/// <summary>
 		/// ME_Mstr_ShippingMethod
 		/// </summary>
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications {
 
 					Argument[] args = new Argument[2];
 
-					Field<string> result = null;
+					Field<string> result = (string)null;
 					args[0] = root.PrimitiveToArgument(result);
 					args[1] = root.PrimitiveToArgument(inParam1);
 					WrappedScript.Invoke(args, InvokeOptions.None);

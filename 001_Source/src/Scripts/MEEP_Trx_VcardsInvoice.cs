@@ -3,7 +3,7 @@ using Microsoft.Dexterity.Bridge;
 
 
 namespace Microsoft.Dexterity.Applications {
-    namespace TalveNoDictionary {
+    namespace MekormaEnhancedEPaymentsDictionary {
         [OriginalName("MEEP_Trx_VcardsInvoice")]
         public class MeepTrxVcardsInvoiceForm : FormProxy, IDisposable {
 
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications {
                 
                 public string Invoke(FieldReadOnly<short> inParam1) {
                     Argument[] inout_args = new Argument[2];
-                    Field<string> __retval = ((Field<string>)(null));
+                    Field<string> __retval = ((Field<string>)(((string)(null))));
                     inout_args[0] = root.PrimitiveToArgument(__retval);
                     inout_args[1] = root.PrimitiveToArgument(inParam1);
                     this.WrappedScript.Invoke(inout_args,((InvokeOptions)(0)));
@@ -523,7 +523,7 @@ namespace Microsoft.Dexterity.Applications {
                 
                 public string Invoke(FieldReadOnly<short> inParam1) {
                     Argument[] inout_args = new Argument[2];
-                    Field<string> __retval = ((Field<string>)(null));
+                    Field<string> __retval = ((Field<string>)(((string)(null))));
                     inout_args[0] = root.PrimitiveToArgument(__retval);
                     inout_args[1] = root.PrimitiveToArgument(inParam1);
                     this.WrappedScript.Invoke(inout_args,((InvokeOptions)(0)));
