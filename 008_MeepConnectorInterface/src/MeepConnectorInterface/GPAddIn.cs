@@ -36,20 +36,20 @@ namespace MeepConnectorInterface
         private void GetVcardOperationFiles_InvokeBeforeOriginal(object sender, Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.MeepIntegrationInterfaceForm.GetVcardOperationFilesFunction.InvokeEventArgs e)
         {
             string message = default;
-            e.result = Zalvario.Meep.Libraries.VcardOperation.ProcessPendingFiles(e.inParam1, e.inOptionalParam2, ref message);
+            e.result = Zalvario.Meep.Libraries.VcardOperation.ProcessPendingFiles(e.inParam1, e.inOptionalParam2, out message);
             e.inoutParam3 = message;
         }
         private void GetVcardInvoiceFiles_InvokeBeforeOriginal(object sender, Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.MeepIntegrationInterfaceForm.GetVcardInvoiceFilesFunction.InvokeEventArgs e)
         {
             string message = default;
-            e.result = Zalvario.Meep.Libraries.VcardsInvoice.ProcessPendingFiles(e.inParam1, e.inOptionalParam2, ref message);
+            e.result = Zalvario.Meep.Libraries.VcardsInvoice.ProcessPendingFiles(e.inParam1, e.inOptionalParam2, out message);
             e.inoutParam3 = message;
         }
 
         private void GetPendingStatusChanges_InvokeBeforeOriginal(object sender, Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.MeepIntegrationInterfaceForm.GetPendingStatusChangesFunction.InvokeEventArgs e)
         {
             string message = default;
-            e.result = Zalvario.Meep.Libraries.Vcard.ProcessPendingStatusChanges(e.inParam1, e.inOptionalParam2, ref message);
+            e.result = Zalvario.Meep.Libraries.Vcard.ProcessPendingStatusChanges(e.inParam1, e.inOptionalParam2, out message);
             e.inoutParam3 = message;
         }
 
@@ -66,7 +66,7 @@ namespace MeepConnectorInterface
 
             try
             {
-                if (!Zalvario.Meep.Libraries.RemoteBankAccount.Refresh(e.inParam1, ref errorMessage))
+                if (!Zalvario.Meep.Libraries.RemoteBankAccount.Refresh(e.inParam1, out errorMessage))
                 {
                     e.inoutParam2 = errorMessage;
 
@@ -102,7 +102,7 @@ namespace MeepConnectorInterface
             string message = string.Empty;
 
             e.result = Zalvario.Meep.Libraries.VendorEnrollment.ImportPendingEnrollments(e.inParam1, Microsoft.Dexterity.Applications.Dynamics.Globals.IntercompanyId.Value,
-                e.inParam2, ref message);
+                e.inParam2, out message);
 
             if (e.result == false)
                 throw new Exception(message);
@@ -114,7 +114,7 @@ namespace MeepConnectorInterface
 
             var vendorMaster = new Zalvario.Meep.Libraries.VendorMasterFile();
 
-            if (!vendorMaster.Generate(e.inParam1, e.inParam2, false, ref message))
+            if (!vendorMaster.Generate(e.inParam1, e.inParam2, false, out message))
             {
                 throw new Exception(message);
             }
@@ -128,7 +128,7 @@ namespace MeepConnectorInterface
 
             var vendorMaster = new Zalvario.Meep.Libraries.VendorMasterFile();
 
-            if (!vendorMaster.Generate(e.inParam1, Microsoft.Dexterity.Applications.Dynamics.Globals.IntercompanyId.Value, e.inParam2, ref message))
+            if (!vendorMaster.Generate(e.inParam1, Microsoft.Dexterity.Applications.Dynamics.Globals.IntercompanyId.Value, e.inParam2, out message))
             {
                 throw new Exception(message);
             }
@@ -180,7 +180,7 @@ namespace MeepConnectorInterface
         {
             string message = string.Empty;
 
-            if (!Zalvario.Meep.Libraries.PaymentFile.Send(e.inParam1, e.inParam2, e.inParam3, ref message))
+            if (!Zalvario.Meep.Libraries.PaymentFile.Send(e.inParam1, e.inParam2, e.inParam3, out message))
             {
                 throw new Exception(message);
             }
@@ -192,7 +192,7 @@ namespace MeepConnectorInterface
         {
             string message = string.Empty;
 
-            if (!Zalvario.Meep.Libraries.PaymentFile.ProcessResponse(e.inParam1, e.inParam2, e.inParam3, ref message))
+            if (!Zalvario.Meep.Libraries.PaymentFile.ProcessResponse(e.inParam1, e.inParam2, e.inParam3, out message))
             {
                 throw new Exception(message);
             }
@@ -206,7 +206,7 @@ namespace MeepConnectorInterface
 
             var message = string.Empty;
 
-            if (profile.Get(e.inParam1, e.inParam2, ref message))
+            if (profile.Get(e.inParam1, e.inParam2, out message))
             {
                 e.inoutParam3 = profile.Subdomain;
                 e.inoutParam4 = profile.AccessKey;
@@ -227,7 +227,7 @@ namespace MeepConnectorInterface
 
             var message = string.Empty;
 
-            if (profile.Get(e.inParam1, e.inParam2, ref message))
+            if (profile.Get(e.inParam1, e.inParam2, out message))
             {
                 e.result = profile.IsDeclined;
             }
@@ -241,7 +241,7 @@ namespace MeepConnectorInterface
         {
             string message = default;
 
-            e.result = Zalvario.Meep.Libraries.Deployment.CreateResources(e.inParam1, ref message);
+            e.result = Zalvario.Meep.Libraries.Deployment.CreateResources(e.inParam1, out message);
             e.inoutParam2 = message;
         }
     }
