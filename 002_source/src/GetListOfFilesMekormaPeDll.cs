@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["GetListOfFiles@MekormaPE.dll"];
+                return root.Dictionary.Procedures["GetListOfFiles@MekormaPE.dll"];
             }
         }
         

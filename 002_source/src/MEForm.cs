@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     using Microsoft.Dexterity.Bridge;
     
     
-    [OriginalName("ME")]
     public partial class MeForm : FormProxy, IDisposable {
         
         private static MeForm instance;

@@ -7,7 +7,7 @@ using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications {
 
-namespace QuadeTixDictionary {
+namespace MekormaMicrDictionary {
 
 	[OriginalName("ME_Additional_Features_Setup")]
 	public class MeAdditionalFeaturesSetupForm : FormProxy, IDisposable {

@@ -1,10 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Dict = Dynamics.Globals;
 
 namespace Microsoft.Dexterity.Applications{
-	public partial class QuadeTixDictionary : Dynamics.Dictionary{
+	namespace MekormaMicrDictionary {
 		
 		public class MeApprovalUserNotificationTable : TableProxy{
 			private string formName = null;

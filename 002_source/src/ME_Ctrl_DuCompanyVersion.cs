@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] _parameters = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                this.WrappedScript.Invoke(_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -208,7 +208,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -246,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] _parameters = new Microsoft.Dexterity.Bridge.Argument[2];
                 _parameters[0] = root.PrimitiveToArgument(inParam1);
                 _parameters[1] = root.PrimitiveToArgument(inParam2);
-                this.WrappedScript.Invoke(_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                this.WrappedScript.Invoke(_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -326,7 +326,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -335,7 +335,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -375,7 +375,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 _parameters[0] = root.PrimitiveToArgument(returnValue);
                 _parameters[1] = root.PrimitiveToArgument(inParam1);
                 _parameters[2] = root.PrimitiveToArgument(inParam2);
-                this.WrappedScript.Invoke(_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                this.WrappedScript.Invoke(_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((returnValue.IsAnchored == false)) {
                     returnValue.Value = ((string)(_parameters[0].Value));
                 }
@@ -448,7 +448,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -457,7 +457,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -497,7 +497,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 _parameters[0] = root.PrimitiveToArgument(returnValue);
                 _parameters[1] = root.PrimitiveToArgument(inParam1);
                 _parameters[2] = root.PrimitiveToArgument(inParam2);
-                this.WrappedScript.Invoke(_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                this.WrappedScript.Invoke(_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((returnValue.IsAnchored == false)) {
                     returnValue.Value = ((string)(_parameters[0].Value));
                 }
@@ -570,7 +570,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -579,7 +579,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -618,7 +618,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Microsoft.Dexterity.Bridge.Field<short> returnValue = ((Microsoft.Dexterity.Bridge.Field<short>)(default(short)));
                 _parameters[0] = root.PrimitiveToArgument(returnValue);
                 _parameters[1] = root.PrimitiveToArgument(inParam1);
-                this.WrappedScript.Invoke(_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                this.WrappedScript.Invoke(_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((returnValue.IsAnchored == false)) {
                     returnValue.Value = ((short)(_parameters[0].Value));
                 }

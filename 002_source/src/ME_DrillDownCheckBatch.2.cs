@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Functions["FindSingleCheckForVendor"];
+                    return root.Dictionary.Forms["ME_DrillDownCheckBatch"].Functions["FindSingleCheckForVendor"];
                 }
             }
 
@@ -173,10 +173,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Microsoft.Dexterity.Bridge.Argument[] __localargs = new Microsoft.Dexterity.Bridge.Argument[3];
                 Field<string> __localreturn = (Field<string>)((string)(null));
-                __localargs[0] = this.root.PrimitiveToArgument<string>(__localreturn);
-                __localargs[1] = this.root.PrimitiveToArgument<string>(inParam1);
-                __localargs[2] = this.root.PrimitiveToArgument<string>(inParam2);
-                this.WrappedScript.Invoke(__localargs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                __localargs[0] = root.PrimitiveToArgument<string>(__localreturn);
+                __localargs[1] = root.PrimitiveToArgument<string>(inParam1);
+                __localargs[2] = root.PrimitiveToArgument<string>(inParam2);
+                this.WrappedScript.Invoke(__localargs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!(__localreturn).IsAnchored)
                 {
                     ((Field<string>)(__localreturn)).Value = ((string)(__localargs[0].Value));
@@ -271,7 +271,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Functions["ReverseProportionalWidth"];
+                    return root.Dictionary.Forms["ME_DrillDownCheckBatch"].Functions["ReverseProportionalWidth"];
                 }
             }
 
@@ -298,11 +298,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Microsoft.Dexterity.Bridge.Argument[] __localargs = new Microsoft.Dexterity.Bridge.Argument[4];
                 Field<short> __localreturn = (Field<short>)((short)(0));
-                __localargs[0] = this.root.PrimitiveToArgument<short>(__localreturn);
-                __localargs[1] = this.root.PrimitiveToArgument<short>(inParam1);
-                __localargs[2] = this.root.PrimitiveToArgument<short>(inParam2);
-                __localargs[3] = this.root.PrimitiveToArgument<short>(inParam3);
-                this.WrappedScript.Invoke(__localargs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                __localargs[0] = root.PrimitiveToArgument<short>(__localreturn);
+                __localargs[1] = root.PrimitiveToArgument<short>(inParam1);
+                __localargs[2] = root.PrimitiveToArgument<short>(inParam2);
+                __localargs[3] = root.PrimitiveToArgument<short>(inParam3);
+                this.WrappedScript.Invoke(__localargs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!(__localreturn).IsAnchored)
                 {
                     ((Field<short>)(__localreturn)).Value = ((short)(__localargs[0].Value));

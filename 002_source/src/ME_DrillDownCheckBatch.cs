@@ -13,7 +13,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["Voucher Number"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["Voucher Number"];
                 }
             }
             
@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["Document Number"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["Document Number"];
                 }
             }
             
@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["Vendor ID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["Vendor ID"];
                 }
             }
             
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["Vendor Name"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["Vendor Name"];
                 }
             }
             
@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["(L) OK Button"];
+                    return (PushButton)root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["(L) OK Button"];
                 }
             }
             
@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["WindowHelp"];
+                    return (PushButton)root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["WindowHelp"];
                 }
             }
             
@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["Dummy Note Show Hide"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["Dummy Note Show Hide"];
                 }
             }
             
@@ -76,7 +76,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["Note Absent Button - Toolbar"];
+                    return (PushButton)root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["Note Absent Button - Toolbar"];
                 }
             }
             
@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["Note Present Button - Toolbar"];
+                    return (PushButton)root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["Note Present Button - Toolbar"];
                 }
             }
         }
@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"];
+                    return root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"];
                 }
             }
             
@@ -266,7 +266,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Currency ID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Currency ID"];
                 }
             }
             
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Applied Amount"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Applied Amount"];
                 }
             }
             
@@ -284,7 +284,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Original Trx Amount"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Original Trx Amount"];
                 }
             }
             
@@ -293,7 +293,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["(L) Document Type"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["(L) Document Type"];
                 }
             }
             
@@ -302,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Document Number"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Document Number"];
                 }
             }
             
@@ -311,7 +311,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Voucher Number"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Voucher Number"];
                 }
             }
             
@@ -320,7 +320,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Document Type"];
+                    return (SingleSelectList<short>)root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Document Type"];
                 }
             }
             
@@ -329,7 +329,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Currency Index"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Currency Index"];
                 }
             }
             
@@ -338,7 +338,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Vendor ID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Vendor ID"];
                 }
             }
         }
@@ -379,7 +379,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["DeleteVendorFromCCheckBatch"];
+                    return root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["DeleteVendorFromCCheckBatch"];
                 }
             }
             
@@ -405,9 +405,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam2, ref Microsoft.Dexterity.Bridge.Field<short> outParam3)
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
-                args[0] = this.root.PrimitiveToArgument(inParam1);
-                args[1] = this.root.PrimitiveToArgument(inParam2);
-                args[2] = this.root.PrimitiveToArgument(outParam3);
+                args[0] = root.PrimitiveToArgument(inParam1);
+                args[1] = root.PrimitiveToArgument(inParam2);
+                args[2] = root.PrimitiveToArgument(outParam3);
                 this.WrappedScript.Invoke(args);
                 if ((outParam3.IsAnchored == false))
                 {
@@ -509,7 +509,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["Disable_Fields_For_Workflow"];
+                    return root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["Disable_Fields_For_Workflow"];
                 }
             }
             
@@ -585,7 +585,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["DisplayEuroDenomCurrencies"];
+                    return root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["DisplayEuroDenomCurrencies"];
                 }
             }
             
@@ -611,7 +611,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1, Microsoft.Dexterity.Applications.DynamicsDictionary.McDefStructureCompositeReadOnly inParam2, PmEditCheckBatchDebitTempTable inoutParam3)
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
-                args[0] = this.root.PrimitiveToArgument(inParam1);
+                args[0] = root.PrimitiveToArgument(inParam1);
                 args[1] = inParam2.ToArgument();
                 args[2] = inoutParam3.ToArgument();
                 this.WrappedScript.Invoke(args);

@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		public class GetTableBufferFunction : FunctionBase
 		{
 			private static GetTableBufferFunction instance;
-			protected override Script WrappedScript { get { return ((BasicDictionary)root.Dictionary).Forms["ME_Enhanced_Security"].Functions["GetTableBuffer"]; } }	
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["ME_Enhanced_Security"].Functions["GetTableBuffer"]; } }	
 			private GetTableBufferFunction() { }
 
 			[CLSCompliant(false)]
@@ -123,13 +123,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		public class IsSplitBatchesFunction : FunctionBase
 		{
 			private static IsSplitBatchesFunction instance;
-			protected override Script WrappedScript { get { return ((BasicDictionary)root.Dictionary).Forms["ME_Enhanced_Security"].Functions["IsSplitBatches"]; } }	
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["ME_Enhanced_Security"].Functions["IsSplitBatches"]; } }	
 			private IsSplitBatchesFunction() { }
 
 			[CLSCompliant(false)]
@@ -184,13 +184,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -200,7 +200,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		public class IsWorkflowEnabledFunction : FunctionBase
 		{
 			private static IsWorkflowEnabledFunction instance;
-			protected override Script WrappedScript { get { return ((BasicDictionary)root.Dictionary).Forms["ME_Enhanced_Security"].Functions["IsWorkflowEnabled"]; } }	
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["ME_Enhanced_Security"].Functions["IsWorkflowEnabled"]; } }	
 			private IsWorkflowEnabledFunction() { }
 
 			[CLSCompliant(false)]
@@ -253,13 +253,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -269,7 +269,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		public class IsDdSecurityFunction : FunctionBase
 		{
 			private static IsDdSecurityFunction instance;
-			protected override Script WrappedScript { get { return ((BasicDictionary)root.Dictionary).Forms["ME_Enhanced_Security"].Functions["IsDDSecurity"]; } }	
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["ME_Enhanced_Security"].Functions["IsDDSecurity"]; } }	
 			private IsDdSecurityFunction() { }
 
 			[CLSCompliant(false)]
@@ -314,13 +314,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -330,7 +330,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		public class SendApproverRemindersFunction : FunctionBase
 		{
 			private static SendApproverRemindersFunction instance;
-			protected override Script WrappedScript { get { return ((BasicDictionary)root.Dictionary).Forms["ME_Enhanced_Security"].Functions["SendApproverReminders"]; } }	
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["ME_Enhanced_Security"].Functions["SendApproverReminders"]; } }	
 			private SendApproverRemindersFunction() { }
 
 			[CLSCompliant(false)]
@@ -375,13 +375,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -391,7 +391,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		public class SendBatchCompletedNotificationFunction : FunctionBase
 		{
 			private static SendBatchCompletedNotificationFunction instance;
-			protected override Script WrappedScript { get { return ((BasicDictionary)root.Dictionary).Forms["ME_Enhanced_Security"].Functions["SendBatchCompletedNotification"]; } }	
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["ME_Enhanced_Security"].Functions["SendBatchCompletedNotification"]; } }	
 			private SendBatchCompletedNotificationFunction() { }
 
 			[CLSCompliant(false)]
@@ -436,13 +436,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -452,7 +452,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		public class GetSecurityTypeFunction : FunctionBase
 		{
 			private static GetSecurityTypeFunction instance;
-			protected override Script WrappedScript { get { return ((BasicDictionary)root.Dictionary).Forms["ME_Enhanced_Security"].Functions["GetSecurityType"]; } }	
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["ME_Enhanced_Security"].Functions["GetSecurityType"]; } }	
 			private GetSecurityTypeFunction() { }
 
 			[CLSCompliant(false)]
@@ -497,13 +497,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -513,7 +513,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		public partial class IsTaskIdSecurityFunction : FunctionBase
 		{
 			private static IsTaskIdSecurityFunction instance;
-			protected override Script WrappedScript { get { return ((BasicDictionary)root.Dictionary).Forms["ME_Enhanced_Security"].Functions["IsTaskIDSecurity"]; } }	
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["ME_Enhanced_Security"].Functions["IsTaskIDSecurity"]; } }	
 			private IsTaskIdSecurityFunction() { }
 
 			[CLSCompliant(false)]
@@ -527,13 +527,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 						

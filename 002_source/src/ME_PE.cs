@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["RemoveStubFiles"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["RemoveStubFiles"];
                 }
             }
             
@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["SetDefaultPreviewSize"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["SetDefaultPreviewSize"];
                 }
             }
             
@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["StbFileErrorList"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["StbFileErrorList"];
                 }
             }
             
@@ -141,8 +141,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             public void Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> inOptionalParam2) {
                 global::Microsoft.Dexterity.Bridge.Argument[] arguments = new global::Microsoft.Dexterity.Bridge.Argument[2];
-                arguments[0] = this.root.PrimitiveToArgument(inParam1);
-                arguments[1] = this.root.PrimitiveToArgument(inOptionalParam2);
+                arguments[0] = root.PrimitiveToArgument(inParam1);
+                arguments[1] = root.PrimitiveToArgument(inOptionalParam2);
                 WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["CopyFile"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["CopyFile"];
                 }
             }
             
@@ -212,10 +212,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             public void Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam2, global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam3, ref global::Microsoft.Dexterity.Bridge.Field<string> outOptionalParam4) {
                 global::Microsoft.Dexterity.Bridge.Argument[] arguments = new global::Microsoft.Dexterity.Bridge.Argument[4];
-                arguments[0] = this.root.PrimitiveToArgument(inParam1);
-                arguments[1] = this.root.PrimitiveToArgument(inParam2);
-                arguments[2] = this.root.PrimitiveToArgument(inParam3);
-                arguments[3] = this.root.PrimitiveToArgument(outOptionalParam4);
+                arguments[0] = root.PrimitiveToArgument(inParam1);
+                arguments[1] = root.PrimitiveToArgument(inParam2);
+                arguments[2] = root.PrimitiveToArgument(inParam3);
+                arguments[3] = root.PrimitiveToArgument(outOptionalParam4);
                 WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((outOptionalParam4).IsAnchored==false) {
                     outOptionalParam4.Value = ((string)(arguments[3].Value));
@@ -295,7 +295,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["ME_Employee_Note"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["ME_Employee_Note"];
                 }
             }
             
@@ -358,7 +358,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["ME_Print_Voucher_Note"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["ME_Print_Voucher_Note"];
                 }
             }
             
@@ -377,7 +377,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             public void Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1) {
                 global::Microsoft.Dexterity.Bridge.Argument[] arguments = new global::Microsoft.Dexterity.Bridge.Argument[1];
-                arguments[0] = this.root.PrimitiveToArgument(inParam1);
+                arguments[0] = root.PrimitiveToArgument(inParam1);
                 WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -421,7 +421,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["ME_Vendor_Note"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["ME_Vendor_Note"];
                 }
             }
             
@@ -484,7 +484,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["OpenConfiguratorFromDb"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["OpenConfiguratorFromDb"];
                 }
             }
             
@@ -503,8 +503,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             public void Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, ref global::Microsoft.Dexterity.Bridge.Field<bool> outParam2) {
                 global::Microsoft.Dexterity.Bridge.Argument[] arguments = new global::Microsoft.Dexterity.Bridge.Argument[2];
-                arguments[0] = this.root.PrimitiveToArgument(inParam1);
-                arguments[1] = this.root.PrimitiveToArgument(outParam2);
+                arguments[0] = root.PrimitiveToArgument(inParam1);
+                arguments[1] = root.PrimitiveToArgument(outParam2);
                 WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((outParam2).IsAnchored==false) {
                     outParam2.Value = ((bool)(arguments[1].Value));
@@ -568,7 +568,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["SetCredentials"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["SetCredentials"];
                 }
             }
             
@@ -587,7 +587,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             public void Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> inOptionalParam1) {
                 global::Microsoft.Dexterity.Bridge.Argument[] arguments = new global::Microsoft.Dexterity.Bridge.Argument[1];
-                arguments[0] = this.root.PrimitiveToArgument(inOptionalParam1);
+                arguments[0] = root.PrimitiveToArgument(inOptionalParam1);
                 WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -631,7 +631,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["ME_Output_Threshold_Signatures"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["ME_Output_Threshold_Signatures"];
                 }
             }
             

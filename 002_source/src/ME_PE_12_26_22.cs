@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         args_[4] = inoutParam5.ToArgument();
         args_[5] = root.PrimitiveToArgument(inOptionalParam6);
 
-        WrappedScript.Invoke(args_, InvokeOptions.Default);
+        WrappedScript.Invoke(args_, InvokeOptions.None);
       }
 
       public class InvokeEventArgs : ProcedureEventArgs {
@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         args_[4] = root.PrimitiveToArgument(inParam5);
         args_[5] = inoutParam6.ToArgument();
 
-        WrappedScript.Invoke(args_, InvokeOptions.Default);
+        WrappedScript.Invoke(args_, InvokeOptions.None);
       }
 
       public class InvokeEventArgs : ProcedureEventArgs {
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         args_[4] = inoutParam5.ToArgument();
         args_[5] = root.PrimitiveToArgument(inOptionalParam6);
 
-        WrappedScript.Invoke(args_, InvokeOptions.Default);
+        WrappedScript.Invoke(args_, InvokeOptions.None);
       }
 
       public class InvokeEventArgs : ProcedureEventArgs {
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         args_[1] = inoutParam2.ToArgument();
         args_[2] = inoutParam3.ToArgument();
 
-        WrappedScript.Invoke(args_, InvokeOptions.Default);
+        WrappedScript.Invoke(args_, InvokeOptions.None);
       }
 
       public class InvokeEventArgs : ProcedureEventArgs {
@@ -289,7 +289,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         args_[4] = inoutParam5.ToArgument();
         args_[5] = inoutParam6.ToArgument();
 
-        WrappedScript.Invoke(args_, InvokeOptions.Default);
+        WrappedScript.Invoke(args_, InvokeOptions.None);
       }
 
       public class InvokeEventArgs : ProcedureEventArgs {
@@ -358,7 +358,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         args_[2] = inoutParam3.ToArgument();
         args_[3] = inoutParam4.ToArgument();
 
-        WrappedScript.Invoke(args_, InvokeOptions.Default);
+        WrappedScript.Invoke(args_, InvokeOptions.None);
       }
 
       public class InvokeEventArgs : ProcedureEventArgs {
@@ -420,7 +420,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         args_[2] = inoutParam3.ToArgument();
         args_[3] = root.PrimitiveToArgument(inOptionalParam4);
 
-        WrappedScript.Invoke(args_, InvokeOptions.Default);
+        WrappedScript.Invoke(args_, InvokeOptions.None);
       }
 
       public partial class InvokeEventArgs : ProcedureEventArgs {

@@ -178,12 +178,12 @@ public partial class MePayCheckPasswordWcForm
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{ 
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); } 
 		}
 		public event InvokeEventHandler InvokeAfterOriginal
 		{ 
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); } 
 		}
 
@@ -301,12 +301,12 @@ public partial class MePayCheckPasswordWcForm
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{ 
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); } 
 		}
 		public event InvokeEventHandler InvokeAfterOriginal
 		{ 
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); } 
 		}
 
@@ -378,12 +378,12 @@ public partial class MePayCheckPasswordWcForm
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{ 
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); } 
 		}
 		public event InvokeEventHandler InvokeAfterOriginal
 		{ 
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); } 
 		}
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
-	[OriginalNameAttribute("ME_PrintProcessing")]
 	public partial class MePrintProcessingForm : FormProxy, IDisposable {
 
 		private static MePrintProcessingForm instance;

@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				Argument[] args = new Argument[2];
 				args[0] = inParam1.ToArgument();
 				args[1] = root.PrimitiveToArgument(inOptionalParam2);
-				this.WrappedScript.Invoke(args, InvokeOptions.DoSynchronously);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -350,7 +350,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				args[2] = root.PrimitiveToArgument(inParam3);
 				args[3] = root.PrimitiveToArgument(inParam4);
 				args[4] = root.PrimitiveToArgument(inoutParam5);
-				this.WrappedScript.Invoke(args, InvokeOptions.DoSynchronously);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!((FieldReadOnly<short>)inoutParam5).IsAnchored)
 				{
 					((FieldReadWrite<short>)inoutParam5).Value = (short)(args[4].Value);

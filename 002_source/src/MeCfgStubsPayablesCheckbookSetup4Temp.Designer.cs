@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     using System.Collections.Generic;
     using Dev = Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Applications;
-    using Microsoft.Dexterity.Applications.Dynamics;
     using Microsoft.Dexterity.Bridge;
     
 

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// <param name="inoutParam1">Parameter is passed and returned by reference. </param>
             /// <param name="inParam2">Parameter is only passed as input.  </param>
             public void Invoke(ref Dex.Field<short> inoutParam1, Dex.FieldReadOnly<string> inParam2) {
-                Dex.Argument[] arguments = new Dex.Argument[2] { this.root.PrimitiveToArgument(inoutParam1), this.root.PrimitiveToArgument(inParam2) };
+                Dex.Argument[] arguments = new Dex.Argument[2] { root.PrimitiveToArgument(inoutParam1), root.PrimitiveToArgument(inParam2) };
                 this.WrappedScript.Invoke(arguments);
                 if ((inoutParam1.IsAnchored == false)) { inoutParam1.Value = ((short)(arguments[0].Value)); }
             }
@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Dex.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_Global_Setup"].Procedures["InitializeSetupOptionsGlobals"];
+                    return root.Dictionary.Forms["ME_Global_Setup"].Procedures["InitializeSetupOptionsGlobals"];
                 }
             }
             
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Dex.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_Global_Setup"].Procedures["OpenWindow"];
+                    return root.Dictionary.Forms["ME_Global_Setup"].Procedures["OpenWindow"];
                 }
             }
             
@@ -295,7 +295,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Dex.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_Global_Setup"].Procedures["RemoveItem"];
+                    return root.Dictionary.Forms["ME_Global_Setup"].Procedures["RemoveItem"];
                 }
             }
 
@@ -324,7 +324,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// Invokes this Dexterity procedure.
             /// </summary>
             public void Invoke(ref Dex.Field<short> inoutParam1, Dex.FieldReadOnly<string> inParam2) {
-                Dex.Argument[] arguments = new Dex.Argument[2] { this.root.PrimitiveToArgument(inoutParam1), this.root.PrimitiveToArgument(inParam2) };
+                Dex.Argument[] arguments = new Dex.Argument[2] { root.PrimitiveToArgument(inoutParam1), root.PrimitiveToArgument(inParam2) };
                 this.WrappedScript.Invoke(arguments);
                 if ((inoutParam1.IsAnchored == false)) { inoutParam1.Value = ((short)(arguments[0].Value)); }
             }
@@ -481,7 +481,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Dex.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_Global_Setup"].Functions["GetErrorDescription"];
+                    return root.Dictionary.Forms["ME_Global_Setup"].Functions["GetErrorDescription"];
                 }
             }
 
@@ -511,7 +511,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public string Invoke(Dex.FieldReadOnly<string> inParam1, ref Dex.Field<short> outOptionalParam2) {
                 Dex.Field<string> _result = ((Dex.Field<string>)((string)(null)));
-                Dex.Argument[] arguments = new Dex.Argument[3] { this.root.PrimitiveToArgument(_result), this.root.PrimitiveToArgument(inParam1), this.root.PrimitiveToArgument(outOptionalParam2) };
+                Dex.Argument[] arguments = new Dex.Argument[3] { root.PrimitiveToArgument(_result), root.PrimitiveToArgument(inParam1), root.PrimitiveToArgument(outOptionalParam2) };
                 this.WrappedScript.Invoke(arguments);
                 if ((outOptionalParam2.IsAnchored == false)) { outOptionalParam2.Value = ((short)(arguments[2].Value)); }
                 if ((_result.IsAnchored == false)) { _result.Value = ((string)(arguments[0].Value)); }
@@ -628,7 +628,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Dex.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_Global_Setup"].Functions["GetTableBuffer"];
+                    return root.Dictionary.Forms["ME_Global_Setup"].Functions["GetTableBuffer"];
                 }
             }
             
@@ -658,7 +658,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public short Invoke(MeGlobalSetupTable inoutParam1, Dex.FieldReadOnly<short> inOptionalParam2) {
                 Dex.Field<short> _result = ((Dex.Field<short>)(0));
-                Dex.Argument[] arguments = new Dex.Argument[3] { this.root.PrimitiveToArgument(_result), inoutParam1.ToArgument(), this.root.PrimitiveToArgument(inOptionalParam2) };
+                Dex.Argument[] arguments = new Dex.Argument[3] { root.PrimitiveToArgument(_result), inoutParam1.ToArgument(), root.PrimitiveToArgument(inOptionalParam2) };
                 this.WrappedScript.Invoke(arguments);
                 if ((_result.IsAnchored == false)) { _result.Value = ((short)(arguments[0].Value)); }
                 return ((short)(_result));
@@ -759,7 +759,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Dex.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_Global_Setup"].Functions["AlphaNumeric"];
+                    return root.Dictionary.Forms["ME_Global_Setup"].Functions["AlphaNumeric"];
                 }
             }
 
@@ -789,7 +789,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public string Invoke(Dex.FieldReadOnly<string> inParam1) {
                 Dex.Field<string> _result = ((Dex.Field<string>)((string)(null)));
-                Dex.Argument[] arguments = new Dex.Argument[2] { this.root.PrimitiveToArgument(_result), this.root.PrimitiveToArgument(inParam1) };
+                Dex.Argument[] arguments = new Dex.Argument[2] { root.PrimitiveToArgument(_result), root.PrimitiveToArgument(inParam1) };
                 this.WrappedScript.Invoke(arguments);
                 if ((_result.IsAnchored == false)) { _result.Value = ((string)(arguments[0].Value)); }
                 return ((string)(_result));
@@ -878,7 +878,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Dex.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_Global_Setup"].Functions["CreateCheckNamePreview"];
+                    return root.Dictionary.Forms["ME_Global_Setup"].Functions["CreateCheckNamePreview"];
                 }
             }
             

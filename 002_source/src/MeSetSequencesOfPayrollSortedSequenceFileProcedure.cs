@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// Used to attach your code before the original ME_Set_Sequences_of_Payroll_Sorted_Sequence_File procedure.
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// Used to attach your code after the original ME_Set_Sequences_of_Payroll_Sorted_Sequence_File procedure.
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { this.AddEventHandler(value, AttachType.AfterOriginal); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// <exclude />
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["ME_Set_Sequences_of_Payroll_Sorted_Sequence_File"];
+                return root.Dictionary.Procedures["ME_Set_Sequences_of_Payroll_Sorted_Sequence_File"];
             }
         }
         
@@ -67,9 +67,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             Argument[] arguments = new Argument[4];
             arguments[0] = inoutParam1.ToArgument();
             arguments[1] = inParam2.ToArgument();
-            arguments[2] = this.root.PrimitiveToArgument<string>(inParam3);
-            arguments[3] = this.root.PrimitiveToArgument<decimal>(inoutParam4);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.NoOptions);
+            arguments[2] = root.PrimitiveToArgument<string>(inParam3);
+            arguments[3] = root.PrimitiveToArgument<decimal>(inoutParam4);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             if ((inoutParam4.IsAnchored == false)) {
                 inoutParam4.Value = ((decimal)(arguments[3].Value));
             }

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// Used to attach your code before the original ME_Set_Table_Permissions_in_Canadian_Payroll procedure.
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// Used to attach your code after the original ME_Set_Table_Permissions_in_Canadian_Payroll procedure.
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { this.AddEventHandler(value, AttachType.AfterOriginal); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// <exclude />
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["ME_Set_Table_Permissions_in_Canadian_Payroll"];
+                return root.Dictionary.Procedures["ME_Set_Table_Permissions_in_Canadian_Payroll"];
             }
         }
         
@@ -65,10 +65,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public void Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<short> inParam2, ref Field<string> inoutParam3) {
             Argument[] arguments = new Argument[3];
-            arguments[0] = this.root.PrimitiveToArgument<string>(inParam1);
-            arguments[1] = this.root.PrimitiveToArgument<short>(inParam2);
-            arguments[2] = this.root.PrimitiveToArgument<string>(inoutParam3);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.NoOptions);
+            arguments[0] = root.PrimitiveToArgument<string>(inParam1);
+            arguments[1] = root.PrimitiveToArgument<short>(inParam2);
+            arguments[2] = root.PrimitiveToArgument<string>(inoutParam3);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             if ((inoutParam3.IsAnchored == false)) {
                 inoutParam3.Value = ((string)(arguments[2].Value));
             }

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// Used to attach your code before the original ME_Setup_Configurables procedure.
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// Used to attach your code after the original ME_Setup_Configurables procedure.
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { this.AddEventHandler(value, AttachType.AfterOriginal); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// <exclude />
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["ME_Setup_Configurables"];
+                return root.Dictionary.Procedures["ME_Setup_Configurables"];
             }
         }
         
@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public void Invoke() {
             Argument[] arguments = new Argument[0];
-            this.WrappedScript.Invoke(arguments, InvokeOptions.NoOptions);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
         
         /// <summary>

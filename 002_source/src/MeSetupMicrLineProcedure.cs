@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// Used to attach your code before the original ME_Setup_MICR_Line procedure.
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// Used to attach your code after the original ME_Setup_MICR_Line procedure.
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { this.AddEventHandler(value, AttachType.AfterOriginal); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// <exclude />
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["ME_Setup_MICR_Line"];
+                return root.Dictionary.Procedures["ME_Setup_MICR_Line"];
             }
         }
         
@@ -71,8 +71,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                                 "inParam1",
                                 "45"}), "inParam1");
             }
-            arguments[0] = this.root.ArrayOfPrimitivesToArgument<string>(inParam1);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.NoOptions);
+            arguments[0] = root.ArrayOfPrimitivesToArgument<string>(inParam1);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
         
         /// <summary>

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// Used to attach your code before the original ME_Signature_Security procedure.
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// Used to attach your code after the original ME_Signature_Security procedure.
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { this.AddEventHandler(value, AttachType.AfterOriginal); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// <exclude />
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["ME_Signature_Security"];
+                return root.Dictionary.Procedures["ME_Signature_Security"];
             }
         }
         
@@ -65,9 +65,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public void Invoke(FieldReadOnly<string> inParam1, ref Field<bool> outParam2) {
             Argument[] arguments = new Argument[2];
-            arguments[0] = this.root.PrimitiveToArgument<string>(inParam1);
-            arguments[1] = this.root.PrimitiveToArgument<bool>(outParam2);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.NoOptions);
+            arguments[0] = root.PrimitiveToArgument<string>(inParam1);
+            arguments[1] = root.PrimitiveToArgument<bool>(outParam2);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             if ((outParam2.IsAnchored == false)) {
                 outParam2.Value = ((bool)(arguments[1].Value));
             }

@@ -4,7 +4,7 @@ using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-    namespace QuadeTixDictionary {
+    namespace MekormaMicrDictionary {
         public partial class MeThresholdObjForm : FormProxy, IDisposable {
             
             public partial class GetBatchRequestorNotificationsProcedure : ProcedureBase {

@@ -32,10 +32,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables[ "ME_UserSignatureSetup_4"];
+                        this.wrappedTable = root.Dictionary.Tables[ "ME_UserSignatureSetup_4"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[ this.formName].Tables[ "ME_UserSignatureSetup_4"];
+                        this.wrappedTable = root.Dictionary.Forms[ this.formName].Tables[ "ME_UserSignatureSetup_4"];
                     }
                 }
                 return this.wrappedTable;

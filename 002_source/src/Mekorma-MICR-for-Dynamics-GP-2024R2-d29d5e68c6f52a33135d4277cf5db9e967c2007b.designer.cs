@@ -32,10 +32,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables[ "ME_VendorClassSetup"];
+                        this.wrappedTable = root.Dictionary.Tables[ "ME_VendorClassSetup"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[ this.formName].Tables[ "ME_VendorClassSetup"];
+                        this.wrappedTable = root.Dictionary.Forms[ this.formName].Tables[ "ME_VendorClassSetup"];
                     }
                 }
                 return this.wrappedTable;

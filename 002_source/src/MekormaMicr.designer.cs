@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = root.PrimitiveToArgument(inOptionalParam2);
                 args[3] = root.PrimitiveToArgument(inOptionalParam3);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!result.IsAnchored) {
                     result.Value = ((string)(args[0].Value));
                 }
@@ -310,7 +310,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[0] = root.PrimitiveToArgument(result);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = root.PrimitiveToArgument(inOptionalParam2);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!result.IsAnchored) {
                     result.Value = ((string)(args[0].Value));
                 }
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Field<bool> result = false;
                 args[0] = root.PrimitiveToArgument(result);
                 args[1] = root.PrimitiveToArgument(inoutParam1);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!inoutParam1.IsAnchored) {
                     inoutParam1.Value = ((string)(args[1].Value));
                 }
@@ -558,7 +558,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[0] = root.PrimitiveToArgument(result);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = root.PrimitiveToArgument(inOptionalParam2);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!result.IsAnchored) {
                     result.Value = ((bool)(args[0].Value));
                 }
@@ -680,7 +680,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[0] = root.PrimitiveToArgument(result);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = root.PrimitiveToArgument(inOptionalParam2);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!result.IsAnchored) {
                     result.Value = ((bool)(args[0].Value));
                 }
@@ -802,7 +802,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[0] = root.PrimitiveToArgument(result);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = root.PrimitiveToArgument(inOptionalParam2);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!result.IsAnchored) {
                     result.Value = ((bool)(args[0].Value));
                 }
@@ -923,7 +923,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Field<string> result = default(string);
                 args[0] = root.PrimitiveToArgument(result);
                 args[1] = root.PrimitiveToArgument(inParam1);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!result.IsAnchored) {
                     result.Value = ((string)(args[0].Value));
                 }
@@ -1036,7 +1036,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Field<string> result = default(string);
                 args[0] = root.PrimitiveToArgument(result);
                 args[1] = root.PrimitiveToArgument(inOptionalParam1);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!result.IsAnchored) {
                     result.Value = ((string)(args[0].Value));
                 }
@@ -1155,7 +1155,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[5] = root.PrimitiveToArgument(inParam5);
                 args[6] = root.PrimitiveToArgument(inParam6);
                 args[7] = root.PrimitiveToArgument(inoutOptionalParam7);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!inoutOptionalParam7.IsAnchored) {
                     inoutOptionalParam7.Value = ((int)(args[7].Value));
                 }
@@ -1337,7 +1337,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = root.PrimitiveToArgument(inParam2);
                 args[3] = root.PrimitiveToArgument(inOptionalParam3);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!result.IsAnchored) {
                     result.Value = ((bool)(args[0].Value));
                 }

@@ -10,7 +10,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.pre);
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 RemoveEventHandler(value);
@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.post);
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 RemoveEventHandler(value);
@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             arguments[2] = root.PrimitiveToArgument(inParam3);
             arguments[3] = root.PrimitiveToArgument(inParam4);
             arguments[4] = root.PrimitiveToArgument(outParam5);
-            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.none);
+            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((outParam5.IsAnchored == false)) {
                 outParam5.Value = ((string)(arguments[4].Value));
             }
@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.pre);
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 RemoveEventHandler(value);
@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.post);
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 RemoveEventHandler(value);
@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public void Invoke() {
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.none);
+            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
             
@@ -211,7 +211,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.pre);
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 RemoveEventHandler(value);
@@ -220,7 +220,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.post);
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 RemoveEventHandler(value);
@@ -253,7 +253,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public void Invoke() {
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.none);
+            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
             
@@ -270,7 +270,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.pre);
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 RemoveEventHandler(value);
@@ -279,7 +279,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.post);
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 RemoveEventHandler(value);
@@ -312,7 +312,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public void Invoke() {
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.none);
+            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
             
@@ -329,7 +329,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.pre);
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 RemoveEventHandler(value);
@@ -338,7 +338,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.post);
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 RemoveEventHandler(value);
@@ -371,7 +371,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public void Invoke() {
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.none);
+            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
             
@@ -388,7 +388,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.pre);
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 RemoveEventHandler(value);
@@ -397,7 +397,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.post);
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 RemoveEventHandler(value);
@@ -430,7 +430,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public void Invoke() {
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.none);
+            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
             
@@ -447,7 +447,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.pre);
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 RemoveEventHandler(value);
@@ -456,7 +456,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.post);
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 RemoveEventHandler(value);
@@ -489,7 +489,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public void Invoke() {
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.none);
+            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
             
@@ -506,7 +506,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.pre);
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 RemoveEventHandler(value);
@@ -515,7 +515,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.post);
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 RemoveEventHandler(value);
@@ -548,7 +548,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public void Invoke() {
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.none);
+            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
             
@@ -565,7 +565,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.pre);
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 RemoveEventHandler(value);
@@ -574,7 +574,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.post);
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 RemoveEventHandler(value);
@@ -607,7 +607,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public void Invoke() {
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.none);
+            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
             
@@ -624,7 +624,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.pre);
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 RemoveEventHandler(value);
@@ -633,7 +633,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.post);
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 RemoveEventHandler(value);
@@ -666,7 +666,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public void Invoke() {
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.none);
+            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
             

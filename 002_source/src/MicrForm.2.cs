@@ -3,7 +3,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
     
-    namespace QuadeTixDictionary {
+    namespace MekormaMicrDictionary {
         
         
         public partial class MicrForm : FormProxy, System.IDisposable {

@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_SignatureSetup"];
+                    return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_SignatureSetup"];
                 }
             }
             
@@ -232,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_UpgradeLog"];
+                    return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_UpgradeLog"];
                 }
             }
             
@@ -346,7 +346,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_UprWorkCheckSortedSequence"];
+                    return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_UprWorkCheckSortedSequence"];
                 }
             }
             
@@ -460,7 +460,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["MICR"].Procedures["InstallationCheckup"];
+                    return root.Dictionary.Forms["MICR"].Procedures["InstallationCheckup"];
                 }
             }
             
@@ -544,7 +544,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["MICR"].Procedures["Product_Activate"];
+                    return root.Dictionary.Forms["MICR"].Procedures["Product_Activate"];
                 }
             }
             
@@ -615,7 +615,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["MICR"].Procedures["Product_Deactivate"];
+                    return root.Dictionary.Forms["MICR"].Procedures["Product_Deactivate"];
                 }
             }
             
@@ -676,7 +676,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["MICR"].Procedures["SaveStatus"];
+                    return root.Dictionary.Forms["MICR"].Procedures["SaveStatus"];
                 }
             }
             

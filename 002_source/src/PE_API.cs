@@ -605,14 +605,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             }
             
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-            public class InvokeEventArgs : ProcedureEventArgs
-            {
-                internal InvokeEventArgs(Argument[] args)
-                : base(args)
-                {
-                }
-            
-            }
         
             public event InvokeEventHandler InvokeBeforeOriginal
             {

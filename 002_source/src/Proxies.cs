@@ -2,8 +2,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 	using System;
 	using System.Collections.Generic;
 	using Microsoft.Dexterity.Bridge;
-	using Microsoft.Dexterity.Bridge.DexChart;
-	using Microsoft.Dexterity.Bridge.SmartList;
 	using dex = Microsoft.Dexterity.Bridge;
 	
 	

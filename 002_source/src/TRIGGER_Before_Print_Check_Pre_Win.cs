@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["TRIGGER_Before_Print_Check_Pre_Win"];
+                return root.Dictionary.Procedures["TRIGGER_Before_Print_Check_Pre_Win"];
             }
         }
         

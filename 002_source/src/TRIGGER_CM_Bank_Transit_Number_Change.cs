@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["TRIGGER_CM_Bank_Transit_Number_Change"];
+                return root.Dictionary.Procedures["TRIGGER_CM_Bank_Transit_Number_Change"];
             }
         }
         

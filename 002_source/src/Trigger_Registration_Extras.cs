@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Trigger_Registration_Extras"];
+                return root.Dictionary.Procedures["Trigger_Registration_Extras"];
             }
         }
         

@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     	using System.ComponentModel;
     	using System.Security.Permissions;
     	using Microsoft.Dexterity.Bridge;
-    	using RootProvider = Microsoft.Dexterity.Applications.DynamicsDictionary.RootProvider;
     	using Microsoft.Dexterity.Applications;
     	using Microsoft.Dexterity.Applications.DynamicsDictionary;
     	

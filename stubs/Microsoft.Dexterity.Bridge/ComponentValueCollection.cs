@@ -21,5 +21,10 @@ namespace Microsoft.Dexterity.Bridge
         }
 
         internal IEnumerable<KeyValuePair<string, object>> Values => values;
+
+        public void Add(string name, object value)
+        {
+            values.Add(name, value);
+        }
     }
 }

@@ -1,40 +1,55 @@
 // Stand-in for Dynamics GP: part of the Dexterity runtime (Microsoft.Dexterity.Bridge), written from what the add-ins call.
 using System;
-using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
 
 namespace Microsoft.Dexterity.Bridge
 {
-    /// <summary>A composite field; its component fields are looked up by name in Value.</summary>
-    public class CompositeField : FieldBase
+    /// <summary>A composite field: a field whose value is a Composite, its component fields by name.</summary>
+    public class CompositeField : FieldWithEvents<Composite>
     {
         internal CompositeField(FieldState state)
             : base(state)
         {
+            if (!(state.Value is Composite))
+            {
+                state.Set(new Composite(state));
+            }
         }
 
-        public BaseNamedCollection<FieldBase> Value => State.Components;
+        /// <summary>Every component holds its empty value.</summary>
+        public bool IsEmpty => State.Components.States.All(c => c.Value == null || c.Value as string == string.Empty
+            || (c.Value.GetType().IsValueType && c.Value.Equals(Activator.CreateInstance(c.Value.GetType()))));
 
-        public event EventHandler Change
+        /// <summary>Every component holds what Fill sets it to.</summary>
+        public bool IsFilled => State.Components.States.Any() && State.Components.States.All(c => c.Value != null && c.Value.Equals(Greatest(c.Value)));
+
+        /// <summary>Sets every component to its empty value.</summary>
+        public void Clear()
         {
-            add { State.AddHandler(nameof(Change), value); }
-            remove { State.RemoveHandler(nameof(Change), value); }
+            foreach (FieldState component in State.Components.States)
+            {
+                component.Set(null);
+            }
         }
 
-        public event CancelEventHandler ValidateBeforeOriginal
+        /// <summary>Sets every component to its greatest value: numbers to their maximum, booleans to true.</summary>
+        public void Fill()
         {
-            add { State.AddHandler(nameof(ValidateBeforeOriginal), value); }
-            remove { State.RemoveHandler(nameof(ValidateBeforeOriginal), value); }
+            foreach (FieldState component in State.Components.States)
+            {
+                component.Set(Greatest(component.Value));
+            }
         }
 
-        public event EventHandler ValidateAfterOriginal
+        private static object Greatest(object value)
         {
-            add { State.AddHandler(nameof(ValidateAfterOriginal), value); }
-            remove { State.RemoveHandler(nameof(ValidateAfterOriginal), value); }
-        }
-
-        public void RunValidate()
-        {
-            FieldWithEvents<object>.Validate(State, this, "ran the change script of " + FullName);
+            if (value is bool)
+            {
+                return true;
+            }
+            FieldInfo max = value?.GetType().GetField("MaxValue", BindingFlags.Public | BindingFlags.Static);
+            return max != null ? max.GetValue(null) : value;
         }
     }
 }

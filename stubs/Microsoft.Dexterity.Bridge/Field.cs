@@ -23,5 +23,18 @@ namespace Microsoft.Dexterity.Bridge
         {
             return new Field<T>(value);
         }
+
+        // What GP does to the field on the screen; the stand-in reports it.
+        public void Enable() { StandInHost.Report("enabled " + FullName); }
+
+        public void Disable() { StandInHost.Report("disabled " + FullName); }
+
+        public void Show() { StandInHost.Report("showed " + FullName); }
+
+        public void Hide() { StandInHost.Report("hid " + FullName); }
+
+        public void Lock() { StandInHost.Report("locked " + FullName); }
+
+        public void Unlock() { StandInHost.Report("unlocked " + FullName); }
     }
 }

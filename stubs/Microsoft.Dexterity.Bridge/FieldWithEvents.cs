@@ -53,5 +53,36 @@ namespace Microsoft.Dexterity.Bridge
             (state.Handler(nameof(ValidateAfterOriginal)) as EventHandler)?.Invoke(sender, EventArgs.Empty);
             (state.Handler(nameof(Change)) as EventHandler)?.Invoke(sender, EventArgs.Empty);
         }
+
+        public void Focus() { StandInHost.Report("focused " + FullName); }
+
+        /// <summary>Marks the field to be validated (or not) when the user leaves it: the stand-in has no user.</summary>
+        public void ForceValidate(bool force)
+        {
+        }
+
+        public event CancelEventHandler EnterBeforeOriginal
+        {
+            add { State.AddHandler(nameof(EnterBeforeOriginal), value); }
+            remove { State.RemoveHandler(nameof(EnterBeforeOriginal), value); }
+        }
+
+        public event EventHandler EnterAfterOriginal
+        {
+            add { State.AddHandler(nameof(EnterAfterOriginal), value); }
+            remove { State.RemoveHandler(nameof(EnterAfterOriginal), value); }
+        }
+
+        public event CancelEventHandler LeaveBeforeOriginal
+        {
+            add { State.AddHandler(nameof(LeaveBeforeOriginal), value); }
+            remove { State.RemoveHandler(nameof(LeaveBeforeOriginal), value); }
+        }
+
+        public event EventHandler LeaveAfterOriginal
+        {
+            add { State.AddHandler(nameof(LeaveAfterOriginal), value); }
+            remove { State.RemoveHandler(nameof(LeaveAfterOriginal), value); }
+        }
     }
 }

@@ -18,5 +18,15 @@ namespace Microsoft.Dexterity.Bridge
             get { return FieldState.Convert<T>(elements[index].Value); }
             set { elements[index].Value = value; }
         }
+
+        public System.Collections.ObjectModel.ReadOnlyCollection<T> AsReadOnly()
+        {
+            var items = new T[elements.Length];
+            for (int i = 0; i < items.Length; i++)
+            {
+                items[i] = this[i];
+            }
+            return System.Array.AsReadOnly(items);
+        }
     }
 }

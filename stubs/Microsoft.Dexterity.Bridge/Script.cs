@@ -144,5 +144,8 @@ namespace Microsoft.Dexterity.Bridge
             internal AttachType Type;
             internal Action<Argument[], Argument> Fire;
         }
+
+        /// <summary>Every script of a dictionary can be called: the stand-in makes one for each name it is asked for.</summary>
+        public bool CanInvoke => true;
     }
 }

@@ -22,5 +22,15 @@ namespace Microsoft.Dexterity.Bridge
 
         /// <summary>Stand-in only: the wrapped script, for the host program.</summary>
         public Script Script => WrappedScript;
+
+        /// <summary>GP checks that the script may run on this client; the stand-in runs every script here.</summary>
+        protected void VerifyServer()
+        {
+        }
+
+        /// <summary>GP checks that the script may be changed by triggers; the stand-in lets every script be.</summary>
+        protected void VerifyModifiable()
+        {
+        }
     }
 }

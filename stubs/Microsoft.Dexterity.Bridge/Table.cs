@@ -55,7 +55,10 @@ namespace Microsoft.Dexterity.Bridge
             current = null;
             foreach (FieldState field in fields.States)
             {
-                field.Set(null);
+                foreach (FieldState part in field.HasComponents ? field.Components.States : new[] { field })
+                {
+                    part.Set(null);
+                }
             }
         }
 

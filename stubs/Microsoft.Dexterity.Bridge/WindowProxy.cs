@@ -61,5 +61,8 @@ namespace Microsoft.Dexterity.Bridge
             add { window.BeforeModalDialog += value; }
             remove { window.BeforeModalDialog -= value; }
         }
+
+        /// <summary>The window's fields by name, for the generated window wrappers.</summary>
+        protected BaseNamedCollection<FieldBase> Fields => window.Fields;
     }
 }

@@ -43,11 +43,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["UPR_MSTR_Tax_Info"];
+                        this.wrappedTable = root.Dictionary.Tables["UPR_MSTR_Tax_Info"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["UPR_MSTR_Tax_Info"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["UPR_MSTR_Tax_Info"];
                     }
                 }
                 return this.wrappedTable;
@@ -283,11 +283,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["UPR_SETP_Futa/Suta"];
+                        this.wrappedTable = root.Dictionary.Tables["UPR_SETP_Futa/Suta"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["UPR_SETP_Futa/Suta"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["UPR_SETP_Futa/Suta"];
                     }
                 }
                 return this.wrappedTable;
@@ -505,11 +505,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["syEmailFields"];
+                        this.wrappedTable = root.Dictionary.Tables["syEmailFields"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["syEmailFields"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["syEmailFields"];
                     }
                 }
                 return this.wrappedTable;

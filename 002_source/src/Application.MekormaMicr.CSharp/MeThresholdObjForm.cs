@@ -6,8 +6,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     {
         public partial class UserCanAuthorizeBatchesPayrollFunction : FunctionBase
         {
-            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Original); } remove { RemoveEventHandler(value); } }
-            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Final); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
             private UserCanAuthorizeBatchesPayrollFunction()
             {
@@ -78,8 +78,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             private static GetBatchApproversBreakdownFunction instance;
 
-            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Original); } remove { RemoveEventHandler(value); } }
-            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Final); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
             private GetBatchApproversBreakdownFunction()
             {
@@ -154,8 +154,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             private static GetBatchCurrentStatusFunction instance;
 
-            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Original); } remove { RemoveEventHandler(value); } }
-            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Final); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
             private GetBatchCurrentStatusFunction()
             {
@@ -230,8 +230,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             private static GetBatchNextStatusFunction instance;
 
-            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Original); } remove { RemoveEventHandler(value); } }
-            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Final); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
             private GetBatchNextStatusFunction()
             {
@@ -325,8 +325,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             private static SetBatchNextStatusFunction instance;
 
-            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Original); } remove { RemoveEventHandler(value); } }
-            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Final); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
             private SetBatchNextStatusFunction()
             {
@@ -405,8 +405,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             private static ValidateBatchForAuthorizationFunction instance;
 
-            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Original); } remove { RemoveEventHandler(value); } }
-            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Final); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
             private ValidateBatchForAuthorizationFunction()
             {
@@ -477,8 +477,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             private static BatchStatusDescriptionFunction instance;
 
-            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Original); } remove { RemoveEventHandler(value); } }
-            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Final); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
             private BatchStatusDescriptionFunction()
             {

@@ -762,34 +762,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// </summary>
         public partial class IsApprovalWorkflowProcedure : ProcedureBase {
             
-            private static MppForm.IsApprovalWorkflowProcedure instance;
             
-            public event InvokeEventHandler InvokeBeforeOriginal {
-                add {
-                    this.AddEventHandler(value, AttachType.Before);
-                }
-                remove {
-                    this.RemoveEventHandler(value);
-                }
-            }
 
-            public event InvokeEventHandler InvokeAfterOriginal {
-                add {
-                    this.AddEventHandler(value, AttachType.After);
-                }
-                remove {
-                    this.RemoveEventHandler(value);
-                }
-            }
             
-            private IsApprovalWorkflowProcedure() {
-            }
             
-            protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
-                get {
-                    return root.Dictionary.Forms["MPP"].Procedures["IsApprovalWorkflow"];
-                 }
-            }
             
             [CLSCompliant(false)]
             public static MppForm.IsApprovalWorkflowProcedure _Instance {
@@ -799,11 +775,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                     }
                     return instance;
                 }
-            }
-            
-            protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler) {
-                InvokeEventHandler f = ((InvokeEventHandler)(handler));
-                f(this, new InvokeEventArgs(args));
             }
         }
     }

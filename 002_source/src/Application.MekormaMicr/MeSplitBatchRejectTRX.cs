@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			}
 			if (!this.Disposed_)
 			{
-				MeSplitBatchRejectTrxForm.root.Dictionary.Forms.Remove(MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_SplitBatchRejectTRX"]);
 				this.Disposed_ = true;
 				MeSplitBatchRejectTrxForm.instance = null;
 			}
@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Procedures["OpenWindow"];
+					return root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Procedures["OpenWindow"];
 				}
 			}
 			[System.CLSCompliant(false)]
@@ -123,17 +123,17 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public void Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<DateTime> inParam2, FieldReadOnly<decimal> inParam3, FieldReadOnly<bool> inParam4)
 			{
 				Argument[] array = new Argument[4];
-				array[0] = MeSplitBatchRejectTrxForm.root.PrimitiveToArgument<string>(inParam1);
-				array[1] = MeSplitBatchRejectTrxForm.root.PrimitiveToArgument<DateTime>(inParam2);
-				array[2] = MeSplitBatchRejectTrxForm.root.PrimitiveToArgument<decimal>(inParam3);
-				array[3] = MeSplitBatchRejectTrxForm.root.PrimitiveToArgument<bool>(inParam4);
+				array[0] = root.PrimitiveToArgument<string>(inParam1);
+				array[1] = root.PrimitiveToArgument<DateTime>(inParam2);
+				array[2] = root.PrimitiveToArgument<decimal>(inParam3);
+				array[3] = root.PrimitiveToArgument<bool>(inParam4);
 				this.WrappedScript.Invoke(array);
 			}
 		}
 		[OriginalNameAttribute("ReasonForOneVendor")]
 		public class ReasonForOneVendorWindow : WindowProxy
 		{
-			protected internal ReasonForOneVendorWindow() : base(MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"])
+			protected internal ReasonForOneVendorWindow() : base(root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"])
 			{
 			}
 			[OriginalNameAttribute("WindowHelp")]
@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (PushButton)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"].Fields["WindowHelp"];
+					return (PushButton)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"].Fields["WindowHelp"];
 				}
 			}
 			[OriginalNameAttribute("(L) RejectionReason")]
@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"].Fields["(L) RejectionReason"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"].Fields["(L) RejectionReason"];
 				}
 			}
 			[OriginalNameAttribute("OK Button")]
@@ -157,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (PushButton)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"].Fields["OK Button"];
+					return (PushButton)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"].Fields["OK Button"];
 				}
 			}
 			[OriginalNameAttribute("Cancel Button")]
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (PushButton)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"].Fields["Cancel Button"];
+					return (PushButton)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"].Fields["Cancel Button"];
 				}
 			}
 			[OriginalNameAttribute("Vendor Name")]
@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"].Fields["Vendor Name"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"].Fields["Vendor Name"];
 				}
 			}
 			[OriginalNameAttribute("Voucher Number")]
@@ -181,7 +181,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"].Fields["Voucher Number"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"].Fields["Voucher Number"];
 				}
 			}
 			[OriginalNameAttribute("Payment Date")]
@@ -189,7 +189,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.DateTime>)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"].Fields["Payment Date"];
+					return (FieldWithEvents<System.DateTime>)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"].Fields["Payment Date"];
 				}
 			}
 			[OriginalNameAttribute("Payment Amount")]
@@ -197,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<decimal>)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"].Fields["Payment Amount"];
+					return (FieldWithEvents<decimal>)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"].Fields["Payment Amount"];
 				}
 			}
 			[OriginalNameAttribute("Batch Number")]
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"].Fields["Batch Number"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"].Fields["Batch Number"];
 				}
 			}
 			[OriginalNameAttribute("Vendor ID")]
@@ -213,7 +213,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"].Fields["Vendor ID"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"].Fields["Vendor ID"];
 				}
 			}
 			[OriginalNameAttribute("Number Of TRX")]
@@ -221,7 +221,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<int>)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"].Fields["Number Of TRX"];
+					return (FieldWithEvents<int>)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ReasonForOneVendor"].Fields["Number Of TRX"];
 				}
 			}
 		}
@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		public class ResonForMoreVendorsWindow : WindowProxy
 		{
 			private MeSplitBatchRejectTrxForm.ScrollScrollingWindow _Scroll = null;
-			protected internal ResonForMoreVendorsWindow() : base(MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"])
+			protected internal ResonForMoreVendorsWindow() : base(root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"])
 			{
 			}
 			[OriginalNameAttribute("Scroll")]
@@ -249,7 +249,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].Fields["Batch Number"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].Fields["Batch Number"];
 				}
 			}
 			[OriginalNameAttribute("WindowHelp")]
@@ -257,7 +257,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (PushButton)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].Fields["WindowHelp"];
+					return (PushButton)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].Fields["WindowHelp"];
 				}
 			}
 			[OriginalNameAttribute("OK Button")]
@@ -265,7 +265,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (PushButton)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].Fields["OK Button"];
+					return (PushButton)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].Fields["OK Button"];
 				}
 			}
 			[OriginalNameAttribute("Cancel Button")]
@@ -273,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (PushButton)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].Fields["Cancel Button"];
+					return (PushButton)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].Fields["Cancel Button"];
 				}
 			}
 			[OriginalNameAttribute("Payment Date")]
@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.DateTime>)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].Fields["Payment Date"];
+					return (FieldWithEvents<System.DateTime>)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].Fields["Payment Date"];
 				}
 			}
 			[OriginalNameAttribute("Payment Amount")]
@@ -289,7 +289,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<decimal>)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].Fields["Payment Amount"];
+					return (FieldWithEvents<decimal>)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].Fields["Payment Amount"];
 				}
 			}
 			[OriginalNameAttribute("Vendor ID")]
@@ -297,7 +297,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].Fields["Vendor ID"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].Fields["Vendor ID"];
 				}
 			}
 			[OriginalNameAttribute("Vendor Name")]
@@ -305,7 +305,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].Fields["Vendor Name"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].Fields["Vendor Name"];
 				}
 			}
 		}
@@ -319,7 +319,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].ScrollingWindows["Scroll"];
+					return root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].ScrollingWindows["Scroll"];
 				}
 			}
 			public event System.ComponentModel.CancelEventHandler LineChangeBeforeOriginal
@@ -470,7 +470,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].ScrollingWindows["Scroll"].Fields["Vendor ID"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].ScrollingWindows["Scroll"].Fields["Vendor ID"];
 				}
 			}
 			[OriginalNameAttribute("ME_Rejection_Reason")]
@@ -478,7 +478,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].ScrollingWindows["Scroll"].Fields["ME_Rejection_Reason"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].ScrollingWindows["Scroll"].Fields["ME_Rejection_Reason"];
 				}
 			}
 			[OriginalNameAttribute("Number Of TRX")]
@@ -486,7 +486,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<int>)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].ScrollingWindows["Scroll"].Fields["Number Of TRX"];
+					return (FieldWithEvents<int>)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].ScrollingWindows["Scroll"].Fields["Number Of TRX"];
 				}
 			}
 			[OriginalNameAttribute("Total Amount Paid")]
@@ -494,7 +494,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<decimal>)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].ScrollingWindows["Scroll"].Fields["Total Amount Paid"];
+					return (FieldWithEvents<decimal>)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].ScrollingWindows["Scroll"].Fields["Total Amount Paid"];
 				}
 			}
 			[OriginalNameAttribute("Batch Number")]
@@ -502,7 +502,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].ScrollingWindows["Scroll"].Fields["Batch Number"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].ScrollingWindows["Scroll"].Fields["Batch Number"];
 				}
 			}
 			[OriginalNameAttribute("Batch Source")]
@@ -510,7 +510,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].ScrollingWindows["Scroll"].Fields["Batch Source"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].ScrollingWindows["Scroll"].Fields["Batch Source"];
 				}
 			}
 			[OriginalNameAttribute("ME_OrigBatchNumber")]
@@ -518,7 +518,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].ScrollingWindows["Scroll"].Fields["ME_OrigBatchNumber"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].ScrollingWindows["Scroll"].Fields["ME_OrigBatchNumber"];
 				}
 			}
 		}
@@ -624,7 +624,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Procedures["Save"];
+					return root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Procedures["Save"];
 				}
 			}
 			[System.CLSCompliant(false)]
@@ -647,13 +647,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public void Invoke(FieldReadOnly<string> inOptionalParam1, FieldReadOnly<string> inOptionalParam2, FieldReadOnly<string> inParam3, FieldReadOnly<string> inParam4, FieldReadOnly<int> inParam5, FieldReadOnly<decimal> inParam6, FieldReadOnly<string> inParam7)
 			{
 				Argument[] array = new Argument[7];
-				array[0] = MeSplitBatchRejectTrxForm.root.PrimitiveToArgument<string>(inOptionalParam1);
-				array[1] = MeSplitBatchRejectTrxForm.root.PrimitiveToArgument<string>(inOptionalParam2);
-				array[2] = MeSplitBatchRejectTrxForm.root.PrimitiveToArgument<string>(inParam3);
-				array[3] = MeSplitBatchRejectTrxForm.root.PrimitiveToArgument<string>(inParam4);
-				array[4] = MeSplitBatchRejectTrxForm.root.PrimitiveToArgument<int>(inParam5);
-				array[5] = MeSplitBatchRejectTrxForm.root.PrimitiveToArgument<decimal>(inParam6);
-				array[6] = MeSplitBatchRejectTrxForm.root.PrimitiveToArgument<string>(inParam7);
+				array[0] = root.PrimitiveToArgument<string>(inOptionalParam1);
+				array[1] = root.PrimitiveToArgument<string>(inOptionalParam2);
+				array[2] = root.PrimitiveToArgument<string>(inParam3);
+				array[3] = root.PrimitiveToArgument<string>(inParam4);
+				array[4] = root.PrimitiveToArgument<int>(inParam5);
+				array[5] = root.PrimitiveToArgument<decimal>(inParam6);
+				array[6] = root.PrimitiveToArgument<string>(inParam7);
 				this.WrappedScript.Invoke(array);
 			}
 		}
@@ -732,7 +732,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Functions["__TestMemoryTable"];
+					return root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Functions["__TestMemoryTable"];
 				}
 			}
 			[System.CLSCompliant(false)]
@@ -756,7 +756,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				Argument[] array = new Argument[1];
 				Field<bool> field = false;
-				array[0] = MeSplitBatchRejectTrxForm.root.PrimitiveToArgument<bool>(field);
+				array[0] = root.PrimitiveToArgument<bool>(field);
 				this.WrappedScript.Invoke(array);
 				if (!field.IsAnchored)
 				{
@@ -864,7 +864,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				return this.commands;
 			}
 		}
-		protected MeSplitBatchRejectTrxForm() : base(MeSplitBatchRejectTrxForm.root.Dictionary.Forms["ME_SplitBatchRejectTRX"])
+		protected MeSplitBatchRejectTrxForm() : base(root.Dictionary.Forms["ME_SplitBatchRejectTRX"])
 		{
 		}
 		internal static MeSplitBatchRejectTrxForm Instance

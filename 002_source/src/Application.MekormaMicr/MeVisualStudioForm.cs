@@ -10,13 +10,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         public partial class PrintCheckFunction : FunctionBase
         {
             
-            protected override Script WrappedScript
-            {
-                get
-                {
-                    return ((BaseNamedCollection<Script>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_VisualStudio"].Functions))["PrintCheck"];
-                }
-            }
             
             public bool Invoke(ref Field<int> inoutParam1, ref Field<int> inoutParam2, ref Field<string> inoutParam3, ref Field<string> inoutParam4, ref Field<string> inoutParam5, ref Field<string> inoutParam6, ref Field<string> inoutParam7, ref Field<string> inoutParam8, ref Field<string> inoutParam9, ref Field<string> inoutParam10, ref Field<string> inoutParam11)
             {

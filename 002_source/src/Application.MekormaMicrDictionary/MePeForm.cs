@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["ME_UpdateCheckDepositNumber"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["ME_UpdateCheckDepositNumber"];
                 }
             }
             
@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(MeSignatureSetupTable inoutParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[1];
                 _args[0] = inoutParam1.ToArgument();
-                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
 			/// <summary>
@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["ME_Output_Refund_Check_Test_Data"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["ME_Output_Refund_Check_Test_Data"];
                 }
             }
             
@@ -141,9 +141,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1, McCurrencySetpTable inoutParam2) {
                 Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[2];
-                _args[0] = this.root.PrimitiveToArgument(inParam1);
+                _args[0] = root.PrimitiveToArgument(inParam1);
                 _args[1] = inoutParam2.ToArgument();
-                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
 			/// <summary>
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["RemoveSignatureFiles"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["RemoveSignatureFiles"];
                 }
             }
             
@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[0];
-                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
 			/// <summary>
@@ -277,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["ME_Output_Blank_Voucher_Payment_Fields"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["ME_Output_Blank_Voucher_Payment_Fields"];
                 }
             }
             
@@ -301,7 +301,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[0];
-                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
 			/// <summary>
@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["ME_Output_MICR_Check_Amount"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["ME_Output_MICR_Check_Amount"];
                 }
             }
             
@@ -372,7 +372,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(PmPaymentWorkTable inoutParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[1];
                 _args[0] = inoutParam1.ToArgument();
-                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
 			/// <summary>
@@ -427,7 +427,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["ME_Output_POP_Extra"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["ME_Output_POP_Extra"];
                 }
             }
             
@@ -451,10 +451,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public void Invoke(ref Microsoft.Dexterity.Bridge.Field<string> inoutParam1, ref Microsoft.Dexterity.Bridge.Field<string> inoutParam2, ref Microsoft.Dexterity.Bridge.Field<bool> inoutParam3) {
                 Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[3];
-                _args[0] = this.root.PrimitiveToArgument(inoutParam1);
-                _args[1] = this.root.PrimitiveToArgument(inoutParam2);
-                _args[2] = this.root.PrimitiveToArgument(inoutParam3);
-                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                _args[0] = root.PrimitiveToArgument(inoutParam1);
+                _args[1] = root.PrimitiveToArgument(inoutParam2);
+                _args[2] = root.PrimitiveToArgument(inoutParam3);
+                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((inoutParam3.IsAnchored != true)) {
                     inoutParam3.Value = ((bool)(_args[2].Value));
                 }
@@ -567,7 +567,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["ME_Output_POP_Note"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["ME_Output_POP_Note"];
                 }
             }
             
@@ -591,8 +591,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<decimal> inParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[1];
-                _args[0] = this.root.PrimitiveToArgument(inParam1);
-                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                _args[0] = root.PrimitiveToArgument(inParam1);
+                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
 			/// <summary>
@@ -647,7 +647,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["ME_Output_POP_Test_Data"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["ME_Output_POP_Test_Data"];
                 }
             }
             
@@ -674,9 +674,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, McCurrencySetpTable inoutParam2) {
                 Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[2];
-                _args[0] = this.root.PrimitiveToArgument(inParam1);
+                _args[0] = root.PrimitiveToArgument(inParam1);
                 _args[1] = inoutParam2.ToArgument();
-                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
 			/// <summary>
@@ -740,7 +740,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["ME_Output_POP_User_Defined"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["ME_Output_POP_User_Defined"];
                 }
             }
             
@@ -764,8 +764,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[1];
-                _args[0] = this.root.PrimitiveToArgument(inParam1);
-                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                _args[0] = root.PrimitiveToArgument(inParam1);
+                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
 			/// <summary>

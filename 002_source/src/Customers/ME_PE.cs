@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[5] = root.PrimitiveToArgument(inParam5);
                 args[6] = root.PrimitiveToArgument(inParam6);
                 args[7] = root.PrimitiveToArgument(inParam7);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None
                 );
                 if (!_result.IsAnchored) {
                     _result.Value = ((bool)(args[0].Value));
@@ -264,7 +264,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Microsoft.Dexterity.Bridge.Field<bool> _result = new Microsoft.Dexterity.Bridge.Field<bool>(false);
                 args[0] = root.PrimitiveToArgument(_result);
                 args[1] = root.PrimitiveToArgument(inParam1);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None
                 );
                 if (!_result.IsAnchored) {
                     _result.Value = ((bool)(args[0].Value));
@@ -402,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Microsoft.Dexterity.Bridge.Field<string> _result = new Microsoft.Dexterity.Bridge.Field<string>(null);
                 args[0] = root.PrimitiveToArgument(_result);
                 args[1] = root.PrimitiveToArgument(inParam1);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None
                 );
                 if (!_result.IsAnchored) {
                     _result.Value = ((string)(args[0].Value));
@@ -544,7 +544,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = root.PrimitiveToArgument(inParam2);
                 args[3] = root.PrimitiveToArgument(inParam3);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None
                 );
                 if (!_result.IsAnchored) {
                     _result.Value = ((bool)(args[0].Value));
@@ -710,7 +710,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<bool> _result = new Microsoft.Dexterity.Bridge.Field<bool>(false);
                 args[0] = root.PrimitiveToArgument(_result);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None
                 );
                 if (!_result.IsAnchored) {
                     _result.Value = ((bool)(args[0].Value));
@@ -835,7 +835,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[0] = root.PrimitiveToArgument(_result);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = root.PrimitiveToArgument(inOptionalParam2);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None
                 );
                 if (!_result.IsAnchored) {
                     _result.Value = ((bool)(args[0].Value));
@@ -988,7 +988,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Microsoft.Dexterity.Bridge.Field<System.DateTime> _result = new Microsoft.Dexterity.Bridge.Field<System.DateTime>(default(System.DateTime));
                 args[0] = root.PrimitiveToArgument(_result);
                 args[1] = root.PrimitiveToArgument(inParam1);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None
                 );
                 if (!_result.IsAnchored) {
                     _result.Value = ((System.DateTime)(args[0].Value));
@@ -1126,7 +1126,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Microsoft.Dexterity.Bridge.Field<System.DateTime> _result = new Microsoft.Dexterity.Bridge.Field<System.DateTime>(default(System.DateTime));
                 args[0] = root.PrimitiveToArgument(_result);
                 args[1] = root.PrimitiveToArgument(inParam1);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None
                 );
                 if (!_result.IsAnchored) {
                     _result.Value = ((System.DateTime)(args[0].Value));

@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -265,7 +265,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -277,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -419,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -562,7 +562,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -574,7 +574,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -5,7 +5,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications
 {
-	namespace QuadeTixDictionary
+	namespace MekormaMicrDictionary
 	{
 		public partial class MeVisualStudioForm : FormProxy, IDisposable
 		{

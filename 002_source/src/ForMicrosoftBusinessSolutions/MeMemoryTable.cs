@@ -99,5 +99,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         public virtual Microsoft.Dexterity.Bridge.Argument ToArgument() {
             return this.WrappedTable.ToArgument();
         }
+
+        /// <summary>Stands, in a script parameter's attributes, for the table the script creates itself when the caller passes none.</summary>
+        public const string AutoId = "AutoId";
     }
 }

@@ -326,7 +326,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!inoutParam2.IsAnchored) {
 					for (int index = 2; index >= 0; --index) {
-						inoutParam2[index].Value = ((Argument[])args[2].Value)[index].Value;
+						inoutParam2[index].Value = (string)((Argument[])args[2].Value)[index].Value;
 					}
 				}
 				if (!result.IsAnchored) {

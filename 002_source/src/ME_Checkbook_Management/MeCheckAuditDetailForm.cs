@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 {
     using System;
     using Microsoft.Dexterity.Bridge;
-    using Dynamics;
     
     public partial class MeCheckAuditDetailForm : FormProxy, System.IDisposable
     {

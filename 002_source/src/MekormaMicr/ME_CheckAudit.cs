@@ -1042,7 +1042,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[4] = root.PrimitiveToArgument<DateTime>(inParam4);
                 args[5] = root.PrimitiveToArgument<System.Int16>(inOptionalParam5);
                 args[6] = root.PrimitiveToArgument<System.Int32>(inOptionalParam6);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((Int16)(args[0].Value));
                 }
@@ -1174,7 +1174,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Field<System.String> result = ((System.String)(null));
                 args[0] = root.PrimitiveToArgument<System.String>(result);
                 args[1] = root.PrimitiveToArgument<System.String>(inParam1);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((System.String)(args[0].Value));
                 }
@@ -1267,7 +1267,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[0] = root.PrimitiveToArgument<System.Boolean>(result);
                 args[1] = root.PrimitiveToArgument<System.String>(inParam1);
                 args[2] = root.PrimitiveToArgument<System.String>(inParam2);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((System.Boolean)(args[0].Value));
                 }
@@ -1371,7 +1371,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[3] = root.PrimitiveToArgument<System.String>(inParam3);
                 args[4] = root.PrimitiveToArgument<System.String>(inOptionalParam4);
                 args[5] = root.PrimitiveToArgument<System.Boolean>(inOptionalParam5);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((System.String)(args[0].Value));
                 }
@@ -1495,7 +1495,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Field<System.Boolean> result = ((System.Boolean)(false));
                 args[0] = root.PrimitiveToArgument<System.Boolean>(result);
                 args[1] = root.PrimitiveToArgument<System.String>(inParam1);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((System.Boolean)(args[0].Value));
                 }

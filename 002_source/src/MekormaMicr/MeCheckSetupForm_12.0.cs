@@ -6,448 +6,26 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 
     /// <summary>Class representing the ME_Check_Setup form.</summary>
-    [OriginalName("ME_Check_Setup")]
     public partial class MeCheckSetupForm : FormProxy, IDisposable
     {
-    	/// <summary>Proxy assuming the role of the Display_Existing_Record procedure.</summary>
-    	public class DisplayExistingRecordProcedure : ProcedureBase
-    	{
-    		private static DisplayExistingRecordProcedure instance;
-    	
-    		private DisplayExistingRecordProcedure()
-            {
-            }
-    	
-    		/// <summary>The script represented by this procedure.</summary>
-    		protected override Script WrappedScript
-    		{
-    			get
-    			{
-    				return this.root.Dictionary.Forms["ME_Check_Setup"].Procedures["Display_Existing_Record"];
-    			}
-    		}
-    	
-    		/// <summary>Retrieves interface wrapper for the procedure.</summary>
-    		[System.CLSCompliant(false)]
-    		public static DisplayExistingRecordProcedure _Instance
-    		{
-    			get
-    			{
-    				if (instance == null)
-    				{
-    					instance = new DisplayExistingRecordProcedure();
-    				}
-    				return instance;
-    			}
-    		}
-    	
-    	}
 
-    	/// <summary>Proxy assuming the role of the Handle_Changes procedure.</summary>
-    	public class HandleChangesProcedure : ProcedureBase
-    	{
-    		private static HandleChangesProcedure instance;
-    	
-    		private HandleChangesProcedure()
-            {
-            }
-    	
-    		/// <summary>The script represented by this procedure.</summary>
-    		protected override Script WrappedScript
-    		{
-    			get
-    			{
-    				return this.root.Dictionary.Forms["ME_Check_Setup"].Procedures["Handle_Changes"];
-    			}
-    		}
-    	
-    		/// <summary>Retrieves interface wrapper for the procedure.</summary>
-    		[System.CLSCompliant(false)]
-    		public static HandleChangesProcedure _Instance
-    		{
-    			get
-    			{
-    				if (instance == null)
-    				{
-    					instance = new HandleChangesProcedure();
-    				}
-    				return instance;
-    			}
-    		}
-    	
-    	}
 
-    	/// <summary>Proxy assuming the role of the Open_Check_Digit_Options procedure.</summary>
-    	public class OpenCheckDigitOptionsProcedure : ProcedureBase
-    	{
-    		private static OpenCheckDigitOptionsProcedure instance;
-    	
-    		private OpenCheckDigitOptionsProcedure()
-            {
-            }
-    	
-    		/// <summary>The script represented by this procedure.</summary>
-    		protected override Script WrappedScript
-    		{
-    			get
-    			{
-    				return this.root.Dictionary.Forms["ME_Check_Setup"].Procedures["Open_Check_Digit_Options"];
-    			}
-    		}
-    	
-    		/// <summary>Retrieves interface wrapper for the procedure.</summary>
-    		[System.CLSCompliant(false)]
-    		public static OpenCheckDigitOptionsProcedure _Instance
-    		{
-    			get
-    			{
-    				if (instance == null)
-    				{
-    					instance = new OpenCheckDigitOptionsProcedure();
-    				}
-    				return instance;
-    			}
-    		}
-    	
-    	}
 
-    	/// <summary>Proxy assuming the role of the Save_Record procedure.</summary>
-    	public class SaveRecordProcedure : ProcedureBase
-    	{
-    		private static SaveRecordProcedure instance;
-    	
-    		private SaveRecordProcedure()
-            {
-            }
-    	
-    		/// <summary>The script represented by this procedure.</summary>
-    		protected override Script WrappedScript
-    		{
-    			get
-    			{
-    				return this.root.Dictionary.Forms["ME_Check_Setup"].Procedures["Save_Record"];
-    			}
-    		}
-    	
-    		/// <summary>Retrieves interface wrapper for the procedure.</summary>
-    		[System.CLSCompliant(false)]
-    		public static SaveRecordProcedure _Instance
-    		{
-    			get
-    			{
-    				if (instance == null)
-    				{
-    					instance = new SaveRecordProcedure();
-    				}
-    				return instance;
-    			}
-    		}
-    	
-    	}
 
-    	/// <summary>Proxy assuming the role of the setdash procedure.</summary>
-    	public class SetdashProcedure : ProcedureBase
-    	{
-    		private static SetdashProcedure instance;
-    	
-    		private SetdashProcedure()
-            {
-            }
-    	
-    		/// <summary>The script represented by this procedure.</summary>
-    		protected override Script WrappedScript
-    		{
-    			get
-    			{
-    				return this.root.Dictionary.Forms["ME_Check_Setup"].Procedures["setdash"];
-    			}
-    		}
-    	
-    		/// <summary>Retrieves interface wrapper for the procedure.</summary>
-    		[System.CLSCompliant(false)]
-    		public static SetdashProcedure _Instance
-    		{
-    			get
-    			{
-    				if (instance == null)
-    				{
-    					instance = new SetdashProcedure();
-    				}
-    				return instance;
-    			}
-    		}
-    	
-    	}
 
-    	/// <summary>Proxy assuming the role of the Delete procedure.</summary>
-    	public class DeleteProcedure : ProcedureBase
-    	{
-    		private static DeleteProcedure instance;
-    	
-    		private DeleteProcedure()
-            {
-            }
-    	
-    		/// <summary>The script represented by this procedure.</summary>
-    		protected override Script WrappedScript
-    		{
-    			get
-    			{
-    				return this.root.Dictionary.Forms["ME_Check_Setup"].Procedures["Delete"];
-    			}
-    		}
-    	
-    		/// <summary>Retrieves interface wrapper for the procedure.</summary>
-    		[System.CLSCompliant(false)]
-    		public static DeleteProcedure _Instance
-    		{
-    			get
-    			{
-    				if (instance == null)
-    				{
-    					instance = new DeleteProcedure();
-    				}
-    				return instance;
-    			}
-    		}
-    	
-    	}
 
-    	/// <summary>Proxy assuming the role of the DisplayRecord procedure.</summary>
-    	public class DisplayRecordProcedure : ProcedureBase
-    	{
-    		private static DisplayRecordProcedure instance;
-    	
-    		private DisplayRecordProcedure()
-            {
-            }
-    	
-    		/// <summary>The script represented by this procedure.</summary>
-    		protected override Script WrappedScript
-    		{
-    			get
-    			{
-    				return this.root.Dictionary.Forms["ME_Check_Setup"].Procedures["DisplayRecord"];
-    			}
-    		}
-    	
-    		/// <summary>Retrieves interface wrapper for the procedure.</summary>
-    		[System.CLSCompliant(false)]
-    		public static DisplayRecordProcedure _Instance
-    		{
-    			get
-    			{
-    				if (instance == null)
-    				{
-    					instance = new DisplayRecordProcedure();
-    				}
-    				return instance;
-    			}
-    		}
-    	
-    	}
 
-    	/// <summary>Proxy assuming the role of the PreviewCheckStub procedure.</summary>
-    	public class PreviewCheckStubProcedure : ProcedureBase
-    	{
-    		private static PreviewCheckStubProcedure instance;
-    	
-    		private PreviewCheckStubProcedure()
-            {
-            }
-    	
-    		/// <summary>The script represented by this procedure.</summary>
-    		protected override Script WrappedScript
-    		{
-    			get
-    			{
-    				return this.root.Dictionary.Forms["ME_Check_Setup"].Procedures["PreviewCheckStub"];
-    			}
-    		}
-    	
-    		/// <summary>Retrieves interface wrapper for the procedure.</summary>
-    		[System.CLSCompliant(false)]
-    		public static PreviewCheckStubProcedure _Instance
-    		{
-    			get
-    			{
-    				if (instance == null)
-    				{
-    					instance = new PreviewCheckStubProcedure();
-    				}
-    				return instance;
-    			}
-    		}
-    	
-    	}
 
-    	/// <summary>Proxy assuming the role of the Change_Check_Number_Length procedure.</summary>
-    	public class ChangeCheckNumberLengthProcedure : ProcedureBase
-    	{
-    		private static ChangeCheckNumberLengthProcedure instance;
-    	
-    		private ChangeCheckNumberLengthProcedure()
-            {
-            }
-    	
-    		/// <summary>The script represented by this procedure.</summary>
-    		protected override Script WrappedScript
-    		{
-    			get
-    			{
-    				return this.root.Dictionary.Forms["ME_Check_Setup"].Procedures["Change_Check_Number_Length"];
-    			}
-    		}
-    	
-    		/// <summary>Retrieves interface wrapper for the procedure.</summary>
-    		[System.CLSCompliant(false)]
-    		public static ChangeCheckNumberLengthProcedure _Instance
-    		{
-    			get
-    			{
-    				if (instance == null)
-    				{
-    					instance = new ChangeCheckNumberLengthProcedure();
-    				}
-    				return instance;
-    			}
-    		}
-    	
-    	}
 
-    	/// <summary>Proxy assuming the role of the GetCheckbookMSTRValues procedure.</summary>
-    	public class GetCheckbookMstrValuesProcedure : ProcedureBase
-    	{
-    		private static GetCheckbookMstrValuesProcedure instance;
-    	
-    		private GetCheckbookMstrValuesProcedure()
-            {
-            }
-    	
-    		/// <summary>The script represented by this procedure.</summary>
-    		protected override Script WrappedScript
-    		{
-    			get
-    			{
-    				return this.root.Dictionary.Forms["ME_Check_Setup"].Procedures["GetCheckbookMSTRValues"];
-    			}
-    		}
-    	
-    		/// <summary>Retrieves interface wrapper for the procedure.</summary>
-    		[System.CLSCompliant(false)]
-    		public static GetCheckbookMstrValuesProcedure _Instance
-    		{
-    			get
-    			{
-    				if (instance == null)
-    				{
-    					instance = new GetCheckbookMstrValuesProcedure();
-    				}
-    				return instance;
-    			}
-    		}
-    	
-    	}
 
-    	/// <summary>Proxy assuming the role of the MICR_Character_To_Symbol procedure.</summary>
-    	public class MicrCharacterToSymbolProcedure : ProcedureBase
-    	{
-    		private static MicrCharacterToSymbolProcedure instance;
-    	
-    		private MicrCharacterToSymbolProcedure()
-            {
-            }
-    	
-    		/// <summary>The script represented by this procedure.</summary>
-    		protected override Script WrappedScript
-    		{
-    			get
-    			{
-    				return this.root.Dictionary.Forms["ME_Check_Setup"].Procedures["MICR_Character_To_Symbol"];
-    			}
-    		}
-    	
-    		/// <summary>Retrieves interface wrapper for the procedure.</summary>
-    		[System.CLSCompliant(false)]
-    		public static MicrCharacterToSymbolProcedure _Instance
-    		{
-    			get
-    			{
-    				if (instance == null)
-    				{
-    					instance = new MicrCharacterToSymbolProcedure();
-    				}
-    				return instance;
-    			}
-    		}
-    	
-    	}
 
-    	/// <summary>Proxy assuming the role of the MICR_Symbol_To_Character procedure.</summary>
-    	public class MicrSymbolToCharacterProcedure : ProcedureBase
-    	{
-    		private static MicrSymbolToCharacterProcedure instance;
-    	
-    		private MicrSymbolToCharacterProcedure()
-            {
-            }
-    	
-    		/// <summary>The script represented by this procedure.</summary>
-    		protected override Script WrappedScript
-    		{
-    			get
-    			{
-    				return this.root.Dictionary.Forms["ME_Check_Setup"].Procedures["MICR_Symbol_To_Character"];
-    			}
-    		}
-    	
-    		/// <summary>Retrieves interface wrapper for the procedure.</summary>
-    		[System.CLSCompliant(false)]
-    		public static MicrSymbolToCharacterProcedure _Instance
-    		{
-    			get
-    			{
-    				if (instance == null)
-    				{
-    					instance = new MicrSymbolToCharacterProcedure();
-    				}
-    				return instance;
-    			}
-    		}
-    	
-    	}
 
     	/// <summary>Proxy assuming the role of the Open procedure.</summary>
     	public partial class OpenProcedure : ProcedureBase
     	{
-    		private static OpenProcedure instance;
     	
-    		private OpenProcedure()
-            {
-            }
     	
-    		/// <summary>The script represented by this procedure.</summary>
-    		protected override Script WrappedScript
-    		{
-    			get
-    			{
-    				return this.root.Dictionary.Forms["ME_Check_Setup"].Procedures["Open"];
-    			}
-    		}
     	
-    		/// <summary>Retrieves interface wrapper for the procedure.</summary>
-    		[System.CLSCompliant(false)]
-    		public static OpenProcedure _Instance
-    		{
-    			get
-    			{
-    				if (instance == null)
-    				{
-    					instance = new OpenProcedure();
-    				}
-    				return instance;
-    			}
-    		}
     	
     		/// <summary>Represents the delegate used for &lt;see cref="Invoke"/&gt; event handlers.</summary>
     		/// <param name="sender">Object that fired the event.</param>
@@ -469,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     		{
     			get
     			{
-    				return this.root.Dictionary.Forms["ME_Check_Setup"].Procedures["Open_QuickEntry"];
+    				return root.Dictionary.Forms["ME_Check_Setup"].Procedures["Open_QuickEntry"];
     			}
     		}
     	
@@ -557,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     		{
     			get
     			{
-    				return this.root.Dictionary.Forms["ME_Check_Setup"].Procedures["PopulateMICRLine"];
+    				return root.Dictionary.Forms["ME_Check_Setup"].Procedures["PopulateMICRLine"];
     			}
     		}
     	
@@ -645,7 +223,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     		{
     			get
     			{
-    				return this.root.Dictionary.Forms["ME_Check_Setup"].Procedures["Range_CheckFormatSetup_byFormatId"];
+    				return root.Dictionary.Forms["ME_Check_Setup"].Procedures["Range_CheckFormatSetup_byFormatId"];
     			}
     		}
     	
@@ -701,8 +279,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
     			Argument[] args = new Argument[3];
     			args[0] = inoutParam1.ToArgument();
-    			args[1] = this.root.PrimitiveToArgument(inParam2);
-    			args[2] = this.root.PrimitiveToArgument(inOptionalParam3);
+    			args[1] = root.PrimitiveToArgument(inParam2);
+    			args[2] = root.PrimitiveToArgument(inOptionalParam3);
     			WrappedScript.Invoke(args, InvokeOptions.None);
     		}
     	
@@ -772,7 +350,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     		{
     			get
     			{
-    				return this.root.Dictionary.Forms["ME_Check_Setup"].Procedures["Set_Detail_Appearance"];
+    				return root.Dictionary.Forms["ME_Check_Setup"].Procedures["Set_Detail_Appearance"];
     			}
     		}
     	
@@ -827,7 +405,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     		public void Invoke(FieldReadOnly<string> inOptionalParam1)
             {
     			Argument[] args = new Argument[1];
-    			args[0] = this.root.PrimitiveToArgument(inOptionalParam1);
+    			args[0] = root.PrimitiveToArgument(inOptionalParam1);
     			WrappedScript.Invoke(args, InvokeOptions.None);
     		}
     	
@@ -873,7 +451,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     		{
     			get
     			{
-    				return this.root.Dictionary.Forms["ME_Check_Setup"].Procedures["Shift_MICR_Characters"];
+    				return root.Dictionary.Forms["ME_Check_Setup"].Procedures["Shift_MICR_Characters"];
     			}
     		}
     	
@@ -928,9 +506,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     		public void Invoke(FieldReadOnly<short> inParam1, FieldReadOnly<short> inParam2, FieldReadOnly<short> inOptionalParam3)
             {
     			Argument[] args = new Argument[3];
-    			args[0] = this.root.PrimitiveToArgument(inParam1);
-    			args[1] = this.root.PrimitiveToArgument(inParam2);
-    			args[2] = this.root.PrimitiveToArgument(inOptionalParam3);
+    			args[0] = root.PrimitiveToArgument(inParam1);
+    			args[1] = root.PrimitiveToArgument(inParam2);
+    			args[2] = root.PrimitiveToArgument(inOptionalParam3);
     			WrappedScript.Invoke(args, InvokeOptions.None);
     		}
     	
@@ -1000,7 +578,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     		{
     			get
     			{
-    				return this.root.Dictionary.Forms["ME_Check_Setup"].Procedures["Shift_UI_Controls"];
+    				return root.Dictionary.Forms["ME_Check_Setup"].Procedures["Shift_UI_Controls"];
     			}
     		}
     	
@@ -1088,7 +666,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     		{
     			get
     			{
-    				return this.root.Dictionary.Forms["ME_Check_Setup"].Procedures["ForceCloseQucikWIndow"];
+    				return root.Dictionary.Forms["ME_Check_Setup"].Procedures["ForceCloseQucikWIndow"];
     			}
     		}
     	
@@ -1385,7 +963,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     		{
     			get
     			{
-    				return this.root.Dictionary.Forms["ME_Check_Setup"].Functions["GetBankID"];
+    				return root.Dictionary.Forms["ME_Check_Setup"].Functions["GetBankID"];
     			}
     		}
     	
@@ -1441,8 +1019,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
     			Argument[] args = new Argument[2];
     			Field<string> result = (string) null;
-    			args[0] = this.root.PrimitiveToArgument(result);
-    			args[1] = this.root.PrimitiveToArgument(inParam1);
+    			args[0] = root.PrimitiveToArgument(result);
+    			args[1] = root.PrimitiveToArgument(inParam1);
     			WrappedScript.Invoke(args, InvokeOptions.None);
     			if (!result.IsAnchored)
     			{
@@ -1460,23 +1038,5 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     		}
     	}
 
-    	/// <summary>Exposes the functions of the ME_Check_Setup form.</summary>
-    	public class FormFunctions
-    	{
-    		/// <summary>Creates an instance.</summary>
-    		protected internal FormFunctions()
-            {
-            }
-    	
-    		/// <summary>Proxy assuming the role of the GetBankID function.</summary>
-    		[OriginalName("GetBankID")]
-    		public GetBankIdFunction GetBankId
-    		{
-    			get
-    			{
-    				return GetBankIdFunction._Instance;
-    			}
-    		}
-    	}
     }
 }

@@ -6,7 +6,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 	using System;
 	using System.Collections.Generic;
 	using Microsoft.Dexterity.Bridge;
-	using DictionaryDelegates = Microsoft.Dexterity.Applications.DictionaryDelegates;
 	
 	
 	/// <summary>

@@ -10,7 +10,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript
 		{
 			get {
-				return global::Microsoft.Dexterity.Applications.MekormaMicrDictionary.MekormaMicrDictionaryClass.root.Dictionary.Procedures["AssignTableRef_ME_ThresholdApprovalList"];
+				return root.Dictionary.Procedures["AssignTableRef_ME_ThresholdApprovalList"];
 			}
 		}
 

@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return ProcedureBase.root.Dictionary.Procedures["GlueCacheClearSession@MekormaConfigsCacheGlue.dll"];
+				return root.Dictionary.Procedures["GlueCacheClearSession@MekormaConfigsCacheGlue.dll"];
 			}
 		}
 

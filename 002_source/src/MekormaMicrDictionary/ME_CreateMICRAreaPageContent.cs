@@ -10,7 +10,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript
 		{
 			get {
-				return global::Microsoft.Dexterity.Applications.MekormaMicrDictionary.MekormaMicrDictionaryClass.root.Dictionary.Procedures["ME_CreateMICRAreaPageContent"];
+				return root.Dictionary.Procedures["ME_CreateMICRAreaPageContent"];
 			}
 		}
 
@@ -75,9 +75,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		public void Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1, global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam2, global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam3)
 		{
 			global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[3];
-			args[0] = MekormaMicrDictionaryClass.root.PrimitiveToArgument<short>(inParam1);
-			args[1] = MekormaMicrDictionaryClass.root.PrimitiveToArgument<short>(inParam2);
-			args[2] = MekormaMicrDictionaryClass.root.PrimitiveToArgument<short>(inParam3);
+			args[0] = root.PrimitiveToArgument<short>(inParam1);
+			args[1] = root.PrimitiveToArgument<short>(inParam2);
+			args[2] = root.PrimitiveToArgument<short>(inParam3);
 			WrappedScript.Invoke(args);
 		}
 		

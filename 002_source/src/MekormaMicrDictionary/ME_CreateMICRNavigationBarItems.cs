@@ -10,7 +10,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript
 		{
 			get {
-				return global::Microsoft.Dexterity.Applications.MekormaMicrDictionary.MekormaMicrDictionaryClass.root.Dictionary.Procedures["ME_CreateMICRNavigationBarItems"];
+				return root.Dictionary.Procedures["ME_CreateMICRNavigationBarItems"];
 			}
 		}
 
@@ -69,8 +69,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		public void Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1, global::Microsoft.Dexterity.Bridge.FieldReadOnly<bool> inOptionalParam2)
 		{
 			global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[2];
-			args[0] = MekormaMicrDictionaryClass.root.PrimitiveToArgument<short>(inParam1);
-			args[1] = MekormaMicrDictionaryClass.root.PrimitiveToArgument<bool>(inOptionalParam2);
+			args[0] = root.PrimitiveToArgument<short>(inParam1);
+			args[1] = root.PrimitiveToArgument<bool>(inOptionalParam2);
 			WrappedScript.Invoke(args);
 		}
 		

@@ -10,7 +10,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript
 		{
 			get {
-				return global::Microsoft.Dexterity.Applications.MekormaMicrDictionary.MekormaMicrDictionaryClass.root.Dictionary.Procedures["ME_CreateMekormaMenuStructure"];
+				return root.Dictionary.Procedures["ME_CreateMekormaMenuStructure"];
 			}
 		}
 
@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		public void Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1)
 		{
 			global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[1];
-			args[0] = MekormaMicrDictionaryClass.root.PrimitiveToArgument<short>(inParam1);
+			args[0] = root.PrimitiveToArgument<short>(inParam1);
 			WrappedScript.Invoke(args);
 		}
 		

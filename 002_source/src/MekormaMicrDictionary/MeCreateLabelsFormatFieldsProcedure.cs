@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return ProcedureBase.root.Dictionary.Procedures["ME_Create_Labels_Format_Fields"];
+				return root.Dictionary.Procedures["ME_Create_Labels_Format_Fields"];
 			}
 		}
 

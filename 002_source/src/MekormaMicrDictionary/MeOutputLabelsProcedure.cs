@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return ProcedureBase.root.Dictionary.Procedures["ME_Output_Labels"];
+				return root.Dictionary.Procedures["ME_Output_Labels"];
 			}
 		}
 

@@ -28,209 +28,209 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         public class MePayCheckPasswordWindow : Microsoft.Dexterity.Bridge.WindowProxy {
             
             protected internal MePayCheckPasswordWindow() : 
-                    base(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"]) {
+                    base(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"]) {
             }
             
             [OriginalNameAttribute("(L) Fake field")]
             public FieldWithEvents<string> LocalFakeField {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) Fake field"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) Fake field"]));
                 }
             }
             
             [OriginalNameAttribute("ME_Signature_Password1")]
             public FieldWithEvents<string> MeSignaturePassword1 {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["ME_Signature_Password1"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["ME_Signature_Password1"]));
                 }
             }
             
             [OriginalNameAttribute("ME_Signature_Password2")]
             public FieldWithEvents<string> MeSignaturePassword2 {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["ME_Signature_Password2"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["ME_Signature_Password2"]));
                 }
             }
             
             [OriginalNameAttribute("ME_UserID1")]
             public FieldWithEvents<string> MeUserID1 {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["ME_UserID1"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["ME_UserID1"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Password_21[1]")]
             public FieldWithEvents<string> LocalPassword211 {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) Password_21[1]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) Password_21[1]"]));
                 }
             }
             
             [OriginalNameAttribute("ME_UserID2")]
             public FieldWithEvents<string> MeUserID2 {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["ME_UserID2"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["ME_UserID2"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Password_21[2]")]
             public FieldWithEvents<string> LocalPassword212 {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) Password_21[2]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) Password_21[2]"]));
                 }
             }
             
             [OriginalNameAttribute("OK Button")]
             public PushButton OkButton {
                 get {
-                    return ((PushButton)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["OK Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["OK Button"]));
                 }
             }
             
             [OriginalNameAttribute("(L) pwd1")]
             public FieldWithEvents<string> LocalPwd1 {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) pwd1"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) pwd1"]));
                 }
             }
             
             [OriginalNameAttribute("(L) pwd2")]
             public FieldWithEvents<string> LocalPwd2 {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) pwd2"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) pwd2"]));
                 }
             }
             
             [OriginalNameAttribute("Cancel Button")]
             public PushButton CancelButton {
                 get {
-                    return ((PushButton)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["Cancel Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["Cancel Button"]));
                 }
             }
             
             [OriginalNameAttribute("(L) prompt1")]
             public FieldWithEvents<string> LocalPrompt1 {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) prompt1"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) prompt1"]));
                 }
             }
             
             [OriginalNameAttribute("(L) prompt2")]
             public FieldWithEvents<string> LocalPrompt2 {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) prompt2"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) prompt2"]));
                 }
             }
             
             [OriginalNameAttribute("1099 Address 1")]
             public FieldWithEvents<string> Number1099Address1 {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["1099 Address 1"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["1099 Address 1"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Called From")]
             public SingleSelectList<short> LocalCalledFrom {
                 get {
-                    return ((SingleSelectList<short>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) Called From"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) Called From"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Num Passwords Tried")]
             public FieldWithEvents<short> LocalNumPasswordsTried {
                 get {
-                    return ((FieldWithEvents<short>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) Num Passwords Tried"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) Num Passwords Tried"]));
                 }
             }
             
             [OriginalNameAttribute("ME_Filename")]
             public FieldWithEvents<string> MeFilename {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["ME_Filename"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["ME_Filename"]));
                 }
             }
             
             [OriginalNameAttribute("ME_Filename2")]
             public FieldWithEvents<string> MeFilename2 {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["ME_Filename2"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["ME_Filename2"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Font Problem")]
             public FieldWithEvents<bool> LocalFontProblem {
                 get {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) Font Problem"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) Font Problem"]));
                 }
             }
             
             [OriginalNameAttribute("(L) message")]
             public FieldWithEvents<string> LocalMessage {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) message"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) message"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Should Abort")]
             public FieldWithEvents<bool> LocalShouldAbort {
                 get {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) Should Abort"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) Should Abort"]));
                 }
             }
             
             [OriginalNameAttribute("Redisplay Button")]
             public PushButton RedisplayButton {
                 get {
-                    return ((PushButton)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["Redisplay Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["Redisplay Button"]));
                 }
             }
             
             [OriginalNameAttribute("Check Amount")]
             public FieldWithEvents<decimal> CheckAmount {
                 get {
-                    return ((FieldWithEvents<decimal>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["Check Amount"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["Check Amount"]));
                 }
             }
             
             [OriginalNameAttribute("(L) RunOKButton")]
             public FieldWithEvents<bool> LocalRunOkButton {
                 get {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) RunOKButton"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) RunOKButton"]));
                 }
             }
             
             [OriginalNameAttribute("(L) NrApproversNeeded")]
             public FieldWithEvents<short> LocalNrApproversNeeded {
                 get {
-                    return ((FieldWithEvents<short>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) NrApproversNeeded"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) NrApproversNeeded"]));
                 }
             }
             
             [OriginalNameAttribute("(L) IO_sCheckbookID")]
             public FieldWithEvents<string> LocalIoSCheckbookId {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) IO_sCheckbookID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) IO_sCheckbookID"]));
                 }
             }
             
             [OriginalNameAttribute("ME_Signature_ID")]
             public FieldWithEvents<string> MeSignatureId {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["ME_Signature_ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["ME_Signature_ID"]));
                 }
             }
             
             [OriginalNameAttribute("ME_SetSecurityBy")]
             public FieldWithEvents<short> MeSetSecurityBy {
                 get {
-                    return ((FieldWithEvents<short>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["ME_SetSecurityBy"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["ME_SetSecurityBy"]));
                 }
             }
             
             [OriginalNameAttribute("(L) ContinuingOKButton")]
             public FieldWithEvents<bool> LocalContinuingOkButton {
                 get {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) ContinuingOKButton"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["ME_Pay_Check_Password"].Windows["ME_Pay_Check_Password"].Fields["(L) ContinuingOKButton"]));
                 }
             }
         }
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dictionary.Forms["ME_Pay_Check_Password"].Procedures["OPEN"];
+                    return root.Dictionary.Forms["ME_Pay_Check_Password"].Procedures["OPEN"];
                 }
             }
             
@@ -304,17 +304,17 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(ref Field<bool> inoutParam1, ref Field<bool> inoutParam2, FieldReadOnly<bool> inParam3, ref Field<string> inoutParam4, ref Field<string> inoutParam5, FieldReadOnly<short> inParam6, FieldReadOnly<string> inParam7, FieldReadOnly<string> inParam8, 
                     MeSignatureSetupTable inoutParam9, FieldReadOnly<string> inParam10, FieldReadOnly<decimal> inParam11) {
                 Argument[] __args = new Argument[11];
-                __args[0] = Root.PrimitiveToArgument(inoutParam1);
-                __args[1] = Root.PrimitiveToArgument(inoutParam2);
-                __args[2] = Root.PrimitiveToArgument(inParam3);
-                __args[3] = Root.PrimitiveToArgument(inoutParam4);
-                __args[4] = Root.PrimitiveToArgument(inoutParam5);
-                __args[5] = Root.PrimitiveToArgument(inParam6);
-                __args[6] = Root.PrimitiveToArgument(inParam7);
-                __args[7] = Root.PrimitiveToArgument(inParam8);
+                __args[0] = root.PrimitiveToArgument(inoutParam1);
+                __args[1] = root.PrimitiveToArgument(inoutParam2);
+                __args[2] = root.PrimitiveToArgument(inParam3);
+                __args[3] = root.PrimitiveToArgument(inoutParam4);
+                __args[4] = root.PrimitiveToArgument(inoutParam5);
+                __args[5] = root.PrimitiveToArgument(inParam6);
+                __args[6] = root.PrimitiveToArgument(inParam7);
+                __args[7] = root.PrimitiveToArgument(inParam8);
                 __args[8] = inoutParam9.ToArgument();
-                __args[9] = Root.PrimitiveToArgument(inParam10);
-                __args[10] = Root.PrimitiveToArgument(inParam11);
+                __args[9] = root.PrimitiveToArgument(inParam10);
+                __args[10] = root.PrimitiveToArgument(inParam11);
                 this.WrappedScript.Invoke(__args, InvokeOptions.None);
                 if ((inoutParam5.IsAnchored == false)) {
                     inoutParam5.Value = ((string)(__args[4].Value));
@@ -502,7 +502,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dictionary.Forms["ME_Pay_Check_Password"].Procedures["Set_Payroll_Sort_Global"];
+                    return root.Dictionary.Forms["ME_Pay_Check_Password"].Procedures["Set_Payroll_Sort_Global"];
                 }
             }
             
@@ -523,7 +523,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public void Invoke(FieldReadOnly<string> inParam1) {
                 Argument[] __args = new Argument[1];
-                __args[0] = Root.PrimitiveToArgument(inParam1);
+                __args[0] = root.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(__args, InvokeOptions.None);
             }
             
@@ -586,7 +586,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dictionary.Forms["ME_Pay_Check_Password"].Functions["IsDDBatch"];
+                    return root.Dictionary.Forms["ME_Pay_Check_Password"].Functions["IsDDBatch"];
                 }
             }
             
@@ -608,9 +608,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public bool Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<short> inParam2) {
                 Argument[] __args = new Argument[3];
                 Field<bool> tempResult = ((Field<bool>)(false));
-                __args[0] = Root.PrimitiveToArgument(tempResult);
-                __args[1] = Root.PrimitiveToArgument(inParam1);
-                __args[2] = Root.PrimitiveToArgument(inParam2);
+                __args[0] = root.PrimitiveToArgument(tempResult);
+                __args[1] = root.PrimitiveToArgument(inParam1);
+                __args[2] = root.PrimitiveToArgument(inParam2);
                 this.WrappedScript.Invoke(__args, InvokeOptions.None);
                 if ((tempResult.IsAnchored == false)) {
                     tempResult.Value = ((bool)(__args[0].Value));
@@ -764,7 +764,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         private MePayCheckPasswordForm.FormCommands commands = new MePayCheckPasswordForm.FormCommands();
 
         protected MePayCheckPasswordForm() : 
-                base(Dictionary.Forms["ME_Pay_Check_Password"]) {
+                base(root.Dictionary.Forms["ME_Pay_Check_Password"]) {
         }
         
         internal static MePayCheckPasswordForm Instance {
@@ -794,7 +794,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 return;
             }
             if ((this.Disposed_ == false)) {
-                Root.Dictionary.Forms.Remove(Root.Dictionary.Forms["ME_Pay_Check_Password"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_Pay_Check_Password"]);
                 this.Disposed_ = true;
                 instance = null;
             }

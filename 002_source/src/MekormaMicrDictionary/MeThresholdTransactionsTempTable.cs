@@ -42,11 +42,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["ME_Threshold_Transactions_TEMP"];
+						this.wrappedTable = root.Dictionary.Tables["ME_Threshold_Transactions_TEMP"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_Threshold_Transactions_TEMP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_Threshold_Transactions_TEMP"];
 					}
 				}
 				return this.wrappedTable;
@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["Batch Number"];
+				return (FieldReadWrite<string>)this.WrappedTable.Fields["Batch Number"];
 			}
 		}
 		
@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["Batch Source"];
+				return (FieldReadWrite<string>)this.WrappedTable.Fields["Batch Source"];
 			}
 		}
 		
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["Payment Number"];
+				return (FieldReadWrite<string>)this.WrappedTable.Fields["Payment Number"];
 			}
 		}
 		
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["Payment Amount"];
+				return (FieldReadWrite<decimal>)this.WrappedTable.Fields["Payment Amount"];
 			}
 		}
 		
@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["To Amount"];
+				return (FieldReadWrite<decimal>)this.WrappedTable.Fields["To Amount"];
 			}
 		}
 		
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["Checkbook ID"];
+				return (FieldReadWrite<string>)this.WrappedTable.Fields["Checkbook ID"];
 			}
 		}
 		
@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["Vendor Class ID"];
+				return (FieldReadWrite<string>)this.WrappedTable.Fields["Vendor Class ID"];
 			}
 		}
 		
@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["ME_Threshold_ID"];
+				return (FieldReadWrite<string>)this.WrappedTable.Fields["ME_Threshold_ID"];
 			}
 		}
 		
@@ -143,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return new FieldArrayReadWrite<string>(this.WrappedTable.Fields["ME_ApproverTask"]);
+				return new FieldArrayReadWrite<string>((ArrayField)this.WrappedTable.Fields["ME_ApproverTask"]);
 			}
 		}
 		

@@ -27,8 +27,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {}
         }
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-        public event InvokeEventHandler InvokeBeforeOriginal {add {AddEventHandler(value, AttachType.BeforeOriginal);} remove { RemoveEventHandler(value); } }
-        public event InvokeEventHandler InvokeAfterOriginal {add {AddEventHandler(value, AttachType.AfterOriginal);} remove { RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeBeforeOriginal {add {AddEventHandler(value, AttachType.Before);} remove { RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeAfterOriginal {add {AddEventHandler(value, AttachType.After);} remove { RemoveEventHandler(value); } }
         protected override void FireInvokeEvent(Argument[] args, Delegate handler)
         {
             InvokeEventHandler eventHandler = (InvokeEventHandler)handler;
@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         public void Invoke()
         {
             Argument[] _args = new Argument[0];
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
         }
     }
 }

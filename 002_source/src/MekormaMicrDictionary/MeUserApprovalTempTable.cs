@@ -42,11 +42,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["ME_UserApproval_TEMP"];
+						this.wrappedTable = root.Dictionary.Tables["ME_UserApproval_TEMP"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_UserApproval_TEMP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_UserApproval_TEMP"];
 					}
 				}
 				return this.wrappedTable;
@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["User ID"];
+				return (FieldReadWrite<string>)this.WrappedTable.Fields["User ID"];
 			}
 		}
 		
@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["ME_OutOfOffice_DelegateUserID"];
+				return (FieldReadWrite<string>)this.WrappedTable.Fields["ME_OutOfOffice_DelegateUserID"];
 			}
 		}
 		
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["ME_Threshold_ID"];
+				return (FieldReadWrite<string>)this.WrappedTable.Fields["ME_Threshold_ID"];
 			}
 		}
 		
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["To Amount"];
+				return (FieldReadWrite<decimal>)this.WrappedTable.Fields["To Amount"];
 			}
 		}
 		

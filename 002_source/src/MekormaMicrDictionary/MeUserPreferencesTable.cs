@@ -42,11 +42,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["ME_UserPreferences"];
+						this.wrappedTable = root.Dictionary.Tables["ME_UserPreferences"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_UserPreferences"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_UserPreferences"];
 					}
 				}
 				return this.wrappedTable;
@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["User ID"];
+				return (FieldReadWrite<string>)this.WrappedTable.Fields["User ID"];
 			}
 		}
 		
@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["Email Address"];
+				return (FieldReadWrite<string>)this.WrappedTable.Fields["Email Address"];
 			}
 		}
 		
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["fileName"];
+				return (FieldReadWrite<string>)this.WrappedTable.Fields["fileName"];
 			}
 		}
 		
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["ME_OutOfOffice_DelegateUserID"];
+				return (FieldReadWrite<string>)this.WrappedTable.Fields["ME_OutOfOffice_DelegateUserID"];
 			}
 		}
 		
@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["Start Date"];
+				return (FieldReadWrite<System.DateTime>)this.WrappedTable.Fields["Start Date"];
 			}
 		}
 		
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["End Date"];
+				return (FieldReadWrite<System.DateTime>)this.WrappedTable.Fields["End Date"];
 			}
 		}
 		
@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return new FieldArrayReadWrite<bool>(this.WrappedTable.Fields["ME_Options"]);
+				return new FieldArrayReadWrite<bool>((ArrayField)this.WrappedTable.Fields["ME_Options"]);
 			}
 		}
 		
@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["ME_TextPhoneNumber"];
+				return (FieldReadWrite<string>)this.WrappedTable.Fields["ME_TextPhoneNumber"];
 			}
 		}
 		

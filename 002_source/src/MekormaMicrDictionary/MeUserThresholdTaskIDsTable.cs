@@ -42,11 +42,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["ME_UserThresholdTaskIDs"];
+						this.wrappedTable = root.Dictionary.Tables["ME_UserThresholdTaskIDs"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_UserThresholdTaskIDs"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_UserThresholdTaskIDs"];
 					}
 				}
 				return this.wrappedTable;
@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["Security Task ID"];
+				return (FieldReadWrite<string>)this.WrappedTable.Fields["Security Task ID"];
 			}
 		}
 		

@@ -46,8 +46,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public virtual bool outParam6 {get {return _outParam6;} set {_outParam6 = value; _arguments[5].Value = value;} }
         }
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-        public event InvokeEventHandler InvokeBeforeOriginal {add {AddEventHandler(value, AttachType.BeforeOriginal);} remove { RemoveEventHandler(value); } }
-        public event InvokeEventHandler InvokeAfterOriginal {add {AddEventHandler(value, AttachType.AfterOriginal);} remove { RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeBeforeOriginal {add {AddEventHandler(value, AttachType.Before);} remove { RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeAfterOriginal {add {AddEventHandler(value, AttachType.After);} remove { RemoveEventHandler(value); } }
         protected override void FireInvokeEvent(Argument[] args, Delegate handler)
         {
             InvokeEventHandler eventHandler = (InvokeEventHandler)handler;
@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             _args[3] = root.PrimitiveToArgument(inParam4);
             _args[4] = root.PrimitiveToArgument(inParam5);
             _args[5] = root.PrimitiveToArgument(outParam6);
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
             if (!outParam6.IsAnchored)
             {
                 outParam6.Value = (bool)_args[5].Value;

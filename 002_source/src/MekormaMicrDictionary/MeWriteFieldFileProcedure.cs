@@ -43,8 +43,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public virtual short inParam5 {get {return _inParam5;}}
         }
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-        public event InvokeEventHandler InvokeBeforeOriginal {add {AddEventHandler(value, AttachType.BeforeOriginal);} remove { RemoveEventHandler(value); } }
-        public event InvokeEventHandler InvokeAfterOriginal {add {AddEventHandler(value, AttachType.AfterOriginal);} remove { RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeBeforeOriginal {add {AddEventHandler(value, AttachType.Before);} remove { RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeAfterOriginal {add {AddEventHandler(value, AttachType.After);} remove { RemoveEventHandler(value); } }
         protected override void FireInvokeEvent(Argument[] args, Delegate handler)
         {
             InvokeEventHandler eventHandler = (InvokeEventHandler)handler;
@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             _args[2] = root.PrimitiveToArgument(inParam3);
             _args[3] = root.PrimitiveToArgument(inParam4);
             _args[4] = root.PrimitiveToArgument(inParam5);
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
         }
     }
 }

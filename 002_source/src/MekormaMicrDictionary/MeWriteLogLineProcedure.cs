@@ -49,8 +49,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public virtual string inParam7 {get {return _inParam7;}}
         }
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-        public event InvokeEventHandler InvokeBeforeOriginal {add {AddEventHandler(value, AttachType.BeforeOriginal);} remove { RemoveEventHandler(value); } }
-        public event InvokeEventHandler InvokeAfterOriginal {add {AddEventHandler(value, AttachType.AfterOriginal);} remove { RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeBeforeOriginal {add {AddEventHandler(value, AttachType.Before);} remove { RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeAfterOriginal {add {AddEventHandler(value, AttachType.After);} remove { RemoveEventHandler(value); } }
         protected override void FireInvokeEvent(Argument[] args, Delegate handler)
         {
             InvokeEventHandler eventHandler = (InvokeEventHandler)handler;
@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             _args[4] = root.PrimitiveToArgument(inParam5);
             _args[5] = root.PrimitiveToArgument(inParam6);
             _args[6] = root.PrimitiveToArgument(inParam7);
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
         }
     }
 }

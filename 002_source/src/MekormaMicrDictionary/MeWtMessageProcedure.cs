@@ -37,8 +37,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public virtual short inParam3 {get {return _inParam3;}}
         }
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-        public event InvokeEventHandler InvokeBeforeOriginal {add {AddEventHandler(value, AttachType.BeforeOriginal);} remove { RemoveEventHandler(value); } }
-        public event InvokeEventHandler InvokeAfterOriginal {add {AddEventHandler(value, AttachType.AfterOriginal);} remove { RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeBeforeOriginal {add {AddEventHandler(value, AttachType.Before);} remove { RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeAfterOriginal {add {AddEventHandler(value, AttachType.After);} remove { RemoveEventHandler(value); } }
         protected override void FireInvokeEvent(Argument[] args, Delegate handler)
         {
             InvokeEventHandler eventHandler = (InvokeEventHandler)handler;
@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             _args[0] = root.PrimitiveToArgument(inParam1);
             _args[1] = root.PrimitiveToArgument(inParam2);
             _args[2] = root.PrimitiveToArgument(inParam3);
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
         }
     }
 }

@@ -34,8 +34,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public virtual short inOptionalParam2 {get {return _inOptionalParam2;}}
         }
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-        public event InvokeEventHandler InvokeBeforeOriginal {add {AddEventHandler(value, AttachType.BeforeOriginal);} remove { RemoveEventHandler(value); } }
-        public event InvokeEventHandler InvokeAfterOriginal {add {AddEventHandler(value, AttachType.AfterOriginal);} remove { RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeBeforeOriginal {add {AddEventHandler(value, AttachType.Before);} remove { RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeAfterOriginal {add {AddEventHandler(value, AttachType.After);} remove { RemoveEventHandler(value); } }
         protected override void FireInvokeEvent(Argument[] args, Delegate handler)
         {
             InvokeEventHandler eventHandler = (InvokeEventHandler)handler;
@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             Argument[] _args = new Argument[2];
             _args[0] = root.PrimitiveToArgument(inParam1);
             _args[1] = root.PrimitiveToArgument(inOptionalParam2);
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
         }
     }
 }

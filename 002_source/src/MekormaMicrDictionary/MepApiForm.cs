@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             public void Invoke() {
                 var args = new Argument[0];
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             public class InvokeEventArgs : ProcedureEventArgs {
                 internal InvokeEventArgs(Argument[] args) : base(args) {}
@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(ref Field<short> inoutParam1) {
                 var args = new Argument[1];
                 args[0] = root.PrimitiveToArgument(inoutParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!inoutParam1.IsAnchored) 
                     inoutParam1.Value = (short)args[0].Value;
             }
@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(ref Field<short> inoutParam1) {
                 var args = new Argument[1];
                 args[0] = root.PrimitiveToArgument(inoutParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!inoutParam1.IsAnchored) 
                     inoutParam1.Value = (short)args[0].Value;
             }
@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             public void Invoke() {
                 var args = new Argument[0];
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             public class InvokeEventArgs : ProcedureEventArgs {
                 internal InvokeEventArgs(Argument[] args) : base(args) {}
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(ref Field<string> outParam1) {
                 var args = new Argument[1];
                 args[0] = root.PrimitiveToArgument(outParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!outParam1.IsAnchored) 
                     outParam1.Value = (string)args[0].Value;
             }
@@ -256,7 +256,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     throw new ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "outParam1", "11"), "outParam1");
                 }
                 args[0] = root.ArrayOfPrimitivesToArgument(outParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!outParam1.IsAnchored) {
                     for (int i = 10; i >= 0; --i){
                         outParam1[i].Value = (string)((Argument[])args[0].Value)[i].Value;
@@ -310,7 +310,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     throw new ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "outParam1", "11"), "outParam1");
                 }
                 args[0] = root.ArrayOfPrimitivesToArgument(outParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!outParam1.IsAnchored) {
                     for (int i = 10; i >= 0; --i){
                         outParam1[i].Value = (short)((Argument[])args[0].Value)[i].Value;
@@ -376,7 +376,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[4] = root.PrimitiveToArgument(inoutParam5);
                 args[5] = root.PrimitiveToArgument(inoutParam6);
                 args[6] = root.PrimitiveToArgument(inoutParam7);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!inoutParam7.IsAnchored) 
                     inoutParam7.Value = (bool)args[6].Value;
                 if (!inoutParam6.IsAnchored) 
@@ -484,7 +484,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     throw new ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inoutParam1", "11"), "inoutParam1");
                 }
                 args[0] = root.ArrayOfPrimitivesToArgument(inoutParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!inoutParam1.IsAnchored) {
                     for (int i = 10; i >= 0; --i){
                         inoutParam1[i].Value = (string)((Argument[])args[0].Value)[i].Value;
@@ -535,7 +535,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(ref Field<string> outParam1) {
                 var args = new Argument[1];
                 args[0] = root.PrimitiveToArgument(outParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!outParam1.IsAnchored) 
                     outParam1.Value = (string)args[0].Value;
             }
@@ -591,7 +591,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 }
                 args[1] = root.ArrayOfPrimitivesToArgument(inParam2);
                 args[2] = root.PrimitiveToArgument(inParam3);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             public class InvokeEventArgs : ProcedureEventArgs {
                 internal InvokeEventArgs(Argument[] args) : base(args) {
@@ -638,7 +638,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(ref Field<bool> outParam1) {
                 var args = new Argument[1];
                 args[0] = root.PrimitiveToArgument(outParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!outParam1.IsAnchored) 
                     outParam1.Value = (bool)args[0].Value;
             }
@@ -687,7 +687,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 var args = new Argument[2];
                 args[0] = root.PrimitiveToArgument(inParam1);
                 args[1] = root.PrimitiveToArgument(outParam2);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!outParam2.IsAnchored) 
                     outParam2.Value = (bool)args[1].Value;
             }
@@ -741,7 +741,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 var args = new Argument[2];
                 args[0] = root.PrimitiveToArgument(inParam1);
                 args[1] = root.PrimitiveToArgument(outParam2);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!outParam2.IsAnchored) 
                     outParam2.Value = (bool)args[1].Value;
             }
@@ -794,7 +794,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(ref Field<short> outParam1) {
                 var args = new Argument[1];
                 args[0] = root.PrimitiveToArgument(outParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!outParam1.IsAnchored) 
                     outParam1.Value = (short)args[0].Value;
             }
@@ -842,7 +842,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(FieldReadOnly<short> inOptionalParam1) {
                 var args = new Argument[1];
                 args[0] = root.PrimitiveToArgument(inOptionalParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             public class InvokeEventArgs : ProcedureEventArgs {
                 internal InvokeEventArgs(Argument[] args) : base(args) {
@@ -881,7 +881,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(FieldReadOnly<short> inOptionalParam1) {
                 var args = new Argument[1];
                 args[0] = root.PrimitiveToArgument(inOptionalParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             public class InvokeEventArgs : ProcedureEventArgs {
                 internal InvokeEventArgs(Argument[] args) : base(args) {
@@ -919,7 +919,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             public void Invoke() {
                 var args = new Argument[0];
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             public class InvokeEventArgs : ProcedureEventArgs {
                 internal InvokeEventArgs(Argument[] args) : base(args) {}
@@ -952,7 +952,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(FieldReadOnly<string> inOptionalParam1) {
                 var args = new Argument[1];
                 args[0] = root.PrimitiveToArgument(inOptionalParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             public class InvokeEventArgs : ProcedureEventArgs {
                 internal InvokeEventArgs(Argument[] args) : base(args) {
@@ -1038,7 +1038,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[2] = root.PrimitiveToArgument(inOptionalParam2);
                 args[3] = root.PrimitiveToArgument(inOptionalParam3);
                 args[4] = root.PrimitiveToArgument(outOptionalParam4);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!outOptionalParam4.IsAnchored) 
                     outOptionalParam4.Value = (string)args[4].Value;
                 if (!result.IsAnchored) 
@@ -1105,7 +1105,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[1] = root.PrimitiveToArgument(inOptionalParam1);
                 args[2] = root.PrimitiveToArgument(inOptionalParam2);
                 args[3] = root.PrimitiveToArgument(inOptionalParam3);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!result.IsAnchored) 
                     result.Value = (bool)args[0].Value;
                 return result;
@@ -1155,7 +1155,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Field<bool> result = false;
                 args[0] = root.PrimitiveToArgument(result);
                 args[1] = root.PrimitiveToArgument(inOptionalParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!result.IsAnchored) 
                     result.Value = (bool)args[0].Value;
                 return result;
@@ -1200,7 +1200,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[0] = root.PrimitiveToArgument(result);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = root.PrimitiveToArgument(inOptionalParam2);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!result.IsAnchored) 
                     result.Value = (bool)args[0].Value;
                 return result;
@@ -1245,7 +1245,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[2] = root.PrimitiveToArgument(inoutParam2);
                 args[3] = root.PrimitiveToArgument(inoutParam3);
                 args[4] = root.PrimitiveToArgument(inoutParam4);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!inoutParam4.IsAnchored) 
                     inoutParam4.Value = (short)args[4].Value;
                 if (!inoutParam3.IsAnchored) 

@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["MICR"].Procedures["Convert_EnhancedSecurity2"];
+					return root.Dictionary.Forms["MICR"].Procedures["Convert_EnhancedSecurity2"];
 				}
 			}
 			
@@ -288,7 +288,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["MICR"].Procedures["Convert_ConfiguratorSetup1"];
+					return root.Dictionary.Forms["MICR"].Procedures["Convert_ConfiguratorSetup1"];
 				}
 			}
 			
@@ -458,7 +458,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["MICR"].Procedures["Convert_Registration1"];
+					return root.Dictionary.Forms["MICR"].Procedures["Convert_Registration1"];
 				}
 			}
 			
@@ -628,7 +628,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_CheckAuditGenInfo"];
+					return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_CheckAuditGenInfo"];
 				}
 			}
 			
@@ -785,7 +785,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_CheckAuditGenInfoHist"];
+					return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_CheckAuditGenInfoHist"];
 				}
 			}
 			
@@ -942,7 +942,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_CheckAuditHDR"];
+					return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_CheckAuditHDR"];
 				}
 			}
 			

@@ -10,7 +10,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript
 		{
 			get {
-				return global::Microsoft.Dexterity.Applications.MekormaMicrDictionary.MekormaMicrDictionaryClass.root.Dictionary.Procedures["Open_Pay_Check_Password"];
+				return root.Dictionary.Procedures["Open_Pay_Check_Password"];
 			}
 		}
 
@@ -145,18 +145,18 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		public void Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<bool> inParam1, ref global::Microsoft.Dexterity.Bridge.Field<bool> inoutOptionalParam2, ref global::Microsoft.Dexterity.Bridge.Field<bool> inoutOptionalParam3, global::Microsoft.Dexterity.Bridge.FieldReadOnly<bool> inOptionalParam4, ref global::Microsoft.Dexterity.Bridge.Field<string> inoutOptionalParam5, ref global::Microsoft.Dexterity.Bridge.Field<string> inoutOptionalParam6, global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> inOptionalParam7, global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> inOptionalParam8, global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> inOptionalParam9, global::Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeSignatureSetupTable inoutOptionalParam10, global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> inOptionalParam11, global::Microsoft.Dexterity.Bridge.FieldReadOnly<decimal> inOptionalParam12)
 		{
 			global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[12];
-			args[0] = MekormaMicrDictionaryClass.root.PrimitiveToArgument<bool>(inParam1);
-			args[1] = MekormaMicrDictionaryClass.root.PrimitiveToArgument<bool>(inoutOptionalParam2);
-			args[2] = MekormaMicrDictionaryClass.root.PrimitiveToArgument<bool>(inoutOptionalParam3);
-			args[3] = MekormaMicrDictionaryClass.root.PrimitiveToArgument<bool>(inOptionalParam4);
-			args[4] = MekormaMicrDictionaryClass.root.PrimitiveToArgument<string>(inoutOptionalParam5);
-			args[5] = MekormaMicrDictionaryClass.root.PrimitiveToArgument<string>(inoutOptionalParam6);
-			args[6] = MekormaMicrDictionaryClass.root.PrimitiveToArgument<short>(inOptionalParam7);
-			args[7] = MekormaMicrDictionaryClass.root.PrimitiveToArgument<string>(inOptionalParam8);
-			args[8] = MekormaMicrDictionaryClass.root.PrimitiveToArgument<string>(inOptionalParam9);
+			args[0] = root.PrimitiveToArgument<bool>(inParam1);
+			args[1] = root.PrimitiveToArgument<bool>(inoutOptionalParam2);
+			args[2] = root.PrimitiveToArgument<bool>(inoutOptionalParam3);
+			args[3] = root.PrimitiveToArgument<bool>(inOptionalParam4);
+			args[4] = root.PrimitiveToArgument<string>(inoutOptionalParam5);
+			args[5] = root.PrimitiveToArgument<string>(inoutOptionalParam6);
+			args[6] = root.PrimitiveToArgument<short>(inOptionalParam7);
+			args[7] = root.PrimitiveToArgument<string>(inOptionalParam8);
+			args[8] = root.PrimitiveToArgument<string>(inOptionalParam9);
 			args[9] = inoutOptionalParam10.ToArgument();
-			args[10] = MekormaMicrDictionaryClass.root.PrimitiveToArgument<string>(inOptionalParam11);
-			args[11] = MekormaMicrDictionaryClass.root.PrimitiveToArgument<decimal>(inOptionalParam12);
+			args[10] = root.PrimitiveToArgument<string>(inOptionalParam11);
+			args[11] = root.PrimitiveToArgument<decimal>(inOptionalParam12);
 			WrappedScript.Invoke(args);
 			if (!inoutOptionalParam6.IsAnchored) { inoutOptionalParam6.Value = (string)args[5].Value; }
 			if (!inoutOptionalParam5.IsAnchored) { inoutOptionalParam5.Value = (string)args[4].Value; }

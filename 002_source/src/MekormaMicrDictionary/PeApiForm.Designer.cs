@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[7] = root.PrimitiveToArgument<string>(inParam8);
                 arguments[8] = root.PrimitiveToArgument<string>(inParam9);
                 arguments[9] = root.PrimitiveToArgument<string>(inParam10);
-                WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[8] = root.PrimitiveToArgument<string>(inParam9);
                 arguments[9] = root.PrimitiveToArgument<short>(inParam10);
                 arguments[10] = root.PrimitiveToArgument<string>(inParam11);
-                WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -371,7 +371,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[1] = root.PrimitiveToArgument<string>(inParam2);
                 arguments[2] = root.PrimitiveToArgument<string>(inParam3);
                 arguments[3] = root.PrimitiveToArgument<string>(inParam4);
-                WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -481,7 +481,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(FieldReadOnly<int> inParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
                 arguments[0] = root.PrimitiveToArgument<int>(inParam1);
-                WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -566,7 +566,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[0] = root.PrimitiveToArgument<short>(inoutParam1);
                 arguments[1] = root.PrimitiveToArgument<bool>(inoutParam2);
                 arguments[2] = root.PrimitiveToArgument<decimal>(inParam3);
-                WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((inoutParam2.IsAnchored == false)) {
                     ((FieldReadWrite<bool>)(inoutParam2)).Value = ((bool)(arguments[1].Value));
                 }
@@ -692,7 +692,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[0] = root.PrimitiveToArgument<bool>(inoutParam1);
                 arguments[1] = root.PrimitiveToArgument<bool>(inoutParam2);
                 arguments[2] = root.PrimitiveToArgument<bool>(inoutParam3);
-                WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((inoutParam3.IsAnchored == false)) {
                     ((FieldReadWrite<bool>)(inoutParam3)).Value = ((bool)(arguments[2].Value));
                 }

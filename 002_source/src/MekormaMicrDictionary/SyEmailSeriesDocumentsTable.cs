@@ -42,11 +42,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["syEmailSeriesDocuments"];
+						this.wrappedTable = root.Dictionary.Tables["syEmailSeriesDocuments"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["syEmailSeriesDocuments"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["syEmailSeriesDocuments"];
 					}
 				}
 				return this.wrappedTable;
@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["Email Dictionary ID"];
+				return (FieldReadWrite<short>)this.WrappedTable.Fields["Email Dictionary ID"];
 			}
 		}
 		
@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["Email Series ID"];
+				return (FieldReadWrite<short>)this.WrappedTable.Fields["Email Series ID"];
 			}
 		}
 		
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["Module"];
+				return (FieldReadWrite<short>)this.WrappedTable.Fields["Module"];
 			}
 		}
 		
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["Email Document ID"];
+				return (FieldReadWrite<short>)this.WrappedTable.Fields["Email Document ID"];
 			}
 		}
 		
@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["Email Document Enabled"];
+				return (FieldReadWrite<bool>)this.WrappedTable.Fields["Email Document Enabled"];
 			}
 		}
 		
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["Email Message ID"];
+				return (FieldReadWrite<string>)this.WrappedTable.Fields["Email Message ID"];
 			}
 		}
 		

@@ -42,11 +42,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["SY_File_Maintenance_Error_Log"];
+						this.wrappedTable = root.Dictionary.Tables["SY_File_Maintenance_Error_Log"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["SY_File_Maintenance_Error_Log"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SY_File_Maintenance_Error_Log"];
 					}
 				}
 				return this.wrappedTable;
@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["User ID"];
+				return (FieldReadWrite<string>)this.WrappedTable.Fields["User ID"];
 			}
 		}
 		
@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["IndexLong"];
+				return (FieldReadWrite<int>)this.WrappedTable.Fields["IndexLong"];
 			}
 		}
 		
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["File Name"];
+				return (FieldReadWrite<string>)this.WrappedTable.Fields["File Name"];
 			}
 		}
 		
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["Error Message Text"];
+				return (FieldReadWrite<string>)this.WrappedTable.Fields["Error Message Text"];
 			}
 		}
 		
@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.WrappedTable.Fields["Error Message Text 2"];
+				return (FieldReadWrite<string>)this.WrappedTable.Fields["Error Message Text 2"];
 			}
 		}
 		

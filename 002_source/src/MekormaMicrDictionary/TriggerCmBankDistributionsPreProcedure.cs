@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return ProcedureBase.root.Dictionary.Procedures["TRIGGER_CMBankDistributionsPre"];
+				return root.Dictionary.Procedures["TRIGGER_CMBankDistributionsPre"];
 			}
 		}
 

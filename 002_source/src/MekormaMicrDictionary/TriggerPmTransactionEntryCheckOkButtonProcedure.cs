@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return ProcedureBase.root.Dictionary.Procedures["TRIGGER_PM_Transaction_Entry_Check_OK_Button"];
+				return root.Dictionary.Procedures["TRIGGER_PM_Transaction_Entry_Check_OK_Button"];
 			}
 		}
 

@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return ProcedureBase.root.Dictionary.Procedures["TRIGGER_SY_Error_Message"];
+				return root.Dictionary.Procedures["TRIGGER_SY_Error_Message"];
 			}
 		}
 

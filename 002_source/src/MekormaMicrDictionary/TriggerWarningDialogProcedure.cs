@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return ProcedureBase.root.Dictionary.Procedures["TRIGGER_Warning_Dialog"];
+				return root.Dictionary.Procedures["TRIGGER_Warning_Dialog"];
 			}
 		}
 

@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     using System;
     using System.Collections.Generic;
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Bridge.SqlTypes;
 
     public partial class MeCheckFormatLibForm : FormProxy, IDisposable
     {

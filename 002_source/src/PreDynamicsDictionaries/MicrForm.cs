@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
          {
             get
             {
-               return this.root.Dictionary.Forms["MICR"].Functions["SystemOption_01_MigrateStubLibrary"];
+               return root.Dictionary.Forms["MICR"].Functions["SystemOption_01_MigrateStubLibrary"];
             }
          }
          
@@ -141,8 +141,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             // Set up arguments.
             Runtime::Argument[] args = new Runtime::Argument[2];
             Runtime::Field<bool> result = false;
-            args[0] = this.root.PrimitiveToArgument<bool>(result);
-            args[1] = this.root.PrimitiveToArgument<string>(inParam1);
+            args[0] = root.PrimitiveToArgument<bool>(result);
+            args[1] = root.PrimitiveToArgument<string>(inParam1);
             
             // Invoke the function.
             this.WrappedScript.Invoke(args);

@@ -47,11 +47,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = ((Table)(Dynamics.Dictionary.Tables["UPR_WORK_Benefit"]));
+                        this.wrappedTable = ((Table)(root.Dictionary.Tables["UPR_WORK_Benefit"]));
                     }
                     else
                     {
-                        this.wrappedTable = ((Table)(Dynamics.Dictionary.Forms[this.formName].Tables["UPR_WORK_Benefit"]));
+                        this.wrappedTable = ((Table)(root.Dictionary.Forms[this.formName].Tables["UPR_WORK_Benefit"]));
                     }
                 }
                 return this.wrappedTable;

@@ -3,7 +3,7 @@ using Microsoft.Dexterity.Bridge;
 
 
 namespace Microsoft.Dexterity.Applications {
-    namespace QuadeTixDictionary {
+    namespace MekormaMicrDictionary {
         public  class RmOpenTable : TableProxy {
             private string formName;
             public RmOpenTable Clone() {

@@ -2,7 +2,7 @@
 
 namespace Microsoft.Dexterity.Applications {
     
-    public partial class QuadeTixDictionary {
+    namespace MekormaMicrDictionary {
         
         public partial class MeApprovalWorkflowForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable {
             

@@ -2,7 +2,7 @@
 
 namespace Microsoft.Dexterity.Applications {
     
-    public partial class QuadeTixDictionary {
+    namespace MekormaMicrDictionary {
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Launch_File")]
         public class MeLaunchFileForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable {

@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event MeSplitBatchesForm.RemoveOriginalBatchProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event MeSplitBatchesForm.RemoveOriginalBatchProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -191,7 +191,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event MeSplitBatchesForm.RequestApprovalForSplitBatchProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -200,7 +200,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event MeSplitBatchesForm.RequestApprovalForSplitBatchProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -307,7 +307,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event MeSplitBatchesForm.SplitBatchesProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -316,7 +316,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event MeSplitBatchesForm.SplitBatchesProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -418,7 +418,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event MeSplitBatchesForm.UpdatePmTrxForSplitBatchesProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -427,7 +427,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event MeSplitBatchesForm.UpdatePmTrxForSplitBatchesProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -499,7 +499,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event MeSplitBatchesForm.CreateMemRecordsForSplitBatchProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -508,7 +508,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event MeSplitBatchesForm.CreateMemRecordsForSplitBatchProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -580,7 +580,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event MeSplitBatchesForm.CreateMemRecordsForRejectBatchProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -589,7 +589,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event MeSplitBatchesForm.CreateMemRecordsForRejectBatchProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -714,7 +714,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event MeSplitBatchesForm.GetBatchTotalFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -723,7 +723,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event MeSplitBatchesForm.GetBatchTotalFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -804,7 +804,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event MeSplitBatchesForm.GetNumberOfTrxFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -813,7 +813,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event MeSplitBatchesForm.GetNumberOfTrxFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -895,7 +895,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event MeSplitBatchesForm.HowManyApproversForSplitBatchesFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -904,7 +904,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event MeSplitBatchesForm.HowManyApproversForSplitBatchesFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -994,7 +994,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event MeSplitBatchesForm.NextBatchNameFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1003,7 +1003,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event MeSplitBatchesForm.NextBatchNameFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1083,7 +1083,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event MeSplitBatchesForm.IsMemEnabledFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1092,7 +1092,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event MeSplitBatchesForm.IsMemEnabledFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 		private static TriggerPmMassVoucherSelectionBatchNumberChgProcedure instance;
 
-		protected override Script WrappedScript => base.root.Dictionary.Procedures["TRIGGER_PM_Mass_Voucher_Selection_Batch_Number_Chg"];
+		protected override Script WrappedScript => root.Dictionary.Procedures["TRIGGER_PM_Mass_Voucher_Selection_Batch_Number_Chg"];
 
 		[CLSCompliant(false)]
 		public static TriggerPmMassVoucherSelectionBatchNumberChgProcedure _Instance
@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 		private static TriggerPmPaymentEditBatchNumberChgProcedure instance;
 
-		protected override Script WrappedScript => base.root.Dictionary.Procedures["TRIGGER_PM_Payment_Edit_Batch_Number_Chg"];
+		protected override Script WrappedScript => root.Dictionary.Procedures["TRIGGER_PM_Payment_Edit_Batch_Number_Chg"];
 
 		[CLSCompliant(false)]
 		public static TriggerPmPaymentEditBatchNumberChgProcedure _Instance
@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 		private static TriggerPmPrintComputerChecksBatchNumberChgProcedure instance;
 
-		protected override Script WrappedScript => base.root.Dictionary.Procedures["TRIGGER_PM_Print_Computer_Checks_Batch_Number_Chg"];
+		protected override Script WrappedScript => root.Dictionary.Procedures["TRIGGER_PM_Print_Computer_Checks_Batch_Number_Chg"];
 
 		[CLSCompliant(false)]
 		public static TriggerPmPrintComputerChecksBatchNumberChgProcedure _Instance
@@ -220,7 +220,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 		private static TriggerPmPrintComputerChecksTempControlNumberChgProcedure instance;
 
-		protected override Script WrappedScript => base.root.Dictionary.Procedures["TRIGGER_PM_Print_Computer_Checks_Temp_Control_Number_Chg"];
+		protected override Script WrappedScript => root.Dictionary.Procedures["TRIGGER_PM_Print_Computer_Checks_Temp_Control_Number_Chg"];
 
 		[CLSCompliant(false)]
 		public static TriggerPmPrintComputerChecksTempControlNumberChgProcedure _Instance
@@ -288,7 +288,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 		private static TriggerPmEditCheckBatchBatchNumberChgProcedure instance;
 
-		protected override Script WrappedScript => base.root.Dictionary.Procedures["TRIGGER_pmEditCheckBatch_Batch_Number_Chg"];
+		protected override Script WrappedScript => root.Dictionary.Procedures["TRIGGER_pmEditCheckBatch_Batch_Number_Chg"];
 
 		[CLSCompliant(false)]
 		public static TriggerPmEditCheckBatchBatchNumberChgProcedure _Instance
@@ -356,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 		private static AssignTableRefMeBatchApprovalListProcedure instance;
 
-		protected override Script WrappedScript => base.root.Dictionary.Procedures["AssignTableRef_ME_BatchApprovalList"];
+		protected override Script WrappedScript => root.Dictionary.Procedures["AssignTableRef_ME_BatchApprovalList"];
 
 		[CLSCompliant(false)]
 		public static AssignTableRefMeBatchApprovalListProcedure _Instance
@@ -424,7 +424,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 		private static RegisterTriggersPM2Procedure instance;
 
-		protected override Script WrappedScript => base.root.Dictionary.Procedures["RegisterTriggers_PM2"];
+		protected override Script WrappedScript => root.Dictionary.Procedures["RegisterTriggers_PM2"];
 
 		[CLSCompliant(false)]
 		public static RegisterTriggersPM2Procedure _Instance
@@ -492,7 +492,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 		private static MeDummyPmEditCheckBatchBatchNumberChgProcedure instance;
 
-		protected override Script WrappedScript => base.root.Dictionary.Procedures["ME_Dummy_pmEditCheckBatch_Batch_Number_Chg"];
+		protected override Script WrappedScript => root.Dictionary.Procedures["ME_Dummy_pmEditCheckBatch_Batch_Number_Chg"];
 
 		[CLSCompliant(false)]
 		public static MeDummyPmEditCheckBatchBatchNumberChgProcedure _Instance
@@ -560,7 +560,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 		private static RegisterTriggersApprovalWorkflowProcedure instance;
 
-		protected override Script WrappedScript => base.root.Dictionary.Procedures["RegisterTriggers_ApprovalWorkflow"];
+		protected override Script WrappedScript => root.Dictionary.Procedures["RegisterTriggers_ApprovalWorkflow"];
 
 		[CLSCompliant(false)]
 		public static RegisterTriggersApprovalWorkflowProcedure _Instance
@@ -628,7 +628,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 		private static TriggerRequestApprovalPmEditCheckProcedure instance;
 
-		protected override Script WrappedScript => base.root.Dictionary.Procedures["TRIGGER_Request_Approval_pmEditCheck"];
+		protected override Script WrappedScript => root.Dictionary.Procedures["TRIGGER_Request_Approval_pmEditCheck"];
 
 		[CLSCompliant(false)]
 		public static TriggerRequestApprovalPmEditCheckProcedure _Instance
@@ -696,7 +696,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 		private static TriggerRequestApprovalPmEditCheckBatchProcedure instance;
 
-		protected override Script WrappedScript => base.root.Dictionary.Procedures["TRIGGER_Request_Approval_pmEditCheckBatch"];
+		protected override Script WrappedScript => root.Dictionary.Procedures["TRIGGER_Request_Approval_pmEditCheckBatch"];
 
 		[CLSCompliant(false)]
 		public static TriggerRequestApprovalPmEditCheckBatchProcedure _Instance
@@ -764,7 +764,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 		private static TriggerRequestApprovalPmSelectChecksProcedure instance;
 
-		protected override Script WrappedScript => base.root.Dictionary.Procedures["TRIGGER_Request_Approval_pmSelectChecks"];
+		protected override Script WrappedScript => root.Dictionary.Procedures["TRIGGER_Request_Approval_pmSelectChecks"];
 
 		[CLSCompliant(false)]
 		public static TriggerRequestApprovalPmSelectChecksProcedure _Instance

@@ -17,7 +17,6 @@ using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 {
 	#region Block MAIN__Class
-	[OriginalName("MPP")]
 	public partial class MppForm : FormProxy, IDisposable
 	{
 		public partial class FormProcedures

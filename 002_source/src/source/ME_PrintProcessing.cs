@@ -5,7 +5,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     /// <summary>
     ///Microsoft Dynamics GP graphical user interface component of the Mekorma MICR system that handles the printing of checks and exceptions.
     ///</summary>
-    [OriginalName("ME_PrintProcessing")]
     public partial class MePrintProcessingForm : FormProxy, IDisposable {
         public partial class GetRefundCheckStubFilesProcedure : ProcedureBase {
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -92,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             ///</summary>
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] parameters = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
 
@@ -157,9 +156,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             public void Invoke(FieldReadOnly<short> inParam1, FieldReadOnly<short> inParam2) {
                 Microsoft.Dexterity.Bridge.Argument[] parameters = new Microsoft.Dexterity.Bridge.Argument[2];
-                parameters[0] = this.root.PrimitiveToArgument<short>(inParam1);
-                parameters[1] = this.root.PrimitiveToArgument<short>(inParam2);
-                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                parameters[0] = root.PrimitiveToArgument<short>(inParam1);
+                parameters[1] = root.PrimitiveToArgument<short>(inParam2);
+                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
 
@@ -217,8 +216,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             public void Invoke(FieldReadOnly<short> inParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] parameters = new Microsoft.Dexterity.Bridge.Argument[1];
-                parameters[0] = this.root.PrimitiveToArgument<short>(inParam1);
-                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                parameters[0] = root.PrimitiveToArgument<short>(inParam1);
+                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
 
@@ -326,14 +325,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             public void Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2, FieldReadOnly<string> inParam3, FieldReadOnly<short> inParam4, ref Field<int> inoutParam5, ref Field<short> inoutParam6, FieldReadOnly<short> inParam7) {
                 Microsoft.Dexterity.Bridge.Argument[] parameters = new Microsoft.Dexterity.Bridge.Argument[7];
-                parameters[0] = this.root.PrimitiveToArgument<string>(inParam1);
-                parameters[1] = this.root.PrimitiveToArgument<string>(inParam2);
-                parameters[2] = this.root.PrimitiveToArgument<string>(inParam3);
-                parameters[3] = this.root.PrimitiveToArgument<short>(inParam4);
-                parameters[4] = this.root.PrimitiveToArgument<int>(inoutParam5);
-                parameters[5] = this.root.PrimitiveToArgument<short>(inoutParam6);
-                parameters[6] = this.root.PrimitiveToArgument<short>(inParam7);
-                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                parameters[0] = root.PrimitiveToArgument<string>(inParam1);
+                parameters[1] = root.PrimitiveToArgument<string>(inParam2);
+                parameters[2] = root.PrimitiveToArgument<string>(inParam3);
+                parameters[3] = root.PrimitiveToArgument<short>(inParam4);
+                parameters[4] = root.PrimitiveToArgument<int>(inoutParam5);
+                parameters[5] = root.PrimitiveToArgument<short>(inoutParam6);
+                parameters[6] = root.PrimitiveToArgument<short>(inParam7);
+                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!inoutParam6.IsAnchored) {
                     inoutParam6.Value = ((short)(parameters[5].Value));
                 }
@@ -479,18 +478,18 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             public void Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2, FieldReadOnly<short> inParam3, FieldReadOnly<short> inParam4, FieldReadOnly<string> inParam5, FieldReadOnly<string> inParam6, FieldReadOnly<string> inParam7, FieldReadOnly<string> inParam8, FieldReadOnly<string> inParam9, FieldReadOnly<bool> inParam10, FieldReadOnly<bool> inParam11) {
                 Microsoft.Dexterity.Bridge.Argument[] parameters = new Microsoft.Dexterity.Bridge.Argument[11];
-                parameters[0] = this.root.PrimitiveToArgument<string>(inParam1);
-                parameters[1] = this.root.PrimitiveToArgument<string>(inParam2);
-                parameters[2] = this.root.PrimitiveToArgument<short>(inParam3);
-                parameters[3] = this.root.PrimitiveToArgument<short>(inParam4);
-                parameters[4] = this.root.PrimitiveToArgument<string>(inParam5);
-                parameters[5] = this.root.PrimitiveToArgument<string>(inParam6);
-                parameters[6] = this.root.PrimitiveToArgument<string>(inParam7);
-                parameters[7] = this.root.PrimitiveToArgument<string>(inParam8);
-                parameters[8] = this.root.PrimitiveToArgument<string>(inParam9);
-                parameters[9] = this.root.PrimitiveToArgument<bool>(inParam10);
-                parameters[10] = this.root.PrimitiveToArgument<bool>(inParam11);
-                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                parameters[0] = root.PrimitiveToArgument<string>(inParam1);
+                parameters[1] = root.PrimitiveToArgument<string>(inParam2);
+                parameters[2] = root.PrimitiveToArgument<short>(inParam3);
+                parameters[3] = root.PrimitiveToArgument<short>(inParam4);
+                parameters[4] = root.PrimitiveToArgument<string>(inParam5);
+                parameters[5] = root.PrimitiveToArgument<string>(inParam6);
+                parameters[6] = root.PrimitiveToArgument<string>(inParam7);
+                parameters[7] = root.PrimitiveToArgument<string>(inParam8);
+                parameters[8] = root.PrimitiveToArgument<string>(inParam9);
+                parameters[9] = root.PrimitiveToArgument<bool>(inParam10);
+                parameters[10] = root.PrimitiveToArgument<bool>(inParam11);
+                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
 
@@ -548,8 +547,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             public void Invoke(FieldReadOnly<bool> inParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] parameters = new Microsoft.Dexterity.Bridge.Argument[1];
-                parameters[0] = this.root.PrimitiveToArgument<bool>(inParam1);
-                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                parameters[0] = root.PrimitiveToArgument<bool>(inParam1);
+                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
 
@@ -600,7 +599,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] parameters = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
 

@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				args[0] = root.PrimitiveToArgument(returnValue);
 				args[1] = root.PrimitiveToArgument(inParam1);
 				args[2] = root.PrimitiveToArgument(inParam2);
-				this.WrappedScript.Invoke(args, InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				if ((!((FieldReadOnly<bool>)(returnValue)).IsAnchored)) {
 					((FieldReadWrite<bool>)(returnValue)).Value = ((bool)(args[0].Value));
 				}
@@ -206,7 +206,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				Argument[] args = new Argument[1];
 				Field<bool> returnValue = false;
 				args[0] = root.PrimitiveToArgument(returnValue);
-				this.WrappedScript.Invoke(args, InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				if ((!((FieldReadOnly<bool>)(returnValue)).IsAnchored)) {
 					((FieldReadWrite<bool>)(returnValue)).Value = ((bool)(args[0].Value));
 				}
@@ -290,7 +290,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				Field<bool> returnValue = false;
 				args[0] = root.PrimitiveToArgument(returnValue);
 				args[1] = root.PrimitiveToArgument(inParam1);
-				this.WrappedScript.Invoke(args, InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				if ((!((FieldReadOnly<bool>)(returnValue)).IsAnchored)) {
 					((FieldReadWrite<bool>)(returnValue)).Value = ((bool)(args[0].Value));
 				}
@@ -386,7 +386,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				args[0] = root.PrimitiveToArgument(returnValue);
 				args[1] = root.PrimitiveToArgument(inParam1);
 				args[2] = root.PrimitiveToArgument(inOptionalParam2);
-				this.WrappedScript.Invoke(args, InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				if ((!((FieldReadOnly<bool>)(returnValue)).IsAnchored)) {
 					((FieldReadWrite<bool>)(returnValue)).Value = ((bool)(args[0].Value));
 				}
@@ -488,7 +488,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				Field<bool> returnValue = false;
 				args[0] = root.PrimitiveToArgument(returnValue);
 				args[1] = root.PrimitiveToArgument(inParam1);
-				this.WrappedScript.Invoke(args, InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				if ((!((FieldReadOnly<bool>)(returnValue)).IsAnchored)) {
 					((FieldReadWrite<bool>)(returnValue)).Value = ((bool)(args[0].Value));
 				}
@@ -585,7 +585,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				args[1] = root.PrimitiveToArgument(inParam1);
 				args[2] = root.PrimitiveToArgument(inOptionalParam2);
 				args[3] = root.PrimitiveToArgument(inoutOptionalParam3);
-				this.WrappedScript.Invoke(args, InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				if ((!((FieldReadOnly<string>)(inoutOptionalParam3)).IsAnchored)) {
 					((FieldReadWrite<string>)(inoutOptionalParam3)).Value = ((string)(args[3].Value));
 				}
@@ -726,7 +726,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				args[0] = root.PrimitiveToArgument(returnValue);
 				args[1] = root.PrimitiveToArgument(inParam1);
 				args[2] = root.PrimitiveToArgument(inParam2);
-				this.WrappedScript.Invoke(args, InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				if ((!((FieldReadOnly<decimal>)(returnValue)).IsAnchored)) {
 					((FieldReadWrite<decimal>)(returnValue)).Value = ((decimal)(args[0].Value));
 				}

@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             }
             if (!Disposed_)
             {
-                Dictionary.Forms.Remove(Dictionary.Forms["ME_Ctrl_TableMaintenance"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_Ctrl_TableMaintenance"]);
                 Disposed_ = true;
                 instance = null;
             }
@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         private FormCommands commands = new FormCommands();
         
         protected MeCtrlTableMaintenanceForm()
-            : base(Dictionary.Forms["ME_Ctrl_TableMaintenance"])
+            : base(root.Dictionary.Forms["ME_Ctrl_TableMaintenance"])
         {
         }
         
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Dictionary.Forms["ME_Ctrl_TableMaintenance"].Functions["Handle_NonDexTable"];
+                    return root.Dictionary.Forms["ME_Ctrl_TableMaintenance"].Functions["Handle_NonDexTable"];
                 }
             }
 
@@ -119,12 +119,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Argument[] args = new Argument[6];
                 Field<Int16> result = 0;
-                args[0] = Context.PrimitiveToArgument(result);
-                args[1] = Context.PrimitiveToArgument(inParam1);
-                args[2] = Context.PrimitiveToArgument(inParam2);
-                args[3] = Context.PrimitiveToArgument(inParam3);
-                args[4] = Context.PrimitiveToArgument(inParam4);
-                args[5] = Context.PrimitiveToArgument(inoutParam5);
+                args[0] = root.PrimitiveToArgument(result);
+                args[1] = root.PrimitiveToArgument(inParam1);
+                args[2] = root.PrimitiveToArgument(inParam2);
+                args[3] = root.PrimitiveToArgument(inParam3);
+                args[4] = root.PrimitiveToArgument(inParam4);
+                args[5] = root.PrimitiveToArgument(inoutParam5);
                 WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!inoutParam5.IsAnchored)
                 {
@@ -230,7 +230,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Dictionary.Forms["ME_Ctrl_TableMaintenance"].Functions["ShowProgress"];
+                    return root.Dictionary.Forms["ME_Ctrl_TableMaintenance"].Functions["ShowProgress"];
                 }
             }
 
@@ -257,8 +257,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Argument[] args = new Argument[2];
                 Field<Boolean> result = false;
-                args[0] = Context.PrimitiveToArgument(result);
-                args[1] = Context.PrimitiveToArgument(inParam1);
+                args[0] = root.PrimitiveToArgument(result);
+                args[1] = root.PrimitiveToArgument(inParam1);
                 WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!result.IsAnchored)
                 {
@@ -315,7 +315,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Dictionary.Forms["ME_Ctrl_TableMaintenance"].Functions["View_DropInDatabase"];
+                    return root.Dictionary.Forms["ME_Ctrl_TableMaintenance"].Functions["View_DropInDatabase"];
                 }
             }
 
@@ -342,9 +342,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Argument[] args = new Argument[3];
                 Field<Boolean> result = false;
-                args[0] = Context.PrimitiveToArgument(result);
-                args[1] = Context.PrimitiveToArgument(inParam1);
-                args[2] = Context.PrimitiveToArgument(inParam2);
+                args[0] = root.PrimitiveToArgument(result);
+                args[1] = root.PrimitiveToArgument(inParam1);
+                args[2] = root.PrimitiveToArgument(inParam2);
                 WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!result.IsAnchored)
                 {
@@ -408,7 +408,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Dictionary.Forms["ME_Ctrl_TableMaintenance"].Functions["View_ExistsInDatabase"];
+                    return root.Dictionary.Forms["ME_Ctrl_TableMaintenance"].Functions["View_ExistsInDatabase"];
                 }
             }
 
@@ -435,9 +435,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Argument[] args = new Argument[3];
                 Field<Boolean> result = false;
-                args[0] = Context.PrimitiveToArgument(result);
-                args[1] = Context.PrimitiveToArgument(inParam1);
-                args[2] = Context.PrimitiveToArgument(inParam2);
+                args[0] = root.PrimitiveToArgument(result);
+                args[1] = root.PrimitiveToArgument(inParam1);
+                args[2] = root.PrimitiveToArgument(inParam2);
                 WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!result.IsAnchored)
                 {

@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.OnOrBefore);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_FileArchiveOld"];
+                    return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_FileArchiveOld"];
                 }
             }
 
@@ -66,9 +66,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(FieldReadOnly<string> inParam1, ref Field<short> inoutParam2, ref Field<int> inoutParam3)
             {
                 Argument[] args = new Argument[3];
-                args[0] = this.root.PrimitiveToArgument(inParam1);
-                args[1] = this.root.PrimitiveToArgument(inoutParam2);
-                args[2] = this.root.PrimitiveToArgument(inoutParam3);
+                args[0] = root.PrimitiveToArgument(inParam1);
+                args[1] = root.PrimitiveToArgument(inoutParam2);
+                args[2] = root.PrimitiveToArgument(inoutParam3);
                 this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!inoutParam3.IsAnchored)
                 {
@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.OnOrBefore);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_MultiFacilitySetup"];
+                    return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_MultiFacilitySetup"];
                 }
             }
 
@@ -205,9 +205,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(FieldReadOnly<string> inParam1, ref Field<short> inoutParam2, ref Field<int> inoutParam3)
             {
                 Argument[] args = new Argument[3];
-                args[0] = this.root.PrimitiveToArgument(inParam1);
-                args[1] = this.root.PrimitiveToArgument(inoutParam2);
-                args[2] = this.root.PrimitiveToArgument(inoutParam3);
+                args[0] = root.PrimitiveToArgument(inParam1);
+                args[1] = root.PrimitiveToArgument(inoutParam2);
+                args[2] = root.PrimitiveToArgument(inoutParam3);
                 this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!inoutParam3.IsAnchored)
                 {
@@ -294,7 +294,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.OnOrBefore);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -318,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_WizardApproverAssignment"];
+                    return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_WizardApproverAssignment"];
                 }
             }
 
@@ -344,9 +344,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(FieldReadOnly<string> inParam1, ref Field<short> inoutParam2, ref Field<int> inoutParam3)
             {
                 Argument[] args = new Argument[3];
-                args[0] = this.root.PrimitiveToArgument(inParam1);
-                args[1] = this.root.PrimitiveToArgument(inoutParam2);
-                args[2] = this.root.PrimitiveToArgument(inoutParam3);
+                args[0] = root.PrimitiveToArgument(inParam1);
+                args[1] = root.PrimitiveToArgument(inoutParam2);
+                args[2] = root.PrimitiveToArgument(inoutParam3);
                 this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!inoutParam3.IsAnchored)
                 {
@@ -433,7 +433,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.OnOrBefore);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -457,7 +457,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_WizardCompanySelection"];
+                    return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_WizardCompanySelection"];
                 }
             }
 
@@ -483,9 +483,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(FieldReadOnly<string> inParam1, ref Field<short> inoutParam2, ref Field<int> inoutParam3)
             {
                 Argument[] args = new Argument[3];
-                args[0] = this.root.PrimitiveToArgument(inParam1);
-                args[1] = this.root.PrimitiveToArgument(inoutParam2);
-                args[2] = this.root.PrimitiveToArgument(inoutParam3);
+                args[0] = root.PrimitiveToArgument(inParam1);
+                args[1] = root.PrimitiveToArgument(inoutParam2);
+                args[2] = root.PrimitiveToArgument(inoutParam3);
                 this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!inoutParam3.IsAnchored)
                 {
@@ -572,7 +572,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.OnOrBefore);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -596,7 +596,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_WizardMICRLineSetup"];
+                    return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_WizardMICRLineSetup"];
                 }
             }
 
@@ -622,9 +622,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(FieldReadOnly<string> inParam1, ref Field<short> inoutParam2, ref Field<int> inoutParam3)
             {
                 Argument[] args = new Argument[3];
-                args[0] = this.root.PrimitiveToArgument(inParam1);
-                args[1] = this.root.PrimitiveToArgument(inoutParam2);
-                args[2] = this.root.PrimitiveToArgument(inoutParam3);
+                args[0] = root.PrimitiveToArgument(inParam1);
+                args[1] = root.PrimitiveToArgument(inoutParam2);
+                args[2] = root.PrimitiveToArgument(inoutParam3);
                 this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!inoutParam3.IsAnchored)
                 {
@@ -711,7 +711,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.OnOrBefore);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -735,7 +735,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_WizardMasterCompany"];
+                    return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_WizardMasterCompany"];
                 }
             }
 
@@ -761,9 +761,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(FieldReadOnly<string> inParam1, ref Field<short> inoutParam2, ref Field<int> inoutParam3)
             {
                 Argument[] args = new Argument[3];
-                args[0] = this.root.PrimitiveToArgument(inParam1);
-                args[1] = this.root.PrimitiveToArgument(inoutParam2);
-                args[2] = this.root.PrimitiveToArgument(inoutParam3);
+                args[0] = root.PrimitiveToArgument(inParam1);
+                args[1] = root.PrimitiveToArgument(inoutParam2);
+                args[2] = root.PrimitiveToArgument(inoutParam3);
                 this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!inoutParam3.IsAnchored)
                 {

@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["MICR"].Procedures["Convert_Attachment1"];
+					return root.Dictionary.Forms["MICR"].Procedures["Convert_Attachment1"];
 				}
 			}
 
@@ -216,7 +216,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["MICR"].Procedures["Convert_Attachment2"];
+					return root.Dictionary.Forms["MICR"].Procedures["Convert_Attachment2"];
 				}
 			}
 
@@ -414,7 +414,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["MICR"].Procedures["Convert_CheckAudit1"];
+					return root.Dictionary.Forms["MICR"].Procedures["Convert_CheckAudit1"];
 				}
 			}
 
@@ -612,7 +612,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["MICR"].Procedures["Convert_CheckAuditHDR1"];
+					return root.Dictionary.Forms["MICR"].Procedures["Convert_CheckAuditHDR1"];
 				}
 			}
 
@@ -747,7 +747,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["MICR"].Procedures["Convert_CheckAuditHist1"];
+					return root.Dictionary.Forms["MICR"].Procedures["Convert_CheckAuditHist1"];
 				}
 			}
 
@@ -945,7 +945,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["MICR"].Procedures["Convert_FileArchiveOld1"];
+					return root.Dictionary.Forms["MICR"].Procedures["Convert_FileArchiveOld1"];
 				}
 			}
 

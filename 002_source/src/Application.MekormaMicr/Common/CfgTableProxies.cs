@@ -34,10 +34,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			get {
 				if (wrappedTable == null) {
 					if (this.formName == null) {
-						this.wrappedTable = App.Dictionary.Tables["ME_Enhanced_Security"];
+						this.wrappedTable = root.Dictionary.Tables["ME_Enhanced_Security"];
 					}
 					else {
-						this.wrappedTable = App.Dictionary.Forms[this.formName].Tables["ME_Enhanced_Security"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_Enhanced_Security"];
 					}
 				}
 				return wrappedTable;
@@ -290,10 +290,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			get {
 				if (wrappedTable == null) {
 					if (this.formName == null) {
-						this.wrappedTable = App.Dictionary.Tables["ME_Error_Log"];
+						this.wrappedTable = root.Dictionary.Tables["ME_Error_Log"];
 					}
 					else {
-						this.wrappedTable = App.Dictionary.Forms[this.formName].Tables["ME_Error_Log"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_Error_Log"];
 					}
 				}
 				return wrappedTable;
@@ -360,10 +360,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			get {
 				if (wrappedTable == null) {
 					if (this.formName == null) {
-						this.wrappedTable = App.Dictionary.Tables["ME_Error_Log_TEMP"];
+						this.wrappedTable = root.Dictionary.Tables["ME_Error_Log_TEMP"];
 					}
 					else {
-						this.wrappedTable = App.Dictionary.Forms[this.formName].Tables["ME_Error_Log_TEMP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_Error_Log_TEMP"];
 					}
 				}
 				return wrappedTable;
@@ -424,10 +424,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			get {
 				if (wrappedTable == null) {
 					if (this.formName == null) {
-						this.wrappedTable = App.Dictionary.Tables["ME_Fieldnames_TEMP"];
+						this.wrappedTable = root.Dictionary.Tables["ME_Fieldnames_TEMP"];
 					}
 					else {
-						this.wrappedTable = App.Dictionary.Forms[this.formName].Tables["ME_Fieldnames_TEMP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_Fieldnames_TEMP"];
 					}
 				}
 				return wrappedTable;
@@ -494,10 +494,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			get {
 				if (wrappedTable == null) {
 					if (this.formName == null) {
-						this.wrappedTable = App.Dictionary.Tables["ME_Logo_Setup"];
+						this.wrappedTable = root.Dictionary.Tables["ME_Logo_Setup"];
 					}
 					else {
-						this.wrappedTable = App.Dictionary.Forms[this.formName].Tables["ME_Logo_Setup"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_Logo_Setup"];
 					}
 				}
 				return wrappedTable;

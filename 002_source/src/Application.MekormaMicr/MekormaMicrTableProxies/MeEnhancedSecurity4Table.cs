@@ -47,10 +47,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ME_Enhanced_Security_4"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_Enhanced_Security_4"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_Enhanced_Security_4"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_Enhanced_Security_4"];
                     }
                 }
                 return this.wrappedTable;

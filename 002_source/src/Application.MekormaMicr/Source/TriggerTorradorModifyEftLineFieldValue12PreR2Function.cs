@@ -184,41 +184,41 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[32];
             Field<string> returnField = (Field<string>)(string)null;
-            args[0] = this.root.PrimitiveToArgument<string>(returnField);
-            args[1] = this.root.PrimitiveToArgument<short>(inParam1);
-            args[2] = this.root.PrimitiveToArgument<short>(inParam2);
-            args[3] = this.root.PrimitiveToArgument<bool>(inParam3);
-            args[4] = this.root.PrimitiveToArgument<bool>(inParam4);
-            args[5] = this.root.PrimitiveToArgument<bool>(inParam5);
-            args[6] = this.root.PrimitiveToArgument<DateTime>(inParam6);
-            args[7] = this.root.PrimitiveToArgument<DateTime>(inParam7);
-            args[8] = this.root.PrimitiveToArgument<DateTime>(inParam8);
-            args[9] = this.root.PrimitiveToArgument<DateTime>(inParam9);
-            args[10] = this.root.PrimitiveToArgument<string>(inParam10);
-            args[11] = this.root.PrimitiveToArgument<short>(inParam11);
+            args[0] = root.PrimitiveToArgument<string>(returnField);
+            args[1] = root.PrimitiveToArgument<short>(inParam1);
+            args[2] = root.PrimitiveToArgument<short>(inParam2);
+            args[3] = root.PrimitiveToArgument<bool>(inParam3);
+            args[4] = root.PrimitiveToArgument<bool>(inParam4);
+            args[5] = root.PrimitiveToArgument<bool>(inParam5);
+            args[6] = root.PrimitiveToArgument<DateTime>(inParam6);
+            args[7] = root.PrimitiveToArgument<DateTime>(inParam7);
+            args[8] = root.PrimitiveToArgument<DateTime>(inParam8);
+            args[9] = root.PrimitiveToArgument<DateTime>(inParam9);
+            args[10] = root.PrimitiveToArgument<string>(inParam10);
+            args[11] = root.PrimitiveToArgument<short>(inParam11);
             if (inoutParam12.Length != 10)
             {
                 throw new ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inoutParam12", "10"), "inoutParam12");
             }
-            args[12] = this.root.ArrayOfPrimitivesToArgument<string>(inoutParam12);
+            args[12] = root.ArrayOfPrimitivesToArgument<string>(inoutParam12);
             if (inoutParam13.Length != 10)
             {
                 throw new ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inoutParam13", "10"), "inoutParam13");
             }
-            args[13] = this.root.ArrayOfPrimitivesToArgument<string>(inoutParam13);
+            args[13] = root.ArrayOfPrimitivesToArgument<string>(inoutParam13);
             if (inoutParam14.Length != 10)
             {
                 throw new ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inoutParam14", "10"), "inoutParam14");
             }
-            args[14] = this.root.ArrayOfPrimitivesToArgument<string>(inoutParam14);
+            args[14] = root.ArrayOfPrimitivesToArgument<string>(inoutParam14);
             if (inoutParam15.Length != 10)
             {
                 throw new ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inoutParam15", "10"), "inoutParam15");
             }
-            args[15] = this.root.ArrayOfPrimitivesToArgument<bool>(inoutParam15);
+            args[15] = root.ArrayOfPrimitivesToArgument<bool>(inoutParam15);
             args[16] = ((EftCalculationsCompositeReadOnly)inoutParam16).ToArgument();
-            args[17] = this.root.PrimitiveToArgument<short>(inoutParam17);
-            args[18] = this.root.PrimitiveToArgument<short>(inoutParam18);
+            args[17] = root.PrimitiveToArgument<short>(inoutParam17);
+            args[18] = root.PrimitiveToArgument<short>(inoutParam18);
             args[19] = inoutParam19.ToArgument();
             args[20] = inoutParam20.ToArgument();
             args[21] = inoutParam21.ToArgument();
@@ -368,19 +368,19 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             Microsoft.Dexterity.Applications.DynamicsDictionary.EftCalculationsComposite inoutLocal16 = (EftCalculationsComposite)inoutParam16;
             Microsoft.Dexterity.Bridge.Field<short> inoutLocal17 = (Field<short>)inoutParam17;
             Microsoft.Dexterity.Bridge.Field<short> inoutLocal18 = (Field<short>)inoutParam18;
-            Microsoft.Dexterity.Applications.AddressEftTable inoutLocal19 = (AddressEftTable)inoutParam19;
-            Microsoft.Dexterity.Applications.CmCheckbookMstrTable inoutLocal20 = (CmCheckbookMstrTable)inoutParam20;
-            Microsoft.Dexterity.Applications.CmCheckbookEftTable inoutLocal21 = (CmCheckbookEftTable)inoutParam21;
+            MekormaMicrDictionary.AddressEftTable inoutLocal19 = (AddressEftTable)inoutParam19;
+            MekormaMicrDictionary.CmCheckbookMstrTable inoutLocal20 = (CmCheckbookMstrTable)inoutParam20;
+            MekormaMicrDictionary.CmCheckbookEftTable inoutLocal21 = (CmCheckbookEftTable)inoutParam21;
             Microsoft.Dexterity.Applications.DynamicsDictionary.CmEftFormatHdrTable inoutLocal22 = (CmEftFormatHdrTable)inoutParam22;
             Microsoft.Dexterity.Applications.DynamicsDictionary.CmEftFormatDtlTable inoutLocal23 = (CmEftFormatDtlTable)inoutParam23;
             Microsoft.Dexterity.Applications.DynamicsDictionary.CmTransactionEftTable inoutLocal24 = (CmTransactionEftTable)inoutParam24;
-            Microsoft.Dexterity.Applications.PmApplyToOpenOpenTable inoutLocal25 = (PmApplyToOpenOpenTable)inoutParam25;
+            MekormaMicrDictionary.PmApplyToOpenOpenTable inoutLocal25 = (PmApplyToOpenOpenTable)inoutParam25;
             Microsoft.Dexterity.Applications.DynamicsDictionary.PmApplyToHistTable inoutLocal26 = (PmApplyToHistTable)inoutParam26;
-            Microsoft.Dexterity.Applications.PmAddressMstrTable inoutLocal27 = (PmAddressMstrTable)inoutParam27;
-            Microsoft.Dexterity.Applications.PmVendorMstrTable inoutLocal28 = (PmVendorMstrTable)inoutParam28;
-            Microsoft.Dexterity.Applications.RmCustomerMstrTable inoutLocal29 = (RmCustomerMstrTable)inoutParam29;
+            MekormaMicrDictionary.PmAddressMstrTable inoutLocal27 = (PmAddressMstrTable)inoutParam27;
+            MekormaMicrDictionary.PmVendorMstrTable inoutLocal28 = (PmVendorMstrTable)inoutParam28;
+            MekormaMicrDictionary.RmCustomerMstrTable inoutLocal29 = (RmCustomerMstrTable)inoutParam29;
             Microsoft.Dexterity.Applications.DynamicsDictionary.RmCustomerMstrAddrTable inoutLocal30 = (RmCustomerMstrAddrTable)inoutParam30;
-            Microsoft.Dexterity.Applications.SyLocationMstrTable inoutLocal31 = (SyLocationMstrTable)inoutParam31;
+            MekormaMicrDictionary.SyLocationMstrTable inoutLocal31 = (SyLocationMstrTable)inoutParam31;
             string returnValue = this.Invoke(inoutLocal1, inoutLocal2, inoutLocal3, inoutLocal4, inoutLocal5, inoutLocal6, inoutLocal7, inoutLocal8, inoutLocal9, inoutLocal10, inoutLocal11, ref inoutLocal12, ref inoutLocal13, ref inoutLocal14, ref inoutLocal15, ref inoutLocal16, ref inoutLocal17, ref inoutLocal18, inoutLocal19, inoutLocal20, inoutLocal21, inoutLocal22, inoutLocal23, inoutLocal24, inoutLocal25, inoutLocal26, inoutLocal27, inoutLocal28, inoutLocal29, inoutLocal30, inoutLocal31);
             inoutParam12 = (string[])inoutLocal12;
             inoutParam13 = (string[])inoutLocal13;
@@ -423,19 +423,19 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 this._inoutParam16 = new Microsoft.Dexterity.Applications.DynamicsDictionary.EftCalculationsComposite((Microsoft.Dexterity.Bridge.ComponentValueCollection)args[15].Value);
                 this._inoutParam17 = (short)Convert.ChangeType(args[16].Value, typeof(short));
                 this._inoutParam18 = (short)Convert.ChangeType(args[17].Value, typeof(short));
-                this._inoutParam19 = Microsoft.Dexterity.Applications.AddressEftTable._Instance.Clone((TableReferenceValue)args[18].Value);
-                this._inoutParam20 = Microsoft.Dexterity.Applications.CmCheckbookMstrTable._Instance.Clone((TableReferenceValue)args[19].Value);
-                this._inoutParam21 = Microsoft.Dexterity.Applications.CmCheckbookEftTable._Instance.Clone((TableReferenceValue)args[20].Value);
+                this._inoutParam19 = MekormaMicrDictionary.AddressEftTable._Instance.Clone((TableReferenceValue)args[18].Value);
+                this._inoutParam20 = MekormaMicrDictionary.CmCheckbookMstrTable._Instance.Clone((TableReferenceValue)args[19].Value);
+                this._inoutParam21 = MekormaMicrDictionary.CmCheckbookEftTable._Instance.Clone((TableReferenceValue)args[20].Value);
                 this._inoutParam22 = Microsoft.Dexterity.Applications.DynamicsDictionary.CmEftFormatHdrTable._Instance.Clone((TableReferenceValue)args[21].Value);
                 this._inoutParam23 = Microsoft.Dexterity.Applications.DynamicsDictionary.CmEftFormatDtlTable._Instance.Clone((TableReferenceValue)args[22].Value);
                 this._inoutParam24 = Microsoft.Dexterity.Applications.DynamicsDictionary.CmTransactionEftTable._Instance.Clone((TableReferenceValue)args[23].Value);
-                this._inoutParam25 = Microsoft.Dexterity.Applications.PmApplyToOpenOpenTable._Instance.Clone((TableReferenceValue)args[24].Value);
+                this._inoutParam25 = MekormaMicrDictionary.PmApplyToOpenOpenTable._Instance.Clone((TableReferenceValue)args[24].Value);
                 this._inoutParam26 = Microsoft.Dexterity.Applications.DynamicsDictionary.PmApplyToHistTable._Instance.Clone((TableReferenceValue)args[25].Value);
-                this._inoutParam27 = Microsoft.Dexterity.Applications.PmAddressMstrTable._Instance.Clone((TableReferenceValue)args[26].Value);
-                this._inoutParam28 = Microsoft.Dexterity.Applications.PmVendorMstrTable._Instance.Clone((TableReferenceValue)args[27].Value);
-                this._inoutParam29 = Microsoft.Dexterity.Applications.RmCustomerMstrTable._Instance.Clone((TableReferenceValue)args[28].Value);
+                this._inoutParam27 = MekormaMicrDictionary.PmAddressMstrTable._Instance.Clone((TableReferenceValue)args[26].Value);
+                this._inoutParam28 = MekormaMicrDictionary.PmVendorMstrTable._Instance.Clone((TableReferenceValue)args[27].Value);
+                this._inoutParam29 = MekormaMicrDictionary.RmCustomerMstrTable._Instance.Clone((TableReferenceValue)args[28].Value);
                 this._inoutParam30 = Microsoft.Dexterity.Applications.DynamicsDictionary.RmCustomerMstrAddrTable._Instance.Clone((TableReferenceValue)args[29].Value);
-                this._inoutParam31 = Microsoft.Dexterity.Applications.SyLocationMstrTable._Instance.Clone((TableReferenceValue)args[30].Value);
+                this._inoutParam31 = MekormaMicrDictionary.SyLocationMstrTable._Instance.Clone((TableReferenceValue)args[30].Value);
             }
             #endregion
 

@@ -1,7 +1,7 @@
 using System;
 using Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications {
-namespace QuadeTixDictionary {
+namespace MekormaMicrDictionary {
 
 [OriginalNameAttribute(@"MICR")]
 public partial class MicrForm : FormProxy, IDisposable {
@@ -9,11 +9,11 @@ public partial class MicrForm : FormProxy, IDisposable {
     public class CreateConvertCheckAuditCurrencyDetailHistProcedure : ProcedureBase {
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { AddEventHandler((Delegate)value, AttachType.BeforeOriginal); }
+            add { AddEventHandler((Delegate)value, AttachType.Before); }
             remove { RemoveEventHandler((Delegate)value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { AddEventHandler((Delegate)value, AttachType.AfterOriginal); }
+            add { AddEventHandler((Delegate)value, AttachType.After); }
             remove { RemoveEventHandler((Delegate)value); }
         }
         private CreateConvertCheckAuditCurrencyDetailHistProcedure() {}
@@ -79,11 +79,11 @@ public partial class MicrForm : FormProxy, IDisposable {
     public class CreateConvertCheckAuditCurrencyDetailProcedure : ProcedureBase {
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { AddEventHandler((Delegate)value, AttachType.BeforeOriginal); }
+            add { AddEventHandler((Delegate)value, AttachType.Before); }
             remove { RemoveEventHandler((Delegate)value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { AddEventHandler((Delegate)value, AttachType.AfterOriginal); }
+            add { AddEventHandler((Delegate)value, AttachType.After); }
             remove { RemoveEventHandler((Delegate)value); }
         }
         private CreateConvertCheckAuditCurrencyDetailProcedure() {}
@@ -149,11 +149,11 @@ public partial class MicrForm : FormProxy, IDisposable {
     public class CreateConvertCheckAuditDetailHistProcedure : ProcedureBase {
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { AddEventHandler((Delegate)value, AttachType.BeforeOriginal); }
+            add { AddEventHandler((Delegate)value, AttachType.Before); }
             remove { RemoveEventHandler((Delegate)value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { AddEventHandler((Delegate)value, AttachType.AfterOriginal); }
+            add { AddEventHandler((Delegate)value, AttachType.After); }
             remove { RemoveEventHandler((Delegate)value); }
         }
         private CreateConvertCheckAuditDetailHistProcedure() {}
@@ -219,11 +219,11 @@ public partial class MicrForm : FormProxy, IDisposable {
     public class CreateConvertCheckAuditProcedure : ProcedureBase {
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { AddEventHandler((Delegate)value, AttachType.BeforeOriginal); }
+            add { AddEventHandler((Delegate)value, AttachType.Before); }
             remove { RemoveEventHandler((Delegate)value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { AddEventHandler((Delegate)value, AttachType.AfterOriginal); }
+            add { AddEventHandler((Delegate)value, AttachType.After); }
             remove { RemoveEventHandler((Delegate)value); }
         }
         private CreateConvertCheckAuditProcedure() {}
@@ -289,11 +289,11 @@ public partial class MicrForm : FormProxy, IDisposable {
     public class CreateConvertCheckAuditDetailProcedure : ProcedureBase {
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { AddEventHandler((Delegate)value, AttachType.BeforeOriginal); }
+            add { AddEventHandler((Delegate)value, AttachType.Before); }
             remove { RemoveEventHandler((Delegate)value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { AddEventHandler((Delegate)value, AttachType.AfterOriginal); }
+            add { AddEventHandler((Delegate)value, AttachType.After); }
             remove { RemoveEventHandler((Delegate)value); }
         }
         private CreateConvertCheckAuditDetailProcedure() {}
@@ -359,11 +359,11 @@ public partial class MicrForm : FormProxy, IDisposable {
     public class CreateConvertCacheMicrOutputProcedure : ProcedureBase {
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { AddEventHandler((Delegate)value, AttachType.BeforeOriginal); }
+            add { AddEventHandler((Delegate)value, AttachType.Before); }
             remove { RemoveEventHandler((Delegate)value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { AddEventHandler((Delegate)value, AttachType.AfterOriginal); }
+            add { AddEventHandler((Delegate)value, AttachType.After); }
             remove { RemoveEventHandler((Delegate)value); }
         }
         private CreateConvertCacheMicrOutputProcedure() {}

@@ -5,7 +5,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         public partial class FileArchiveDeleteFunction : FunctionBase {
 
             #region Function singleton accessor
-            private static FileArchiveDeleteFunction instance = null;
 
             private FileArchiveDeleteFunction(
             ) {

@@ -60,9 +60,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 }
                 #endregion
             }
-            public delegate void InvokeEventHandler(
-                          object sender
-                        , InvokeEventArgs e);
             #endregion
         }
     }

@@ -8,18 +8,18 @@ namespace Microsoft.Dexterity.Applications {
 		public partial class MekormaMicrProcedures {
 			/// <summary><para>Data Name: MMM_UPR_Log_Batch_For_Billing</para></summary>
 			[OriginalName("MMM_UPR_Log_Batch_For_Billing")]
-			public Microsoft.Dexterity.Applications.MekormaMicrDictionary.MmmUprLogBatchForBillingProcedure MmmUprLogBatchForBilling {
-				get { return Microsoft.Dexterity.Applications.MekormaMicrDictionary.MmmUprLogBatchForBillingProcedure._Instance; }
+			public Microsoft.Dexterity.Applications.MekormaMicrDictionary.TorradorUprLogBatchForBillingProcedure MmmUprLogBatchForBilling {
+				get { return Microsoft.Dexterity.Applications.MekormaMicrDictionary.TorradorUprLogBatchForBillingProcedure._Instance; }
 			}
 			/// <summary><para>Data Name: MMM_UPR_RetrievePayments</para></summary>
 			[OriginalName("MMM_UPR_RetrievePayments")]
-			public Microsoft.Dexterity.Applications.MekormaMicrDictionary.MmmUprRetrievePaymentsProcedure MmmUprRetrievePayments {
-				get { return Microsoft.Dexterity.Applications.MekormaMicrDictionary.MmmUprRetrievePaymentsProcedure._Instance; }
+			public Microsoft.Dexterity.Applications.MekormaMicrDictionary.TorradorUprRetrievePaymentsProcedure MmmUprRetrievePayments {
+				get { return Microsoft.Dexterity.Applications.MekormaMicrDictionary.TorradorUprRetrievePaymentsProcedure._Instance; }
 			}
 			/// <summary><para>Data Name: MMM_UPR_Update_DD_For_Billing</para></summary>
 			[OriginalName("MMM_UPR_Update_DD_For_Billing")]
-			public Microsoft.Dexterity.Applications.MekormaMicrDictionary.MmmUprUpdateDdForBillingProcedure MmmUprUpdateDdForBilling {
-				get { return Microsoft.Dexterity.Applications.MekormaMicrDictionary.MmmUprUpdateDdForBillingProcedure._Instance; }
+			public Microsoft.Dexterity.Applications.MekormaMicrDictionary.TorradorUprUpdateDdForBillingProcedure MmmUprUpdateDdForBilling {
+				get { return Microsoft.Dexterity.Applications.MekormaMicrDictionary.TorradorUprUpdateDdForBillingProcedure._Instance; }
 			}
 			/// <summary><para>Data Name: TRIGGER_PM_Print_Remittance_Group_Box_CHG</para></summary>
 			[OriginalName("TRIGGER_PM_Print_Remittance_Group_Box_CHG")]

@@ -741,13 +741,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[2] = root.PrimitiveToArgument<bool>(inoutParam3);
                 args[3] = root.PrimitiveToArgument<string>(inoutParam4);
                 WrappedScript.Invoke(args, InvokeOptions.None);
-                if ((root.PrimitiveComparer<System.Collections.Generic.IComparer<string>>(typeof(string)).Compare(inoutParam4, ((Field)((Field<string>)(args[3].Value)))) != 0))
+                if ((root.PrimitiveComparer<System.Collections.Generic.IComparer<string>>(typeof(string)).Compare(inoutParam4, ((string)(args[3].Value))) != 0))
                 {
-                    inoutParam4.Value = ((Field<string>)(args[3].Value));
+                    inoutParam4.Value = ((string)(args[3].Value));
                 }
-                if ((root.PrimitiveComparer<System.Collections.Generic.IComparer<bool>>(typeof(bool)).Compare(inoutParam3, ((Field)((Field<bool>)(args[2].Value)))) != 0))
+                if ((root.PrimitiveComparer<System.Collections.Generic.IComparer<bool>>(typeof(bool)).Compare(inoutParam3, ((bool)(args[2].Value))) != 0))
                 {
-                    inoutParam3.Value = ((Field<bool>)(args[2].Value));
+                    inoutParam3.Value = ((bool)(args[2].Value));
                 }
             }
             

@@ -4,7 +4,7 @@ using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 
 namespace Microsoft.Dexterity.Applications {
-    namespace QuadeTixDictionary {
+    namespace MekormaMicrDictionary {
         public partial class MePrintProcessingForm : FormProxy, IDisposable {
             #region Procedures
             public partial class AutoPrintChecksProcedure : ProcedureBase {

@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 {
 	using System;
-	using Dict = Microsoft.Dexterity.Applications.Dynamics.Dictionary;
 	using Microsoft.Dexterity.Bridge;
 
 

@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["AssignTableRef_ME_BatchStatusList"];
+                return root.Dictionary.Procedures["AssignTableRef_ME_BatchStatusList"];
             }
         }
         

@@ -30,10 +30,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// <param name="inParam4">The Integer typed inParam4 Parameter.</param>
         public void Invoke(FieldReadOnly<short> inParam1, FieldReadOnly<short> inParam2, FieldReadOnly<short> inParam3, FieldReadOnly<short> inParam4) {
             Argument[] parameters = new Argument[4];
-            parameters[0] = this.root.PrimitiveToArgument(inParam1);
-            parameters[1] = this.root.PrimitiveToArgument(inParam2);
-            parameters[2] = this.root.PrimitiveToArgument(inParam3);
-            parameters[3] = this.root.PrimitiveToArgument(inParam4);
+            parameters[0] = root.PrimitiveToArgument(inParam1);
+            parameters[1] = root.PrimitiveToArgument(inParam2);
+            parameters[2] = root.PrimitiveToArgument(inParam3);
+            parameters[3] = root.PrimitiveToArgument(inParam4);
             WrappedScript.Invoke(parameters, InvokeOptions.None);
         }
         
@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["IG_Set_NavBarGlobals"];
+                return root.Dictionary.Procedures["IG_Set_NavBarGlobals"];
             }
         }
         

@@ -29,9 +29,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// <param name="inParam3">The Integer typed inParam3 Parameter.</param>
         public void Invoke(FieldReadOnly<short> inParam1, FieldReadOnly<short> inParam2, FieldReadOnly<short> inParam3) {
             Argument[] parameters = new Argument[3];
-            parameters[0] = this.root.PrimitiveToArgument(inParam1);
-            parameters[1] = this.root.PrimitiveToArgument(inParam2);
-            parameters[2] = this.root.PrimitiveToArgument(inParam3);
+            parameters[0] = root.PrimitiveToArgument(inParam1);
+            parameters[1] = root.PrimitiveToArgument(inParam2);
+            parameters[2] = root.PrimitiveToArgument(inParam3);
             WrappedScript.Invoke(parameters, InvokeOptions.None);
         }
         
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["TRIGGER_Load3rdPartyOperationsIntoLV"];
+                return root.Dictionary.Procedures["TRIGGER_Load3rdPartyOperationsIntoLV"];
             }
         }
         

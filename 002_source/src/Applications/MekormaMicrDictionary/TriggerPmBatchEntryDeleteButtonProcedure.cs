@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["TRIGGER_PM_Batch_Entry_Delete_Button"];
+                return root.Dictionary.Procedures["TRIGGER_PM_Batch_Entry_Delete_Button"];
             }
         }
         

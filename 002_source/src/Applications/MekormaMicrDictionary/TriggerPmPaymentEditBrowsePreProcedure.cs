@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["TRIGGER_PM_Payment_Edit_Browse_PRE"];
+                return root.Dictionary.Procedures["TRIGGER_PM_Payment_Edit_Browse_PRE"];
             }
         }
         

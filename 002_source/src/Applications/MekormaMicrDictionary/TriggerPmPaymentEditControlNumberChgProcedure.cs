@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["TRIGGER_PM_Payment_Edit_Control_Number_Chg"];
+                return root.Dictionary.Procedures["TRIGGER_PM_Payment_Edit_Control_Number_Chg"];
             }
         }
         

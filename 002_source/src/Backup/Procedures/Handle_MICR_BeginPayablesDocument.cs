@@ -60,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     	
     	protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
     		get {
-    			return this.root.Dictionary.Procedures[@"Handle_MICR_BeginPayablesDocument"];
+    			return root.Dictionary.Procedures[@"Handle_MICR_BeginPayablesDocument"];
     		}
     	}
     	
@@ -81,10 +81,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
     	public void Invoke(FieldReadOnly<System.String> inParam1, FieldReadOnly<System.String> inParam2, FieldReadOnly<System.String> inParam3) {
     		Argument[] args = new Argument[3];
-    		args[0] = this.root.PrimitiveToArgument(inParam1);
-    		args[1] = this.root.PrimitiveToArgument(inParam2);
-    		args[2] = this.root.PrimitiveToArgument(inParam3);
-    		this.WrappedScript.Invoke(args, InvokeOptions.Default);
+    		args[0] = root.PrimitiveToArgument(inParam1);
+    		args[1] = root.PrimitiveToArgument(inParam2);
+    		args[2] = root.PrimitiveToArgument(inParam3);
+    		this.WrappedScript.Invoke(args, InvokeOptions.None);
     	}
     }
 }

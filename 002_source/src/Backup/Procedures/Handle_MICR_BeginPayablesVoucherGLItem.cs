@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     	
     	protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
     		get {
-    			return this.root.Dictionary.Procedures[@"Handle_MICR_BeginPayablesVoucherGLItem"];
+    			return root.Dictionary.Procedures[@"Handle_MICR_BeginPayablesVoucherGLItem"];
     		}
     	}
     	
@@ -129,16 +129,16 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
     	public void Invoke(FieldReadOnly<System.String> inParam1, FieldReadOnly<System.String> inParam2, FieldReadOnly<System.String> inParam3, FieldReadOnly<System.String> inParam4, FieldReadOnly<System.Int32> inParam5, FieldReadOnly<System.Int32> inParam6, FieldReadOnly<System.Int16> inParam7, FieldReadOnly<System.String> inParam8, FieldReadOnly<System.Int16> inParam9) {
     		Argument[] args = new Argument[9];
-    		args[0] = this.root.PrimitiveToArgument(inParam1);
-    		args[1] = this.root.PrimitiveToArgument(inParam2);
-    		args[2] = this.root.PrimitiveToArgument(inParam3);
-    		args[3] = this.root.PrimitiveToArgument(inParam4);
-    		args[4] = this.root.PrimitiveToArgument(inParam5);
-    		args[5] = this.root.PrimitiveToArgument(inParam6);
-    		args[6] = this.root.PrimitiveToArgument(inParam7);
-    		args[7] = this.root.PrimitiveToArgument(inParam8);
-    		args[8] = this.root.PrimitiveToArgument(inParam9);
-    		this.WrappedScript.Invoke(args, InvokeOptions.Default);
+    		args[0] = root.PrimitiveToArgument(inParam1);
+    		args[1] = root.PrimitiveToArgument(inParam2);
+    		args[2] = root.PrimitiveToArgument(inParam3);
+    		args[3] = root.PrimitiveToArgument(inParam4);
+    		args[4] = root.PrimitiveToArgument(inParam5);
+    		args[5] = root.PrimitiveToArgument(inParam6);
+    		args[6] = root.PrimitiveToArgument(inParam7);
+    		args[7] = root.PrimitiveToArgument(inParam8);
+    		args[8] = root.PrimitiveToArgument(inParam9);
+    		this.WrappedScript.Invoke(args, InvokeOptions.None);
     	}
     }
 }

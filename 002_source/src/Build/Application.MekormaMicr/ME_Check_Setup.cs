@@ -2,7 +2,6 @@ using System;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 {
-    [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Check_Setup")]
     public partial class MeCheckSetupForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable
     {
         public class FormTables

@@ -10,13 +10,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		public UprTrxBatchHdrTable Clone()
 		{
 			UprTrxBatchHdrTable tblClone = new UprTrxBatchHdrTable();
-			tblClone.wrappedTable = base.WrappedTable.Clone();
+			tblClone.wrappedTable = this.WrappedTable.Clone();
 			return tblClone;
 		}
 		public UprTrxBatchHdrTable Clone(TableReferenceValue arg)
 		{
 			UprTrxBatchHdrTable tblClone = new UprTrxBatchHdrTable();
-			tblClone.wrappedTable = base.WrappedTable.Clone(arg);
+			tblClone.wrappedTable = this.WrappedTable.Clone(arg);
 			return tblClone;
 		}
 

@@ -1,7 +1,6 @@
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Shell;
 using System;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {

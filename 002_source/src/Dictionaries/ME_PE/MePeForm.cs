@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
-	[OriginalName("ME_PE")]
 	public partial class MePeForm : FormProxy, IDisposable {
 		public partial class StubRestoreFunction : FunctionBase {
 			public Boolean Invoke ( FieldReadOnly < String > inParam1, FieldReadOnly < String > inParam2, FieldReadOnly < String > inOptionalParam3 ) {

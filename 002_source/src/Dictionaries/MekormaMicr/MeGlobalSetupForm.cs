@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Field<bool> returnValue = false;
                 args[0] = root.PrimitiveToArgument(returnValue);
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (bool)(args[0].Value);
@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Field<bool> returnValue = false;
                 args[0] = root.PrimitiveToArgument(returnValue);
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (bool)(args[0].Value);
@@ -212,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Field<bool> returnValue = false;
                 args[0] = root.PrimitiveToArgument(returnValue);
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (bool)(args[0].Value);
@@ -299,7 +299,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Field<bool> returnValue = false;
                 args[0] = root.PrimitiveToArgument(returnValue);
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (bool)(args[0].Value);
@@ -374,7 +374,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Field<bool> returnValue = false;
                 args[0] = root.PrimitiveToArgument(returnValue);
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (bool)(args[0].Value);
@@ -461,7 +461,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Field<bool> returnValue = false;
                 args[0] = root.PrimitiveToArgument(returnValue);
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (bool)(args[0].Value);
@@ -548,7 +548,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Field<bool> returnValue = false;
                 args[0] = root.PrimitiveToArgument(returnValue);
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (bool)(args[0].Value);
@@ -631,7 +631,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Field<bool> returnValue = false;
                 args[0] = root.PrimitiveToArgument(returnValue);
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (bool)(args[0].Value);
@@ -730,7 +730,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = root.PrimitiveToArgument(inOptionalParam2);
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (bool)(args[0].Value);

@@ -36,10 +36,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		}
 
 		/// <summary>Occurs immediately before the original ME_Match_Checkface_Payroll_to_Payables code has been executed.</summary>
-		public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
+		public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
 
 		/// <summary>Occurs immediately after the original ME_Match_Checkface_Payroll_to_Payables code has been executed.</summary>
-		public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
+		public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
 		private static MeMatchCheckfacePayrollToPayablesProcedure instance = null;
 		private MeMatchCheckfacePayrollToPayablesProcedure()

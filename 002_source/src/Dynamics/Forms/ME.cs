@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Argument[] args = new Argument[1];
                 Field<bool> retVal = false;
                 args[0] = (root.PrimitiveToArgument(retVal));
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!retVal.IsAnchored) {
                     retVal.Value = (bool)args[0].Value;
                 }
@@ -186,7 +186,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[1] = (root.PrimitiveToArgument(inParam1));
                 args[2] = (root.PrimitiveToArgument(inOptionalParam2));
                 args[3] = (root.PrimitiveToArgument(inoutOptionalParam3));
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!inoutOptionalParam3.IsAnchored) {
                     inoutOptionalParam3.Value = (int)args[3].Value;
                 }

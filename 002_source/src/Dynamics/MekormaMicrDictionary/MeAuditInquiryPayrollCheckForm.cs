@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			if (!managedResources) { return; }
 			if (!this.Disposed_)
 			{
-				this.root.Dictionary.Forms.Remove(this.root.Dictionary.Forms["ME_AuditInquiry_PayrollCheck"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_AuditInquiry_PayrollCheck"]);
 				this.Disposed_ = true;
 				instance = default(MeAuditInquiryPayrollCheckForm);
 			}
@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		public class AuditInquiryWindow : WindowProxy
 		{
 			protected internal AuditInquiryWindow():
-				base(((FormProxy)(root)).Dictionary.Forms["ME_AuditInquiry_PayrollCheck"].Windows["AuditInquiry"])
+				base(root.Dictionary.Forms["ME_AuditInquiry_PayrollCheck"].Windows["AuditInquiry"])
 			{
 			}
 
@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<String>)((FormProxy)(root)).Dictionary.Forms["ME_AuditInquiry_PayrollCheck"].Windows["AuditInquiry"].Fields["ME_UserID1"];
+					return (FieldWithEvents<String>)root.Dictionary.Forms["ME_AuditInquiry_PayrollCheck"].Windows["AuditInquiry"].Fields["ME_UserID1"];
 				}
 			}
 
@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<String>)((FormProxy)(root)).Dictionary.Forms["ME_AuditInquiry_PayrollCheck"].Windows["AuditInquiry"].Fields["ME_UserID2"];
+					return (FieldWithEvents<String>)root.Dictionary.Forms["ME_AuditInquiry_PayrollCheck"].Windows["AuditInquiry"].Fields["ME_UserID2"];
 				}
 			}
 
@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<String>)((FormProxy)(root)).Dictionary.Forms["ME_AuditInquiry_PayrollCheck"].Windows["AuditInquiry"].Fields["(L) DateTime"];
+					return (FieldWithEvents<String>)root.Dictionary.Forms["ME_AuditInquiry_PayrollCheck"].Windows["AuditInquiry"].Fields["(L) DateTime"];
 				}
 			}
 
@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<String>)((FormProxy)(root)).Dictionary.Forms["ME_AuditInquiry_PayrollCheck"].Windows["AuditInquiry"].Fields["ME_AuthorizedUserID[1]"];
+					return (FieldWithEvents<String>)root.Dictionary.Forms["ME_AuditInquiry_PayrollCheck"].Windows["AuditInquiry"].Fields["ME_AuthorizedUserID[1]"];
 				}
 			}
 
@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<String>)((FormProxy)(root)).Dictionary.Forms["ME_AuditInquiry_PayrollCheck"].Windows["AuditInquiry"].Fields["ME_AuthorizedUserID[2]"];
+					return (FieldWithEvents<String>)root.Dictionary.Forms["ME_AuditInquiry_PayrollCheck"].Windows["AuditInquiry"].Fields["ME_AuthorizedUserID[2]"];
 				}
 			}
 
@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<DateTime>)((FormProxy)(root)).Dictionary.Forms["ME_AuditInquiry_PayrollCheck"].Windows["AuditInquiry"].Fields["ME_AuthorizedDate[1]"];
+					return (FieldWithEvents<DateTime>)root.Dictionary.Forms["ME_AuditInquiry_PayrollCheck"].Windows["AuditInquiry"].Fields["ME_AuthorizedDate[1]"];
 				}
 			}
 
@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return ((FormProxy)(root)).Dictionary.Forms["ME_AuditInquiry_PayrollCheck"].Procedures["Open"];
+					return root.Dictionary.Forms["ME_AuditInquiry_PayrollCheck"].Procedures["Open"];
 				}
 			}
 			[CLSCompliant(false)]
@@ -133,13 +133,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{ 
-				add { this.AddEventHandler(value, AttachType.BeforeOriginalCode); }
+				add { this.AddEventHandler(value, AttachType.Before); }
 				remove { this.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{ 
-				add { this.AddEventHandler(value, AttachType.AfterOriginalCode); }
+				add { this.AddEventHandler(value, AttachType.After); }
 				remove { this.RemoveEventHandler(value); }
 			}
 
@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				var args = new Argument[1];
 				args[0] = inParam1.ToArgument();
-				this.WrappedScript.Invoke(args,InvokeOptions.Default);
+				this.WrappedScript.Invoke(args,InvokeOptions.None);
 			}
 			public class InvokeEventArgs : ProcedureEventArgs
 			{
@@ -188,7 +188,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return ((FormProxy)(root)).Dictionary.Forms["ME_AuditInquiry_PayrollCheck"].Procedures["InitializeWindowRibbon"];
+					return root.Dictionary.Forms["ME_AuditInquiry_PayrollCheck"].Procedures["InitializeWindowRibbon"];
 				}
 			}
 			[CLSCompliant(false)]
@@ -206,13 +206,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{ 
-				add { this.AddEventHandler(value, AttachType.BeforeOriginalCode); }
+				add { this.AddEventHandler(value, AttachType.Before); }
 				remove { this.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{ 
-				add { this.AddEventHandler(value, AttachType.AfterOriginalCode); }
+				add { this.AddEventHandler(value, AttachType.After); }
 				remove { this.RemoveEventHandler(value); }
 			}
 
@@ -225,12 +225,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public void Invoke( FieldReadOnly<Int16> inParam1, FieldReadOnly<Int16> inParam2, FieldReadOnly<Int16> inParam3, FieldReadOnly<Int16> inParam4, ref Field<Int16> inoutParam5)
 			{
 				var args = new Argument[5];
-				args[0] = this.root.PrimitiveToArgument<Int16>(inParam1);
-				args[1] = this.root.PrimitiveToArgument<Int16>(inParam2);
-				args[2] = this.root.PrimitiveToArgument<Int16>(inParam3);
-				args[3] = this.root.PrimitiveToArgument<Int16>(inParam4);
-				args[4] = this.root.PrimitiveToArgument<Int16>(inoutParam5);
-				this.WrappedScript.Invoke(args,InvokeOptions.Default);
+				args[0] = root.PrimitiveToArgument<Int16>(inParam1);
+				args[1] = root.PrimitiveToArgument<Int16>(inParam2);
+				args[2] = root.PrimitiveToArgument<Int16>(inParam3);
+				args[3] = root.PrimitiveToArgument<Int16>(inParam4);
+				args[4] = root.PrimitiveToArgument<Int16>(inoutParam5);
+				this.WrappedScript.Invoke(args,InvokeOptions.None);
 				if (!inoutParam5.IsAnchored)
 				{
 					inoutParam5.Value = (Int16)args[4].Value;
@@ -336,7 +336,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		bool disposed = false;
 
 		protected MeAuditInquiryPayrollCheckForm():
-				base(((FormProxy)(root)).Dictionary.Forms["ME_AuditInquiry_PayrollCheck"])
+				base(root.Dictionary.Forms["ME_AuditInquiry_PayrollCheck"])
 		{
 		}
 		internal static MeAuditInquiryPayrollCheckForm Instance

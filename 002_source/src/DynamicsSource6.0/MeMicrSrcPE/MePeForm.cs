@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return ((BaseNamedCollection<DictionaryForm>)(this.root.Dictionary.Forms))["ME_PE"].Functions["ValidateStb"];
+                    return ((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_PE"].Functions["ValidateStb"];
                 }
             }
             
@@ -302,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return ((BaseNamedCollection<DictionaryForm>)(this.root.Dictionary.Forms))["ME_PE"].Functions["ValidateStubFile"];
+                    return ((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_PE"].Functions["ValidateStubFile"];
                 }
             }
             
@@ -466,7 +466,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return ((BaseNamedCollection<DictionaryForm>)(this.root.Dictionary.Forms))["ME_PE"].Functions["Is_EFT"];
+                    return ((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_PE"].Functions["Is_EFT"];
                 }
             }
             
@@ -602,7 +602,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return ((BaseNamedCollection<DictionaryForm>)(this.root.Dictionary.Forms))["ME_PE"].Functions["StubCheckCategory"];
+                    return ((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_PE"].Functions["StubCheckCategory"];
                 }
             }
             
@@ -738,7 +738,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return ((BaseNamedCollection<DictionaryForm>)(this.root.Dictionary.Forms))["ME_PE"].Functions["StubCheckField"];
+                    return ((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_PE"].Functions["StubCheckField"];
                 }
             }
             
@@ -888,7 +888,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return ((BaseNamedCollection<DictionaryForm>)(this.root.Dictionary.Forms))["ME_PE"].Functions["StubParse"];
+                    return ((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_PE"].Functions["StubParse"];
                 }
             }
             

@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public event MeDrillDownCheckBatchForm.EnableFieldsForWorkflowProcedure.InvokeEventHandler InvokeBeforeOriginal
             {
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
-                add { base.AddEventHandler(value, AttachType.Pre); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
                 remove { base.RemoveEventHandler(value); }
             }
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public event MeDrillDownCheckBatchForm.EnableFieldsForWorkflowProcedure.InvokeEventHandler InvokeAfterOriginal
             {
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
-                add { base.AddEventHandler(value, AttachType.Post); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
                 remove { base.RemoveEventHandler(value); }
             }
@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             EnableFieldsForWorkflowProcedure() { }
 
             protected override Script WrappedScript { [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")] get { 
-                    return Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["Enable_Fields_For_Workflow"]; } }
+                    return root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["Enable_Fields_For_Workflow"]; } }
 
             static EnableFieldsForWorkflowProcedure instance;
 
@@ -178,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public event MeDrillDownCheckBatchForm.FillCreditsProcedure.InvokeEventHandler InvokeBeforeOriginal
             {
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
-                add { base.AddEventHandler(value, AttachType.Pre); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
                 remove { base.RemoveEventHandler(value); }
             }
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public event MeDrillDownCheckBatchForm.FillCreditsProcedure.InvokeEventHandler InvokeAfterOriginal
             {
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
-                add { base.AddEventHandler(value, AttachType.Post); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
                 remove { base.RemoveEventHandler(value); }
             }
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             FillCreditsProcedure() { }
 
             protected override Script WrappedScript { [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")] get { 
-                    return Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["FillCredits"]; } }
+                    return root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["FillCredits"]; } }
 
             static FillCreditsProcedure instance;
 
@@ -242,13 +242,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
                 Argument[] arguments = new Argument[8];
 
-                arguments[0] = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.PrimitiveToArgument<bool>(inParam1);
-                arguments[1] = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.PrimitiveToArgument<string>(inParam2);
-                arguments[2] = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.PrimitiveToArgument<bool>(inParam3);
-                arguments[3] = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.PrimitiveToArgument<string>(inParam4);
-                arguments[4] = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.PrimitiveToArgument<string>(inParam5);
-                arguments[5] = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.PrimitiveToArgument<short>(inParam6);
-                arguments[6] = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.PrimitiveToArgument<string>(inParam7);
+                arguments[0] = root.PrimitiveToArgument<bool>(inParam1);
+                arguments[1] = root.PrimitiveToArgument<string>(inParam2);
+                arguments[2] = root.PrimitiveToArgument<bool>(inParam3);
+                arguments[3] = root.PrimitiveToArgument<string>(inParam4);
+                arguments[4] = root.PrimitiveToArgument<string>(inParam5);
+                arguments[5] = root.PrimitiveToArgument<short>(inParam6);
+                arguments[6] = root.PrimitiveToArgument<string>(inParam7);
                 arguments[7] = inoutParam8.ToArgument();
 
                 WrappedScript.Invoke(arguments, InvokeOptions.None);
@@ -410,7 +410,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public event MeDrillDownCheckBatchForm.FillDebitsProcedure.InvokeEventHandler InvokeBeforeOriginal
             {
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
-                add { base.AddEventHandler(value, AttachType.Pre); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
                 remove { base.RemoveEventHandler(value); }
             }
@@ -419,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public event MeDrillDownCheckBatchForm.FillDebitsProcedure.InvokeEventHandler InvokeAfterOriginal
             {
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
-                add { base.AddEventHandler(value, AttachType.Post); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
                 remove { base.RemoveEventHandler(value); }
             }
@@ -428,7 +428,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             FillDebitsProcedure() { }
 
             protected override Script WrappedScript { [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")] get { 
-                    return Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["FillDebits"]; } }
+                    return root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["FillDebits"]; } }
 
             static FillDebitsProcedure instance;
 
@@ -471,9 +471,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
                 Argument[] arguments = new Argument[5];
 
-                arguments[0] = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.PrimitiveToArgument<string>(inParam1);
-                arguments[1] = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.PrimitiveToArgument<bool>(inParam2);
-                arguments[2] = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.PrimitiveToArgument<string>(inParam3);
+                arguments[0] = root.PrimitiveToArgument<string>(inParam1);
+                arguments[1] = root.PrimitiveToArgument<bool>(inParam2);
+                arguments[2] = root.PrimitiveToArgument<string>(inParam3);
                 arguments[3] = inoutParam4.ToArgument();
                 arguments[4] = inoutParam5.ToArgument();
 
@@ -591,7 +591,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public event MeDrillDownCheckBatchForm.FillVendorsProcedure.InvokeEventHandler InvokeBeforeOriginal
             {
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
-                add { base.AddEventHandler(value, AttachType.Pre); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
                 remove { base.RemoveEventHandler(value); }
             }
@@ -600,7 +600,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public event MeDrillDownCheckBatchForm.FillVendorsProcedure.InvokeEventHandler InvokeAfterOriginal
             {
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
-                add { base.AddEventHandler(value, AttachType.Post); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
                 remove { base.RemoveEventHandler(value); }
             }
@@ -609,7 +609,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             FillVendorsProcedure() { }
 
             protected override Script WrappedScript { [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")] get { 
-                    return Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["FillVendors"]; } }
+                    return root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["FillVendors"]; } }
 
             static FillVendorsProcedure instance;
 
@@ -652,8 +652,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
                 Argument[] arguments = new Argument[5];
 
-                arguments[0] = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.PrimitiveToArgument<string>(inParam1);
-                arguments[1] = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.PrimitiveToArgument<bool>(inParam2);
+                arguments[0] = root.PrimitiveToArgument<string>(inParam1);
+                arguments[1] = root.PrimitiveToArgument<bool>(inParam2);
                 arguments[2] = inoutParam3.ToArgument();
                 arguments[3] = inoutParam4.ToArgument();
                 arguments[4] = inoutParam5.ToArgument();
@@ -772,7 +772,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public event MeDrillDownCheckBatchForm.GetColumnNameProcedure.InvokeEventHandler InvokeBeforeOriginal
             {
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
-                add { base.AddEventHandler(value, AttachType.Pre); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
                 remove { base.RemoveEventHandler(value); }
             }
@@ -781,7 +781,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public event MeDrillDownCheckBatchForm.GetColumnNameProcedure.InvokeEventHandler InvokeAfterOriginal
             {
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
-                add { base.AddEventHandler(value, AttachType.Post); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
                 remove { base.RemoveEventHandler(value); }
             }
@@ -790,7 +790,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             GetColumnNameProcedure() { }
 
             protected override Script WrappedScript { [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")] get { 
-                    return Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["GetColumnName"]; } }
+                    return root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["GetColumnName"]; } }
 
             static GetColumnNameProcedure instance;
 
@@ -831,9 +831,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
                 Argument[] arguments = new Argument[3];
 
-                arguments[0] = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.PrimitiveToArgument<short>(inParam1);
-                arguments[1] = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.PrimitiveToArgument<short>(inParam2);
-                arguments[2] = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.PrimitiveToArgument<string>(outParam3);
+                arguments[0] = root.PrimitiveToArgument<short>(inParam1);
+                arguments[1] = root.PrimitiveToArgument<short>(inParam2);
+                arguments[2] = root.PrimitiveToArgument<string>(outParam3);
 
                 WrappedScript.Invoke(arguments, InvokeOptions.None);
 
@@ -948,7 +948,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public event MeDrillDownCheckBatchForm.UpdateDebitProcedure.InvokeEventHandler InvokeBeforeOriginal
             {
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
-                add { base.AddEventHandler(value, AttachType.Pre); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
                 remove { base.RemoveEventHandler(value); }
             }
@@ -957,7 +957,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public event MeDrillDownCheckBatchForm.UpdateDebitProcedure.InvokeEventHandler InvokeAfterOriginal
             {
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
-                add { base.AddEventHandler(value, AttachType.Post); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
                 remove { base.RemoveEventHandler(value); }
             }
@@ -966,7 +966,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             UpdateDebitProcedure() { }
 
             protected override Script WrappedScript { [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")] get { 
-                    return Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["UpdateDebit"]; } }
+                    return root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["UpdateDebit"]; } }
 
             static UpdateDebitProcedure instance;
 
@@ -1009,9 +1009,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
                 Argument[] arguments = new Argument[5];
 
-                arguments[0] = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.PrimitiveToArgument<string>(inParam1);
-                arguments[1] = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.PrimitiveToArgument<bool>(inParam2);
-                arguments[2] = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.PrimitiveToArgument<string>(inParam3);
+                arguments[0] = root.PrimitiveToArgument<string>(inParam1);
+                arguments[1] = root.PrimitiveToArgument<bool>(inParam2);
+                arguments[2] = root.PrimitiveToArgument<string>(inParam3);
                 arguments[3] = inoutParam4.ToArgument();
                 arguments[4] = inoutParam5.ToArgument();
 
@@ -1129,7 +1129,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public event MeDrillDownCheckBatchForm.UpdateTotalsProcedure.InvokeEventHandler InvokeBeforeOriginal
             {
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
-                add { base.AddEventHandler(value, AttachType.Pre); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
                 remove { base.RemoveEventHandler(value); }
             }
@@ -1138,7 +1138,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public event MeDrillDownCheckBatchForm.UpdateTotalsProcedure.InvokeEventHandler InvokeAfterOriginal
             {
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
-                add { base.AddEventHandler(value, AttachType.Post); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")]
                 remove { base.RemoveEventHandler(value); }
             }
@@ -1147,7 +1147,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             UpdateTotalsProcedure() { }
 
             protected override Script WrappedScript { [GeneratedCodeAttribute("DictionaryProxyClassGenerator", "12.0.1600.10")] get { 
-                    return Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeDrillDownCheckBatchForm.root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["UpdateTotals"]; } }
+                    return root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["UpdateTotals"]; } }
 
             static UpdateTotalsProcedure instance;
 

@@ -96,70 +96,70 @@ namespace Microsoft.Dexterity.Applications {
 				[OriginalName("(L) Face_Top")]
 				public FieldWithEvents<string> LocalFaceTop {
 					get {
-						return (FieldWithEvents<string>)(Window.Fields["(L) Face_Top"]);
+						return (FieldWithEvents<string>)(this.Fields["(L) Face_Top"]);
 					}
 				}
 
 				[OriginalName("(L) Face_Height")]
 				public FieldWithEvents<string> LocalFaceHeight {
 					get {
-						return (FieldWithEvents<string>)(Window.Fields["(L) Face_Height"]);
+						return (FieldWithEvents<string>)(this.Fields["(L) Face_Height"]);
 					}
 				}
 
 				[OriginalName("(L) Vert_Offset")]
 				public FieldWithEvents<short> LocalVertOffset {
 					get {
-						return (FieldWithEvents<short>)(Window.Fields["(L) Vert_Offset"]);
+						return (FieldWithEvents<short>)(this.Fields["(L) Vert_Offset"]);
 					}
 				}
 
 				[OriginalName("(L) Horiz_Offset")]
 				public FieldWithEvents<short> LocalHorizOffset {
 					get {
-						return (FieldWithEvents<short>)(Window.Fields["(L) Horiz_Offset"]);
+						return (FieldWithEvents<short>)(this.Fields["(L) Horiz_Offset"]);
 					}
 				}
 
 				[OriginalName("(L) Move_Up")]
 				public PushButton LocalMoveUp {
 					get {
-						return (PushButton)(Window.Fields["(L) Move_Up"]);
+						return (PushButton)(this.Fields["(L) Move_Up"]);
 					}
 				}
 
 				[OriginalName("(L) Move_Down")]
 				public PushButton LocalMoveDown {
 					get {
-						return (PushButton)(Window.Fields["(L) Move_Down"]);
+						return (PushButton)(this.Fields["(L) Move_Down"]);
 					}
 				}
 
 				[OriginalName("(L) Move_Left")]
 				public PushButton LocalMoveLeft {
 					get {
-						return (PushButton)(Window.Fields["(L) Move_Left"]);
+						return (PushButton)(this.Fields["(L) Move_Left"]);
 					}
 				}
 
 				[OriginalName("(L) Move_Right")]
 				public PushButton LocalMoveRight {
 					get {
-						return (PushButton)(Window.Fields["(L) Move_Right"]);
+						return (PushButton)(this.Fields["(L) Move_Right"]);
 					}
 				}
 
 				[OriginalName("(L) Update")]
 				public PushButton LocalUpdate {
 					get {
-						return (PushButton)(Window.Fields["(L) Update"]);
+						return (PushButton)(this.Fields["(L) Update"]);
 					}
 				}
 
 				[OriginalName("(L) Exact_Check")]
 				public FieldWithEvents<bool> LocalExactCheck {
 					get {
-						return (FieldWithEvents<bool>)(Window.Fields["(L) Exact_Check"]);
+						return (FieldWithEvents<bool>)(this.Fields["(L) Exact_Check"]);
 					}
 				}
 

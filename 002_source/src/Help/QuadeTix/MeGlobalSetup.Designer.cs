@@ -1,7 +1,7 @@
 using System;
 using Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications {
-    namespace QuadeTixDictionary {
+    namespace MekormaMicrDictionary {
         
         
         [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Global_Setup")]

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             if (this.Disposed_ == false)
             {
-                Microsoft.Dexterity.Bridge.Dictionary dictionary = root.Dictionary;
+                Microsoft.Dexterity.Bridge.DictionaryRoot dictionary = root.Dictionary;
                 dictionary.Forms.Remove(dictionary.Forms["ME_Blank_Checks"]);
                 this.Disposed_ = true;
                 instance = null;
@@ -414,7 +414,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(FieldReadOnly<bool> inParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
                 arguments[0] = root.PrimitiveToArgument(inParam1);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
             #endregion
             
@@ -445,7 +445,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             #region generated
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AttbBefore);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -456,7 +456,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             #region generated
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AttbAfter);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -523,7 +523,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[1] = root.PrimitiveToArgument(inParam1);
                 arguments[2] = root.PrimitiveToArgument(inParam2);
                 arguments[3] = root.PrimitiveToArgument(inoutParam3);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if (((FieldReadOnly<string>)(inoutParam3)).IsAnchored == false) {
                     inoutParam3.Value = ((string)(arguments[3].Value));
                 }
@@ -605,7 +605,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             #region generated
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AttbBefore);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -616,7 +616,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             #region generated
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AttbAfter);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

@@ -1,8 +1,4 @@
-using BSCS = Microsoft.Dexterity.Bridge.StringConversionService;
-using BCFS = Microsoft.Dexterity.Bridge.CType_functions;
-using BFFS = Microsoft.Dexterity.Bridge.FormsFunctions;
 using BM = Microsoft.Dexterity.Bridge;
-using BO = Microsoft.Dexterity.Bridge.Operators;
 using System;
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 	public partial class MeThresholdObjForm : BM.FormProxy, IDisposable {

@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[0] = root.PrimitiveToArgument<bool>(_result);
                 arguments[1] = root.PrimitiveToArgument<string>(inParam1);
                 arguments[2] = root.PrimitiveToArgument<decimal>(inParam2);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((_result.IsAnchored == false)) {
                     _result.Value = ((bool)(arguments[0].Value));
                 }
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[4] = root.PrimitiveToArgument<bool>(inOptionalParam4);
                 arguments[5] = root.PrimitiveToArgument<bool>(inOptionalParam5);
                 arguments[6] = root.PrimitiveToArgument<bool>(inOptionalParam6);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((_result.IsAnchored == false)) {
                     _result.Value = ((bool)(arguments[0].Value));
                 }
@@ -344,7 +344,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[8] = root.PrimitiveToArgument<bool>(inOptionalParam8);
                 arguments[9] = root.PrimitiveToArgument<short>(inOptionalParam9);
                 arguments[10] = root.PrimitiveToArgument<short>(inOptionalParam10);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((_result.IsAnchored == false)) {
                     _result.Value = ((bool)(arguments[0].Value));
                 }
@@ -516,7 +516,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Field<bool> _result = false;
                 arguments[0] = root.PrimitiveToArgument<bool>(_result);
                 arguments[1] = root.PrimitiveToArgument<string>(inParam1);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((_result.IsAnchored == false)) {
                     _result.Value = ((bool)(arguments[0].Value));
                 }
@@ -608,7 +608,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[0] = root.PrimitiveToArgument<short>(_result);
                 arguments[1] = root.PrimitiveToArgument<string>(inParam1);
                 arguments[2] = root.PrimitiveToArgument<decimal>(inParam2);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((_result.IsAnchored == false)) {
                     _result.Value = ((short)(arguments[0].Value));
                 }
@@ -708,7 +708,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Field<short> _result = ((short)(0));
                 arguments[0] = root.PrimitiveToArgument<short>(_result);
                 arguments[1] = root.PrimitiveToArgument<short>(inParam1);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((_result.IsAnchored == false)) {
                     _result.Value = ((short)(arguments[0].Value));
                 }

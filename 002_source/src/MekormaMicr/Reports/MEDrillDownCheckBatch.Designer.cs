@@ -8,7 +8,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     public partial class MeDrillDownCheckBatchForm : FormProxy
     {
         #region Windows
-        [OriginalName("DrillDownCheckBatch")]
         public partial class DrillDownCheckBatchWindow : WindowProxy
         {
             #region Properties

@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[0] = root.PrimitiveToArgument(inParam1);
                 args[1] = root.PrimitiveToArgument(outParam2);
                 args[2] = root.PrimitiveToArgument(outParam3);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Flag_None);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!outParam3.IsAnchored) {
                     outParam3.Value = ((System.String)(args[2].Value));
                 }
@@ -391,7 +391,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[1] = root.PrimitiveToArgument(inOptionalParam1);
                 args[2] = root.PrimitiveToArgument(inoutOptionalParam2);
                 args[3] = root.PrimitiveToArgument(inoutOptionalParam3);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Flag_None);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!inoutOptionalParam3.IsAnchored) {
                     inoutOptionalParam3.Value = ((System.String)(args[3].Value));
                 }
@@ -542,7 +542,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<System.String> cls_name = (string)(null);
                 args[0] = root.PrimitiveToArgument(cls_name);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Flag_None);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!cls_name.IsAnchored) {
                     cls_name.Value = ((System.String)(args[0].Value));
                 }
@@ -639,7 +639,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<System.String> cls_url = (string)(null);
                 args[0] = root.PrimitiveToArgument(cls_url);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Flag_None);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!cls_url.IsAnchored) {
                     cls_url.Value = ((System.String)(args[0].Value));
                 }
@@ -740,7 +740,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[2] = root.PrimitiveToArgument(inoutOptionalParam2);
                 args[3] = root.PrimitiveToArgument(inoutOptionalParam3);
                 args[4] = root.PrimitiveToArgument(inOptionalParam4);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Flag_None);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!inoutOptionalParam3.IsAnchored) {
                     inoutOptionalParam3.Value = ((System.Int16)(args[3].Value));
                 }

@@ -33,8 +33,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
 			if ( !this.Disposed_ )
 			{
-				Microsoft.Dexterity.Applications.Globals.Dictionary.Forms.Remove(
-						Microsoft.Dexterity.Applications.Globals.Dictionary.Forms["ME_Rejection_Reason"]);
+				root.Dictionary.Forms.Remove(
+						root.Dictionary.Forms["ME_Rejection_Reason"]);
 				this.Disposed_ = true;
 				instance = null;
 			}
@@ -69,7 +69,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		private FormTables tables = new FormTables();
 		private FormCommands commands = new FormCommands();
 
-		protected MeRejectionReasonForm() : base(Microsoft.Dexterity.Applications.Globals.Dictionary.Forms["ME_Rejection_Reason"]) {}
+		protected MeRejectionReasonForm() : base(root.Dictionary.Forms["ME_Rejection_Reason"]) {}
 
 		internal static MeRejectionReasonForm Instance
 		{
@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		public class MeRejectionReasonWindow : WindowProxy {
 
 	 		protected internal MeRejectionReasonWindow() 
-				: base(Microsoft.Dexterity.Applications.Globals.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"])
+				: base(root.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"])
 			{}
 
 
@@ -118,26 +118,26 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 	 		[OriginalName("Note Present Button - Toolbar")] 
 			public PushButton NotePresentButtonToolbar 
 			{
-				get { return (PushButton)(Microsoft.Dexterity.Applications.Globals.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"].Fields["Note Present Button - Toolbar"]); }
+				get { return (PushButton)(root.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"].Fields["Note Present Button - Toolbar"]); }
 			}
 	 		/// Toolbar button on window 'ME_Rejection_Reason'
 
 	 		[OriginalName("Note Absent Button - Toolbar")] 
 			public PushButton NoteAbsentButtonToolbar 
 			{
-				get { return (PushButton)(Microsoft.Dexterity.Applications.Globals.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"].Fields["Note Absent Button - Toolbar"]); }
+				get { return (PushButton)(root.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"].Fields["Note Absent Button - Toolbar"]); }
 			}
 	 		/// Toolbar button on window 'ME_Rejection_Reason'
 
 	 		[OriginalName("WindowHelp")] 
 			public PushButton WindowHelp 
 			{
-				get { return (PushButton)(Microsoft.Dexterity.Applications.Globals.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"].Fields["WindowHelp"]); }
+				get { return (PushButton)(root.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"].Fields["WindowHelp"]); }
 			}
 	 		[OriginalName("(L) RejectionReason")] 
 			public FieldWithEvents<string> LocalRejectionReason 
 			{
-				get { return (FieldWithEvents<string>)(Microsoft.Dexterity.Applications.Globals.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"].Fields["(L) RejectionReason"]); }
+				get { return (FieldWithEvents<string>)(root.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"].Fields["(L) RejectionReason"]); }
 			}
 
 	 		[OriginalName("NoteObject")] 
@@ -145,38 +145,38 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			{
 			    get 
 			    { 
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)(Microsoft.Dexterity.Applications.Globals.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"].Fields["NoteObject"])); 
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)(root.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"].Fields["NoteObject"])); 
 			    }
 			}
 	 		[OriginalName("OK Button")] 
 			public PushButton OkButton 
 			{
-				get { return (PushButton)(Microsoft.Dexterity.Applications.Globals.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"].Fields["OK Button"]); }
+				get { return (PushButton)(root.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"].Fields["OK Button"]); }
 			}
 	 		[OriginalName("Cancel Button")] 
 			public PushButton CancelButton 
 			{
-				get { return (PushButton)(Microsoft.Dexterity.Applications.Globals.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"].Fields["Cancel Button"]); }
+				get { return (PushButton)(root.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"].Fields["Cancel Button"]); }
 			}
 	 		[OriginalName("Batch Number")] 
 			public FieldWithEvents<string> BatchNumber 
 			{
-				get { return (FieldWithEvents<string>)(Microsoft.Dexterity.Applications.Globals.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"].Fields["Batch Number"]); }
+				get { return (FieldWithEvents<string>)(root.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"].Fields["Batch Number"]); }
 			}
 	 		[OriginalName("Check Count")] 
 			public FieldWithEvents<short> CheckCount 
 			{
-				get { return (FieldWithEvents<short>)(Microsoft.Dexterity.Applications.Globals.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"].Fields["Check Count"]); }
+				get { return (FieldWithEvents<short>)(root.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"].Fields["Check Count"]); }
 			}
 	 		[OriginalName("Check Amount")] 
 			public FieldWithEvents<decimal> CheckAmount 
 			{
-				get { return (FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.Globals.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"].Fields["Check Amount"]); }
+				get { return (FieldWithEvents<decimal>)(root.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"].Fields["Check Amount"]); }
 			}
 	 		[OriginalName("Batch Source")] 
 			public FieldWithEvents<string> BatchSource 
 			{
-				get { return (FieldWithEvents<string>)(Microsoft.Dexterity.Applications.Globals.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"].Fields["Batch Source"]); }
+				get { return (FieldWithEvents<string>)(root.Dictionary.Forms["ME_Rejection_Reason"].Windows["ME_Rejection_Reason"].Fields["Batch Source"]); }
 			}
 		}
 
@@ -191,7 +191,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript
 			{
-				get { return Microsoft.Dexterity.Applications.Globals.Dictionary.Forms["ME_Rejection_Reason"].Procedures["OpenWindow"]; }
+				get { return root.Dictionary.Forms["ME_Rejection_Reason"].Procedures["OpenWindow"]; }
 			}
 
 
@@ -238,8 +238,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 								) 
 			{
 				Argument[] methodArgs = new Argument[ 2 ];
-				methodArgs[ 0 ] = Globals.PrimitiveToArgument<string>(inOptionalParam1);
-				methodArgs[ 1 ] = Globals.PrimitiveToArgument<string>(inOptionalParam2);
+				methodArgs[ 0 ] = root.PrimitiveToArgument<string>(inOptionalParam1);
+				methodArgs[ 1 ] = root.PrimitiveToArgument<string>(inOptionalParam2);
         		WrappedScript.Invoke(methodArgs);
 
 			}

@@ -35,22 +35,22 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             _args[3] = root.PrimitiveToArgument(outOptionalParam3);
             _args[4] = root.PrimitiveToArgument(outOptionalParam4);
             _args[5] = root.PrimitiveToArgument(outOptionalParam5);
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
             if (!outOptionalParam5.IsAnchored)
             {
-                outOptionalParam5.Value = _args[5].Value;
+                outOptionalParam5.Value = (System.DateTime)_args[5].Value;
             }
             if (!outOptionalParam4.IsAnchored)
             {
-                outOptionalParam4.Value = _args[4].Value;
+                outOptionalParam4.Value = (System.DateTime)_args[4].Value;
             }
             if (!outOptionalParam3.IsAnchored)
             {
-                outOptionalParam3.Value = _args[3].Value;
+                outOptionalParam3.Value = (string)_args[3].Value;
             }
             if (!_returnValue.IsAnchored)
             {
-                _returnValue.Value = _args[0].Value;
+                _returnValue.Value = (bool)_args[0].Value;
             }
             return _returnValue;
          }
@@ -247,10 +247,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             _args[2] = root.PrimitiveToArgument(inParam2);
             _args[3] = root.PrimitiveToArgument(inParam3);
             _args[4] = root.PrimitiveToArgument(inParam4);
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
             if (!_returnValue.IsAnchored)
             {
-                _returnValue.Value = _args[0].Value;
+                _returnValue.Value = (short)_args[0].Value;
             }
             return _returnValue;
          }
@@ -404,14 +404,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             _args[1] = root.PrimitiveToArgument(inParam1);
             _args[2] = root.PrimitiveToArgument(inParam2);
             _args[3] = root.PrimitiveToArgument(outOptionalParam3);
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
             if (!outOptionalParam3.IsAnchored)
             {
-                outOptionalParam3.Value = _args[3].Value;
+                outOptionalParam3.Value = (string)_args[3].Value;
             }
             if (!_returnValue.IsAnchored)
             {
-                _returnValue.Value = _args[0].Value;
+                _returnValue.Value = (short)_args[0].Value;
             }
             return _returnValue;
          }
@@ -572,18 +572,18 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             _args[2] = root.PrimitiveToArgument(inParam2);
             _args[3] = root.PrimitiveToArgument(inoutParam3);
             _args[4] = root.PrimitiveToArgument(outOptionalParam4);
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
             if (!outOptionalParam4.IsAnchored)
             {
-                outOptionalParam4.Value = _args[4].Value;
+                outOptionalParam4.Value = (string)_args[4].Value;
             }
             if (!inoutParam3.IsAnchored)
             {
-                inoutParam3.Value = _args[3].Value;
+                inoutParam3.Value = (string)_args[3].Value;
             }
             if (!_returnValue.IsAnchored)
             {
-                _returnValue.Value = _args[0].Value;
+                _returnValue.Value = (short)_args[0].Value;
             }
             return _returnValue;
          }
@@ -760,14 +760,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             _args[1] = root.PrimitiveToArgument(inParam1);
             _args[2] = root.PrimitiveToArgument(inoutParam2);
             _args[3] = root.PrimitiveToArgument(inOptionalParam3);
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
             if (!inoutParam2.IsAnchored)
             {
-                inoutParam2.Value = _args[2].Value;
+                inoutParam2.Value = (string)_args[2].Value;
             }
             if (!_returnValue.IsAnchored)
             {
-                _returnValue.Value = _args[0].Value;
+                _returnValue.Value = (bool)_args[0].Value;
             }
             return _returnValue;
          }

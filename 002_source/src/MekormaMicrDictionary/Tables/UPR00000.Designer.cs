@@ -34,10 +34,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["uprMstrAddress"];
+                        this.wrappedTable = root.Dictionary.Tables["uprMstrAddress"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["uprMstrAddress"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["uprMstrAddress"];
                     }
                 }
                 return this.wrappedTable;

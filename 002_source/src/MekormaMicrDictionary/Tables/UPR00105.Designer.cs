@@ -34,10 +34,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["UPR_SETP_Class"];
+                        this.wrappedTable = root.Dictionary.Tables["UPR_SETP_Class"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["UPR_SETP_Class"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["UPR_SETP_Class"];
                     }
                 }
                 return this.wrappedTable;

@@ -34,10 +34,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["UPR_SETP_Department"];
+                        this.wrappedTable = root.Dictionary.Tables["UPR_SETP_Department"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["UPR_SETP_Department"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["UPR_SETP_Department"];
                     }
                 }
                 return this.wrappedTable;

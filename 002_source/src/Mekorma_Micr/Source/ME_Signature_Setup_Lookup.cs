@@ -125,77 +125,77 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("Select Button")]
             public PushButton SelectButton {
                 get {
-                    return ((PushButton)(this.WindowClass.Fields["Select Button"]));
+                    return ((PushButton)(this.Fields["Select Button"]));
                 }
             }
             
             [OriginalNameAttribute("Note Present Button - Toolbar")]
             public PushButton NotePresentButtonToolbar {
                 get {
-                    return ((PushButton)(this.WindowClass.Fields["Note Present Button - Toolbar"]));
+                    return ((PushButton)(this.Fields["Note Present Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Note Absent Button - Toolbar")]
             public PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((PushButton)(this.WindowClass.Fields["Note Absent Button - Toolbar"]));
+                    return ((PushButton)(this.Fields["Note Absent Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Stick Pin - Toolbar")]
             public SingleSelectList<short> StickPinToolbar {
                 get {
-                    return ((SingleSelectList<short>)(this.WindowClass.Fields["Stick Pin - Toolbar"]));
+                    return ((SingleSelectList<short>)(this.Fields["Stick Pin - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Find Button")]
             public PushButton FindButton {
                 get {
-                    return ((PushButton)(this.WindowClass.Fields["Find Button"]));
+                    return ((PushButton)(this.Fields["Find Button"]));
                 }
             }
             
             [OriginalNameAttribute("Redisplay Button")]
             public PushButton RedisplayButton {
                 get {
-                    return ((PushButton)(this.WindowClass.Fields["Redisplay Button"]));
+                    return ((PushButton)(this.Fields["Redisplay Button"]));
                 }
             }
             
             [OriginalNameAttribute("New Button")]
             public PushButton NewButton {
                 get {
-                    return ((PushButton)(this.WindowClass.Fields["New Button"]));
+                    return ((PushButton)(this.Fields["New Button"]));
                 }
             }
             
             [OriginalNameAttribute("Zoom Button")]
             public PushButton ZoomButton {
                 get {
-                    return ((PushButton)(this.WindowClass.Fields["Zoom Button"]));
+                    return ((PushButton)(this.Fields["Zoom Button"]));
                 }
             }
             
             [OriginalNameAttribute("Dummy Note Show Hide")]
             public FieldWithEvents<short> DummyNoteShowHide {
                 get {
-                    return ((FieldWithEvents<short>)(this.WindowClass.Fields["Dummy Note Show Hide"]));
+                    return ((FieldWithEvents<short>)(this.Fields["Dummy Note Show Hide"]));
                 }
             }
             
             [OriginalNameAttribute("ME_Signature_ID")]
             public FieldWithEvents<string> MeSignatureId {
                 get {
-                    return ((FieldWithEvents<string>)(this.WindowClass.Fields["ME_Signature_ID"]));
+                    return ((FieldWithEvents<string>)(this.Fields["ME_Signature_ID"]));
                 }
             }
             
             [OriginalNameAttribute("WindowHelp")]
             public PushButton WindowHelp {
                 get {
-                    return ((PushButton)(this.WindowClass.Fields["WindowHelp"]));
+                    return ((PushButton)(this.Fields["WindowHelp"]));
                 }
             }
         }
@@ -368,21 +368,21 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("Find Button")]
             public PushButton FindButton {
                 get {
-                    return ((PushButton)(this.WindowClass.Fields["Find Button"]));
+                    return ((PushButton)(this.Fields["Find Button"]));
                 }
             }
             
             [OriginalNameAttribute("Cancel Button")]
             public PushButton CancelButton {
                 get {
-                    return ((PushButton)(this.WindowClass.Fields["Cancel Button"]));
+                    return ((PushButton)(this.Fields["Cancel Button"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Search Text")]
             public FieldWithEvents<string> LocalSearchText {
                 get {
-                    return ((FieldWithEvents<string>)(this.WindowClass.Fields["(L) Search Text"]));
+                    return ((FieldWithEvents<string>)(this.Fields["(L) Search Text"]));
                 }
             }
         }

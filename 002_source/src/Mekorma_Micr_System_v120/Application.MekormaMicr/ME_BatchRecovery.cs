@@ -446,7 +446,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal_);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -458,7 +458,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal_);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -576,7 +576,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal_);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -588,7 +588,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal_);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -664,7 +664,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal_);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -676,7 +676,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal_);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -768,7 +768,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal_);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -780,7 +780,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal_);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -941,7 +941,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal_);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -953,7 +953,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal_);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -5,7 +5,6 @@ using Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 {
 	
-	[OriginalNameAttribute("ME_CheckAuditDetail")]
 	public partial class MeCheckAuditDetailForm : FormProxy, IDisposable
 	{
 		public partial class FormProcedures

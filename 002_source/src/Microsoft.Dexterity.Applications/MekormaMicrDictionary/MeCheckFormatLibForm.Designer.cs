@@ -8,7 +8,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_CheckFormatLib"].Functions["WarnOfMissingStubFile"];
+                    return root.Dictionary.Forms["ME_CheckFormatLib"].Functions["WarnOfMissingStubFile"];
                 }
             }
 
@@ -33,10 +33,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public short Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inOptionalParam3) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[4];
                 Microsoft.Dexterity.Bridge.Field<short> _result = ((Microsoft.Dexterity.Bridge.Field<short>)(0));
-                args[0] = this.root.PrimitiveToArgument<short>(_result);
-                args[1] = this.root.PrimitiveToArgument<string>(inParam1);
-                args[2] = this.root.PrimitiveToArgument<string>(inParam2);
-                args[3] = this.root.PrimitiveToArgument<string>(inOptionalParam3);
+                args[0] = root.PrimitiveToArgument<short>(_result);
+                args[1] = root.PrimitiveToArgument<string>(inParam1);
+                args[2] = root.PrimitiveToArgument<string>(inParam2);
+                args[3] = root.PrimitiveToArgument<string>(inOptionalParam3);
                 this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((_result.IsAnchored == false)) {
                     _result.Value = ((short)(args[0].Value));

@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public void Invoke() {
                 Argument[] _arguments = new Argument[0];
-                base.WrappedScript.Invoke(_arguments, InvokeOptions.None);
+                this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Argument[] _arguments = new Argument[2];
                 _arguments[0] = root.PrimitiveToArgument<short>(inoutParam1);
                 _arguments[1] = root.PrimitiveToArgument<string>(inoutParam2);
-                base.WrappedScript.Invoke(_arguments, InvokeOptions.None);
+                this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
                 if ((!inoutParam2.IsAnchored)) {
                     inoutParam2.Value = ((string)(_arguments[1].Value));
                 }
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public void Invoke() {
                 Argument[] _arguments = new Argument[0];
-                base.WrappedScript.Invoke(_arguments, InvokeOptions.None);
+                this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -339,7 +339,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 _arguments[0] = root.PrimitiveToArgument<string>(inParam1);
                 _arguments[1] = root.PrimitiveToArgument<string>(inParam2);
                 _arguments[2] = inoutParam3.ToArgument();
-                base.WrappedScript.Invoke(_arguments, InvokeOptions.None);
+                this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 _arguments[1] = root.PrimitiveToArgument<string>(inParam2);
                 _arguments[2] = root.PrimitiveToArgument<bool>(inParam3);
                 _arguments[3] = inoutParam4.ToArgument();
-                base.WrappedScript.Invoke(_arguments, InvokeOptions.None);
+                this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -529,7 +529,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(FieldReadOnly<string> inParam1) {
                 Argument[] _arguments = new Argument[1];
                 _arguments[0] = root.PrimitiveToArgument<string>(inParam1);
-                base.WrappedScript.Invoke(_arguments, InvokeOptions.None);
+                this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -605,7 +605,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 _arguments[3] = root.PrimitiveToArgument<decimal>(inParam4);
                 _arguments[4] = root.PrimitiveToArgument<string>(inParam5);
                 _arguments[5] = root.PrimitiveToArgument<string>(inParam6);
-                base.WrappedScript.Invoke(_arguments, InvokeOptions.None);
+                this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -720,7 +720,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public void Invoke() {
                 Argument[] _arguments = new Argument[0];
-                base.WrappedScript.Invoke(_arguments, InvokeOptions.None);
+                this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {

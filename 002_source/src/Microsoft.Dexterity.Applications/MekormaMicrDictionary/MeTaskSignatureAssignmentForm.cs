@@ -421,7 +421,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         Argument[] a = new Argument[2];
         a[0] = root.PrimitiveToArgument<string>(inParam1);
         a[1] = root.PrimitiveToArgument<string>(inParam2);
-        WrappedScript.Invoke(a, InvokeOptions.Default);
+        WrappedScript.Invoke(a, InvokeOptions.None);
       }
 
       /// <summary>
@@ -518,7 +518,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
       {
         Argument[] a = new Argument[1];
         a[0] = root.PrimitiveToArgument<string>(inParam1);
-        WrappedScript.Invoke(a, InvokeOptions.Default);
+        WrappedScript.Invoke(a, InvokeOptions.None);
       }
 
       /// <summary>

@@ -2,8 +2,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 {
 	using System;
 	using Microsoft.Dexterity.Bridge;
-	using ScriptUtil = Microsoft.Dexterity.Bridge.ScriptUtil;
-	using Container = Microsoft.Dexterity.Bridge.Container;
 
 	public partial class MicrForm : FormProxy, System.IDisposable
 	{
@@ -201,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -213,7 +211,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -426,7 +424,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -438,7 +436,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -627,7 +625,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -639,7 +637,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -791,7 +789,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -803,7 +801,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -922,7 +920,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -934,7 +932,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{

@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 	using Microsoft.Dexterity.Bridge;
 	
 	
-	[OriginalNameAttribute("ME_PE")]
 	public partial class MePeForm : FormProxy, IDisposable
 	{
 		
@@ -21,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Prefix);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -35,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Postfix);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -309,7 +308,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Prefix);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -323,7 +322,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Postfix);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -470,7 +469,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Prefix);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -484,7 +483,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Postfix);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -631,7 +630,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Prefix);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -645,7 +644,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Postfix);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -887,7 +886,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Prefix);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -901,7 +900,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Postfix);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{

@@ -34,10 +34,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["POP_ReceiptUserDefined"];
+                        this.wrappedTable = root.Dictionary.Tables["POP_ReceiptUserDefined"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["POP_ReceiptUserDefined"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["POP_ReceiptUserDefined"];
                     }
                 }
                 return this.wrappedTable;

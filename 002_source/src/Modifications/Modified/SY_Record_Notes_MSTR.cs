@@ -34,10 +34,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["SY_Record_Notes_MSTR"];
+                        this.wrappedTable = root.Dictionary.Tables["SY_Record_Notes_MSTR"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["SY_Record_Notes_MSTR"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SY_Record_Notes_MSTR"];
                     }
                 }
                 return this.wrappedTable;

@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             Field<bool> tmp_result = ((Field<bool>)(false));
             invokeArgs[0] = root.PrimitiveToArgument<bool>(tmp_result);
             invokeArgs[1] = root.PrimitiveToArgument<short>(inParam1);
-            this.WrappedScript.Invoke(invokeArgs, InvokeOptions.SubroutineIsFunctor);
+            this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             if (!(tmp_result.IsAnchored)) {
                 tmp_result.Value = ((bool)(invokeArgs[0].Value));
             }

@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             Field<string> tmp_result = ((Field<string>)(null));
             invokeArgs[0] = root.PrimitiveToArgument<string>(tmp_result);
             invokeArgs[1] = inoutParam1.ToArgument();
-            this.WrappedScript.Invoke(invokeArgs, InvokeOptions.SubroutineIsFunctor);
+            this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             if (!(tmp_result.IsAnchored)) {
                 tmp_result.Value = ((string)(invokeArgs[0].Value));
             }

@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             Argument[] invokeArgs = new Argument[1];
             Field<string> tmp_result = ((Field<string>)(null));
             invokeArgs[0] = root.PrimitiveToArgument<string>(tmp_result);
-            this.WrappedScript.Invoke(invokeArgs, InvokeOptions.SubroutineIsFunctor);
+            this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             if (!(tmp_result.IsAnchored)) {
                 tmp_result.Value = ((string)(invokeArgs[0].Value));
             }

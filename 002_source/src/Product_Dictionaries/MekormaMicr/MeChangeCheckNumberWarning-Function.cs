@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             invokeArgs[1] = root.PrimitiveToArgument<string>(inoutParam1);
             invokeArgs[2] = root.PrimitiveToArgument<string>(inoutParam2);
             invokeArgs[3] = root.PrimitiveToArgument<bool>(inParam3);
-            this.WrappedScript.Invoke(invokeArgs, InvokeOptions.SubroutineIsFunctor);
+            this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             if (!(inoutParam2.IsAnchored)) {
                 inoutParam2.Value = ((string)(invokeArgs[2].Value));
             }

@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -60,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             invokeArgs[4] = root.PrimitiveToArgument<short>(inOptionalParam4);
             invokeArgs[5] = root.PrimitiveToArgument<short>(inOptionalParam5);
             invokeArgs[6] = root.PrimitiveToArgument<short>(inOptionalParam6);
-            this.WrappedScript.Invoke(invokeArgs, InvokeOptions.SubroutineIsFunctor);
+            this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             if (!(tmp_result.IsAnchored)) {
                 tmp_result.Value = ((bool)(invokeArgs[0].Value));
             }

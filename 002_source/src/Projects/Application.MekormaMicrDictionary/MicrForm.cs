@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MICR"].Procedures["Convert_UserSignatureSetup3"];
+                    return root.Dictionary.Forms["MICR"].Procedures["Convert_UserSignatureSetup3"];
                 }
             }
             
@@ -143,10 +143,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// modified; if it is an anchored variable, the owner needs to update it.</param>
             public void Invoke(FieldReadOnly<short> inParam1, FieldReadOnly<string> inParam2, ref Field<int> inoutParam3, ref Field<short> inoutParam4) {
                 Argument[] args = new Argument[4];
-                args[0] = this.root.PrimitiveToArgument<short>(inParam1);
-                args[1] = this.root.PrimitiveToArgument<string>(inParam2);
-                args[2] = this.root.PrimitiveToArgument<int>(inoutParam3);
-                args[3] = this.root.PrimitiveToArgument<short>(inoutParam4);
+                args[0] = root.PrimitiveToArgument<short>(inParam1);
+                args[1] = root.PrimitiveToArgument<string>(inParam2);
+                args[2] = root.PrimitiveToArgument<int>(inoutParam3);
+                args[3] = root.PrimitiveToArgument<short>(inoutParam4);
                 this.WrappedScript.Invoke(args);
                 if ((!inoutParam4.IsAnchored)) {
                     inoutParam4.Value = ((short)(args[3].Value));
@@ -274,7 +274,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MICR"].Procedures["Convert_VendorClassSetup1"];
+                    return root.Dictionary.Forms["MICR"].Procedures["Convert_VendorClassSetup1"];
                 }
             }
             
@@ -308,10 +308,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// modified; if it is an anchored variable, the owner needs to update it.</param>
             public void Invoke(FieldReadOnly<short> inParam1, FieldReadOnly<string> inParam2, ref Field<int> inoutParam3, ref Field<short> inoutParam4) {
                 Argument[] args = new Argument[4];
-                args[0] = this.root.PrimitiveToArgument<short>(inParam1);
-                args[1] = this.root.PrimitiveToArgument<string>(inParam2);
-                args[2] = this.root.PrimitiveToArgument<int>(inoutParam3);
-                args[3] = this.root.PrimitiveToArgument<short>(inoutParam4);
+                args[0] = root.PrimitiveToArgument<short>(inParam1);
+                args[1] = root.PrimitiveToArgument<string>(inParam2);
+                args[2] = root.PrimitiveToArgument<int>(inoutParam3);
+                args[3] = root.PrimitiveToArgument<short>(inoutParam4);
                 this.WrappedScript.Invoke(args);
                 if ((!inoutParam4.IsAnchored)) {
                     inoutParam4.Value = ((short)(args[3].Value));
@@ -442,7 +442,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_Attachment"];
+                    return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_Attachment"];
                 }
             }
             
@@ -475,9 +475,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// modified; if it is an anchored variable, the owner needs to update it.</param>
             public void Invoke(FieldReadOnly<string> inParam1, ref Field<short> inoutParam2, ref Field<int> inoutParam3) {
                 Argument[] args = new Argument[3];
-                args[0] = this.root.PrimitiveToArgument<string>(inParam1);
-                args[1] = this.root.PrimitiveToArgument<short>(inoutParam2);
-                args[2] = this.root.PrimitiveToArgument<int>(inoutParam3);
+                args[0] = root.PrimitiveToArgument<string>(inParam1);
+                args[1] = root.PrimitiveToArgument<short>(inoutParam2);
+                args[2] = root.PrimitiveToArgument<int>(inoutParam3);
                 this.WrappedScript.Invoke(args);
                 if ((!inoutParam3.IsAnchored)) {
                     inoutParam3.Value = ((int)(args[2].Value));
@@ -598,7 +598,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_BatchRejectReason"];
+                    return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_BatchRejectReason"];
                 }
             }
             
@@ -631,9 +631,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// modified; if it is an anchored variable, the owner needs to update it.</param>
             public void Invoke(FieldReadOnly<string> inParam1, ref Field<short> inoutParam2, ref Field<int> inoutParam3) {
                 Argument[] args = new Argument[3];
-                args[0] = this.root.PrimitiveToArgument<string>(inParam1);
-                args[1] = this.root.PrimitiveToArgument<short>(inoutParam2);
-                args[2] = this.root.PrimitiveToArgument<int>(inoutParam3);
+                args[0] = root.PrimitiveToArgument<string>(inParam1);
+                args[1] = root.PrimitiveToArgument<short>(inoutParam2);
+                args[2] = root.PrimitiveToArgument<int>(inoutParam3);
                 this.WrappedScript.Invoke(args);
                 if ((!inoutParam3.IsAnchored)) {
                     inoutParam3.Value = ((int)(args[2].Value));
@@ -754,7 +754,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_EFT_Exception_List"];
+                    return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_EFT_Exception_List"];
                 }
             }
             
@@ -787,9 +787,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// modified; if it is an anchored variable, the owner needs to update it.</param>
             public void Invoke(FieldReadOnly<string> inParam1, ref Field<short> inoutParam2, ref Field<int> inoutParam3) {
                 Argument[] args = new Argument[3];
-                args[0] = this.root.PrimitiveToArgument<string>(inParam1);
-                args[1] = this.root.PrimitiveToArgument<short>(inoutParam2);
-                args[2] = this.root.PrimitiveToArgument<int>(inoutParam3);
+                args[0] = root.PrimitiveToArgument<string>(inParam1);
+                args[1] = root.PrimitiveToArgument<short>(inoutParam2);
+                args[2] = root.PrimitiveToArgument<int>(inoutParam3);
                 this.WrappedScript.Invoke(args);
                 if ((!inoutParam3.IsAnchored)) {
                     inoutParam3.Value = ((int)(args[2].Value));
@@ -910,7 +910,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_Logos"];
+                    return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_Logos"];
                 }
             }
             
@@ -943,9 +943,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// modified; if it is an anchored variable, the owner needs to update it.</param>
             public void Invoke(FieldReadOnly<string> inParam1, ref Field<short> inoutParam2, ref Field<int> inoutParam3) {
                 Argument[] args = new Argument[3];
-                args[0] = this.root.PrimitiveToArgument<string>(inParam1);
-                args[1] = this.root.PrimitiveToArgument<short>(inoutParam2);
-                args[2] = this.root.PrimitiveToArgument<int>(inoutParam3);
+                args[0] = root.PrimitiveToArgument<string>(inParam1);
+                args[1] = root.PrimitiveToArgument<short>(inoutParam2);
+                args[2] = root.PrimitiveToArgument<int>(inoutParam3);
                 this.WrappedScript.Invoke(args);
                 if ((!inoutParam3.IsAnchored)) {
                     inoutParam3.Value = ((int)(args[2].Value));

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications {
-	namespace QuadeTixDictionary {
+	namespace MekormaMicrDictionary {
 		[OriginalNameAttribute("ME_GlobalSignature_Lookup")]
 		public class MeGlobalSignatureLookupForm: FormProxy, IDisposable {
 			static MeGlobalSignatureLookupForm instance;

@@ -789,7 +789,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["MICR"].Functions["DataModelHasChanged"];
+					return root.Dictionary.Forms["MICR"].Functions["DataModelHasChanged"];
 				}
 			}
 
@@ -829,7 +829,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				args[4] = root.PrimitiveToArgument(inOptionalParam4);
 				args[5] = root.PrimitiveToArgument(inOptionalParam5);
 				args[6] = root.PrimitiveToArgument(inOptionalParam6);
-				this.WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
 				if (!outReturnValue.IsAnchored)
 				{
 					outReturnValue.Value = (bool)args[0].Value;

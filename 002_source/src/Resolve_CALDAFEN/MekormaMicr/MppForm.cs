@@ -6,7 +6,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     /// <summary>
     /// Represents the Dexterity MPP form.
     /// </summary>
-    [OriginalNameAttribute("MPP")]
     public partial class MppForm : FormProxy, IDisposable {
         
         /// <summary>
@@ -45,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MPP"].Procedures["IsOneApproverSetUp"];
+                    return root.Dictionary.Forms["MPP"].Procedures["IsOneApproverSetUp"];
                 }
             }
             
@@ -87,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [CLSCompliant(false)]
             public void Invoke(ref Field<bool> inoutParam1) {
                 Argument[] args_ = new Argument[1];
-                args_[0] = this.root.PrimitiveToArgument<bool>(inoutParam1);
+                args_[0] = root.PrimitiveToArgument<bool>(inoutParam1);
                 this.WrappedScript.Invoke(args_, InvokeOptions.None);
                 if ((inoutParam1.IsAnchored == false)) {
                     inoutParam1.Value = ((bool)(args_[0].Value));
@@ -167,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MPP"].Procedures["PrintAlignmentForm"];
+                    return root.Dictionary.Forms["MPP"].Procedures["PrintAlignmentForm"];
                 }
             }
             
@@ -210,8 +209,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [CLSCompliant(false)]
             public void Invoke(FieldReadOnly<string> inParam1, ref Field<bool> outParam2) {
                 Argument[] args_ = new Argument[2];
-                args_[0] = this.root.PrimitiveToArgument<string>(inParam1);
-                args_[1] = this.root.PrimitiveToArgument<bool>(outParam2);
+                args_[0] = root.PrimitiveToArgument<string>(inParam1);
+                args_[1] = root.PrimitiveToArgument<bool>(outParam2);
                 this.WrappedScript.Invoke(args_, InvokeOptions.None);
                 if ((outParam2.IsAnchored == false)) {
                     outParam2.Value = ((bool)(args_[1].Value));
@@ -305,7 +304,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MPP"].Procedures["ValidateBatchPost"];
+                    return root.Dictionary.Forms["MPP"].Procedures["ValidateBatchPost"];
                 }
             }
             
@@ -342,10 +341,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [CLSCompliant(false)]
             public void Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2, ref Field<bool> inoutParam3, ref Field<short> inoutParam4) {
                 Argument[] args_ = new Argument[4];
-                args_[0] = this.root.PrimitiveToArgument<string>(inParam1);
-                args_[1] = this.root.PrimitiveToArgument<string>(inParam2);
-                args_[2] = this.root.PrimitiveToArgument<bool>(inoutParam3);
-                args_[3] = this.root.PrimitiveToArgument<short>(inoutParam4);
+                args_[0] = root.PrimitiveToArgument<string>(inParam1);
+                args_[1] = root.PrimitiveToArgument<string>(inParam2);
+                args_[2] = root.PrimitiveToArgument<bool>(inoutParam3);
+                args_[3] = root.PrimitiveToArgument<short>(inoutParam4);
                 this.WrappedScript.Invoke(args_, InvokeOptions.None);
                 if ((inoutParam4.IsAnchored == false)) {
                     inoutParam4.Value = ((short)(args_[3].Value));
@@ -462,7 +461,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MPP"].Procedures["SimpleEmail"];
+                    return root.Dictionary.Forms["MPP"].Procedures["SimpleEmail"];
                 }
             }
             
@@ -509,12 +508,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [CLSCompliant(false)]
             public void Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2, FieldReadOnly<string> inParam3, FieldReadOnly<string> inParam4, ref Field<bool> outParam5, FieldReadOnly<short> inOptionalParam6) {
                 Argument[] args_ = new Argument[6];
-                args_[0] = this.root.PrimitiveToArgument<string>(inParam1);
-                args_[1] = this.root.PrimitiveToArgument<string>(inParam2);
-                args_[2] = this.root.PrimitiveToArgument<string>(inParam3);
-                args_[3] = this.root.PrimitiveToArgument<string>(inParam4);
-                args_[4] = this.root.PrimitiveToArgument<bool>(outParam5);
-                args_[5] = this.root.PrimitiveToArgument<short>(inOptionalParam6);
+                args_[0] = root.PrimitiveToArgument<string>(inParam1);
+                args_[1] = root.PrimitiveToArgument<string>(inParam2);
+                args_[2] = root.PrimitiveToArgument<string>(inParam3);
+                args_[3] = root.PrimitiveToArgument<string>(inParam4);
+                args_[4] = root.PrimitiveToArgument<bool>(outParam5);
+                args_[5] = root.PrimitiveToArgument<short>(inOptionalParam6);
                 this.WrappedScript.Invoke(args_, InvokeOptions.None);
                 if ((outParam5.IsAnchored == false)) {
                     outParam5.Value = ((bool)(args_[4].Value));
@@ -664,7 +663,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MPP"].Procedures["SetAutoPrintOff"];
+                    return root.Dictionary.Forms["MPP"].Procedures["SetAutoPrintOff"];
                 }
             }
             
@@ -755,7 +754,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MPP"].Procedures["IsApprovalWorkflow"];
+                    return root.Dictionary.Forms["MPP"].Procedures["IsApprovalWorkflow"];
                 }
             }
             
@@ -785,8 +784,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [CLSCompliant(false)]
             public void Invoke(ref Field<bool> inoutParam1, ref Field<bool> inoutParam2) {
                 Argument[] args_ = new Argument[2];
-                args_[0] = this.root.PrimitiveToArgument<bool>(inoutParam1);
-                args_[1] = this.root.PrimitiveToArgument<bool>(inoutParam2);
+                args_[0] = root.PrimitiveToArgument<bool>(inoutParam1);
+                args_[1] = root.PrimitiveToArgument<bool>(inoutParam2);
                 this.WrappedScript.Invoke(args_, InvokeOptions.None);
                 if ((inoutParam2.IsAnchored == false)) {
                     inoutParam2.Value = ((bool)(args_[1].Value));
@@ -888,7 +887,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MPP"].Procedures["IsPrintingPDF"];
+                    return root.Dictionary.Forms["MPP"].Procedures["IsPrintingPDF"];
                 }
             }
             
@@ -930,7 +929,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [CLSCompliant(false)]
             public void Invoke(ref Field<bool> inoutParam1) {
                 Argument[] args_ = new Argument[1];
-                args_[0] = this.root.PrimitiveToArgument<bool>(inoutParam1);
+                args_[0] = root.PrimitiveToArgument<bool>(inoutParam1);
                 this.WrappedScript.Invoke(args_, InvokeOptions.None);
                 if ((inoutParam1.IsAnchored == false)) {
                     inoutParam1.Value = ((bool)(args_[0].Value));
@@ -1010,7 +1009,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MPP"].Procedures["IsNamedPrinterSetup"];
+                    return root.Dictionary.Forms["MPP"].Procedures["IsNamedPrinterSetup"];
                 }
             }
             
@@ -1052,7 +1051,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [CLSCompliant(false)]
             public void Invoke(ref Field<bool> inoutParam1) {
                 Argument[] args_ = new Argument[1];
-                args_[0] = this.root.PrimitiveToArgument<bool>(inoutParam1);
+                args_[0] = root.PrimitiveToArgument<bool>(inoutParam1);
                 this.WrappedScript.Invoke(args_, InvokeOptions.None);
                 if ((inoutParam1.IsAnchored == false)) {
                     inoutParam1.Value = ((bool)(args_[0].Value));

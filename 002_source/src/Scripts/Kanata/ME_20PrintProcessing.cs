@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.DexDataTypes;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 {

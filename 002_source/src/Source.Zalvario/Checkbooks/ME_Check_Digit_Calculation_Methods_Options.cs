@@ -140,7 +140,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                  add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
 
                  remove
@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                  add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
 
                  remove
@@ -305,7 +305,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                  add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
 
                  remove
@@ -318,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                  add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
 
                  remove

@@ -8,7 +8,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     /// <summary>
     /// Wrapper class allowing handling of events on this form's procedure object.
     /// </summary>
-    [OriginalNameAttribute("MICR")]
     public partial class MicrForm : FormProxy, IDisposable
     {
         #region Windows
@@ -50,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             }
             if ((this.Disposed_ == false))
             {
-                MekormaMicr.Dictionary.Forms.Remove(MekormaMicr.Dictionary.Forms["MICR"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["MICR"]);
                 this.Disposed_ = true;
                 instance = null;
             }
@@ -89,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         }
         
         protected MicrForm() : 
-                base(MekormaMicr.Dictionary.Forms["MICR"])
+                base(root.Dictionary.Forms["MICR"])
         {
         }
         
@@ -143,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             
             protected internal MainWindow() : 
-                    base(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"])
+                    base(root.Dictionary.Forms["MICR"].Windows["Main"])
             {
             }
             
@@ -158,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[1]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[1]"]));
                 }
             }
             
@@ -173,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[2]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[2]"]));
                 }
             }
             
@@ -188,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[1]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[1]"]));
                 }
             }
             
@@ -203,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[2]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[2]"]));
                 }
             }
             
@@ -218,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[3]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[3]"]));
                 }
             }
             
@@ -233,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[4]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[4]"]));
                 }
             }
             
@@ -248,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[5]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[5]"]));
                 }
             }
             
@@ -263,7 +262,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[3]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[3]"]));
                 }
             }
             
@@ -278,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[4]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[4]"]));
                 }
             }
             
@@ -293,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[5]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[5]"]));
                 }
             }
             
@@ -308,7 +307,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[6]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[6]"]));
                 }
             }
             
@@ -323,7 +322,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[7]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[7]"]));
                 }
             }
             
@@ -338,7 +337,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[8]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[8]"]));
                 }
             }
             
@@ -353,7 +352,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[9]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[9]"]));
                 }
             }
             
@@ -368,7 +367,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[10]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[10]"]));
                 }
             }
             
@@ -383,7 +382,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[6]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[6]"]));
                 }
             }
             
@@ -398,7 +397,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[7]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[7]"]));
                 }
             }
             
@@ -413,7 +412,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[8]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[8]"]));
                 }
             }
             
@@ -428,7 +427,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[9]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[9]"]));
                 }
             }
             
@@ -443,7 +442,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[10]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[10]"]));
                 }
             }
             
@@ -455,7 +454,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["Intercompany ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["Intercompany ID"]));
                 }
             }
             
@@ -467,7 +466,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["SQLDbDefault"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["SQLDbDefault"]));
                 }
             }
             
@@ -479,7 +478,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptionCount"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptionCount"]));
                 }
             }
             
@@ -491,7 +490,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptionCount"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptionCount"]));
                 }
             }
         }
@@ -509,7 +508,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -524,7 +523,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -540,7 +539,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return MekormaMicr.Dictionary.Forms["MICR"].Procedures["CheckAndCreatePrimaryTables"];
+                    return root.Dictionary.Forms["MICR"].Procedures["CheckAndCreatePrimaryTables"];
                 }
             }
             
@@ -566,8 +565,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(ref Field<short> inoutParam1, ref Field<string> outOptionalParam2)
             {
                 Argument[] arguments = new Argument[2];
-                arguments[0] = MekormaMicr.PrimitiveToArgument(inoutParam1);
-                arguments[1] = MekormaMicr.PrimitiveToArgument(outOptionalParam2);
+                arguments[0] = root.PrimitiveToArgument(inoutParam1);
+                arguments[1] = root.PrimitiveToArgument(outOptionalParam2);
                 WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((outOptionalParam2.IsAnchored == false))
                 {
@@ -656,7 +655,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -671,7 +670,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -687,7 +686,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return MekormaMicr.Dictionary.Forms["MICR"].Procedures["CheckAndCreateTables"];
+                    return root.Dictionary.Forms["MICR"].Procedures["CheckAndCreateTables"];
                 }
             }
             
@@ -713,9 +712,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(FieldReadOnly<string> inParam1, ref Field<short> inoutParam2, ref Field<string> outOptionalParam3)
             {
                 Argument[] arguments = new Argument[3];
-                arguments[0] = MekormaMicr.PrimitiveToArgument(inParam1);
-                arguments[1] = MekormaMicr.PrimitiveToArgument(inoutParam2);
-                arguments[2] = MekormaMicr.PrimitiveToArgument(outOptionalParam3);
+                arguments[0] = root.PrimitiveToArgument(inParam1);
+                arguments[1] = root.PrimitiveToArgument(inoutParam2);
+                arguments[2] = root.PrimitiveToArgument(outOptionalParam3);
                 WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((outOptionalParam3.IsAnchored == false))
                 {

@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -214,7 +214,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -384,7 +384,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -399,7 +399,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -554,7 +554,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -569,7 +569,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -694,7 +694,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -709,7 +709,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -849,7 +849,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -864,7 +864,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -989,7 +989,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1004,7 +1004,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1129,7 +1129,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1144,7 +1144,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1284,7 +1284,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1299,7 +1299,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1439,7 +1439,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1454,7 +1454,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1594,7 +1594,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1609,7 +1609,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1749,7 +1749,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1764,7 +1764,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1934,7 +1934,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1949,7 +1949,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -2074,7 +2074,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -2089,7 +2089,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -2214,7 +2214,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -2229,7 +2229,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -2369,7 +2369,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -2384,7 +2384,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -220,7 +220,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -373,7 +373,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -388,7 +388,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -519,7 +519,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -534,7 +534,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -680,7 +680,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -695,7 +695,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -811,7 +811,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -826,7 +826,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -927,7 +927,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -942,7 +942,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

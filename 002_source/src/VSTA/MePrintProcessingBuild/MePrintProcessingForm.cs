@@ -268,7 +268,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 tempVar[8] = root.PrimitiveToArgument(inParam9);
                 tempVar[9] = root.PrimitiveToArgument(inParam10);
                 tempVar[10] = root.PrimitiveToArgument(inParam11);
-                WrappedScript.Invoke(tempVar, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeDefault);
+                WrappedScript.Invoke(tempVar, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public partial class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -297,7 +297,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -306,7 +306,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);

@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public void Invoke(FieldReadOnly<short> inParam1) {
                 Argument[] args = new Argument[1];
-                args[0] = this.root.PrimitiveToArgument(inParam1);
+                args[0] = root.PrimitiveToArgument(inParam1);
                 WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
@@ -201,7 +201,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public void Invoke(FieldReadOnly<short> inParam1) {
                 Argument[] args = new Argument[1];
-                args[0] = this.root.PrimitiveToArgument(inParam1);
+                args[0] = root.PrimitiveToArgument(inParam1);
                 WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
@@ -298,7 +298,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public void Invoke(FieldReadOnly<short> inParam1) {
                 Argument[] args = new Argument[1];
-                args[0] = this.root.PrimitiveToArgument(inParam1);
+                args[0] = root.PrimitiveToArgument(inParam1);
                 WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
@@ -734,10 +734,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public short Invoke(FieldReadOnly<short> inParam1, FieldReadOnly<short> inParam2, FieldReadOnly<short> inParam3) {
                 Argument[] args = new Argument[4];
                 Field<short> result = ((short)(0));
-                args[0] = this.root.PrimitiveToArgument(result);
-                args[1] = this.root.PrimitiveToArgument(inParam1);
-                args[2] = this.root.PrimitiveToArgument(inParam2);
-                args[3] = this.root.PrimitiveToArgument(inParam3);
+                args[0] = root.PrimitiveToArgument(result);
+                args[1] = root.PrimitiveToArgument(inParam1);
+                args[2] = root.PrimitiveToArgument(inParam2);
+                args[3] = root.PrimitiveToArgument(inParam3);
                 WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     ((FieldReadWrite<short>)(result)).Value = ((short)(args[0].Value));
@@ -879,12 +879,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public string Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2, FieldReadOnly<string> inParam3, FieldReadOnly<short> inParam4, ref Field<bool> outParam5) {
                 Argument[] args = new Argument[6];
                 Field<string> result = ((string) (null));
-                args[0] = this.root.PrimitiveToArgument(result);
-                args[1] = this.root.PrimitiveToArgument(inParam1);
-                args[2] = this.root.PrimitiveToArgument(inParam2);
-                args[3] = this.root.PrimitiveToArgument(inParam3);
-                args[4] = this.root.PrimitiveToArgument(inParam4);
-                args[5] = this.root.PrimitiveToArgument(outParam5);
+                args[0] = root.PrimitiveToArgument(result);
+                args[1] = root.PrimitiveToArgument(inParam1);
+                args[2] = root.PrimitiveToArgument(inParam2);
+                args[3] = root.PrimitiveToArgument(inParam3);
+                args[4] = root.PrimitiveToArgument(inParam4);
+                args[5] = root.PrimitiveToArgument(outParam5);
                 WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((outParam5.IsAnchored == false)) {
                     ((FieldReadWrite<bool>)(outParam5)).Value = ((bool)(args[5].Value));

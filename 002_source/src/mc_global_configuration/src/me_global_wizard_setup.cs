@@ -6,7 +6,7 @@ using Microsoft.Dexterity.Applications;
 
 namespace Microsoft.Dexterity.Applications
 {
-	namespace QuadeTixDictionary
+	namespace MekormaMicrDictionary
 	{
 		public partial class MeGlobalWizardSetupForm : FormProxy, IDisposable
 		{

@@ -1,7 +1,6 @@
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Bridge;
-using DexUtility = Microsoft.Dexterity.Applications.DexUtility;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 {
@@ -44,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return ((BaseNamedCollection<Script>)((BaseNamedCollection<DictionaryForm>)this.root.Dictionary.Forms)["MICR"].Functions)["CompanyOption_01_ConvertAttachmentDate"];
+					return ((BaseNamedCollection<Script>)((BaseNamedCollection<DictionaryForm>)root.Dictionary.Forms)["MICR"].Functions)["CompanyOption_01_ConvertAttachmentDate"];
 				}
 			}
 			
@@ -71,8 +70,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				Argument[] _arguments = new Argument[2];
 				Field<bool> result = (Field<bool>)false;
-				_arguments[0] = this.root.PrimitiveToArgument<bool>(result);
-				_arguments[1] = this.root.PrimitiveToArgument<string>(inParam1);
+				_arguments[0] = root.PrimitiveToArgument<bool>(result);
+				_arguments[1] = root.PrimitiveToArgument<string>(inParam1);
 				this.WrappedScript.Invoke(_arguments);
 				if (!result.IsAnchored)
 				{
@@ -154,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return ((BaseNamedCollection<Script>)((BaseNamedCollection<DictionaryForm>)this.root.Dictionary.Forms)["MICR"].Functions)["CompanyOption_02_ConvertFileArchiveDate"];
+					return ((BaseNamedCollection<Script>)((BaseNamedCollection<DictionaryForm>)root.Dictionary.Forms)["MICR"].Functions)["CompanyOption_02_ConvertFileArchiveDate"];
 				}
 			}
 			
@@ -181,8 +180,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				Argument[] _arguments = new Argument[2];
 				Field<bool> result = (Field<bool>)false;
-				_arguments[0] = this.root.PrimitiveToArgument<bool>(result);
-				_arguments[1] = this.root.PrimitiveToArgument<string>(inParam1);
+				_arguments[0] = root.PrimitiveToArgument<bool>(result);
+				_arguments[1] = root.PrimitiveToArgument<string>(inParam1);
 				this.WrappedScript.Invoke(_arguments);
 				if (!result.IsAnchored)
 				{
@@ -264,7 +263,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return ((BaseNamedCollection<Script>)((BaseNamedCollection<DictionaryForm>)this.root.Dictionary.Forms)["MICR"].Functions)["CompanyOption_03_MigrateCheckAuditHistory"];
+					return ((BaseNamedCollection<Script>)((BaseNamedCollection<DictionaryForm>)root.Dictionary.Forms)["MICR"].Functions)["CompanyOption_03_MigrateCheckAuditHistory"];
 				}
 			}
 			
@@ -291,8 +290,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				Argument[] _arguments = new Argument[2];
 				Field<bool> result = (Field<bool>)false;
-				_arguments[0] = this.root.PrimitiveToArgument<bool>(result);
-				_arguments[1] = this.root.PrimitiveToArgument<string>(inParam1);
+				_arguments[0] = root.PrimitiveToArgument<bool>(result);
+				_arguments[1] = root.PrimitiveToArgument<string>(inParam1);
 				this.WrappedScript.Invoke(_arguments);
 				if (!result.IsAnchored)
 				{
@@ -374,7 +373,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return ((BaseNamedCollection<Script>)((BaseNamedCollection<DictionaryForm>)this.root.Dictionary.Forms)["MICR"].Functions)["CompanyOption_04_MigrateCheckAuditHistory400"];
+					return ((BaseNamedCollection<Script>)((BaseNamedCollection<DictionaryForm>)root.Dictionary.Forms)["MICR"].Functions)["CompanyOption_04_MigrateCheckAuditHistory400"];
 				}
 			}
 			
@@ -401,8 +400,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				Argument[] _arguments = new Argument[2];
 				Field<bool> result = (Field<bool>)false;
-				_arguments[0] = this.root.PrimitiveToArgument<bool>(result);
-				_arguments[1] = this.root.PrimitiveToArgument<string>(inParam1);
+				_arguments[0] = root.PrimitiveToArgument<bool>(result);
+				_arguments[1] = root.PrimitiveToArgument<string>(inParam1);
 				this.WrappedScript.Invoke(_arguments);
 				if (!result.IsAnchored)
 				{
@@ -484,7 +483,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return ((BaseNamedCollection<Script>)((BaseNamedCollection<DictionaryForm>)this.root.Dictionary.Forms)["MICR"].Functions)["CompanyOption_05_MigrateSignatures400"];
+					return ((BaseNamedCollection<Script>)((BaseNamedCollection<DictionaryForm>)root.Dictionary.Forms)["MICR"].Functions)["CompanyOption_05_MigrateSignatures400"];
 				}
 			}
 			

@@ -1,7 +1,6 @@
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Bridge;
-using DexUtility = Microsoft.Dexterity.Applications.DexUtility;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 {
@@ -13,8 +12,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				Argument[] _arguments = new Argument[2];
 				Field<bool> result = (Field<bool>)false;
-				_arguments[0] = this.root.PrimitiveToArgument<bool>(result);
-				_arguments[1] = this.root.PrimitiveToArgument<string>(inParam1);
+				_arguments[0] = root.PrimitiveToArgument<bool>(result);
+				_arguments[1] = root.PrimitiveToArgument<string>(inParam1);
 				this.WrappedScript.Invoke(_arguments);
 				if (!result.IsAnchored)
 				{
@@ -96,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return ((BaseNamedCollection<Script>)((BaseNamedCollection<DictionaryForm>)this.root.Dictionary.Forms)["MICR"].Functions)["UpdateFileNameInArchive"];
+					return ((BaseNamedCollection<Script>)((BaseNamedCollection<DictionaryForm>)root.Dictionary.Forms)["MICR"].Functions)["UpdateFileNameInArchive"];
 				}
 			}
 			
@@ -123,10 +122,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				Argument[] _arguments = new Argument[4];
 				Field<bool> result = (Field<bool>)false;
-				_arguments[0] = this.root.PrimitiveToArgument<bool>(result);
-				_arguments[1] = this.root.PrimitiveToArgument<string>(inParam1);
-				_arguments[2] = this.root.PrimitiveToArgument<string>(inParam2);
-				_arguments[3] = this.root.PrimitiveToArgument<string>(inParam3);
+				_arguments[0] = root.PrimitiveToArgument<bool>(result);
+				_arguments[1] = root.PrimitiveToArgument<string>(inParam1);
+				_arguments[2] = root.PrimitiveToArgument<string>(inParam2);
+				_arguments[3] = root.PrimitiveToArgument<string>(inParam3);
 				this.WrappedScript.Invoke(_arguments);
 				if (!result.IsAnchored)
 				{
@@ -228,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return ((BaseNamedCollection<Script>)((BaseNamedCollection<DictionaryForm>)this.root.Dictionary.Forms)["MICR"].Functions)["UpgradeHelper_GetEFTComment"];
+					return ((BaseNamedCollection<Script>)((BaseNamedCollection<DictionaryForm>)root.Dictionary.Forms)["MICR"].Functions)["UpgradeHelper_GetEFTComment"];
 				}
 			}
 			
@@ -255,11 +254,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				Argument[] _arguments = new Argument[5];
 				Field<short> result = (Field<short>)(short)0;
-				_arguments[0] = this.root.PrimitiveToArgument<short>(result);
-				_arguments[1] = this.root.PrimitiveToArgument<string>(inoutParam1);
-				_arguments[2] = this.root.PrimitiveToArgument<string>(inoutParam2);
-				_arguments[3] = this.root.PrimitiveToArgument<string>(inOptionalParam3);
-				_arguments[4] = this.root.PrimitiveToArgument<int>(inoutOptionalParam4);
+				_arguments[0] = root.PrimitiveToArgument<short>(result);
+				_arguments[1] = root.PrimitiveToArgument<string>(inoutParam1);
+				_arguments[2] = root.PrimitiveToArgument<string>(inoutParam2);
+				_arguments[3] = root.PrimitiveToArgument<string>(inOptionalParam3);
+				_arguments[4] = root.PrimitiveToArgument<int>(inoutOptionalParam4);
 				this.WrappedScript.Invoke(_arguments);
 				if (!inoutOptionalParam4.IsAnchored)
 				{

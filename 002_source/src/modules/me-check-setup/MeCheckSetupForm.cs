@@ -2,7 +2,6 @@
 
 using Microsoft.Dexterity.Bridge;
 
-using static Microsoft.Dexterity.Applications.MekormaMicrDictionary.This;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 {

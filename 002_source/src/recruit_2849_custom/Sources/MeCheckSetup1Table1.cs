@@ -39,10 +39,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = base.root.Dictionary.Tables["ME_Check_Setup_1"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_Check_Setup_1"];
                     }
                     else {
-                        this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["ME_Check_Setup_1"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_Check_Setup_1"];
                     }
                 }
                 return this.wrappedTable;

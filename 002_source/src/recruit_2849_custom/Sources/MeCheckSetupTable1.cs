@@ -39,10 +39,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = base.root.Dictionary.Tables["ME_Check_Setup"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_Check_Setup"];
                     }
                     else {
-                        this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["ME_Check_Setup"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_Check_Setup"];
                     }
                 }
                 return this.wrappedTable;

@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 arguments[2] = root.PrimitiveToArgument(inParam2);
                 arguments[3] = root.PrimitiveToArgument(inParam3);
             
-                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if(!result.IsAnchored)
                 {
                     result.Value = (int)arguments[0].Value;
@@ -96,13 +96,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Prefixer); }
+                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Postfixer); }
+                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
             
-                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if(!result.IsAnchored)
                 {
                     result.Value = (string)arguments[0].Value;
@@ -202,13 +202,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Prefixer); }
+                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Postfixer); }
+                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -263,7 +263,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 arguments[5] = root.PrimitiveToArgument(inOptionalParam5);
                 arguments[6] = root.PrimitiveToArgument(inOptionalParam6);
             
-                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if(!result.IsAnchored)
                 {
                     result.Value = (string)arguments[0].Value;
@@ -358,13 +358,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Prefixer); }
+                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Postfixer); }
+                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -419,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 arguments[5] = root.PrimitiveToArgument(inParam5);
                 arguments[6] = root.PrimitiveToArgument(inOptionalParam6);
             
-                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if(!result.IsAnchored)
                 {
                     result.Value = (bool)arguments[0].Value;
@@ -514,13 +514,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Prefixer); }
+                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Postfixer); }
+                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -570,7 +570,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
             
-                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if(!result.IsAnchored)
                 {
                     result.Value = (short)arguments[0].Value;
@@ -620,13 +620,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Prefixer); }
+                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Postfixer); }
+                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -679,7 +679,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 arguments[3] = root.PrimitiveToArgument(inOptionalParam3);
                 arguments[4] = root.PrimitiveToArgument(inOptionalParam4);
             
-                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if(!result.IsAnchored)
                 {
                     result.Value = (bool)arguments[0].Value;
@@ -756,13 +756,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Prefixer); }
+                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Postfixer); }
+                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -813,7 +813,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 arguments[1] = root.PrimitiveToArgument(inParam1);
                 arguments[2] = root.PrimitiveToArgument(inParam2);
             
-                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if(!result.IsAnchored)
                 {
                     result.Value = (bool)arguments[0].Value;
@@ -872,13 +872,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Prefixer); }
+                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Postfixer); }
+                add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 

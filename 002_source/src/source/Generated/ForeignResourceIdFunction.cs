@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.BeforeOriginal);
+				base.AddEventHandler(value, AttachType.Before);
 			}
 			remove
 			{
@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.AfterOriginal);
+				base.AddEventHandler(value, AttachType.After);
 			}
 			remove
 			{

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.BeforeOriginal);
+				base.AddEventHandler(value, AttachType.Before);
 			}
 			remove
 			{
@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.AfterOriginal);
+				base.AddEventHandler(value, AttachType.After);
 			}
 			remove
 			{

@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.BeforeOriginal);
+				base.AddEventHandler(value, AttachType.Before);
 			}
 			remove
 			{
@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.AfterOriginal);
+				base.AddEventHandler(value, AttachType.After);
 			}
 			remove
 			{

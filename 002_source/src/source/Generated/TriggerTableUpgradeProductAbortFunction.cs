@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.BeforeOriginal);
+				base.AddEventHandler(value, AttachType.Before);
 			}
 			remove
 			{
@@ -76,7 +76,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.AfterOriginal);
+				base.AddEventHandler(value, AttachType.After);
 			}
 			remove
 			{

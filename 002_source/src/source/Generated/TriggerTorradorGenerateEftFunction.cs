@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.BeforeOriginal);
+				base.AddEventHandler(value, AttachType.Before);
 			}
 			remove
 			{
@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.AfterOriginal);
+				base.AddEventHandler(value, AttachType.After);
 			}
 			remove
 			{

@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["ME_PE"].Procedures["ME_Payroll_Output_Local_Taxes_Category"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["ME_Payroll_Output_Local_Taxes_Category"];
                 }
             }
             
@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["ME_PE"].Procedures["ME_Payroll_Output_Pay_Data_Category"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["ME_Payroll_Output_Pay_Data_Category"];
                 }
             }
             
@@ -190,13 +190,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public void Invoke(FieldReadOnly<string> inParam1, UprWorkCheckTable inoutParam2, UprWorkChkDescTable inoutParam3, UprWorkChkYtdTable inoutParam4, CmCheckbookMstrTable inoutParam5, McCurrencySetpTable inoutParam6, FieldReadOnly<bool> inOptionalParam7) {
                 Argument[] @params = new Argument[7];
-                @params[0] = base.root.PrimitiveToArgument<string>(inParam1);
+                @params[0] = root.PrimitiveToArgument<string>(inParam1);
                 @params[1] = inoutParam2.ToArgument();
                 @params[2] = inoutParam3.ToArgument();
                 @params[3] = inoutParam4.ToArgument();
                 @params[4] = inoutParam5.ToArgument();
                 @params[5] = inoutParam6.ToArgument();
-                @params[6] = base.root.PrimitiveToArgument<bool>(inOptionalParam7);
+                @params[6] = root.PrimitiveToArgument<bool>(inOptionalParam7);
                 WrappedScript.Invoke(@params, default(InvokeOptions));
             }
             
@@ -300,7 +300,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["ME_PE"].Procedures["ME_Payroll_Output_Pay_Stub_Information_Category"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["ME_Payroll_Output_Pay_Stub_Information_Category"];
                 }
             }
             
@@ -401,7 +401,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["ME_PE"].Procedures["ME_Payroll_Output_State_Taxes_Category"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["ME_Payroll_Output_State_Taxes_Category"];
                 }
             }
             
@@ -512,7 +512,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["ME_PE"].Procedures["ME_Payroll_Output_Tips_Category"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["ME_Payroll_Output_Tips_Category"];
                 }
             }
             
@@ -603,7 +603,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["ME_PE"].Procedures["ME_Print_Remit_to_Address"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["ME_Print_Remit_to_Address"];
                 }
             }
             
@@ -624,9 +624,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public void Invoke(FieldReadOnly<short> inParam1, PmPaymentWorkTable inParam2, FieldReadOnly<string> inOptionalParam3) {
                 Argument[] @params = new Argument[3];
-                @params[0] = base.root.PrimitiveToArgument<short>(inParam1);
+                @params[0] = root.PrimitiveToArgument<short>(inParam1);
                 @params[1] = inParam2.ToArgument();
-                @params[2] = base.root.PrimitiveToArgument<string>(inOptionalParam3);
+                @params[2] = root.PrimitiveToArgument<string>(inOptionalParam3);
                 WrappedScript.Invoke(@params, default(InvokeOptions));
             }
             
@@ -694,7 +694,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["ME_PE"].Procedures["OutputPaymentVoucherGLCategory_Payment"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["OutputPaymentVoucherGLCategory_Payment"];
                 }
             }
             

@@ -102,42 +102,42 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalName("(L) RangeSet")]
             public FieldWithEvents<bool> LocalRangeSet {
                 get {
-                    return this.Fields["(L) RangeSet"];
+                    return (FieldWithEvents<bool>)this.Fields["(L) RangeSet"];
                 }
             }
             
             [OriginalName("(L) iKeyNum")]
             public FieldWithEvents<short> LocalIKeyNum {
                 get {
-                    return this.Fields["(L) iKeyNum"];
+                    return (FieldWithEvents<short>)this.Fields["(L) iKeyNum"];
                 }
             }
             
             [OriginalName("ColSortOrder")]
             public SingleSelectList<short> ColSortOrder {
                 get {
-                    return this.Fields["ColSortOrder"];
+                    return (SingleSelectList<short>)this.Fields["ColSortOrder"];
                 }
             }
             
             [OriginalName("Field Name")]
             public FieldWithEvents<string> FieldName {
                 get {
-                    return this.Fields["Field Name"];
+                    return (FieldWithEvents<string>)this.Fields["Field Name"];
                 }
             }
             
             [OriginalName("(L) Key1FieldName")]
             public FieldWithEvents<string> LocalKey1FieldName {
                 get {
-                    return this.Fields["(L) Key1FieldName"];
+                    return (FieldWithEvents<string>)this.Fields["(L) Key1FieldName"];
                 }
             }
             
             [OriginalName("AvailableActions")]
             public SingleSelectList<short> AvailableActions {
                 get {
-                    return this.Fields["AvailableActions"];
+                    return (SingleSelectList<short>)this.Fields["AvailableActions"];
                 }
             }
         }
@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.PreFix);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.PostFix);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -288,7 +288,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.PreFix);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -297,7 +297,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.PostFix);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -373,7 +373,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.PreFix);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -382,7 +382,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.PostFix);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -454,7 +454,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.PreFix);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -463,7 +463,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.PostFix);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -535,7 +535,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.PreFix);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -544,7 +544,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.PostFix);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -616,7 +616,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.PreFix);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -625,7 +625,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.PostFix);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -792,7 +792,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.PreFix);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -801,7 +801,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.PostFix);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1020,7 +1020,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.PreFix);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1029,7 +1029,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.PostFix);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1126,7 +1126,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.PreFix);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1135,7 +1135,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.PostFix);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

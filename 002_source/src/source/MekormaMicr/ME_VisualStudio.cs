@@ -3,7 +3,6 @@
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     
     
-    [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_VisualStudio")]
     public partial class MeVisualStudioForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable {
         
         /// <summary>

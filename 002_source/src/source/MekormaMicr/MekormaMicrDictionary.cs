@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[7] = root.PrimitiveToArgument(inParam7);
                 args[8] = root.PrimitiveToArgument(inParam8);
                 args[9] = root.PrimitiveToArgument(inParam9);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (bool)args[0].Value;
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Field<bool> returnValue = false;
                 args[0] = root.PrimitiveToArgument(returnValue);
                 args[1] = root.PrimitiveToArgument(inParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (bool)args[0].Value;
@@ -303,7 +303,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = root.PrimitiveToArgument(inParam2);
                 args[3] = root.PrimitiveToArgument(inParam3);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (bool)args[0].Value;
@@ -408,7 +408,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Field<bool> returnValue = false;
                 args[0] = root.PrimitiveToArgument(returnValue);
                 args[1] = root.PrimitiveToArgument(inParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (bool)args[0].Value;
@@ -499,7 +499,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Field<bool> returnValue = false;
                 args[0] = root.PrimitiveToArgument(returnValue);
                 args[1] = root.PrimitiveToArgument(inParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (bool)args[0].Value;
@@ -589,7 +589,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Argument[] args = new Argument[1];
                 Field<bool> returnValue = false;
                 args[0] = root.PrimitiveToArgument(returnValue);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (bool)args[0].Value;
@@ -674,7 +674,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[0] = root.PrimitiveToArgument(returnValue);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = root.PrimitiveToArgument(inOptionalParam2);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (string)args[0].Value;

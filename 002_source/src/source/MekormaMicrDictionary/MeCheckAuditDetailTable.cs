@@ -49,11 +49,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["ME_CheckAuditDetail"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_CheckAuditDetail"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_CheckAuditDetail"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_CheckAuditDetail"];
                     }
                 }
                 return this.wrappedTable;

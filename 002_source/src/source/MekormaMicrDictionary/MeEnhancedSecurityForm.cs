@@ -6,7 +6,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     /// <summary>
     /// Represents the ME_Enhanced_Security form providing strong-typed access to members.
     /// </summary>
-    [OriginalName("ME_Enhanced_Security")]
     public partial class MeEnhancedSecurityForm : FormProxy, System.IDisposable
     {
         /// <summary>
@@ -161,7 +160,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         /// <summary>
         /// Embodies the ME_Enhanced_Security window.
         /// </summary>
-        [OriginalName("ME_Enhanced_Security")]
         public partial class MeEnhancedSecurityWindow : WindowProxy
         {
             protected internal MeEnhancedSecurityWindow() : base(root.Dictionary.Forms["ME_Enhanced_Security"].Windows["ME_Enhanced_Security"])

@@ -53,11 +53,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["SY_Location_MSTR"];
+                        this.wrappedTable = root.Dictionary.Tables["SY_Location_MSTR"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["SY_Location_MSTR"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SY_Location_MSTR"];
                     }
                 }
                 return this.wrappedTable;

@@ -4,7 +4,7 @@ namespace Microsoft.Dexterity.Applications
     using System.Diagnostics.CodeAnalysis;
     using Microsoft.Dexterity.Bridge;
     
-    namespace QuadeTixDictionary {
+    namespace MekormaMicrDictionary {
 
         public class UprSetpDeductionTable : TableProxy {
         

@@ -333,7 +333,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					this.AddEventHandler((Delegate)value, AttachType.BeforeOriginal);
+					this.AddEventHandler((Delegate)value, AttachType.Before);
 				}
 				remove
 				{
@@ -345,7 +345,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					this.AddEventHandler((Delegate)value, AttachType.AfterOriginal);
+					this.AddEventHandler((Delegate)value, AttachType.After);
 				}
 				remove
 				{
@@ -464,7 +464,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					this.AddEventHandler((Delegate)value, AttachType.BeforeOriginal);
+					this.AddEventHandler((Delegate)value, AttachType.Before);
 				}
 				remove
 				{
@@ -476,7 +476,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					this.AddEventHandler((Delegate)value, AttachType.AfterOriginal);
+					this.AddEventHandler((Delegate)value, AttachType.After);
 				}
 				remove
 				{
@@ -594,7 +594,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					this.AddEventHandler((Delegate)value, AttachType.BeforeOriginal);
+					this.AddEventHandler((Delegate)value, AttachType.Before);
 				}
 				remove
 				{
@@ -606,7 +606,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					this.AddEventHandler((Delegate)value, AttachType.AfterOriginal);
+					this.AddEventHandler((Delegate)value, AttachType.After);
 				}
 				remove
 				{
@@ -711,7 +711,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					this.AddEventHandler((Delegate)value, AttachType.BeforeOriginal);
+					this.AddEventHandler((Delegate)value, AttachType.Before);
 				}
 				remove
 				{
@@ -723,7 +723,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					this.AddEventHandler((Delegate)value, AttachType.AfterOriginal);
+					this.AddEventHandler((Delegate)value, AttachType.After);
 				}
 				remove
 				{
@@ -814,7 +814,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					this.AddEventHandler((Delegate)value, AttachType.BeforeOriginal);
+					this.AddEventHandler((Delegate)value, AttachType.Before);
 				}
 				remove
 				{
@@ -826,7 +826,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					this.AddEventHandler((Delegate)value, AttachType.AfterOriginal);
+					this.AddEventHandler((Delegate)value, AttachType.After);
 				}
 				remove
 				{
@@ -945,7 +945,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					this.AddEventHandler((Delegate)value, AttachType.BeforeOriginal);
+					this.AddEventHandler((Delegate)value, AttachType.Before);
 				}
 				remove
 				{
@@ -957,7 +957,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					this.AddEventHandler((Delegate)value, AttachType.AfterOriginal);
+					this.AddEventHandler((Delegate)value, AttachType.After);
 				}
 				remove
 				{
@@ -1001,7 +1001,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					this.AddEventHandler((Delegate)value, AttachType.BeforeOriginal);
+					this.AddEventHandler((Delegate)value, AttachType.Before);
 				}
 				remove
 				{
@@ -1013,7 +1013,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					this.AddEventHandler((Delegate)value, AttachType.AfterOriginal);
+					this.AddEventHandler((Delegate)value, AttachType.After);
 				}
 				remove
 				{

@@ -474,7 +474,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -486,7 +486,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -573,7 +573,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -585,7 +585,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -747,7 +747,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -759,7 +759,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -936,7 +936,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -948,7 +948,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -1095,7 +1095,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -1107,7 +1107,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -1207,7 +1207,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -1219,7 +1219,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -1306,7 +1306,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -1318,7 +1318,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -1487,7 +1487,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -1499,7 +1499,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -1629,7 +1629,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -1641,7 +1641,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -1757,7 +1757,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -1769,7 +1769,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -1998,7 +1998,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -2010,7 +2010,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -2140,7 +2140,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -2152,7 +2152,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -2282,7 +2282,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -2294,7 +2294,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -2445,7 +2445,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                 remove {
                     RemoveEventHandler(value);
@@ -2457,7 +2457,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                 remove {
                     RemoveEventHandler(value);

@@ -2,7 +2,7 @@ using System;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-    namespace QuadeTixDictionary {
+    namespace MekormaMicrDictionary {
         [OriginalName("ME_Signature_Setup")]
         public class MeSignatureSetupForm : FormProxy, IDisposable {
             // singleton
@@ -410,7 +410,7 @@ namespace Microsoft.Dexterity.Applications {
                     Argument[] args = new Argument[1];
                     args[0] = root.PrimitiveToArgument<short>(inoutParam1);
                     this.WrappedScript.Invoke(args, 
-                            InvokeOptions.InvokeAutomatically);
+                            InvokeOptions.None);
                     if (!inoutParam1.IsAnchored) {
                         inoutParam1.Value = (short)args[0].Value;
                     }
@@ -491,7 +491,7 @@ namespace Microsoft.Dexterity.Applications {
                     args[0] = inoutParam1.ToArgument();
                     args[1] = root.PrimitiveToArgument<bool>(outParam2);
                     this.WrappedScript.Invoke(args, 
-                            InvokeOptions.InvokeAutomatically);
+                            InvokeOptions.None);
                     if (!outParam2.IsAnchored) {
                         outParam2.Value = (bool)args[1].Value;
                     }
@@ -580,7 +580,7 @@ namespace Microsoft.Dexterity.Applications {
                     args[0] = inoutParam1.ToArgument();
                     args[1] = root.PrimitiveToArgument<bool>(outParam2);
                     this.WrappedScript.Invoke(args, 
-                            InvokeOptions.InvokeAutomatically);
+                            InvokeOptions.None);
                     if (!outParam2.IsAnchored) {
                         outParam2.Value = (bool)args[1].Value;
                     }
@@ -670,7 +670,7 @@ namespace Microsoft.Dexterity.Applications {
                     args[1] = root.PrimitiveToArgument<short>(inOptionalParam2);
                     args[2] = root.PrimitiveToArgument<string>(inOptionalParam3);
                     this.WrappedScript.Invoke(args, 
-                            InvokeOptions.InvokeAutomatically);
+                            InvokeOptions.None);
                 }
 
                 public class InvokeEventArgs : ProcedureEventArgs {
@@ -751,7 +751,7 @@ namespace Microsoft.Dexterity.Applications {
                     Argument[] args = new Argument[1];
                     args[0] = inParam1.ToArgument();
                     this.WrappedScript.Invoke(args, 
-                            InvokeOptions.InvokeAutomatically);
+                            InvokeOptions.None);
                 }
 
                 public class InvokeEventArgs : ProcedureEventArgs {
@@ -819,7 +819,7 @@ namespace Microsoft.Dexterity.Applications {
                     args[0] = inoutParam1.ToArgument();
                     args[1] = root.PrimitiveToArgument<bool>(outParam2);
                     this.WrappedScript.Invoke(args, 
-                            InvokeOptions.InvokeAutomatically);
+                            InvokeOptions.None);
                     if (!outParam2.IsAnchored) {
                         outParam2.Value = (bool)args[1].Value;
                     }
@@ -908,7 +908,7 @@ namespace Microsoft.Dexterity.Applications {
                     args[0] = inoutParam1.ToArgument();
                     args[1] = root.PrimitiveToArgument<bool>(outParam2);
                     this.WrappedScript.Invoke(args, 
-                            InvokeOptions.InvokeAutomatically);
+                            InvokeOptions.None);
                     if (!outParam2.IsAnchored) {
                         outParam2.Value = (bool)args[1].Value;
                     }

@@ -1,9 +1,6 @@
 namespace Microsoft.Dexterity.Applications {
-    using Microsoft.Dexterity.Shell;
     using Microsoft.Dexterity.Bridge;
 
-    using Microsoft.Dexterity.Applications.Dynamics;
-    using Microsoft.Dexterity.Applications.Dynamics.Globals;
 
     /// <summary/>
     public sealed partial class MekormaMicr {
@@ -199,19 +196,19 @@ namespace Microsoft.Dexterity.Applications {
 
             /// <summary/>
             [OriginalNameAttribute("GetMMMPhase")]
-            public Microsoft.Dexterity.Applications.MekormaMicrDictionary.GetMmmPhaseFunction GetMmmPhase { get { return Microsoft.Dexterity.Applications.MekormaMicrDictionary.GetMmmPhaseFunction._Instance; } }
+            public Microsoft.Dexterity.Applications.MekormaMicrDictionary.GetTorradorPhaseFunction GetMmmPhase { get { return Microsoft.Dexterity.Applications.MekormaMicrDictionary.GetTorradorPhaseFunction._Instance; } }
 
             /// <summary/>
             [OriginalNameAttribute("MMM_Currency_Output")]
-            public Microsoft.Dexterity.Applications.MekormaMicrDictionary.MmmCurrencyOutputFunction MmmCurrencyOutput { get { return Microsoft.Dexterity.Applications.MekormaMicrDictionary.MmmCurrencyOutputFunction._Instance; } }
+            public Microsoft.Dexterity.Applications.MekormaMicrDictionary.TorradorCurrencyOutputFunction MmmCurrencyOutput { get { return Microsoft.Dexterity.Applications.MekormaMicrDictionary.TorradorCurrencyOutputFunction._Instance; } }
 
             /// <summary/>
             [OriginalNameAttribute("TRIGGER_MMM_Modify_EFT_Line_Field_Value")]
-            public Microsoft.Dexterity.Applications.MekormaMicrDictionary.TriggerMmmModifyEftLineFieldValueFunction TriggerMmmModifyEftLineFieldValue { get { return Microsoft.Dexterity.Applications.MekormaMicrDictionary.TriggerMmmModifyEftLineFieldValueFunction._Instance; } }
+            public Microsoft.Dexterity.Applications.MekormaMicrDictionary.TriggerTorradorModifyEftLineFieldValueFunction TriggerMmmModifyEftLineFieldValue { get { return Microsoft.Dexterity.Applications.MekormaMicrDictionary.TriggerTorradorModifyEftLineFieldValueFunction._Instance; } }
 
             /// <summary/>
             [OriginalNameAttribute("TRIGGER_MMM_Modify_EFT_Line_Field_Value_12_Pre_R2")]
-            public Microsoft.Dexterity.Applications.MekormaMicrDictionary.TriggerMmmModifyEftLineFieldValue12PreR2Function TriggerMmmModifyEftLineFieldValue12PreR2 { get { return Microsoft.Dexterity.Applications.MekormaMicrDictionary.TriggerMmmModifyEftLineFieldValue12PreR2Function._Instance; } }
+            public Microsoft.Dexterity.Applications.MekormaMicrDictionary.TriggerTorradorModifyEftLineFieldValue12PreR2Function TriggerMmmModifyEftLineFieldValue12PreR2 { get { return Microsoft.Dexterity.Applications.MekormaMicrDictionary.TriggerTorradorModifyEftLineFieldValue12PreR2Function._Instance; } }
 
             /// <summary/>
             [OriginalNameAttribute("TRIGGER_TableUpgradeProductAbort")]
@@ -227,11 +224,11 @@ namespace Microsoft.Dexterity.Applications {
 
             /// <summary/>
             [OriginalNameAttribute("IsMMMTestBatch")]
-            public Microsoft.Dexterity.Applications.MekormaMicrDictionary.IsMmmTestBatchFunction IsMmmTestBatch { get { return Microsoft.Dexterity.Applications.MekormaMicrDictionary.IsMmmTestBatchFunction._Instance; } }
+            public Microsoft.Dexterity.Applications.MekormaMicrDictionary.IsTorradorTestBatchFunction IsMmmTestBatch { get { return Microsoft.Dexterity.Applications.MekormaMicrDictionary.IsTorradorTestBatchFunction._Instance; } }
 
             /// <summary/>
             [OriginalNameAttribute("TRIGGER_MMM_GenerateEFT")]
-            public Microsoft.Dexterity.Applications.MekormaMicrDictionary.TriggerMmmGenerateEftFunction TriggerMmmGenerateEft { get { return Microsoft.Dexterity.Applications.MekormaMicrDictionary.TriggerMmmGenerateEftFunction._Instance; } }
+            public Microsoft.Dexterity.Applications.MekormaMicrDictionary.TriggerTorradorGenerateEftFunction TriggerMmmGenerateEft { get { return Microsoft.Dexterity.Applications.MekormaMicrDictionary.TriggerTorradorGenerateEftFunction._Instance; } }
 
             /// <summary/>
             [OriginalNameAttribute("ProductIsLoaded")]

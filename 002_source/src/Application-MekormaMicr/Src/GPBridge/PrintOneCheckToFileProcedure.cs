@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["Print_One_Check_to_File"];
+                return root.Dictionary.Procedures["Print_One_Check_to_File"];
             }
         }
         
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.PreEvent);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.PostEvent);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -69,14 +69,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         public void Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<System.DateTime> inParam2, FieldReadOnly<string> inParam3, ref Field<bool> inoutParam4, PmPaymentWorkTable inParam5, FieldReadOnly<string> inParam6, FieldReadOnly<string> inParam7, FieldReadOnly<string> inParam8)
         {
             Argument[] args = new Argument[8];
-            args[0] = this.root.PrimitiveToArgument<string>(inParam1);
-            args[1] = this.root.PrimitiveToArgument<System.DateTime>(inParam2);
-            args[2] = this.root.PrimitiveToArgument<string>(inParam3);
-            args[3] = this.root.PrimitiveToArgument<bool>(inoutParam4);
+            args[0] = root.PrimitiveToArgument<string>(inParam1);
+            args[1] = root.PrimitiveToArgument<System.DateTime>(inParam2);
+            args[2] = root.PrimitiveToArgument<string>(inParam3);
+            args[3] = root.PrimitiveToArgument<bool>(inoutParam4);
             args[4] = inParam5.ToArgument();
-            args[5] = this.root.PrimitiveToArgument<string>(inParam6);
-            args[6] = this.root.PrimitiveToArgument<string>(inParam7);
-            args[7] = this.root.PrimitiveToArgument<string>(inParam8);
+            args[5] = root.PrimitiveToArgument<string>(inParam6);
+            args[6] = root.PrimitiveToArgument<string>(inParam7);
+            args[7] = root.PrimitiveToArgument<string>(inParam8);
             this.WrappedScript.Invoke(args);
             if ((inoutParam4.IsAnchored == false))
             {
@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 this._inParam2 = ((System.DateTime)(Convert.ChangeType(args[1].Value, typeof(System.DateTime))));
                 this._inParam3 = ((string)(Convert.ChangeType(args[2].Value, typeof(string))));
                 this._inoutParam4 = ((bool)(Convert.ChangeType(args[3].Value, typeof(bool))));
-                this._inParam5 = PmPaymentWorkTable._Instance.Clone(args[4].Value);
+                this._inParam5 = PmPaymentWorkTable._Instance.Clone((TableReferenceValue)args[4].Value);
                 this._inParam6 = ((string)(Convert.ChangeType(args[5].Value, typeof(string))));
                 this._inParam7 = ((string)(Convert.ChangeType(args[6].Value, typeof(string))));
                 this._inParam8 = ((string)(Convert.ChangeType(args[7].Value, typeof(string))));

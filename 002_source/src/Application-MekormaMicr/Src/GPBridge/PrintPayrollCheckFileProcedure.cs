@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["Print_Payroll_Check_File"];
+                return root.Dictionary.Procedures["Print_Payroll_Check_File"];
             }
         }
         
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.PreEvent);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.PostEvent);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -69,10 +69,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         public void Invoke(FieldReadOnly<string> inOptionalParam1, ref Field<bool> inoutParam2, FieldReadOnly<string> inParam3, FieldReadOnly<short> inParam4)
         {
             Argument[] args = new Argument[4];
-            args[0] = this.root.PrimitiveToArgument<string>(inOptionalParam1);
-            args[1] = this.root.PrimitiveToArgument<bool>(inoutParam2);
-            args[2] = this.root.PrimitiveToArgument<string>(inParam3);
-            args[3] = this.root.PrimitiveToArgument<short>(inParam4);
+            args[0] = root.PrimitiveToArgument<string>(inOptionalParam1);
+            args[1] = root.PrimitiveToArgument<bool>(inoutParam2);
+            args[2] = root.PrimitiveToArgument<string>(inParam3);
+            args[3] = root.PrimitiveToArgument<short>(inParam4);
             this.WrappedScript.Invoke(args);
             if ((inoutParam2.IsAnchored == false))
             {

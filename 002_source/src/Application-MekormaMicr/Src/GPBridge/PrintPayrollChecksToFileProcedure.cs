@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["Print_Payroll_Checks_to_File"];
+                return root.Dictionary.Procedures["Print_Payroll_Checks_to_File"];
             }
         }
         
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.PreEvent);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.PostEvent);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -69,15 +69,15 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         public void Invoke(FieldReadOnly<short> inParam1, FieldReadOnly<string> inParam2, ref Field<bool> inoutParam3, FieldReadOnly<System.DateTime> inParam4, FieldReadOnly<string> inParam5, ref Field<string> inoutParam6, ref Field<string> inoutParam7, MeUprWorkCheckTempTable inoutParam8, FieldReadOnly<string> inParam9)
         {
             Argument[] args = new Argument[9];
-            args[0] = this.root.PrimitiveToArgument<short>(inParam1);
-            args[1] = this.root.PrimitiveToArgument<string>(inParam2);
-            args[2] = this.root.PrimitiveToArgument<bool>(inoutParam3);
-            args[3] = this.root.PrimitiveToArgument<System.DateTime>(inParam4);
-            args[4] = this.root.PrimitiveToArgument<string>(inParam5);
-            args[5] = this.root.PrimitiveToArgument<string>(inoutParam6);
-            args[6] = this.root.PrimitiveToArgument<string>(inoutParam7);
+            args[0] = root.PrimitiveToArgument<short>(inParam1);
+            args[1] = root.PrimitiveToArgument<string>(inParam2);
+            args[2] = root.PrimitiveToArgument<bool>(inoutParam3);
+            args[3] = root.PrimitiveToArgument<System.DateTime>(inParam4);
+            args[4] = root.PrimitiveToArgument<string>(inParam5);
+            args[5] = root.PrimitiveToArgument<string>(inoutParam6);
+            args[6] = root.PrimitiveToArgument<string>(inoutParam7);
             args[7] = inoutParam8.ToArgument();
-            args[8] = this.root.PrimitiveToArgument<string>(inParam9);
+            args[8] = root.PrimitiveToArgument<string>(inParam9);
             this.WrappedScript.Invoke(args);
             if ((inoutParam7.IsAnchored == false))
             {
@@ -143,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 this._inParam5 = ((string)(Convert.ChangeType(args[4].Value, typeof(string))));
                 this._inoutParam6 = ((string)(Convert.ChangeType(args[5].Value, typeof(string))));
                 this._inoutParam7 = ((string)(Convert.ChangeType(args[6].Value, typeof(string))));
-                this._inoutParam8 = MeUprWorkCheckTempTable._Instance.Clone(args[7].Value);
+                this._inoutParam8 = MeUprWorkCheckTempTable._Instance.Clone((TableReferenceValue)args[7].Value);
                 this._inParam9 = ((string)(Convert.ChangeType(args[8].Value, typeof(string))));
             }
             

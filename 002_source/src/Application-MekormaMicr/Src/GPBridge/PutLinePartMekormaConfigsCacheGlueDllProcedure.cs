@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["PutLinePart@MekormaConfigsCacheGlue.dll"];
+                return root.Dictionary.Procedures["PutLinePart@MekormaConfigsCacheGlue.dll"];
             }
         }
         
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.PreEvent);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.PostEvent);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -69,9 +69,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         public void Invoke(ref Field<short> outParam1, FieldReadOnly<string> inParam2, FieldReadOnly<string> inParam3)
         {
             Argument[] args = new Argument[3];
-            args[0] = this.root.PrimitiveToArgument<short>(outParam1);
-            args[1] = this.root.PrimitiveToArgument<string>(inParam2);
-            args[2] = this.root.PrimitiveToArgument<string>(inParam3);
+            args[0] = root.PrimitiveToArgument<short>(outParam1);
+            args[1] = root.PrimitiveToArgument<string>(inParam2);
+            args[2] = root.PrimitiveToArgument<string>(inParam3);
             this.WrappedScript.Invoke(args);
             if ((outParam1.IsAnchored == false))
             {

@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["SetExactSpec@printpcl.dll"];
+                return root.Dictionary.Procedures["SetExactSpec@printpcl.dll"];
             }
         }
         
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.PreEvent);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.PostEvent);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -69,8 +69,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         public void Invoke(ref Field<short> outParam1, FieldReadOnly<int> inParam2)
         {
             Argument[] args = new Argument[2];
-            args[0] = this.root.PrimitiveToArgument<short>(outParam1);
-            args[1] = this.root.PrimitiveToArgument<int>(inParam2);
+            args[0] = root.PrimitiveToArgument<short>(outParam1);
+            args[1] = root.PrimitiveToArgument<int>(inParam2);
             this.WrappedScript.Invoke(args);
             if ((outParam1.IsAnchored == false))
             {

@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["Startup"];
+                return root.Dictionary.Procedures["Startup"];
             }
         }
         
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.PreEvent);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.PostEvent);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {

@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             Microsoft.Dexterity.Bridge.Argument[] RtoArgs = new Microsoft.Dexterity.Bridge.Argument[(2)];
             RtoArgs[(0)] = root.PrimitiveToArgument(inParam1);
             RtoArgs[(1)] = root.PrimitiveToArgument(inoutParam2);
-                    WrappedScript.Invoke(RtoArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                    WrappedScript.Invoke(RtoArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             
             if ((!inoutParam2.IsAnchored))
             {

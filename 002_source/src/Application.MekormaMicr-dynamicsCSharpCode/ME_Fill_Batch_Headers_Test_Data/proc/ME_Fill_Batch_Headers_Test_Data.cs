@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             RtoArgs[(0)] = inoutParam1.ToArgument();
             RtoArgs[(1)] = root.PrimitiveToArgument(inParam2);
             RtoArgs[(2)] = root.PrimitiveToArgument(inParam3);
-                    WrappedScript.Invoke(RtoArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                    WrappedScript.Invoke(RtoArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs

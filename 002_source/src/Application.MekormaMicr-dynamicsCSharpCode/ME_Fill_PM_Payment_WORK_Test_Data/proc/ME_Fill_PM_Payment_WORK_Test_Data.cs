@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             RtoArgs[(1)] = inParam2.ToArgument();
             RtoArgs[(2)] = root.PrimitiveToArgument(inParam3);
             RtoArgs[(3)] = root.PrimitiveToArgument(inParam4);
-                    WrappedScript.Invoke(RtoArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                    WrappedScript.Invoke(RtoArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs

@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             RtoArgs[(4)] = root.PrimitiveToArgument(inParam5);
             RtoArgs[(5)] = root.PrimitiveToArgument(inParam6);
             RtoArgs[(6)] = root.PrimitiveToArgument(inParam7);
-                    WrappedScript.Invoke(RtoArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                    WrappedScript.Invoke(RtoArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs

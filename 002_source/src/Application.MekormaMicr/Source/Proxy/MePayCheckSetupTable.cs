@@ -33,11 +33,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
 
-                        this.wrappedTable = Microsoft.Dexterity.Applications.MekormaMicrDictionary.root.Dictionary.Tables["ME_Pay_Check_Setup"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_Pay_Check_Setup"];
                     }
                     else {
 
-                        this.wrappedTable = Microsoft.Dexterity.Applications.MekormaMicrDictionary.root.Dictionary.Forms[this.formName].Tables["ME_Pay_Check_Setup"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_Pay_Check_Setup"];
                     }
                 }
                 return this.wrappedTable;

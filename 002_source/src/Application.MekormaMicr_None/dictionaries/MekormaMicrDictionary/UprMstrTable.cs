@@ -32,10 +32,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["UPR_MSTR"];
+                        this.wrappedTable = root.Dictionary.Tables["UPR_MSTR"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["UPR_MSTR"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["UPR_MSTR"];
                     }
                 }
                 return this.wrappedTable;

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["ME_Refresh_UPR_Menu"];
+                return root.Dictionary.Procedures["ME_Refresh_UPR_Menu"];
             }
         }
         

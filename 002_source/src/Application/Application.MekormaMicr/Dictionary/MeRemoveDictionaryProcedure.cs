@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["ME_Remove_Dictionary"];
+                return root.Dictionary.Procedures["ME_Remove_Dictionary"];
             }
         }
         
@@ -61,8 +61,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 throw new System.ArgumentException(Microsoft.Dexterity.Bridge.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inParam1", "20"), "inParam1");
             }
-            args[0] = this.root.ArrayOfPrimitivesToArgument<System.Int16>(inParam1);
-            args[1] = this.root.PrimitiveToArgument(inOptionalParam2);
+            args[0] = root.ArrayOfPrimitivesToArgument<System.Int16>(inParam1);
+            args[1] = root.PrimitiveToArgument(inOptionalParam2);
             this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         

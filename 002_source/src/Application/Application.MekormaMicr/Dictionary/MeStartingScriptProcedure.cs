@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["ME_Starting_Script"];
+                return root.Dictionary.Procedures["ME_Starting_Script"];
             }
         }
         

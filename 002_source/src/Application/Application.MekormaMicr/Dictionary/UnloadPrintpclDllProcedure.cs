@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["_Unload@printpcl.dll"];
+                return root.Dictionary.Procedures["_Unload@printpcl.dll"];
             }
         }
         
@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         public void Invoke(ref Field<System.Int16> outParam1)
         {
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
-            args[0] = this.root.PrimitiveToArgument(outParam1);
+            args[0] = root.PrimitiveToArgument(outParam1);
             this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((outParam1.IsAnchored == false))
             {

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["WriteTextToStream@CfgStbs.dll"];
+                return root.Dictionary.Procedures["WriteTextToStream@CfgStbs.dll"];
             }
         }
         
@@ -57,8 +57,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         public void Invoke(ref Field<System.Int16> outParam1, FieldReadOnly<string> inParam2)
         {
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-            args[0] = this.root.PrimitiveToArgument(outParam1);
-            args[1] = this.root.PrimitiveToArgument(inParam2);
+            args[0] = root.PrimitiveToArgument(outParam1);
+            args[1] = root.PrimitiveToArgument(inParam2);
             this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((outParam1.IsAnchored == false))
             {

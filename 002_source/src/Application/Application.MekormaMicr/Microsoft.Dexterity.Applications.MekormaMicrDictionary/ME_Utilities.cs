@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         private MainWindow _Main;
         
         protected MeUtilitiesForm() : 
-                base(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"])
+                base(root.Dictionary.Forms["ME_Utilities"])
         {
         }
         
@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             }
             if (!Disposed_)
             {
-                Microsoft.Dexterity.Bridge.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_Utilities"]);
                 Disposed_ = true;
                 instance = null;
             }
@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             
             protected internal MainWindow() : 
-                    base(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Windows["Main"])
+                    base(root.Dictionary.Forms["ME_Utilities"].Windows["Main"])
             {
             }
             
@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Windows["Main"].Fields["Comment Text"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["ME_Utilities"].Windows["Main"].Fields["Comment Text"]));
                 }
             }
             
@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Windows["Main"].Fields["Process Button P"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_Utilities"].Windows["Main"].Fields["Process Button P"]));
                 }
             }
             
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Windows["Main"].Fields["(L) Print Result"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_Utilities"].Windows["Main"].Fields["(L) Print Result"]));
                 }
             }
             
@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Windows["Main"].Fields["paTextField"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["ME_Utilities"].Windows["Main"].Fields["paTextField"]));
                 }
             }
             
@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Windows["Main"].Fields["Redisplay Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_Utilities"].Windows["Main"].Fields["Redisplay Button"]));
                 }
             }
             
@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Windows["Main"].Fields["Process ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(root.Dictionary.Forms["ME_Utilities"].Windows["Main"].Fields["Process ID"]));
                 }
             }
             
@@ -182,7 +182,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Windows["Main"].Fields["Changed"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["ME_Utilities"].Windows["Main"].Fields["Changed"]));
                 }
             }
             
@@ -191,7 +191,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Windows["Main"].Fields["ME_ProgressBox"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["ME_Utilities"].Windows["Main"].Fields["ME_ProgressBox"]));
                 }
             }
             
@@ -200,7 +200,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Windows["Main"].Fields["ME_ProgressStatus"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["ME_Utilities"].Windows["Main"].Fields["ME_ProgressStatus"]));
                 }
             }
             
@@ -209,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Windows["Main"].Fields["ME_ProgressBar"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["ME_Utilities"].Windows["Main"].Fields["ME_ProgressBar"]));
                 }
             }
             
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Windows["Main"].Fields["Count"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(root.Dictionary.Forms["ME_Utilities"].Windows["Main"].Fields["Count"]));
                 }
             }
         }
@@ -273,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Procedures["AddStub"];
+                    return root.Dictionary.Forms["ME_Utilities"].Procedures["AddStub"];
                 }
             }
             
@@ -286,8 +286,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam2)
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-                args[0] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam1);
-                args[1] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam2);
+                args[0] = root.PrimitiveToArgument(inParam1);
+                args[1] = root.PrimitiveToArgument(inParam2);
                 this.WrappedScript.Invoke(args);
             }
             
@@ -375,7 +375,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Procedures["CheckStubList_CanadianPayroll"];
+                    return root.Dictionary.Forms["ME_Utilities"].Procedures["CheckStubList_CanadianPayroll"];
                 }
             }
             
@@ -388,8 +388,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, ref Microsoft.Dexterity.Bridge.Field<int> inoutParam2)
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-                args[0] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam1);
-                args[1] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inoutParam2);
+                args[0] = root.PrimitiveToArgument(inParam1);
+                args[1] = root.PrimitiveToArgument(inoutParam2);
                 this.WrappedScript.Invoke(args);
                 if ((inoutParam2.IsAnchored == false))
                 {
@@ -494,7 +494,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Procedures["CheckStubList_Payables"];
+                    return root.Dictionary.Forms["ME_Utilities"].Procedures["CheckStubList_Payables"];
                 }
             }
             
@@ -507,8 +507,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, ref Microsoft.Dexterity.Bridge.Field<int> inoutParam2)
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-                args[0] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam1);
-                args[1] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inoutParam2);
+                args[0] = root.PrimitiveToArgument(inParam1);
+                args[1] = root.PrimitiveToArgument(inoutParam2);
                 this.WrappedScript.Invoke(args);
                 if ((inoutParam2.IsAnchored == false))
                 {
@@ -613,7 +613,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Procedures["CheckStubList_Payroll"];
+                    return root.Dictionary.Forms["ME_Utilities"].Procedures["CheckStubList_Payroll"];
                 }
             }
             
@@ -626,8 +626,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, ref Microsoft.Dexterity.Bridge.Field<int> inoutParam2)
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-                args[0] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam1);
-                args[1] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inoutParam2);
+                args[0] = root.PrimitiveToArgument(inParam1);
+                args[1] = root.PrimitiveToArgument(inoutParam2);
                 this.WrappedScript.Invoke(args);
                 if ((inoutParam2.IsAnchored == false))
                 {
@@ -732,7 +732,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Procedures["FillList"];
+                    return root.Dictionary.Forms["ME_Utilities"].Procedures["FillList"];
                 }
             }
             
@@ -745,7 +745,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(ref Microsoft.Dexterity.Bridge.Field<short> inoutParam1)
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
-                args[0] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inoutParam1);
+                args[0] = root.PrimitiveToArgument(inoutParam1);
                 this.WrappedScript.Invoke(args);
                 if ((inoutParam1.IsAnchored == false))
                 {
@@ -838,7 +838,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Procedures["InitializeWindowRibbon"];
+                    return root.Dictionary.Forms["ME_Utilities"].Procedures["InitializeWindowRibbon"];
                 }
             }
             
@@ -851,11 +851,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam3, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam4, ref Microsoft.Dexterity.Bridge.Field<short> inoutParam5)
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[5];
-                args[0] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam1);
-                args[1] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam2);
-                args[2] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam3);
-                args[3] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam4);
-                args[4] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inoutParam5);
+                args[0] = root.PrimitiveToArgument(inParam1);
+                args[1] = root.PrimitiveToArgument(inParam2);
+                args[2] = root.PrimitiveToArgument(inParam3);
+                args[3] = root.PrimitiveToArgument(inParam4);
+                args[4] = root.PrimitiveToArgument(inoutParam5);
                 this.WrappedScript.Invoke(args);
                 if ((inoutParam5.IsAnchored == false))
                 {
@@ -996,7 +996,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Procedures["OpenReport"];
+                    return root.Dictionary.Forms["ME_Utilities"].Procedures["OpenReport"];
                 }
             }
             
@@ -1009,8 +1009,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam2)
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-                args[0] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam1);
-                args[1] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam2);
+                args[0] = root.PrimitiveToArgument(inParam1);
+                args[1] = root.PrimitiveToArgument(inParam2);
                 this.WrappedScript.Invoke(args);
             }
             
@@ -1098,7 +1098,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Procedures["OpenWindow"];
+                    return root.Dictionary.Forms["ME_Utilities"].Procedures["OpenWindow"];
                 }
             }
             
@@ -1111,9 +1111,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> inParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> inParam3)
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
-                args[0] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam1);
-                args[1] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam2);
-                args[2] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam3);
+                args[0] = root.PrimitiveToArgument(inParam1);
+                args[1] = root.PrimitiveToArgument(inParam2);
+                args[2] = root.PrimitiveToArgument(inParam3);
                 this.WrappedScript.Invoke(args);
             }
             
@@ -1212,7 +1212,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Procedures["Process101_SignatureCheckLinks"];
+                    return root.Dictionary.Forms["ME_Utilities"].Procedures["Process101_SignatureCheckLinks"];
                 }
             }
             
@@ -1226,10 +1226,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[5];
                 args[0] = inoutParam1.ToArgument();
-                args[1] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inoutParam2);
-                args[2] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inoutParam3);
-                args[3] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inoutParam4);
-                args[4] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam5);
+                args[1] = root.PrimitiveToArgument(inoutParam2);
+                args[2] = root.PrimitiveToArgument(inoutParam3);
+                args[3] = root.PrimitiveToArgument(inoutParam4);
+                args[4] = root.PrimitiveToArgument(inParam5);
                 this.WrappedScript.Invoke(args);
                 if ((inoutParam4.IsAnchored == false))
                 {
@@ -1390,7 +1390,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Procedures["Process102_CheckFormatLibraryCheckLinks"];
+                    return root.Dictionary.Forms["ME_Utilities"].Procedures["Process102_CheckFormatLibraryCheckLinks"];
                 }
             }
             
@@ -1403,10 +1403,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(ref Microsoft.Dexterity.Bridge.Field<bool> inoutParam1, ref Microsoft.Dexterity.Bridge.Field<short> inoutParam2, ref Microsoft.Dexterity.Bridge.Field<string> inoutParam3, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam4)
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[4];
-                args[0] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inoutParam1);
-                args[1] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inoutParam2);
-                args[2] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inoutParam3);
-                args[3] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam4);
+                args[0] = root.PrimitiveToArgument(inoutParam1);
+                args[1] = root.PrimitiveToArgument(inoutParam2);
+                args[2] = root.PrimitiveToArgument(inoutParam3);
+                args[3] = root.PrimitiveToArgument(inParam4);
                 this.WrappedScript.Invoke(args);
                 if ((inoutParam3.IsAnchored == false))
                 {
@@ -1555,7 +1555,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Procedures["Process202_CheckFormatLibraryCheckLinks"];
+                    return root.Dictionary.Forms["ME_Utilities"].Procedures["Process202_CheckFormatLibraryCheckLinks"];
                 }
             }
             
@@ -1568,10 +1568,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(ref Microsoft.Dexterity.Bridge.Field<bool> inoutParam1, ref Microsoft.Dexterity.Bridge.Field<short> inoutParam2, ref Microsoft.Dexterity.Bridge.Field<string> inoutParam3, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam4)
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[4];
-                args[0] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inoutParam1);
-                args[1] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inoutParam2);
-                args[2] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inoutParam3);
-                args[3] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam4);
+                args[0] = root.PrimitiveToArgument(inoutParam1);
+                args[1] = root.PrimitiveToArgument(inoutParam2);
+                args[2] = root.PrimitiveToArgument(inoutParam3);
+                args[3] = root.PrimitiveToArgument(inParam4);
                 this.WrappedScript.Invoke(args);
                 if ((inoutParam3.IsAnchored == false))
                 {
@@ -1720,7 +1720,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Procedures["ProcessID_RunReport"];
+                    return root.Dictionary.Forms["ME_Utilities"].Procedures["ProcessID_RunReport"];
                 }
             }
             
@@ -1733,7 +1733,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1)
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
-                args[0] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam1);
+                args[0] = root.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(args);
             }
             
@@ -1810,7 +1810,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Procedures["ProcessID_ValidateOnly"];
+                    return root.Dictionary.Forms["ME_Utilities"].Procedures["ProcessID_ValidateOnly"];
                 }
             }
             
@@ -1823,8 +1823,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> inParam2)
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-                args[0] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam1);
-                args[1] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam2);
+                args[0] = root.PrimitiveToArgument(inParam1);
+                args[1] = root.PrimitiveToArgument(inParam2);
                 this.WrappedScript.Invoke(args);
             }
             
@@ -1912,7 +1912,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Procedures["Progress_Begin"];
+                    return root.Dictionary.Forms["ME_Utilities"].Procedures["Progress_Begin"];
                 }
             }
             
@@ -1925,7 +1925,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1)
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
-                args[0] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam1);
+                args[0] = root.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(args);
             }
             
@@ -2002,7 +2002,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Procedures["Progress_End"];
+                    return root.Dictionary.Forms["ME_Utilities"].Procedures["Progress_End"];
                 }
             }
             
@@ -2080,7 +2080,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Procedures["Progress_Update"];
+                    return root.Dictionary.Forms["ME_Utilities"].Procedures["Progress_Update"];
                 }
             }
             
@@ -2093,9 +2093,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam3)
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
-                args[0] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam1);
-                args[1] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam2);
-                args[2] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam3);
+                args[0] = root.PrimitiveToArgument(inParam1);
+                args[1] = root.PrimitiveToArgument(inParam2);
+                args[2] = root.PrimitiveToArgument(inParam3);
                 this.WrappedScript.Invoke(args);
             }
             
@@ -2194,7 +2194,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Procedures["StubParseForLogos"];
+                    return root.Dictionary.Forms["ME_Utilities"].Procedures["StubParseForLogos"];
                 }
             }
             
@@ -2207,9 +2207,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, ref Microsoft.Dexterity.Bridge.Field<short> inoutParam2, ref Microsoft.Dexterity.Bridge.Field<short> inoutParam3)
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
-                args[0] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam1);
-                args[1] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inoutParam2);
-                args[2] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inoutParam3);
+                args[0] = root.PrimitiveToArgument(inParam1);
+                args[1] = root.PrimitiveToArgument(inoutParam2);
+                args[2] = root.PrimitiveToArgument(inoutParam3);
                 this.WrappedScript.Invoke(args);
                 if ((inoutParam3.IsAnchored == false))
                 {
@@ -2497,7 +2497,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Functions["AddDataRow"];
+                    return root.Dictionary.Forms["ME_Utilities"].Functions["AddDataRow"];
                 }
             }
             
@@ -2511,12 +2511,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[6];
                 Microsoft.Dexterity.Bridge.Field<short> returnValue = ((Microsoft.Dexterity.Bridge.Field<short>)((short)(0)));
-                args[0] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(returnValue);
-                args[1] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam1);
-                args[2] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam2);
-                args[3] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam3);
-                args[4] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inoutParam4);
-                args[5] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inOptionalParam5);
+                args[0] = root.PrimitiveToArgument(returnValue);
+                args[1] = root.PrimitiveToArgument(inParam1);
+                args[2] = root.PrimitiveToArgument(inParam2);
+                args[3] = root.PrimitiveToArgument(inParam3);
+                args[4] = root.PrimitiveToArgument(inoutParam4);
+                args[5] = root.PrimitiveToArgument(inOptionalParam5);
                 this.WrappedScript.Invoke(args);
                 if ((inoutParam4.IsAnchored == false))
                 {
@@ -2679,7 +2679,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Functions["AddStub"];
+                    return root.Dictionary.Forms["ME_Utilities"].Functions["AddStub"];
                 }
             }
             
@@ -2693,9 +2693,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
                 Microsoft.Dexterity.Bridge.Field<bool> returnValue = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
-                args[0] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(returnValue);
-                args[1] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam1);
-                args[2] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam2);
+                args[0] = root.PrimitiveToArgument(returnValue);
+                args[1] = root.PrimitiveToArgument(inParam1);
+                args[2] = root.PrimitiveToArgument(inParam2);
                 this.WrappedScript.Invoke(args);
                 if ((returnValue.IsAnchored == false))
                 {
@@ -2804,7 +2804,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Functions["GetPath"];
+                    return root.Dictionary.Forms["ME_Utilities"].Functions["GetPath"];
                 }
             }
             
@@ -2818,8 +2818,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
-                args[0] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(returnValue);
-                args[1] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam1);
+                args[0] = root.PrimitiveToArgument(returnValue);
+                args[1] = root.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(args);
                 if ((returnValue.IsAnchored == false))
                 {
@@ -2917,7 +2917,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Functions["HasCheckStubTables"];
+                    return root.Dictionary.Forms["ME_Utilities"].Functions["HasCheckStubTables"];
                 }
             }
             
@@ -2931,7 +2931,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<bool> returnValue = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
-                args[0] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(returnValue);
+                args[0] = root.PrimitiveToArgument(returnValue);
                 this.WrappedScript.Invoke(args);
                 if ((returnValue.IsAnchored == false))
                 {
@@ -3018,7 +3018,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Utilities"].Functions["StubParseLogos"];
+                    return root.Dictionary.Forms["ME_Utilities"].Functions["StubParseLogos"];
                 }
             }
             
@@ -3032,11 +3032,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[6];
                 Microsoft.Dexterity.Bridge.Field<short> returnValue = ((Microsoft.Dexterity.Bridge.Field<short>)((short)(0)));
-                args[0] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(returnValue);
-                args[1] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam1);
-                args[2] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inParam2);
-                args[3] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inoutParam3);
-                args[4] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inoutParam4);
+                args[0] = root.PrimitiveToArgument(returnValue);
+                args[1] = root.PrimitiveToArgument(inParam1);
+                args[2] = root.PrimitiveToArgument(inParam2);
+                args[3] = root.PrimitiveToArgument(inoutParam3);
+                args[4] = root.PrimitiveToArgument(inoutParam4);
                 args[5] = inoutParam5.ToArgument();
                 this.WrappedScript.Invoke(args);
                 if ((inoutParam4.IsAnchored == false))

@@ -6,12 +6,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     public partial class MppForm : FormProxy, IDisposable    {
         public partial class IsWorkflowApprovedFunction : FunctionBase {
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -128,12 +128,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             private static IsCheckbookConnectedToMemFunction instance;
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
 

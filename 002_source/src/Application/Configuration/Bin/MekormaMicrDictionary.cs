@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_SignatureFiles"];
+                    return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_SignatureFiles"];
                 }
             }
             
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 wrapredScriptArguments[0] = root.PrimitiveToArgument(inParam1);
                 wrapredScriptArguments[1] = root.PrimitiveToArgument(inoutParam2);
                 wrapredScriptArguments[2] = root.PrimitiveToArgument(inoutParam3);
-                WrappedScript.Invoke(wrapredScriptArguments, InvokeOptions.NoBeforeOrAfterInvoke);
+                WrappedScript.Invoke(wrapredScriptArguments, InvokeOptions.None);
                 if ((inoutParam3.IsAnchored == false))
                 {
                     inoutParam3.Value = ((int)(wrapredScriptArguments[2].Value));
@@ -263,7 +263,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_StubFileArchive"];
+                    return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_StubFileArchive"];
                 }
             }
             
@@ -293,7 +293,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 wrapredScriptArguments[0] = root.PrimitiveToArgument(inParam1);
                 wrapredScriptArguments[1] = root.PrimitiveToArgument(inoutParam2);
                 wrapredScriptArguments[2] = root.PrimitiveToArgument(inoutParam3);
-                WrappedScript.Invoke(wrapredScriptArguments, InvokeOptions.NoBeforeOrAfterInvoke);
+                WrappedScript.Invoke(wrapredScriptArguments, InvokeOptions.None);
                 if ((inoutParam3.IsAnchored == false))
                 {
                     inoutParam3.Value = ((int)(wrapredScriptArguments[2].Value));
@@ -410,7 +410,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_VendorClassSetup"];
+                    return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_VendorClassSetup"];
                 }
             }
             
@@ -440,7 +440,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 wrapredScriptArguments[0] = root.PrimitiveToArgument(inParam1);
                 wrapredScriptArguments[1] = root.PrimitiveToArgument(inoutParam2);
                 wrapredScriptArguments[2] = root.PrimitiveToArgument(inoutParam3);
-                WrappedScript.Invoke(wrapredScriptArguments, InvokeOptions.NoBeforeOrAfterInvoke);
+                WrappedScript.Invoke(wrapredScriptArguments, InvokeOptions.None);
                 if ((inoutParam3.IsAnchored == false))
                 {
                     inoutParam3.Value = ((int)(wrapredScriptArguments[2].Value));
@@ -556,7 +556,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_WebSecurity"];
+                    return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_WebSecurity"];
                 }
             }
             
@@ -586,7 +586,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 wrapredScriptArguments[0] = root.PrimitiveToArgument(inParam1);
                 wrapredScriptArguments[1] = root.PrimitiveToArgument(inoutParam2);
                 wrapredScriptArguments[2] = root.PrimitiveToArgument(inoutParam3);
-                WrappedScript.Invoke(wrapredScriptArguments, InvokeOptions.NoBeforeOrAfterInvoke);
+                WrappedScript.Invoke(wrapredScriptArguments, InvokeOptions.None);
                 if ((inoutParam3.IsAnchored == false))
                 {
                     inoutParam3.Value = ((int)(wrapredScriptArguments[2].Value));
@@ -702,7 +702,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MICR"].Procedures["CheckAndCreateTables2"];
+                    return root.Dictionary.Forms["MICR"].Procedures["CheckAndCreateTables2"];
                 }
             }
             
@@ -735,7 +735,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 wrapredScriptArguments[3] = root.PrimitiveToArgument(inoutParam4);
                 wrapredScriptArguments[4] = root.PrimitiveToArgument(inoutParam5);
                 wrapredScriptArguments[5] = root.PrimitiveToArgument(outOptionalParam6);
-                WrappedScript.Invoke(wrapredScriptArguments, InvokeOptions.NoBeforeOrAfterInvoke);
+                WrappedScript.Invoke(wrapredScriptArguments, InvokeOptions.None);
                 if ((outOptionalParam6.IsAnchored == false))
                 {
                     outOptionalParam6.Value = ((string)(wrapredScriptArguments[5].Value));

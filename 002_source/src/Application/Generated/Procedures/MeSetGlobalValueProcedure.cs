@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     /// </summary>
     protected override Script WrappedScript {
       get {
-        return this.root.Dictionary.Procedures["ME_Set_Global_Value"];
+        return root.Dictionary.Procedures["ME_Set_Global_Value"];
       }
     }
 
@@ -217,9 +217,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     /// </param>
     public void Invoke(FieldReadOnly<short> inParam1, FieldReadOnly<string> inParam2, FieldReadOnly<string> inParam3) {
       Argument[] args = new Argument[3];
-      args[0] = this.root.PrimitiveToArgument<short>(inParam1);
-      args[1] = this.root.PrimitiveToArgument<string>(inParam2);
-      args[2] = this.root.PrimitiveToArgument<string>(inParam3);
+      args[0] = root.PrimitiveToArgument<short>(inParam1);
+      args[1] = root.PrimitiveToArgument<string>(inParam2);
+      args[2] = root.PrimitiveToArgument<string>(inParam3);
       this.WrappedScript.Invoke(args);
     }
   }

@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				// this is a redundant call to Dispose().
 				if (!Disposed_) {
 					// dispose managed resources.
-					bool removed = root.Dictionary.Forms.Remove(
+					root.Dictionary.Forms.Remove(
 							root.Dictionary.Forms["ME_Signature_Lookup"]);
 					Disposed_ = true;
 					instance = null;
@@ -319,7 +319,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			public void Invoke() {
 				Argument[] args = new Argument[] {
 				};
-				this.WrappedScript.Invoke(args, InvokeOptions.Script);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 
 			public class InvokeEventArgs : ProcedureEventArgs {

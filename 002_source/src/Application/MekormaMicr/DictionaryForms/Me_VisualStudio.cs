@@ -1,6 +1,5 @@
 using Microsoft.Dexterity.Bridge;
 
-using Microsoft.Dexterity.Bridge.DexCompat;
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 {
 	/// <summary>

@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Field<short> result = ((short)(0));
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
-                WrappedScript.Invoke(arguments, InvokeOptions.ThrowExceptions);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((short)(arguments[0].Value));
                 }
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Field<string> result = ((string)(null));
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
-                WrappedScript.Invoke(arguments, InvokeOptions.ThrowExceptions);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(arguments[0].Value));
                 }
@@ -297,7 +297,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[3] = root.PrimitiveToArgument(inoutParam3);
                 arguments[4] = root.PrimitiveToArgument(inOptionalParam4);
                 arguments[5] = root.PrimitiveToArgument(inOptionalParam5);
-                WrappedScript.Invoke(arguments, InvokeOptions.ThrowExceptions);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((inoutParam3.IsAnchored == false)) {
                     inoutParam3.Value = ((short)(arguments[3].Value));
                 }
@@ -502,7 +502,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
                 arguments[2] = inoutParam2.ToArgument();
-                WrappedScript.Invoke(arguments, InvokeOptions.ThrowExceptions);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((bool)(arguments[0].Value));
                 }
@@ -635,7 +635,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[1] = root.PrimitiveToArgument(inParam1);
                 arguments[2] = root.PrimitiveToArgument(inParam2);
                 arguments[3] = inoutParam3.ToArgument();
-                WrappedScript.Invoke(arguments, InvokeOptions.ThrowExceptions);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((bool)(arguments[0].Value));
                 }
@@ -777,7 +777,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[1] = root.PrimitiveToArgument(inParam1);
                 arguments[2] = root.PrimitiveToArgument(inParam2);
                 arguments[3] = root.PrimitiveToArgument(inOptionalParam3);
-                WrappedScript.Invoke(arguments, InvokeOptions.ThrowExceptions);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((bool)(arguments[0].Value));
                 }
@@ -923,7 +923,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[2] = root.PrimitiveToArgument(inParam2);
                 arguments[3] = root.PrimitiveToArgument(inoutParam3);
                 arguments[4] = inoutParam4.ToArgument();
-                WrappedScript.Invoke(arguments, InvokeOptions.ThrowExceptions);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((inoutParam3.IsAnchored == false)) {
                     inoutParam3.Value = ((short)(arguments[3].Value));
                 }

@@ -41,10 +41,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = Microsoft.Dexterity.Applications.MekormaMicr.Dictionary.Tables["ME_CfgStubs_MSTR_1"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_CfgStubs_MSTR_1"];
                     }
                     else {
-                        this.wrappedTable = Microsoft.Dexterity.Applications.MekormaMicr.Dictionary.Forms[this.formName].Tables["ME_CfgStubs_MSTR_1"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_CfgStubs_MSTR_1"];
                     }
                 }
                 return this.wrappedTable;

@@ -529,7 +529,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public void Invoke() {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -605,7 +605,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[1] = root.PrimitiveToArgument(((global::Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(inOptionalParam2)));
                 args[2] = root.PrimitiveToArgument(((global::Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(inOptionalParam3)));
                 args[3] = root.PrimitiveToArgument(((global::Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(inOptionalParam4)));
-                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((inoutParam1.IsAnchored == false)) {
                     ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(inoutParam1)).Value = ((short)(args[0].Value));
                 }

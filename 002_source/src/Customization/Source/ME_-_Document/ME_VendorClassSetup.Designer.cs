@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             if (managedResources) {
     
                 if (!Disposed_) {
-                    Microsoft.Dexterity.Bridge.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"]);
+                    root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_VendorClassSetup"]);
                     Disposed_ = true;
                     instance = null;
                 }
@@ -64,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         }
         
         protected MeVendorClassSetupForm() : 
-                base(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"]) {
+                base(root.Dictionary.Forms["ME_VendorClassSetup"]) {
         }
         
         /// <summary>
@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         public class MainWindow : WindowProxy {
 
             protected internal MainWindow() : 
-                    base(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"]) {
+                    base(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"]) {
             }
 
             private MeVendorClassSetupForm.VendorClassScrollScrollingWindow _VendorClassScroll;
@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("NoteObject")]
             public Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents NoteObject {
                 get {
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].Fields["NoteObject"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].Fields["NoteObject"])));
                 }
             }
             
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("Note Absent Button - Toolbar")]
             public PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].Fields["Note Absent Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
             
@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("Note Present Button - Toolbar")]
             public PushButton NotePresentButtonToolbar {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].Fields["Note Present Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("WindowHelp")]
             public PushButton WindowHelp {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].Fields["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].Fields["WindowHelp"]));
                 }
             }
             
@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("OK Button")]
             public PushButton OkButton {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].Fields["OK Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].Fields["OK Button"]));
                 }
             }
             
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("Redisplay Button")]
             public PushButton RedisplayButton {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].Fields["Redisplay Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].Fields["Redisplay Button"]));
                 }
             }
             
@@ -197,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("Lookup Button 1")]
             public PushButton LookupButton1 {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].Fields["Lookup Button 1"]));
+                    return ((PushButton)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].Fields["Lookup Button 1"]));
                 }
             }
             
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("(L) Label[1]")]
             public FieldWithEvents<string> LocalLabel1 {
                 get {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].Fields["(L) Label[1]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].Fields["(L) Label[1]"]));
                 }
             }
             
@@ -223,7 +223,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("(L) Label[2]")]
             public FieldWithEvents<string> LocalLabel2 {
                 get {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].Fields["(L) Label[2]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].Fields["(L) Label[2]"]));
                 }
             }
             
@@ -233,7 +233,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("Zoom Button")]
             public PushButton ZoomButton {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].Fields["Zoom Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].Fields["Zoom Button"]));
                 }
             }
             
@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("MICR_InformationButtons[1]")]
             public PushButton MicrInformationButtons1 {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].Fields["MICR_InformationButtons[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].Fields["MICR_InformationButtons[1]"]));
                 }
             }
         }
@@ -259,7 +259,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             private ScrollingWindow scroll {
                 get {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"];
+                    return root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"];
                 }
             }
 
@@ -345,7 +345,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("Vendor Class ID")]
             public FieldWithEvents<string> VendorClassId {
                 get {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["Vendor Class ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["Vendor Class ID"]));
                 }
             }
             
@@ -358,7 +358,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("ID")]
             public FieldWithEvents<string> Id {
                 get {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["ID"]));
                 }
             }
             
@@ -372,7 +372,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("ME_PayablesThreshold")]
             public FieldWithEvents<decimal> MePayablesThreshold {
                 get {
-                    return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["ME_PayablesThreshold"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["ME_PayablesThreshold"]));
                 }
             }
             
@@ -382,7 +382,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("QTY Cue")]
             public SingleSelectList<short> QtyCue {
                 get {
-                    return ((SingleSelectList<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["QTY Cue"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["QTY Cue"]));
                 }
             }
             
@@ -396,7 +396,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("Description")]
             public FieldWithEvents<string> Description {
                 get {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["Description"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["Description"]));
                 }
             }
             
@@ -407,7 +407,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("(L) RequirePasswords")]
             public SingleSelectList<short> LocalRequirePasswords {
                 get {
-                    return ((SingleSelectList<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["(L) RequirePasswords"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["(L) RequirePasswords"]));
                 }
             }
             
@@ -418,7 +418,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("(L) PrintSignatureWhen")]
             public SingleSelectList<short> LocalPrintSignatureWhen {
                 get {
-                    return ((SingleSelectList<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["(L) PrintSignatureWhen"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["(L) PrintSignatureWhen"]));
                 }
             }
             
@@ -432,7 +432,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("ME_Signature_ID")]
             public FieldWithEvents<string> MeSignatureId {
                 get {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["ME_Signature_ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["ME_Signature_ID"]));
                 }
             }
             
@@ -446,7 +446,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("ME_Threshold_ID")]
             public FieldWithEvents<string> MeThresholdId {
                 get {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["ME_Threshold_ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["ME_Threshold_ID"]));
                 }
             }
             
@@ -460,7 +460,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("ME_NumOfApprovers")]
             public FieldWithEvents<short> MeNumOfApprovers {
                 get {
-                    return ((FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["ME_NumOfApprovers"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["ME_NumOfApprovers"]));
                 }
             }
             
@@ -471,7 +471,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("Lookup Button 1")]
             public PushButton LookupButton1 {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["Lookup Button 1"]));
+                    return ((PushButton)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["Lookup Button 1"]));
                 }
             }
             
@@ -482,7 +482,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("ME_PrintSignatureWhen")]
             public SingleSelectList<short> MePrintSignatureWhen {
                 get {
-                    return ((SingleSelectList<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["ME_PrintSignatureWhen"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["ME_VendorClassSetup"].Windows["Main"].ScrollingWindows["VendorClassScroll"].Fields["ME_PrintSignatureWhen"]));
                 }
             }
         }
@@ -518,7 +518,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_VendorClassSetup"].Procedures["VendorClassSetup"];
+                    return root.Dictionary.Forms["ME_VendorClassSetup"].Procedures["VendorClassSetup"];
                 }
             }
             
@@ -545,7 +545,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inOptionalParam1) {
                 Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
-                args[0] = Microsoft.Dexterity.Bridge.root.PrimitiveToArgument(inOptionalParam1);
+                args[0] = root.PrimitiveToArgument(inOptionalParam1);
                 this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 

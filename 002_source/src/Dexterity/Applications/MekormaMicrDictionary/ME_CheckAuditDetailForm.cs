@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["ME_CheckAuditDetail"].Procedures["PostingPayrollChecks"];
+                    return root.Dictionary.Forms["ME_CheckAuditDetail"].Procedures["PostingPayrollChecks"];
                 }
             }
             
@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 _args[1] = root.PrimitiveToArgument(inParam2);
                 _args[2] = root.PrimitiveToArgument(inParam3);
                 _args[3] = root.PrimitiveToArgument(inoutParam4);
-                WrappedScript.Invoke(_args, InvokeOptions.Default);
+                WrappedScript.Invoke(_args, InvokeOptions.None);
                 if ((inoutParam4.IsAnchored == false))  {
                     inoutParam4.Value = ((System.Int16)(_args[3].Value));
                 }
@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["ME_CheckAuditDetail"].Procedures["ClearListOfFileNames"];
+                    return root.Dictionary.Forms["ME_CheckAuditDetail"].Procedures["ClearListOfFileNames"];
                 }
             }
             
@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 var _args = new Argument[2];
                 _args[0] = inoutParam1.ToArgument();
                 _args[1] = root.PrimitiveToArgument(inParam2);
-                WrappedScript.Invoke(_args, InvokeOptions.Default);
+                WrappedScript.Invoke(_args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -209,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["ME_CheckAuditDetail"].Procedures["SaveCurrencySetting"];
+                    return root.Dictionary.Forms["ME_CheckAuditDetail"].Procedures["SaveCurrencySetting"];
                 }
             }
             
@@ -249,7 +249,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 _args[7] = root.PrimitiveToArgument(inParam8);
                 _args[8] = root.PrimitiveToArgument(inParam9);
                 _args[9] = root.PrimitiveToArgument(inParam10);
-                WrappedScript.Invoke(_args, InvokeOptions.Default);
+                WrappedScript.Invoke(_args, InvokeOptions.None);
                 if ((inoutParam1.IsAnchored == false))  {
                     inoutParam1.FromResult(((ComponentValueCollection)(_args[0].Value)));
                 }
@@ -376,7 +376,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["ME_CheckAuditDetail"].Procedures["SaveDateField"];
+                    return root.Dictionary.Forms["ME_CheckAuditDetail"].Procedures["SaveDateField"];
                 }
             }
             
@@ -403,7 +403,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 _args[0] = inoutParam1.ToArgument();
                 _args[1] = root.PrimitiveToArgument(inParam2);
                 _args[2] = root.PrimitiveToArgument(inParam3);
-                WrappedScript.Invoke(_args, InvokeOptions.Default);
+                WrappedScript.Invoke(_args, InvokeOptions.None);
                 if ((inoutParam1.IsAnchored == false))  {
                     inoutParam1.FromResult(((ComponentValueCollection)(_args[0].Value)));
                 }
@@ -474,7 +474,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["ME_CheckAuditDetail"].Procedures["SaveField"];
+                    return root.Dictionary.Forms["ME_CheckAuditDetail"].Procedures["SaveField"];
                 }
             }
             
@@ -500,7 +500,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 _args[0] = inoutParam1.ToArgument();
                 _args[1] = root.PrimitiveToArgument(inParam2);
                 _args[2] = root.PrimitiveToArgument(inParam3);
-                WrappedScript.Invoke(_args, InvokeOptions.Default);
+                WrappedScript.Invoke(_args, InvokeOptions.None);
                 if ((inoutParam1.IsAnchored == false))  {
                     inoutParam1.FromResult(((ComponentValueCollection)(_args[0].Value)));
                 }
@@ -571,7 +571,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["ME_CheckAuditDetail"].Procedures["SendCurrencyFormat"];
+                    return root.Dictionary.Forms["ME_CheckAuditDetail"].Procedures["SendCurrencyFormat"];
                 }
             }
             
@@ -607,7 +607,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 _args[5] = root.PrimitiveToArgument(inParam6);
                 _args[6] = root.PrimitiveToArgument(outParam7);
                 _args[7] = root.PrimitiveToArgument(inOptionalParam8);
-                WrappedScript.Invoke(_args, InvokeOptions.Default);
+                WrappedScript.Invoke(_args, InvokeOptions.None);
                 if ((outParam7.IsAnchored == false))  {
                     outParam7.Value = ((System.Int16)(_args[6].Value));
                 }

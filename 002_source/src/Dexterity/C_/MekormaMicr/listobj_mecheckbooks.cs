@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[3] = root.PrimitiveToArgument(inParam4);
                 args[4] = root.PrimitiveToArgument(inParam5);
                 args[5] = inParam6.ToArgument();
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -311,7 +311,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(ref Microsoft.Dexterity.Bridge.Field<bool> inoutParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 args[0] = root.PrimitiveToArgument(inoutParam1);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((!inoutParam1.IsAnchored)) {
                     inoutParam1.Value = ((bool)(args[0].Value));
                 }
@@ -396,7 +396,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = root.PrimitiveToArgument(inParam1);
                 args[1] = root.PrimitiveToArgument(inParam2);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -477,7 +477,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = root.PrimitiveToArgument(inParam1);
                 args[1] = root.PrimitiveToArgument(inParam2);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -558,7 +558,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = root.PrimitiveToArgument(inParam1);
                 args[1] = root.PrimitiveToArgument(inParam2);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -640,7 +640,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[0] = inParam1.ToArgument();
                 args[1] = root.PrimitiveToArgument(inoutParam2);
                 args[2] = root.PrimitiveToArgument(inoutParam3);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((!inoutParam3.IsAnchored)) {
                     inoutParam3.Value = ((string)(args[2].Value));
                 }
@@ -754,7 +754,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[0] = root.PrimitiveToArgument(inParam1);
                 args[1] = root.PrimitiveToArgument(inParam2);
                 args[2] = root.PrimitiveToArgument(outParam3);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((!outParam3.IsAnchored)) {
                     outParam3.Value = ((string)(args[2].Value));
                 }
@@ -858,7 +858,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(ref Microsoft.Dexterity.Bridge.Field<short> inoutParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 args[0] = root.PrimitiveToArgument(inoutParam1);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((!inoutParam1.IsAnchored)) {
                     inoutParam1.Value = ((short)(args[0].Value));
                 }

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using Microsoft.Dexterity.Applications.Dynamics.Reports;
-using Microsoft.Dexterity.Applications.SecurityDictionary;
-using Microsoft.Dexterity.Applications.SmartListBuilderDictionary;
-using Microsoft.Dexterity.Applications.SystemDictionary;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary

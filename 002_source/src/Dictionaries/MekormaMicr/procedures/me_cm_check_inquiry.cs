@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["ME_CM_Check_Inquiry"];
+                return root.Dictionary.Procedures["ME_CM_Check_Inquiry"];
             }
         }
         

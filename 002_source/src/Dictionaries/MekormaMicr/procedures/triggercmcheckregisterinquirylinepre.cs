@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["TRIGGER_CM_Check_Register_Inquiry_Line_Pre"];
+                return root.Dictionary.Procedures["TRIGGER_CM_Check_Register_Inquiry_Line_Pre"];
             }
         }
         

@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["TRIGGER_PM_Manual_Payment_Zoom_Close"];
+                return root.Dictionary.Procedures["TRIGGER_PM_Manual_Payment_Zoom_Close"];
             }
         }
         

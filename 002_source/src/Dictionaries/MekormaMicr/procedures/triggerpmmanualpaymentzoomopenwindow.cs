@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["TRIGGER_PM_Manual_Payment_Zoom_Open_Window"];
+                return root.Dictionary.Procedures["TRIGGER_PM_Manual_Payment_Zoom_Open_Window"];
             }
         }
         
@@ -49,10 +49,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam3, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam4) {
             Microsoft.Dexterity.Bridge.Argument[] argPtrLst = new Microsoft.Dexterity.Bridge.Argument[4];
-            argPtrLst[0] = this.root.PrimitiveToArgument<string>(inParam1);
-            argPtrLst[1] = this.root.PrimitiveToArgument<short>(inParam2);
-            argPtrLst[2] = this.root.PrimitiveToArgument<short>(inParam3);
-            argPtrLst[3] = this.root.PrimitiveToArgument<short>(inParam4);
+            argPtrLst[0] = root.PrimitiveToArgument<string>(inParam1);
+            argPtrLst[1] = root.PrimitiveToArgument<short>(inParam2);
+            argPtrLst[2] = root.PrimitiveToArgument<short>(inParam3);
+            argPtrLst[3] = root.PrimitiveToArgument<short>(inParam4);
             this.WrappedScript.Invoke(argPtrLst, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         

@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["TRIGGER_PrintPreviewClose"];
+                return root.Dictionary.Procedures["TRIGGER_PrintPreviewClose"];
             }
         }
         

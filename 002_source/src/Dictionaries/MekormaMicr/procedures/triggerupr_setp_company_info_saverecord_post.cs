@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["TRIGGER_UPR_SETP_Company_Info_SaveRecord_Post"];
+                return root.Dictionary.Procedures["TRIGGER_UPR_SETP_Company_Info_SaveRecord_Post"];
             }
         }
         

@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["TRIGGER_UPR_Check_Inquiry_Close"];
+                return root.Dictionary.Procedures["TRIGGER_UPR_Check_Inquiry_Close"];
             }
         }
         

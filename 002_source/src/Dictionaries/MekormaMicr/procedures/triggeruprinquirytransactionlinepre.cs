@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["TRIGGER_UPR_Inquiry_Transaction_Line_Pre"];
+                return root.Dictionary.Procedures["TRIGGER_UPR_Inquiry_Transaction_Line_Pre"];
             }
         }
         

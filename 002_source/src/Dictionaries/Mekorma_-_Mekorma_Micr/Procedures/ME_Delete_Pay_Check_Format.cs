@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["ME_Delete_Pay_Check_Format"];
+                return root.Dictionary.Procedures["ME_Delete_Pay_Check_Format"];
             }
         }
         

@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["ME_Create_Payables_Check_Format_Fields_File"];
+                return root.Dictionary.Procedures["ME_Create_Payables_Check_Format_Fields_File"];
             }
         }
         

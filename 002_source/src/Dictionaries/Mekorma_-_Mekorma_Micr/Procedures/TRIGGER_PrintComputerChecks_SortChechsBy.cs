@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["TRIGGER_PrintComputerChecks_SortChechsBy"];
+                return root.Dictionary.Procedures["TRIGGER_PrintComputerChecks_SortChechsBy"];
             }
         }
         

@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				args[0] = root.PrimitiveToArgument(inParam1);
 				args[1] = root.PrimitiveToArgument(inParam2);
 				args[2] = root.PrimitiveToArgument(inParam3);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Wait);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			#endregion
 			
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				args[2] = root.PrimitiveToArgument(inOptionalParam3);
 				args[3] = root.PrimitiveToArgument(inOptionalParam4);
 				args[4] = root.PrimitiveToArgument(inOptionalParam5);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Wait);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			#endregion
 			
@@ -300,7 +300,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public void Invoke()
 			{
 				Argument[] args = new Argument[0];
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Wait);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			#endregion
 			
@@ -391,7 +391,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				Argument[] args = new Argument[1];
 				args[0] = root.PrimitiveToArgument(inoutParam1);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Wait);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!inoutParam1.IsAnchored)
 				{
 					inoutParam1.Value = (short) args[0].Value;
@@ -512,7 +512,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				args[1] = root.PrimitiveToArgument(inParam2);
 				args[2] = root.PrimitiveToArgument(inoutParam3);
 				args[3] = root.PrimitiveToArgument(inoutParam4);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Wait);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!inoutParam4.IsAnchored)
 				{
 					inoutParam4.Value = (short) args[3].Value;
@@ -676,7 +676,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				args[1] = root.PrimitiveToArgument(inParam2);
 				args[2] = root.PrimitiveToArgument(inoutParam3);
 				args[3] = root.PrimitiveToArgument(inoutParam4);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Wait);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!inoutParam4.IsAnchored)
 				{
 					inoutParam4.Value = (short) args[3].Value;
@@ -839,7 +839,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				args[0] = root.PrimitiveToArgument(inoutParam1);
 				args[1] = root.PrimitiveToArgument(inParam2);
 				args[2] = root.PrimitiveToArgument(inParam3);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Wait);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!inoutParam1.IsAnchored)
 				{
 					inoutParam1.Value = (int) args[0].Value;
@@ -980,7 +980,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				Argument[] args = new Argument[2];
 				args[0] = root.PrimitiveToArgument(inParam1);
 				args[1] = root.PrimitiveToArgument(inParam2);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Wait);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			#endregion
 			

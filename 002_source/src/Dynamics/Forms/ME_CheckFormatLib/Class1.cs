@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME_CheckFormatLib"].Functions["GetMasterDbWithAllCheckFormats"];
+					return root.Dictionary.Forms["ME_CheckFormatLib"].Functions["GetMasterDbWithAllCheckFormats"];
 				}
 			}
 			
@@ -280,7 +280,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME_CheckFormatLib"].Functions["IsCompanyReady"];
+					return root.Dictionary.Forms["ME_CheckFormatLib"].Functions["IsCompanyReady"];
 				}
 			}
 			
@@ -420,7 +420,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME_CheckFormatLib"].Functions["IsPathExistInMemory"];
+					return root.Dictionary.Forms["ME_CheckFormatLib"].Functions["IsPathExistInMemory"];
 				}
 			}
 			
@@ -539,7 +539,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME_CheckFormatLib"].Functions["IsReadyDocAttachTables"];
+					return root.Dictionary.Forms["ME_CheckFormatLib"].Functions["IsReadyDocAttachTables"];
 				}
 			}
 			
@@ -689,7 +689,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME_CheckFormatLib"].Functions["Log_Add"];
+					return root.Dictionary.Forms["ME_CheckFormatLib"].Functions["Log_Add"];
 				}
 			}
 			
@@ -826,7 +826,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME_CheckFormatLib"].Functions["Log_Delete"];
+					return root.Dictionary.Forms["ME_CheckFormatLib"].Functions["Log_Delete"];
 				}
 			}
 			
@@ -907,7 +907,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME_CheckFormatLib"].Functions["Log_Exists"];
+					return root.Dictionary.Forms["ME_CheckFormatLib"].Functions["Log_Exists"];
 				}
 			}
 			

@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				inoutParam3 = ((System.Boolean)(tempInoutParam3));
 			}
 			
-			public class InvokeEventArgs : ProcedureEventArgs {
+			public partial class InvokeEventArgs : ProcedureEventArgs {
 				private Int32 _inParam1;
 				
 				private Boolean _inoutParam2;
@@ -70,7 +70,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				}
 			}
 			
-			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 		}
 		
 		public class GetFieldValueProcedure : ProcedureBase {

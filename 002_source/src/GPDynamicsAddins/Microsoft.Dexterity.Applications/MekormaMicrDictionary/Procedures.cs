@@ -7,12 +7,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		private static TriggerLoadSecuritySeriesDdlProcedure instance;
 
 		public event InvokeEventHandler InvokeBeforeOriginal {
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal {
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			args[0] = root.PrimitiveToArgument(inParam1);
 			args[1] = root.PrimitiveToArgument(inParam2);
 
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs: ProcedureEventArgs {
@@ -74,12 +74,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		private static TriggerSySecurityTaskEntryProcedure instance;
 
 		public event InvokeEventHandler InvokeBeforeOriginal {
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal {
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			Argument[] args = new Argument[1];
 			args[0] = root.PrimitiveToArgument(inParam1);
 
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs: ProcedureEventArgs {
@@ -133,12 +133,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		private static MePaymentEditBrowseProcedure instance;
 
 		public event InvokeEventHandler InvokeBeforeOriginal {
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal {
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -178,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			args[3] = inoutParam4.ToArgument();
 			args[4] = inoutParam5.ToArgument();
 
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs: ProcedureEventArgs {
@@ -224,12 +224,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		private static TriggerPmPaymentEditEndOfFileButtonProcedure instance;
 
 		public event InvokeEventHandler InvokeBeforeOriginal {
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal {
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -260,7 +260,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
 			Argument[] args = new Argument[0];
 
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs: ProcedureEventArgs {
@@ -275,12 +275,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		private static TriggerPmPaymentEditNextButtonProcedure instance;
 
 		public event InvokeEventHandler InvokeBeforeOriginal {
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal {
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -311,7 +311,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
 			Argument[] args = new Argument[0];
 
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs: ProcedureEventArgs {
@@ -326,12 +326,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		private static TriggerPmPaymentEditPreviousButtonProcedure instance;
 
 		public event InvokeEventHandler InvokeBeforeOriginal {
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal {
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -362,7 +362,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
 			Argument[] args = new Argument[0];
 
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs: ProcedureEventArgs {
@@ -377,12 +377,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		private static TriggerPmPaymentEditTopOfFileButtonProcedure instance;
 
 		public event InvokeEventHandler InvokeBeforeOriginal {
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal {
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -413,7 +413,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
 			Argument[] args = new Argument[0];
 
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs: ProcedureEventArgs {
@@ -428,12 +428,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		private static MeOpenDirectDepositOptInProcedure instance;
 
 		public event InvokeEventHandler InvokeBeforeOriginal {
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal {
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -464,7 +464,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
 			Argument[] args = new Argument[0];
 
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs: ProcedureEventArgs {
@@ -479,12 +479,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		private static RegisterTriggersAlwaysProcedure instance;
 
 		public event InvokeEventHandler InvokeBeforeOriginal {
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal {
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -515,7 +515,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
 			Argument[] args = new Argument[0];
 
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs: ProcedureEventArgs {
@@ -530,12 +530,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		private static ContinuingPrintCmCheckToFileProcedure instance;
 
 		public event InvokeEventHandler InvokeBeforeOriginal {
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal {
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -573,7 +573,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			args[2] = root.PrimitiveToArgument(inParam3);
 			args[3] = inoutParam4.ToArgument();
 
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			if (!inoutParam2.IsAnchored) {
 				inoutParam2.Value = (bool)args[1].Value;
 			}

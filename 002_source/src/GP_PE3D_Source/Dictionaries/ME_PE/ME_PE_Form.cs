@@ -9,7 +9,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     /// <summary>
     /// DictionaryForm subclass that wraps the DictionaryForm named ME_PE.
     /// </summary>
-    [OriginalName("ME_PE")]
     public partial class MePeForm : FormProxy, IDisposable {
         
         #region Constructors and Dispose

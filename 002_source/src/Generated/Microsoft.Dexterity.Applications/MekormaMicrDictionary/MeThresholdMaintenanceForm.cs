@@ -5,7 +5,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 	/// <summary>
 	/// Threshold Maintenance
 	/// </summary>
-	[Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Threshold_Maintenance")]
 	public partial class MeThresholdMaintenanceForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable {
 		
 		public class IsValidSignatureFunction : Microsoft.Dexterity.Bridge.FunctionBase {
@@ -35,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms["ME_Threshold_Maintenance"].Functions["IsValidSignature"];
+					return root.Dictionary.Forms["ME_Threshold_Maintenance"].Functions["IsValidSignature"];
 				}
 			}
 			
@@ -61,8 +60,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
 				#line hidden
 				Microsoft.Dexterity.Bridge.Field<bool> result = false;
-				args[0] = this.root.PrimitiveToArgument(result);
-				args[1] = this.root.PrimitiveToArgument(inParam1);
+				args[0] = root.PrimitiveToArgument(result);
+				args[1] = root.PrimitiveToArgument(inParam1);
 				#line default
 				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				#line hidden

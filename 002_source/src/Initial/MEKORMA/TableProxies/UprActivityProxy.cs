@@ -50,10 +50,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if ((wrappedTable == null)) {
                     if ((formName == null)) {
-                        wrappedTable = this.root.Dictionary.Tables["UPR_Activity"];
+                        wrappedTable = root.Dictionary.Tables["UPR_Activity"];
                     }
                     else {
-                        wrappedTable = this.root.Dictionary.Forms[formName].Tables["UPR_Activity"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["UPR_Activity"];
                     }
                 }
                 return wrappedTable;

@@ -64,10 +64,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if ((wrappedTable == null)) {
                     if ((formName == null)) {
-                        wrappedTable = this.root.Dictionary.Tables["UPR_MSTR_State_Tax"];
+                        wrappedTable = root.Dictionary.Tables["UPR_MSTR_State_Tax"];
                     }
                     else {
-                        wrappedTable = this.root.Dictionary.Forms[formName].Tables["UPR_MSTR_State_Tax"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["UPR_MSTR_State_Tax"];
                     }
                 }
                 return wrappedTable;

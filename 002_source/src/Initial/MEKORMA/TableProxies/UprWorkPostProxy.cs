@@ -62,10 +62,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if ((wrappedTable == null)) {
                     if ((formName == null)) {
-                        wrappedTable = this.root.Dictionary.Tables["UPR_WORK_Post"];
+                        wrappedTable = root.Dictionary.Tables["UPR_WORK_Post"];
                     }
                     else {
-                        wrappedTable = this.root.Dictionary.Forms[formName].Tables["UPR_WORK_Post"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["UPR_WORK_Post"];
                     }
                 }
                 return wrappedTable;

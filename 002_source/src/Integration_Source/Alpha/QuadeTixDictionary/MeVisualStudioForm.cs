@@ -2,7 +2,7 @@ using System;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-    namespace QuadeTixDictionary {
+    namespace MekormaMicrDictionary {
         [OriginalName("ME_VisualStudio")]
         public partial class MeVisualStudioForm : FormProxy, IDisposable {
             public partial class FileImageSizeHwFunction : FunctionBase {

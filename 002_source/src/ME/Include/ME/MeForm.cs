@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public short Invoke(MeLaunchFileTempTable inoutParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] funcArgs = new Microsoft.Dexterity.Bridge.Argument[2];
                 Microsoft.Dexterity.Bridge.Field<short> result = default(short);
-                funcArgs[0] = this.root.PrimitiveToArgument<short>(result);
+                funcArgs[0] = root.PrimitiveToArgument<short>(result);
                 funcArgs[1] = inoutParam1.ToArgument();
                 this.WrappedScript.Invoke(funcArgs, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
                 if ((result.IsAnchored == false)) {
@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME"].Functions["Launch_GetProductPosition"];
+                    return root.Dictionary.Forms["ME"].Functions["Launch_GetProductPosition"];
                 }
             }
             
@@ -102,9 +102,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public short Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inOptionalParam2) {
                 Microsoft.Dexterity.Bridge.Argument[] funcArgs = new Microsoft.Dexterity.Bridge.Argument[3];
                 Microsoft.Dexterity.Bridge.Field<short> result = default(short);
-                funcArgs[0] = this.root.PrimitiveToArgument<short>(result);
-                funcArgs[1] = this.root.PrimitiveToArgument<short>(inParam1);
-                funcArgs[2] = this.root.PrimitiveToArgument<string>(inOptionalParam2);
+                funcArgs[0] = root.PrimitiveToArgument<short>(result);
+                funcArgs[1] = root.PrimitiveToArgument<short>(inParam1);
+                funcArgs[2] = root.PrimitiveToArgument<string>(inOptionalParam2);
                 this.WrappedScript.Invoke(funcArgs, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
                 if ((result.IsAnchored == false)) {
                     result.Value = ((short)(funcArgs[0].Value));
@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME"].Functions["Launch_IncrementProductCount"];
+                    return root.Dictionary.Forms["ME"].Functions["Launch_IncrementProductCount"];
                 }
             }
             
@@ -202,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public short Invoke(MeLaunchFileTempTable inoutParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] funcArgs = new Microsoft.Dexterity.Bridge.Argument[2];
                 Microsoft.Dexterity.Bridge.Field<short> result = default(short);
-                funcArgs[0] = this.root.PrimitiveToArgument<short>(result);
+                funcArgs[0] = root.PrimitiveToArgument<short>(result);
                 funcArgs[1] = inoutParam1.ToArgument();
                 this.WrappedScript.Invoke(funcArgs, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
                 if ((result.IsAnchored == false)) {
@@ -252,7 +252,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME"].Functions["Launch_LoadToMemory"];
+                    return root.Dictionary.Forms["ME"].Functions["Launch_LoadToMemory"];
                 }
             }
             
@@ -292,9 +292,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public short Invoke(MeLaunchFileTempTable inoutParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inOptionalParam2) {
                 Microsoft.Dexterity.Bridge.Argument[] funcArgs = new Microsoft.Dexterity.Bridge.Argument[3];
                 Microsoft.Dexterity.Bridge.Field<short> result = default(short);
-                funcArgs[0] = this.root.PrimitiveToArgument<short>(result);
+                funcArgs[0] = root.PrimitiveToArgument<short>(result);
                 funcArgs[1] = inoutParam1.ToArgument();
-                funcArgs[2] = this.root.PrimitiveToArgument<string>(inOptionalParam2);
+                funcArgs[2] = root.PrimitiveToArgument<string>(inOptionalParam2);
                 this.WrappedScript.Invoke(funcArgs, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
                 if ((result.IsAnchored == false)) {
                     result.Value = ((short)(funcArgs[0].Value));
@@ -352,7 +352,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME"].Functions["Launch_RemoveObsolete"];
+                    return root.Dictionary.Forms["ME"].Functions["Launch_RemoveObsolete"];
                 }
             }
             
@@ -392,7 +392,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public short Invoke(Microsoft.Dexterity.Bridge.FieldArrayReadOnly<short> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inOptionalParam3) {
                 Microsoft.Dexterity.Bridge.Argument[] funcArgs = new Microsoft.Dexterity.Bridge.Argument[4];
                 Microsoft.Dexterity.Bridge.Field<short> result = default(short);
-                funcArgs[0] = this.root.PrimitiveToArgument<short>(result);
+                funcArgs[0] = root.PrimitiveToArgument<short>(result);
                 if ((inParam1.Length != 100)) {
                     string format = "Array {0} has a different length then expected. Expected length is {1}.";
                     object[] messageArgs = new object[2];
@@ -400,9 +400,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                     messageArgs[1] = "100";
                     throw new System.ArgumentException(Microsoft.Dexterity.Bridge.Localizer.GetFormattedString(format, messageArgs), "inParam1");
                 }
-                funcArgs[1] = this.root.ArrayOfPrimitivesToArgument<short>(inParam1);
-                funcArgs[2] = this.root.PrimitiveToArgument<short>(inParam2);
-                funcArgs[3] = this.root.PrimitiveToArgument<string>(inOptionalParam3);
+                funcArgs[1] = root.ArrayOfPrimitivesToArgument<short>(inParam1);
+                funcArgs[2] = root.PrimitiveToArgument<short>(inParam2);
+                funcArgs[3] = root.PrimitiveToArgument<string>(inOptionalParam3);
                 this.WrappedScript.Invoke(funcArgs, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
                 if ((result.IsAnchored == false)) {
                     result.Value = ((short)(funcArgs[0].Value));
@@ -469,7 +469,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME"].Functions["ParseFileExtension"];
+                    return root.Dictionary.Forms["ME"].Functions["ParseFileExtension"];
                 }
             }
             
@@ -509,9 +509,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, ref Microsoft.Dexterity.Bridge.Field<string> outOptionalParam2) {
                 Microsoft.Dexterity.Bridge.Argument[] funcArgs = new Microsoft.Dexterity.Bridge.Argument[3];
                 Microsoft.Dexterity.Bridge.Field<string> result = default(string);
-                funcArgs[0] = this.root.PrimitiveToArgument<string>(result);
-                funcArgs[1] = this.root.PrimitiveToArgument<string>(inParam1);
-                funcArgs[2] = this.root.PrimitiveToArgument<string>(outOptionalParam2);
+                funcArgs[0] = root.PrimitiveToArgument<string>(result);
+                funcArgs[1] = root.PrimitiveToArgument<string>(inParam1);
+                funcArgs[2] = root.PrimitiveToArgument<string>(outOptionalParam2);
                 this.WrappedScript.Invoke(funcArgs, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
                 if ((outOptionalParam2.IsAnchored == false)) {
                     outOptionalParam2.Value = ((string)(funcArgs[2].Value));
@@ -584,7 +584,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME"].Functions["ParseFileName"];
+                    return root.Dictionary.Forms["ME"].Functions["ParseFileName"];
                 }
             }
             
@@ -624,8 +624,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] funcArgs = new Microsoft.Dexterity.Bridge.Argument[2];
                 Microsoft.Dexterity.Bridge.Field<string> result = default(string);
-                funcArgs[0] = this.root.PrimitiveToArgument<string>(result);
-                funcArgs[1] = this.root.PrimitiveToArgument<string>(inParam1);
+                funcArgs[0] = root.PrimitiveToArgument<string>(result);
+                funcArgs[1] = root.PrimitiveToArgument<string>(inParam1);
                 this.WrappedScript.Invoke(funcArgs, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(funcArgs[0].Value));
@@ -674,7 +674,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME"].Functions["GetCompanyDbName"];
+                    return root.Dictionary.Forms["ME"].Functions["GetCompanyDbName"];
                 }
             }
             
@@ -714,8 +714,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] funcArgs = new Microsoft.Dexterity.Bridge.Argument[2];
                 Microsoft.Dexterity.Bridge.Field<string> result = default(string);
-                funcArgs[0] = this.root.PrimitiveToArgument<string>(result);
-                funcArgs[1] = this.root.PrimitiveToArgument<short>(inParam1);
+                funcArgs[0] = root.PrimitiveToArgument<string>(result);
+                funcArgs[1] = root.PrimitiveToArgument<short>(inParam1);
                 this.WrappedScript.Invoke(funcArgs, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(funcArgs[0].Value));

@@ -4,7 +4,7 @@ using Microsoft.Dexterity.Bridge;
 using System;
 
 namespace Microsoft.Dexterity.Applications {
-	namespace QuadeTixDictionary {
+	namespace MekormaMicrDictionary {
 		public partial class MeEnhancedSecurityForm : FormProxy, IDisposable {
 			public partial class GetCndPayrollFunction : FunctionBase {
 				public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }

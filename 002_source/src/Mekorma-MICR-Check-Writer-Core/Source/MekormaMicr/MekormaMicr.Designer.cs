@@ -7,7 +7,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     /// <summary>
     ///The base class for the Mekorma Micr form.
     ///</summary>
-    [OriginalNameAttribute("MICR")]
     public partial class MicrForm : FormProxy, System.IDisposable
     {
         
@@ -569,7 +568,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -581,7 +580,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -597,7 +596,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MICR"].Procedures["AdditionalCanadianPayrollFeaturesWindow"];
+                    return root.Dictionary.Forms["MICR"].Procedures["AdditionalCanadianPayrollFeaturesWindow"];
                 }
             }
 
@@ -623,7 +622,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(FieldReadOnly<String> inParam1)
             {
                 Argument[] args = new Argument[1];
-                args[0] = this.root.PrimitiveToArgument<String>(inParam1);
+                args[0] = root.PrimitiveToArgument<String>(inParam1);
                 this.WrappedScript.Invoke(args);
             }
             
@@ -659,7 +658,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -671,7 +670,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -687,7 +686,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MICR"].Procedures["Transfer_CheckSetup_From_PayCheckSetup"];
+                    return root.Dictionary.Forms["MICR"].Procedures["Transfer_CheckSetup_From_PayCheckSetup"];
                 }
             }
 
@@ -713,8 +712,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(FieldReadOnly<String> inParam1, ref Field<short> inoutParam2)
             {
                 Argument[] args = new Argument[2];
-                args[0] = this.root.PrimitiveToArgument<String>(inParam1);
-                args[1] = this.root.PrimitiveToArgument<short>(inoutParam2);
+                args[0] = root.PrimitiveToArgument<String>(inParam1);
+                args[1] = root.PrimitiveToArgument<short>(inoutParam2);
                 this.WrappedScript.Invoke(args);
                 if ((inoutParam2.IsAnchored == false))
                 {
@@ -778,7 +777,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -790,7 +789,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -806,7 +805,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MICR"].Procedures["Transfer_Check_STB_Setup_From_PayCheck_STB_Setup"];
+                    return root.Dictionary.Forms["MICR"].Procedures["Transfer_Check_STB_Setup_From_PayCheck_STB_Setup"];
                 }
             }
 
@@ -832,8 +831,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(FieldReadOnly<String> inParam1, ref Field<short> inoutParam2)
             {
                 Argument[] args = new Argument[2];
-                args[0] = this.root.PrimitiveToArgument<String>(inParam1);
-                args[1] = this.root.PrimitiveToArgument<short>(inoutParam2);
+                args[0] = root.PrimitiveToArgument<String>(inParam1);
+                args[1] = root.PrimitiveToArgument<short>(inoutParam2);
                 this.WrappedScript.Invoke(args);
                 if ((inoutParam2.IsAnchored == false))
                 {

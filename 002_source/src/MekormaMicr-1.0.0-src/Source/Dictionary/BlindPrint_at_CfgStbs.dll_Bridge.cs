@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			arguments[14] = root.PrimitiveToArgument(inParam15);
 			arguments[15] = root.PrimitiveToArgument(inParam16);
 			arguments[16] = root.PrimitiveToArgument(inParam17);
-			WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			if ((outParam1.IsAnchored == false))
 			{
 				outParam1.Value = ((short)(arguments[0].Value));

@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
 			arguments[0] = inoutParam1.ToArgument();
 			arguments[1] = root.PrimitiveToArgument(outParam2);
-			WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			if ((outParam2.IsAnchored == false))
 			{
 				outParam2.Value = ((bool)(arguments[1].Value));

@@ -1,9 +1,7 @@
 using System;
 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
-using SystemTable = Microsoft.Dexterity.Applications.Dynamics.SystemTable;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Shell;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 {

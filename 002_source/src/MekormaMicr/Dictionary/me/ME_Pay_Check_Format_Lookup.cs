@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
-using SystemTable = Microsoft.Dexterity.Applications.Dynamics.SystemTable;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Shell;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 {

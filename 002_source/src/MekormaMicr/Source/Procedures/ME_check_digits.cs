@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     using System.Runtime.CompilerServices;
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Shell;
 
 
 
@@ -31,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["ME_check_digits"];
+                return root.Dictionary.Procedures["ME_check_digits"];
             }
         }
 
@@ -77,9 +76,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         public void Invoke(FieldReadOnly<short> inParam1, FieldReadOnly<string> inParam2, ref Field<bool> inoutParam3)
         {
             Argument[] arguments = new Argument[3];
-            arguments[0] = this.root.PrimitiveToArgument(inParam1);
-            arguments[1] = this.root.PrimitiveToArgument(inParam2);
-            arguments[2] = this.root.PrimitiveToArgument(inoutParam3);
+            arguments[0] = root.PrimitiveToArgument(inParam1);
+            arguments[1] = root.PrimitiveToArgument(inParam2);
+            arguments[2] = root.PrimitiveToArgument(inoutParam3);
             this.WrappedScript.Invoke(arguments);
             if ((inoutParam3.IsAnchored == false))
             {

@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     using System.Runtime.CompilerServices;
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Shell;
 
 
 
@@ -31,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["ME_format_Phone"];
+                return root.Dictionary.Procedures["ME_format_Phone"];
             }
         }
 
@@ -74,8 +73,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         public void Invoke(FieldReadOnly<string> inParam1, ref Field<string> inoutParam2)
         {
             Argument[] arguments = new Argument[2];
-            arguments[0] = this.root.PrimitiveToArgument(inParam1);
-            arguments[1] = this.root.PrimitiveToArgument(inoutParam2);
+            arguments[0] = root.PrimitiveToArgument(inParam1);
+            arguments[1] = root.PrimitiveToArgument(inoutParam2);
             this.WrappedScript.Invoke(arguments);
             if ((inoutParam2.IsAnchored == false))
             {

@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     using System.Runtime.CompilerServices;
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Shell;
     using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 
@@ -32,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["ME_get_MC_buffer"];
+                return root.Dictionary.Procedures["ME_get_MC_buffer"];
             }
         }
 

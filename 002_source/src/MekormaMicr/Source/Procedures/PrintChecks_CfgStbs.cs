@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     using System.Runtime.CompilerServices;
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Shell;
 
 
 
@@ -31,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["PrintChecks@CfgStbs.dll"];
+                return root.Dictionary.Procedures["PrintChecks@CfgStbs.dll"];
             }
         }
 
@@ -86,12 +85,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         public void Invoke(ref Field<short> outParam1, FieldReadOnly<string> inParam2, FieldReadOnly<string> inParam3, FieldReadOnly<string> inParam4, FieldReadOnly<string> inParam5, FieldReadOnly<string> inParam6)
         {
             Argument[] arguments = new Argument[6];
-            arguments[0] = this.root.PrimitiveToArgument(outParam1);
-            arguments[1] = this.root.PrimitiveToArgument(inParam2);
-            arguments[2] = this.root.PrimitiveToArgument(inParam3);
-            arguments[3] = this.root.PrimitiveToArgument(inParam4);
-            arguments[4] = this.root.PrimitiveToArgument(inParam5);
-            arguments[5] = this.root.PrimitiveToArgument(inParam6);
+            arguments[0] = root.PrimitiveToArgument(outParam1);
+            arguments[1] = root.PrimitiveToArgument(inParam2);
+            arguments[2] = root.PrimitiveToArgument(inParam3);
+            arguments[3] = root.PrimitiveToArgument(inParam4);
+            arguments[4] = root.PrimitiveToArgument(inParam5);
+            arguments[5] = root.PrimitiveToArgument(inParam6);
             this.WrappedScript.Invoke(arguments);
             if ((outParam1.IsAnchored == false))
             {

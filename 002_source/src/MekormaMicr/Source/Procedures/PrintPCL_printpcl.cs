@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     using System.Runtime.CompilerServices;
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Shell;
 
 
 
@@ -31,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["PrintPCL@printpcl.dll"];
+                return root.Dictionary.Procedures["PrintPCL@printpcl.dll"];
             }
         }
 
@@ -77,9 +76,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         public void Invoke(ref Field<short> outParam1, FieldReadOnly<string> inParam2, FieldReadOnly<string> inParam3)
         {
             Argument[] arguments = new Argument[3];
-            arguments[0] = this.root.PrimitiveToArgument(outParam1);
-            arguments[1] = this.root.PrimitiveToArgument(inParam2);
-            arguments[2] = this.root.PrimitiveToArgument(inParam3);
+            arguments[0] = root.PrimitiveToArgument(outParam1);
+            arguments[1] = root.PrimitiveToArgument(inParam2);
+            arguments[2] = root.PrimitiveToArgument(inParam3);
             this.WrappedScript.Invoke(arguments);
             if ((outParam1.IsAnchored == false))
             {

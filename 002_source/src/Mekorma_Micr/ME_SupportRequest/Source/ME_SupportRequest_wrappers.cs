@@ -507,7 +507,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -516,7 +516,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -654,7 +654,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -663,7 +663,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -801,7 +801,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -810,7 +810,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -942,7 +942,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -951,7 +951,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1023,7 +1023,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1032,7 +1032,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1091,7 +1091,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1100,7 +1100,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1149,7 +1149,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1158,7 +1158,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1230,7 +1230,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1239,7 +1239,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1311,7 +1311,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1320,7 +1320,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1392,7 +1392,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1401,7 +1401,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1473,7 +1473,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1482,7 +1482,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1554,7 +1554,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1563,7 +1563,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1635,7 +1635,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1644,7 +1644,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1716,7 +1716,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1725,7 +1725,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1835,7 +1835,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1844,7 +1844,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -2092,7 +2092,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -2101,7 +2101,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -2210,7 +2210,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -2219,7 +2219,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -2314,7 +2314,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -2323,7 +2323,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -2400,7 +2400,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -2409,7 +2409,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -2495,7 +2495,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -2504,7 +2504,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -2599,7 +2599,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -2608,7 +2608,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);

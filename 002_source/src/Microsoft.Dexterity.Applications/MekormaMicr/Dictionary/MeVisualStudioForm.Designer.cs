@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     using System;
     using Microsoft.Dexterity.Bridge;
 
-    [OriginalNameAttribute("ME_VisualStudio")]
     public partial class MeVisualStudioForm : FormProxy, IDisposable {
         private static MeVisualStudioForm instance;
         private FormProcedures procedures = new FormProcedures();

@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AttachBefore);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AttachAfter);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {

@@ -7,13 +7,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     {
         public partial class CreateCheckNamePreviewFunction : FunctionBase
         {
-            protected override Script WrappedScript
-            {
-                get
-                {
-                    return root.Dictionary.Forms["ME_Global_Setup"].Functions["CreateCheckNamePreview"];
-                }
-            }
             public short Invoke(FieldReadOnly<string /* STRING_25 */> inParam1, ref FieldArray<string /* STRING_25 */> inoutParam2, ref FieldArray<string /* STRING_66 */> inoutParam3, ref Field<string /* STRING_64 */> inoutParam4, ref Field<string /* STRING_250 */> inoutParam5)
             {
                 Argument[] funcArguments = new Argument[6];

@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     using System;
     using System.Collections.Generic;
     using Microsoft.VisualBasic;
-    using Microsoft.VisualBasic.CompilerServices;
     using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Applications;

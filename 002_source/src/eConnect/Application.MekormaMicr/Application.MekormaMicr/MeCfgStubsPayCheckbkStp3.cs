@@ -32,10 +32,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(this.root.Dictionary.Tables["ME_CfgStubs_Payroll_Checkbook_SETUP_3"]));
+                        this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(root.Dictionary.Tables["ME_CfgStubs_Payroll_Checkbook_SETUP_3"]));
                     }
                     else {
-                        this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(this.root.Dictionary.Forms[this.formName].Tables["ME_CfgStubs_Payroll_Checkbook_SETUP_3"]));
+                        this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(root.Dictionary.Forms[this.formName].Tables["ME_CfgStubs_Payroll_Checkbook_SETUP_3"]));
                     }
                 }
                 return this.wrappedTable;

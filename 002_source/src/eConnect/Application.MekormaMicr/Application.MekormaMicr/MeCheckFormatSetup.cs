@@ -32,10 +32,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(this.root.Dictionary.Tables["ME_Check_Format_Setup"]));
+                        this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(root.Dictionary.Tables["ME_Check_Format_Setup"]));
                     }
                     else {
-                        this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(this.root.Dictionary.Forms[this.formName].Tables["ME_Check_Format_Setup"]));
+                        this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(root.Dictionary.Forms[this.formName].Tables["ME_Check_Format_Setup"]));
                     }
                 }
                 return this.wrappedTable;

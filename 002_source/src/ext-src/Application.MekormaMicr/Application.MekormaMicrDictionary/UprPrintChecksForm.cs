@@ -9,7 +9,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     public class UprPrintChecksForm : Microsoft.Dexterity.Applications.DynamicsDictionary.UprPrintChecksForm
     {
         [OriginalName("UPR_Print_Checks")]
-        public new class UprPrintChecksWindow : Dynamics.UprPrintChecksForm.UprPrintChecksWindow
+        public new class UprPrintChecksWindow : Microsoft.Dexterity.Applications.DynamicsDictionary.UprPrintChecksForm.UprPrintChecksWindow
         {
             protected internal UprPrintChecksWindow() { }
 
@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.Int16>)this.root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["ME_Print_Return_Checks"];
+                    return (FieldWithEvents<System.Int16>)root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["ME_Print_Return_Checks"];
                 }
             }
 
@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.Boolean>)this.root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["ME_Create_Checks"];
+                    return (FieldWithEvents<System.Boolean>)root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["ME_Create_Checks"];
                 }
             }
 
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.Int16>)this.root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["ME_Finish_Printing"];
+                    return (FieldWithEvents<System.Int16>)root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["ME_Finish_Printing"];
                 }
             }
 
@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.Boolean>)this.root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["ME_Special_Sort"];
+                    return (FieldWithEvents<System.Boolean>)root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["ME_Special_Sort"];
                 }
             }
 
@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<String>)this.root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["ME_Local_Check"];
+                    return (FieldWithEvents<String>)root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["ME_Local_Check"];
                 }
             }
 
@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<String>)this.root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["ME_First_Check"];
+                    return (FieldWithEvents<String>)root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["ME_First_Check"];
                 }
             }
 
@@ -72,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<String>)this.root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["ME_Dummy_Text"];
+                    return (FieldWithEvents<String>)root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["ME_Dummy_Text"];
                 }
             }
 
@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (SingleSelectList<System.Int16>)this.root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["ME_Dictionary_Location_IDs"];
+                    return (SingleSelectList<System.Int16>)root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["ME_Dictionary_Location_IDs"];
                 }
             }
 
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (SingleSelectList<System.Int16>)this.root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["ME_Products"];
+                    return (SingleSelectList<System.Int16>)root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["ME_Products"];
                 }
             }
 
@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.Boolean>)this.root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["ME_Neg_Only"];
+                    return (FieldWithEvents<System.Boolean>)root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["ME_Neg_Only"];
                 }
             }
 
@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.Int16>)this.root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["(L) ME_Update CheckDeposit Number"];
+                    return (FieldWithEvents<System.Int16>)root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["(L) ME_Update CheckDeposit Number"];
                 }
             }
 
@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<decimal>)this.root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["(L) ME_HighAmount"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["(L) ME_HighAmount"];
                 }
             }
 
@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.Boolean>)this.root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["ME_IsAlternate"];
+                    return (FieldWithEvents<System.Boolean>)root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["ME_IsAlternate"];
                 }
             }
 
@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<String>)this.root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["(L) ME Check Number Started"];
+                    return (FieldWithEvents<String>)root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Print_Checks"].Fields["(L) ME Check Number Started"];
                 }
             }
 
@@ -237,7 +237,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.Int16>)this.root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Post_Checks"].Fields["ME_L_Reprinted_Checks_CHG"];
+                    return (FieldWithEvents<System.Int16>)root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Post_Checks"].Fields["ME_L_Reprinted_Checks_CHG"];
                 }
             }
 
@@ -246,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.Boolean>)this.root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Post_Checks"].Fields["ME_IsAlternate"];
+                    return (FieldWithEvents<System.Boolean>)root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Post_Checks"].Fields["ME_IsAlternate"];
                 }
             }
 
@@ -255,7 +255,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.Int16>)this.root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Post_Checks"].Fields["(L) ME_NumOfChecks"];
+                    return (FieldWithEvents<System.Int16>)root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Post_Checks"].Fields["(L) ME_NumOfChecks"];
                 }
             }
 
@@ -264,7 +264,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<String>)this.root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Post_Checks"].Fields["(L) ME_JobID"];
+                    return (FieldWithEvents<String>)root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Post_Checks"].Fields["(L) ME_JobID"];
                 }
             }
 
@@ -273,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (PushButton)this.root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Post_Checks"].Fields["(L) RestartWindow"];
+                    return (PushButton)root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Post_Checks"].Fields["(L) RestartWindow"];
                 }
             }
 
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<String>)this.root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Post_Checks"].Fields["(L) Start Check Number Old"];
+                    return (FieldWithEvents<String>)root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Post_Checks"].Fields["(L) Start Check Number Old"];
                 }
             }
 
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<String>)this.root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Post_Checks"].Fields["(L) End Check Number Old"];
+                    return (FieldWithEvents<String>)root.Dictionary.Forms["UPR_Print_Checks"].Windows["UPR_Post_Checks"].Fields["(L) End Check Number Old"];
                 }
             }
 
@@ -311,7 +311,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["UPR_Print_Checks"].Procedures["ME_ContinuingReprinting"];
+                    return root.Dictionary.Forms["UPR_Print_Checks"].Procedures["ME_ContinuingReprinting"];
                 }
             }
 
@@ -364,7 +364,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["UPR_Print_Checks"].Procedures["ME_Create_WORK_Check_File"];
+                    return root.Dictionary.Forms["UPR_Print_Checks"].Procedures["ME_Create_WORK_Check_File"];
                 }
             }
 
@@ -417,7 +417,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["UPR_Print_Checks"].Procedures["ME_Reprint"];
+                    return root.Dictionary.Forms["UPR_Print_Checks"].Procedures["ME_Reprint"];
                 }
             }
 
@@ -494,7 +494,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["UPR_Print_Checks"].Procedures["ME_UpdateCheckDepositNumber"];
+                    return root.Dictionary.Forms["UPR_Print_Checks"].Procedures["ME_UpdateCheckDepositNumber"];
                 }
             }
 
@@ -559,7 +559,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["UPR_Print_Checks"].Procedures["ME_Update_WORK_Check_File"];
+                    return root.Dictionary.Forms["UPR_Print_Checks"].Procedures["ME_Update_WORK_Check_File"];
                 }
             }
 
@@ -636,7 +636,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["UPR_Print_Checks"].Procedures["ME_Verify_Check_Increment"];
+                    return root.Dictionary.Forms["UPR_Print_Checks"].Procedures["ME_Verify_Check_Increment"];
                 }
             }
 
@@ -829,7 +829,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["UPR_Print_Checks"].Functions["GetPrintSort"];
+                    return root.Dictionary.Forms["UPR_Print_Checks"].Functions["GetPrintSort"];
                 }
             }
 
@@ -920,7 +920,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["UPR_Print_Checks"].Functions["InitCheckTemp"];
+                    return root.Dictionary.Forms["UPR_Print_Checks"].Functions["InitCheckTemp"];
                 }
             }
 

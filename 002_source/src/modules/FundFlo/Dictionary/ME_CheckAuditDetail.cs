@@ -273,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 
 				remove
@@ -289,7 +289,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 
 				remove
@@ -532,7 +532,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 
 				remove
@@ -548,7 +548,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 
 				remove
@@ -816,7 +816,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 
 				remove
@@ -832,7 +832,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 
 				remove
@@ -1050,7 +1050,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 
 				remove
@@ -1066,7 +1066,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 
 				remove
@@ -1441,7 +1441,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 
 				remove
@@ -1457,7 +1457,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 
 				remove

@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				__args[0] = root.PrimitiveToArgument(inParam1);
 				__args[1] = root.PrimitiveToArgument(inParam2);
 				__args[2] = root.PrimitiveToArgument(inParam3);
-				WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -214,7 +214,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				__args[2] = inoutParam3.ToArgument();
 				__args[3] = inoutParam4.ToArgument();
 				__args[4] = root.PrimitiveToArgument(outParam5);
-				WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!outParam5.IsAnchored)
 					outParam5.Value = (bool) __args[4].Value;
 			}
@@ -420,7 +420,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 				__args[0] = root.PrimitiveToArgument(inParam1);
 				__args[1] = root.PrimitiveToArgument(inParam2);
-				WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -551,7 +551,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				Microsoft.Dexterity.Bridge.Argument[] __args = new Microsoft.Dexterity.Bridge.Argument[1];
 
 				__args[0] = root.PrimitiveToArgument(inParam1);
-				WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -679,7 +679,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				__args[1] = root.PrimitiveToArgument(inoutOptionalParam2);
 				__args[2] = root.PrimitiveToArgument(inoutOptionalParam3);
 				__args[3] = root.PrimitiveToArgument(inoutOptionalParam4);
-				WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!inoutOptionalParam4.IsAnchored)
 					inoutOptionalParam4.Value = (string) __args[3].Value;
 				if (!inoutOptionalParam3.IsAnchored)
@@ -883,7 +883,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				Microsoft.Dexterity.Bridge.Argument[] __args = new Microsoft.Dexterity.Bridge.Argument[1];
 
 				__args[0] = root.PrimitiveToArgument(inParam1);
-				WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -1005,7 +1005,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 				__args[0] = root.PrimitiveToArgument(inOptionalParam1);
 				__args[1] = root.PrimitiveToArgument(inOptionalParam2);
-				WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -1140,7 +1140,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 				__args[0] = root.PrimitiveToArgument(inParam1);
 				__args[1] = root.PrimitiveToArgument(inOptionalParam2);
-				WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 
 			/// <summary>

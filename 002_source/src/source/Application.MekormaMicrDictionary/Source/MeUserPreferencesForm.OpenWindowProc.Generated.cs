@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Pre);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Post);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{

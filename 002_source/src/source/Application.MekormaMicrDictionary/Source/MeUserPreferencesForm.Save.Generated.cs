@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Pre);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -158,7 +158,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Post);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{

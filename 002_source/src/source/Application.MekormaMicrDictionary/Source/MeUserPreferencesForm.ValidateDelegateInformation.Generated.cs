@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Pre);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Post);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{

@@ -35,10 +35,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = global::root.Dictionary.Tables["ME_CheckAudit1"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_CheckAudit1"];
                     }
                     else {
-                        this.wrappedTable = global::root.Dictionary.Forms[this.formName].Tables["ME_CheckAudit1"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_CheckAudit1"];
                     }
                 }
                 return this.wrappedTable;

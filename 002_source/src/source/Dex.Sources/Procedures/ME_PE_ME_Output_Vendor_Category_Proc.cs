@@ -10,8 +10,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			private MeOutputVendorCategoryProcedure() { }
 
 			protected override Script WrappedScript { get { return root.Dictionary.Forms["ME_PE"].Procedures["ME_Output_Vendor_Category"]; } }
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
 			[CLSCompliant(false)]
 			public static MeOutputVendorCategoryProcedure _Instance {

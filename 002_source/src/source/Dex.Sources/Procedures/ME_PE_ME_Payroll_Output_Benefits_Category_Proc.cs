@@ -9,8 +9,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			private MePayrollOutputBenefitsCategoryProcedure() { }
 
 			protected override Script WrappedScript { get { return root.Dictionary.Forms["ME_PE"].Procedures["ME_Payroll_Output_Benefits_Category"]; } }
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
 			[CLSCompliant(false)]
 			public static MePayrollOutputBenefitsCategoryProcedure _Instance {

@@ -1,172 +1,172 @@
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-    public sealed partial class QuadeTix {
-        public partial class QuadeTixTables {
+    public sealed partial class MekormaMicr {
+        public partial class MekormaMicrTables {
             [OriginalName("ME_SignatureFiles")]
-            public QuadeTixDictionary.MeSignatureFilesTable MeSignatureFiles { get { return QuadeTixDictionary.MeSignatureFilesTable._Instance; } }
+            public MekormaMicrDictionary.MeSignatureFilesTable MeSignatureFiles { get { return MekormaMicrDictionary.MeSignatureFilesTable._Instance; } }
             [OriginalName("ME_Signature_Setup_3_TEMP")]
-            public QuadeTixDictionary.MeSignatureSetup3TempTable MeSignatureSetup3Temp { get { return QuadeTixDictionary.MeSignatureSetup3TempTable._Instance; } }
+            public MekormaMicrDictionary.MeSignatureSetup3TempTable MeSignatureSetup3Temp { get { return MekormaMicrDictionary.MeSignatureSetup3TempTable._Instance; } }
             [OriginalName("ME_Signature_Setup_4")]
-            public QuadeTixDictionary.MeSignatureSetup4Table MeSignatureSetup4 { get { return QuadeTixDictionary.MeSignatureSetup4Table._Instance; } }
+            public MekormaMicrDictionary.MeSignatureSetup4Table MeSignatureSetup4 { get { return MekormaMicrDictionary.MeSignatureSetup4Table._Instance; } }
             [OriginalName("ME_Signature_Transfer_Temp")]
-            public QuadeTixDictionary.MeSignatureTransferTempTable MeSignatureTransferTemp { get { return QuadeTixDictionary.MeSignatureTransferTempTable._Instance; } }
+            public MekormaMicrDictionary.MeSignatureTransferTempTable MeSignatureTransferTemp { get { return MekormaMicrDictionary.MeSignatureTransferTempTable._Instance; } }
             [OriginalName("ME_UserSignatureSetup_4")]
-            public QuadeTixDictionary.MeUserSignatureSetup4Table MeUserSignatureSetup4 { get { return QuadeTixDictionary.MeUserSignatureSetup4Table._Instance; } }
+            public MekormaMicrDictionary.MeUserSignatureSetup4Table MeUserSignatureSetup4 { get { return MekormaMicrDictionary.MeUserSignatureSetup4Table._Instance; } }
             [OriginalName("ME_VendorClassSetup")]
-            public QuadeTixDictionary.MeVendorClassSetupTable MeVendorClassSetup { get { return QuadeTixDictionary.MeVendorClassSetupTable._Instance; } }
+            public MekormaMicrDictionary.MeVendorClassSetupTable MeVendorClassSetup { get { return MekormaMicrDictionary.MeVendorClassSetupTable._Instance; } }
             [OriginalName("ME_VendorClassSetup_1")]
-            public QuadeTixDictionary.MeVendorClassSetup1Table MeVendorClassSetup1 { get { return QuadeTixDictionary.MeVendorClassSetup1Table._Instance; } }
+            public MekormaMicrDictionary.MeVendorClassSetup1Table MeVendorClassSetup1 { get { return MekormaMicrDictionary.MeVendorClassSetup1Table._Instance; } }
             [OriginalName("ME_VendorClassSetup_2")]
-            public QuadeTixDictionary.MeVendorClassSetup2Table MeVendorClassSetup2 { get { return QuadeTixDictionary.MeVendorClassSetup2Table._Instance; } }
+            public MekormaMicrDictionary.MeVendorClassSetup2Table MeVendorClassSetup2 { get { return MekormaMicrDictionary.MeVendorClassSetup2Table._Instance; } }
             [OriginalName("ME_WebSecurity")]
-            public QuadeTixDictionary.MeWebSecurityTable MeWebSecurity { get { return QuadeTixDictionary.MeWebSecurityTable._Instance; } }
+            public MekormaMicrDictionary.MeWebSecurityTable MeWebSecurity { get { return MekormaMicrDictionary.MeWebSecurityTable._Instance; } }
             [OriginalName("ME_pmEditCheckBatchDebitTemp")]
-            public QuadeTixDictionary.MePmEditCheckBatchDebitTempTable MePmEditCheckBatchDebitTemp { get { return QuadeTixDictionary.MePmEditCheckBatchDebitTempTable._Instance; } }
+            public MekormaMicrDictionary.MePmEditCheckBatchDebitTempTable MePmEditCheckBatchDebitTemp { get { return MekormaMicrDictionary.MePmEditCheckBatchDebitTempTable._Instance; } }
             [OriginalName("ME_pmEditCheckBatchVendorTemp")]
-            public QuadeTixDictionary.MePmEditCheckBatchVendorTempTable MePmEditCheckBatchVendorTemp { get { return QuadeTixDictionary.MePmEditCheckBatchVendorTempTable._Instance; } }
+            public MekormaMicrDictionary.MePmEditCheckBatchVendorTempTable MePmEditCheckBatchVendorTemp { get { return MekormaMicrDictionary.MePmEditCheckBatchVendorTempTable._Instance; } }
             [OriginalName("MEM02_UPR_WORK_HDR_Temp")]
-            public QuadeTixDictionary.MeM02UprWorkHdrTempTable MeM02UprWorkHdrTemp { get { return QuadeTixDictionary.MeM02UprWorkHdrTempTable._Instance; } }
+            public MekormaMicrDictionary.MeM02UprWorkHdrTempTable MeM02UprWorkHdrTemp { get { return MekormaMicrDictionary.MeM02UprWorkHdrTempTable._Instance; } }
             [OriginalName("ME_Additional_Feature_Options")]
-            public QuadeTixDictionary.MeAdditionalFeatureOptionsTable MeAdditionalFeatureOptions { get { return QuadeTixDictionary.MeAdditionalFeatureOptionsTable._Instance; } }
+            public MekormaMicrDictionary.MeAdditionalFeatureOptionsTable MeAdditionalFeatureOptions { get { return MekormaMicrDictionary.MeAdditionalFeatureOptionsTable._Instance; } }
             [OriginalName("ME_Attachment1")]
-            public QuadeTixDictionary.MeAttachment1Table MeAttachment1 { get { return QuadeTixDictionary.MeAttachment1Table._Instance; } }
+            public MekormaMicrDictionary.MeAttachment1Table MeAttachment1 { get { return MekormaMicrDictionary.MeAttachment1Table._Instance; } }
             [OriginalName("ME_Attachment2")]
-            public QuadeTixDictionary.MeAttachment2Table MeAttachment2 { get { return QuadeTixDictionary.MeAttachment2Table._Instance; } }
+            public MekormaMicrDictionary.MeAttachment2Table MeAttachment2 { get { return MekormaMicrDictionary.MeAttachment2Table._Instance; } }
             [OriginalName("ME_Attachment3")]
-            public QuadeTixDictionary.MeAttachment3Table MeAttachment3 { get { return QuadeTixDictionary.MeAttachment3Table._Instance; } }
+            public MekormaMicrDictionary.MeAttachment3Table MeAttachment3 { get { return MekormaMicrDictionary.MeAttachment3Table._Instance; } }
             [OriginalName("ME_CheckAudit1")]
-            public QuadeTixDictionary.MeCheckAudit1Table MeCheckAudit1 { get { return QuadeTixDictionary.MeCheckAudit1Table._Instance; } }
+            public MekormaMicrDictionary.MeCheckAudit1Table MeCheckAudit1 { get { return MekormaMicrDictionary.MeCheckAudit1Table._Instance; } }
             [OriginalName("ME_CheckAudit2")]
-            public QuadeTixDictionary.MeCheckAudit2Table MeCheckAudit2 { get { return QuadeTixDictionary.MeCheckAudit2Table._Instance; } }
+            public MekormaMicrDictionary.MeCheckAudit2Table MeCheckAudit2 { get { return MekormaMicrDictionary.MeCheckAudit2Table._Instance; } }
             [OriginalName("ME_CheckAudit_HIST1")]
-            public QuadeTixDictionary.MeCheckAuditHisT1Table MeCheckAuditHisT1 { get { return QuadeTixDictionary.MeCheckAuditHisT1Table._Instance; } }
+            public MekormaMicrDictionary.MeCheckAuditHisT1Table MeCheckAuditHisT1 { get { return MekormaMicrDictionary.MeCheckAuditHisT1Table._Instance; } }
             [OriginalName("ME_CheckAudit_HIST2")]
-            public QuadeTixDictionary.MeCheckAuditHisT2Table MeCheckAuditHisT2 { get { return QuadeTixDictionary.MeCheckAuditHisT2Table._Instance; } }
+            public MekormaMicrDictionary.MeCheckAuditHisT2Table MeCheckAuditHisT2 { get { return MekormaMicrDictionary.MeCheckAuditHisT2Table._Instance; } }
             [OriginalName("ME_DefaultCompanyPrinters")]
-            public QuadeTixDictionary.MeDefaultCompanyPrintersTable MeDefaultCompanyPrinters { get { return QuadeTixDictionary.MeDefaultCompanyPrintersTable._Instance; } }
+            public MekormaMicrDictionary.MeDefaultCompanyPrintersTable MeDefaultCompanyPrinters { get { return MekormaMicrDictionary.MeDefaultCompanyPrintersTable._Instance; } }
             [OriginalName("ME_DefaultUserPrinters")]
-            public QuadeTixDictionary.MeDefaultUserPrintersTable MeDefaultUserPrinters { get { return QuadeTixDictionary.MeDefaultUserPrintersTable._Instance; } }
+            public MekormaMicrDictionary.MeDefaultUserPrintersTable MeDefaultUserPrinters { get { return MekormaMicrDictionary.MeDefaultUserPrintersTable._Instance; } }
             [OriginalName("ME_Employee_Checkbook")]
-            public QuadeTixDictionary.MeEmployeeCheckbookTable MeEmployeeCheckbook { get { return QuadeTixDictionary.MeEmployeeCheckbookTable._Instance; } }
+            public MekormaMicrDictionary.MeEmployeeCheckbookTable MeEmployeeCheckbook { get { return MekormaMicrDictionary.MeEmployeeCheckbookTable._Instance; } }
             [OriginalName("ME_LaunchFileTemp")]
-            public QuadeTixDictionary.MeLaunchFileTempTable MeLaunchFileTemp { get { return QuadeTixDictionary.MeLaunchFileTempTable._Instance; } }
+            public MekormaMicrDictionary.MeLaunchFileTempTable MeLaunchFileTemp { get { return MekormaMicrDictionary.MeLaunchFileTempTable._Instance; } }
             [OriginalName("ME_MultiFacility_Setup")]
-            public QuadeTixDictionary.MeMultiFacilitySetupTable MeMultiFacilitySetup { get { return QuadeTixDictionary.MeMultiFacilitySetupTable._Instance; } }
+            public MekormaMicrDictionary.MeMultiFacilitySetupTable MeMultiFacilitySetup { get { return MekormaMicrDictionary.MeMultiFacilitySetupTable._Instance; } }
             [OriginalName("ME_MultiFacility_Temp")]
-            public QuadeTixDictionary.MeMultiFacilityTempTable MeMultiFacilityTemp { get { return QuadeTixDictionary.MeMultiFacilityTempTable._Instance; } }
+            public MekormaMicrDictionary.MeMultiFacilityTempTable MeMultiFacilityTemp { get { return MekormaMicrDictionary.MeMultiFacilityTempTable._Instance; } }
             [OriginalName("ME_Stub_File_Cache1")]
-            public QuadeTixDictionary.MeStubFileCache1Table MeStubFileCache1 { get { return QuadeTixDictionary.MeStubFileCache1Table._Instance; } }
+            public MekormaMicrDictionary.MeStubFileCache1Table MeStubFileCache1 { get { return MekormaMicrDictionary.MeStubFileCache1Table._Instance; } }
             [OriginalName("ME_Stub_File_Cache2")]
-            public QuadeTixDictionary.MeStubFileCache2Table MeStubFileCache2 { get { return QuadeTixDictionary.MeStubFileCache2Table._Instance; } }
+            public MekormaMicrDictionary.MeStubFileCache2Table MeStubFileCache2 { get { return MekormaMicrDictionary.MeStubFileCache2Table._Instance; } }
             [OriginalName("ME_Stub_File_Cache3")]
-            public QuadeTixDictionary.MeStubFileCache3Table MeStubFileCache3 { get { return QuadeTixDictionary.MeStubFileCache3Table._Instance; } }
+            public MekormaMicrDictionary.MeStubFileCache3Table MeStubFileCache3 { get { return MekormaMicrDictionary.MeStubFileCache3Table._Instance; } }
             [OriginalName("ME_WizardApproverAssignment")]
-            public QuadeTixDictionary.MeWizardApproverAssignmentTable MeWizardApproverAssignment { get { return QuadeTixDictionary.MeWizardApproverAssignmentTable._Instance; } }
+            public MekormaMicrDictionary.MeWizardApproverAssignmentTable MeWizardApproverAssignment { get { return MekormaMicrDictionary.MeWizardApproverAssignmentTable._Instance; } }
             [OriginalName("ME_WizardCheckbook_TEMP")]
-            public QuadeTixDictionary.MeWizardCheckbookTempTable MeWizardCheckbookTemp { get { return QuadeTixDictionary.MeWizardCheckbookTempTable._Instance; } }
+            public MekormaMicrDictionary.MeWizardCheckbookTempTable MeWizardCheckbookTemp { get { return MekormaMicrDictionary.MeWizardCheckbookTempTable._Instance; } }
             [OriginalName("ME_WizardCompanySelection")]
-            public QuadeTixDictionary.MeWizardCompanySelectionTable MeWizardCompanySelection { get { return QuadeTixDictionary.MeWizardCompanySelectionTable._Instance; } }
+            public MekormaMicrDictionary.MeWizardCompanySelectionTable MeWizardCompanySelection { get { return MekormaMicrDictionary.MeWizardCompanySelectionTable._Instance; } }
             [OriginalName("ME_WizardMICRLineSetup")]
-            public QuadeTixDictionary.MeWizardMicrLineSetupTable MeWizardMicrLineSetup { get { return QuadeTixDictionary.MeWizardMicrLineSetupTable._Instance; } }
+            public MekormaMicrDictionary.MeWizardMicrLineSetupTable MeWizardMicrLineSetup { get { return MekormaMicrDictionary.MeWizardMicrLineSetupTable._Instance; } }
             [OriginalName("ME_WizardMasterCompany")]
-            public QuadeTixDictionary.MeWizardMasterCompanyTable MeWizardMasterCompany { get { return QuadeTixDictionary.MeWizardMasterCompanyTable._Instance; } }
+            public MekormaMicrDictionary.MeWizardMasterCompanyTable MeWizardMasterCompany { get { return MekormaMicrDictionary.MeWizardMasterCompanyTable._Instance; } }
             [OriginalName("ME_WizardProcess_Report_TEMP")]
-            public QuadeTixDictionary.MeWizardProcessReportTempTable MeWizardProcessReportTemp { get { return QuadeTixDictionary.MeWizardProcessReportTempTable._Instance; } }
+            public MekormaMicrDictionary.MeWizardProcessReportTempTable MeWizardProcessReportTemp { get { return MekormaMicrDictionary.MeWizardProcessReportTempTable._Instance; } }
             [OriginalName("ME_WizardSecurity")]
-            public QuadeTixDictionary.MeWizardSecurityTable MeWizardSecurity { get { return QuadeTixDictionary.MeWizardSecurityTable._Instance; } }
+            public MekormaMicrDictionary.MeWizardSecurityTable MeWizardSecurity { get { return MekormaMicrDictionary.MeWizardSecurityTable._Instance; } }
             [OriginalName("ME_WizardSignatureFiles")]
-            public QuadeTixDictionary.MeWizardSignatureFilesTable MeWizardSignatureFiles { get { return QuadeTixDictionary.MeWizardSignatureFilesTable._Instance; } }
+            public MekormaMicrDictionary.MeWizardSignatureFilesTable MeWizardSignatureFiles { get { return MekormaMicrDictionary.MeWizardSignatureFilesTable._Instance; } }
             [OriginalName("ME_WizardUserSignature")]
-            public QuadeTixDictionary.MeWizardUserSignatureTable MeWizardUserSignature { get { return QuadeTixDictionary.MeWizardUserSignatureTable._Instance; } }
+            public MekormaMicrDictionary.MeWizardUserSignatureTable MeWizardUserSignature { get { return MekormaMicrDictionary.MeWizardUserSignatureTable._Instance; } }
             [OriginalName("ME_SignatureReportTemp")]
-            public QuadeTixDictionary.MeSignatureReportTempTable MeSignatureReportTemp { get { return QuadeTixDictionary.MeSignatureReportTempTable._Instance; } }
+            public MekormaMicrDictionary.MeSignatureReportTempTable MeSignatureReportTemp { get { return MekormaMicrDictionary.MeSignatureReportTempTable._Instance; } }
             [OriginalName("ME_TableVersion_MSTR")]
-            public QuadeTixDictionary.MeTableVersionMstrTable MeTableVersionMstr { get { return QuadeTixDictionary.MeTableVersionMstrTable._Instance; } }
+            public MekormaMicrDictionary.MeTableVersionMstrTable MeTableVersionMstr { get { return MekormaMicrDictionary.MeTableVersionMstrTable._Instance; } }
             [OriginalName("ME_UpgradeHistory")]
-            public QuadeTixDictionary.MeUpgradeHistoryTable MeUpgradeHistory { get { return QuadeTixDictionary.MeUpgradeHistoryTable._Instance; } }
+            public MekormaMicrDictionary.MeUpgradeHistoryTable MeUpgradeHistory { get { return MekormaMicrDictionary.MeUpgradeHistoryTable._Instance; } }
             [OriginalName("ME_UpgradeTableHistory")]
-            public QuadeTixDictionary.MeUpgradeTableHistoryTable MeUpgradeTableHistory { get { return QuadeTixDictionary.MeUpgradeTableHistoryTable._Instance; } }
+            public MekormaMicrDictionary.MeUpgradeTableHistoryTable MeUpgradeTableHistory { get { return MekormaMicrDictionary.MeUpgradeTableHistoryTable._Instance; } }
             [OriginalName("TORRADOR_Logging_DTL")]
-            public QuadeTixDictionary.TorradorLoggingDtlTable TorradorLoggingDtl { get { return QuadeTixDictionary.TorradorLoggingDtlTable._Instance; } }
+            public MekormaMicrDictionary.TorradorLoggingDtlTable TorradorLoggingDtl { get { return MekormaMicrDictionary.TorradorLoggingDtlTable._Instance; } }
             [OriginalName("TORRADOR_Logging_MSTR")]
-            public QuadeTixDictionary.TorradorLoggingMstrTable TorradorLoggingMstr { get { return QuadeTixDictionary.TorradorLoggingMstrTable._Instance; } }
+            public MekormaMicrDictionary.TorradorLoggingMstrTable TorradorLoggingMstr { get { return MekormaMicrDictionary.TorradorLoggingMstrTable._Instance; } }
             [OriginalName("TORRADOR_Logging_TEMP")]
-            public QuadeTixDictionary.TorradorLoggingTempTable TorradorLoggingTemp { get { return QuadeTixDictionary.TorradorLoggingTempTable._Instance; } }
+            public MekormaMicrDictionary.TorradorLoggingTempTable TorradorLoggingTemp { get { return MekormaMicrDictionary.TorradorLoggingTempTable._Instance; } }
             [OriginalName("ME_BLOB")]
-            public QuadeTixDictionary.MeBlobTable MeBlob { get { return QuadeTixDictionary.MeBlobTable._Instance; } }
+            public MekormaMicrDictionary.MeBlobTable MeBlob { get { return MekormaMicrDictionary.MeBlobTable._Instance; } }
             [OriginalName("ME_Check_STB_Setup")]
-            public QuadeTixDictionary.MeCheckStbSetupTable MeCheckStbSetup { get { return QuadeTixDictionary.MeCheckStbSetupTable._Instance; } }
+            public MekormaMicrDictionary.MeCheckStbSetupTable MeCheckStbSetup { get { return MekormaMicrDictionary.MeCheckStbSetupTable._Instance; } }
             [OriginalName("ME_Check_STB_Setup_TEMP")]
-            public QuadeTixDictionary.MeCheckStbSetupTempTable MeCheckStbSetupTemp { get { return QuadeTixDictionary.MeCheckStbSetupTempTable._Instance; } }
+            public MekormaMicrDictionary.MeCheckStbSetupTempTable MeCheckStbSetupTemp { get { return MekormaMicrDictionary.MeCheckStbSetupTempTable._Instance; } }
             [OriginalName("ME_Global_Security_TEMP")]
-            public QuadeTixDictionary.MeGlobalSecurityTempTable MeGlobalSecurityTemp { get { return QuadeTixDictionary.MeGlobalSecurityTempTable._Instance; } }
+            public MekormaMicrDictionary.MeGlobalSecurityTempTable MeGlobalSecurityTemp { get { return MekormaMicrDictionary.MeGlobalSecurityTempTable._Instance; } }
             [OriginalName("ME_HandleCompaniesMICR")]
-            public QuadeTixDictionary.MeHandleCompaniesMicrTable MeHandleCompaniesMicr { get { return QuadeTixDictionary.MeHandleCompaniesMicrTable._Instance; } }
+            public MekormaMicrDictionary.MeHandleCompaniesMicrTable MeHandleCompaniesMicr { get { return MekormaMicrDictionary.MeHandleCompaniesMicrTable._Instance; } }
             [OriginalName("ME_HandleSystemMICR")]
-            public QuadeTixDictionary.MeHandleSystemMicrTable MeHandleSystemMicr { get { return QuadeTixDictionary.MeHandleSystemMicrTable._Instance; } }
+            public MekormaMicrDictionary.MeHandleSystemMicrTable MeHandleSystemMicr { get { return MekormaMicrDictionary.MeHandleSystemMicrTable._Instance; } }
             [OriginalName("ME_ThresholdApproval_TEMP")]
-            public QuadeTixDictionary.MeThresholdApprovalTempTable MeThresholdApprovalTemp { get { return QuadeTixDictionary.MeThresholdApprovalTempTable._Instance; } }
+            public MekormaMicrDictionary.MeThresholdApprovalTempTable MeThresholdApprovalTemp { get { return MekormaMicrDictionary.MeThresholdApprovalTempTable._Instance; } }
             [OriginalName("ME_Threshold_Approval_HIST")]
-            public QuadeTixDictionary.MeThresholdApprovalHistTable MeThresholdApprovalHist { get { return QuadeTixDictionary.MeThresholdApprovalHistTable._Instance; } }
+            public MekormaMicrDictionary.MeThresholdApprovalHistTable MeThresholdApprovalHist { get { return MekormaMicrDictionary.MeThresholdApprovalHistTable._Instance; } }
             [OriginalName("ME_Threshold_Approval_WORK")]
-            public QuadeTixDictionary.MeThresholdApprovalWorkTable MeThresholdApprovalWork { get { return QuadeTixDictionary.MeThresholdApprovalWorkTable._Instance; } }
+            public MekormaMicrDictionary.MeThresholdApprovalWorkTable MeThresholdApprovalWork { get { return MekormaMicrDictionary.MeThresholdApprovalWorkTable._Instance; } }
             [OriginalName("ME_Threshold_DTL")]
-            public QuadeTixDictionary.MeThresholdDtlTable MeThresholdDtl { get { return QuadeTixDictionary.MeThresholdDtlTable._Instance; } }
+            public MekormaMicrDictionary.MeThresholdDtlTable MeThresholdDtl { get { return MekormaMicrDictionary.MeThresholdDtlTable._Instance; } }
             [OriginalName("ME_Threshold_HDR")]
-            public QuadeTixDictionary.MeThresholdHdrTable MeThresholdHdr { get { return QuadeTixDictionary.MeThresholdHdrTable._Instance; } }
+            public MekormaMicrDictionary.MeThresholdHdrTable MeThresholdHdr { get { return MekormaMicrDictionary.MeThresholdHdrTable._Instance; } }
             [OriginalName("ME_Threshold_Notification_TEMP")]
-            public QuadeTixDictionary.MeThresholdNotificationTempTable MeThresholdNotificationTemp { get { return QuadeTixDictionary.MeThresholdNotificationTempTable._Instance; } }
+            public MekormaMicrDictionary.MeThresholdNotificationTempTable MeThresholdNotificationTemp { get { return MekormaMicrDictionary.MeThresholdNotificationTempTable._Instance; } }
             [OriginalName("ME_Threshold_Transactions_TEMP")]
-            public QuadeTixDictionary.MeThresholdTransactionsTempTable MeThresholdTransactionsTemp { get { return QuadeTixDictionary.MeThresholdTransactionsTempTable._Instance; } }
+            public MekormaMicrDictionary.MeThresholdTransactionsTempTable MeThresholdTransactionsTemp { get { return MekormaMicrDictionary.MeThresholdTransactionsTempTable._Instance; } }
             [OriginalName("ME_UserApproval_TEMP")]
-            public QuadeTixDictionary.MeUserApprovalTempTable MeUserApprovalTemp { get { return QuadeTixDictionary.MeUserApprovalTempTable._Instance; } }
+            public MekormaMicrDictionary.MeUserApprovalTempTable MeUserApprovalTemp { get { return MekormaMicrDictionary.MeUserApprovalTempTable._Instance; } }
             [OriginalName("ME_UserPreferences")]
-            public QuadeTixDictionary.MeUserPreferencesTable MeUserPreferences { get { return QuadeTixDictionary.MeUserPreferencesTable._Instance; } }
+            public MekormaMicrDictionary.MeUserPreferencesTable MeUserPreferences { get { return MekormaMicrDictionary.MeUserPreferencesTable._Instance; } }
             [OriginalName("ME_UserThresholdTaskIDs")]
-            public QuadeTixDictionary.MeUserThresholdTaskIDsTable MeUserThresholdTaskIDs { get { return QuadeTixDictionary.MeUserThresholdTaskIDsTable._Instance; } }
+            public MekormaMicrDictionary.MeUserThresholdTaskIDsTable MeUserThresholdTaskIDs { get { return MekormaMicrDictionary.MeUserThresholdTaskIDsTable._Instance; } }
             [OriginalName("syEmailSeriesDocuments")]
-            public QuadeTixDictionary.SyEmailSeriesDocumentsTable SyEmailSeriesDocuments { get { return QuadeTixDictionary.SyEmailSeriesDocumentsTable._Instance; } }
+            public MekormaMicrDictionary.SyEmailSeriesDocumentsTable SyEmailSeriesDocuments { get { return MekormaMicrDictionary.SyEmailSeriesDocumentsTable._Instance; } }
             [OriginalName("SY_File_Maintenance_Error_Log")]
-            public QuadeTixDictionary.SyFileMaintenanceErrorLogTable SyFileMaintenanceErrorLog { get { return QuadeTixDictionary.SyFileMaintenanceErrorLogTable._Instance; } }
+            public MekormaMicrDictionary.SyFileMaintenanceErrorLogTable SyFileMaintenanceErrorLog { get { return MekormaMicrDictionary.SyFileMaintenanceErrorLogTable._Instance; } }
             [OriginalName("AddressEFT")]
-            public QuadeTixDictionary.AddressEftTable AddressEft { get { return QuadeTixDictionary.AddressEftTable._Instance; } }
+            public MekormaMicrDictionary.AddressEftTable AddressEft { get { return MekormaMicrDictionary.AddressEftTable._Instance; } }
             [OriginalName("cmCheckbookEFT")]
-            public QuadeTixDictionary.CmCheckbookEftTable CmCheckbookEft { get { return QuadeTixDictionary.CmCheckbookEftTable._Instance; } }
+            public MekormaMicrDictionary.CmCheckbookEftTable CmCheckbookEft { get { return MekormaMicrDictionary.CmCheckbookEftTable._Instance; } }
             [OriginalName("MC_Exchange_Rate_MSTR")]
-            public QuadeTixDictionary.McExchangeRateMstrTable McExchangeRateMstr { get { return QuadeTixDictionary.McExchangeRateMstrTable._Instance; } }
+            public MekormaMicrDictionary.McExchangeRateMstrTable McExchangeRateMstr { get { return MekormaMicrDictionary.McExchangeRateMstrTable._Instance; } }
             [OriginalName("MC_Currency_SETP")]
-            public QuadeTixDictionary.McCurrencySetpTable McCurrencySetp { get { return QuadeTixDictionary.McCurrencySetpTable._Instance; } }
+            public MekormaMicrDictionary.McCurrencySetpTable McCurrencySetp { get { return MekormaMicrDictionary.McCurrencySetpTable._Instance; } }
             [OriginalName("MC_SETP")]
-            public QuadeTixDictionary.McSetpTable McSetp { get { return QuadeTixDictionary.McSetpTable._Instance; } }
+            public MekormaMicrDictionary.McSetpTable McSetp { get { return MekormaMicrDictionary.McSetpTable._Instance; } }
             [OriginalName("MC_Batch_Headers")]
-            public QuadeTixDictionary.McBatchHeadersTable McBatchHeaders { get { return QuadeTixDictionary.McBatchHeadersTable._Instance; } }
+            public MekormaMicrDictionary.McBatchHeadersTable McBatchHeaders { get { return MekormaMicrDictionary.McBatchHeadersTable._Instance; } }
             [OriginalName("MC_PM_Transactions")]
-            public QuadeTixDictionary.McPmTransactionsTable McPmTransactions { get { return QuadeTixDictionary.McPmTransactionsTable._Instance; } }
+            public MekormaMicrDictionary.McPmTransactionsTable McPmTransactions { get { return MekormaMicrDictionary.McPmTransactionsTable._Instance; } }
             [OriginalName("PM_Transaction_OPEN")]
-            public QuadeTixDictionary.PmTransactionOpenTable PmTransactionOpen { get { return QuadeTixDictionary.PmTransactionOpenTable._Instance; } }
+            public MekormaMicrDictionary.PmTransactionOpenTable PmTransactionOpen { get { return MekormaMicrDictionary.PmTransactionOpenTable._Instance; } }
             [OriginalName("PM_Payment_WORK")]
-            public QuadeTixDictionary.PmPaymentWorkTable PmPaymentWork { get { return QuadeTixDictionary.PmPaymentWorkTable._Instance; } }
+            public MekormaMicrDictionary.PmPaymentWorkTable PmPaymentWork { get { return MekormaMicrDictionary.PmPaymentWorkTable._Instance; } }
             [OriginalName("PM_SETP")]
-            public QuadeTixDictionary.PmSetpTable PmSetp { get { return QuadeTixDictionary.PmSetpTable._Instance; } }
+            public MekormaMicrDictionary.PmSetpTable PmSetp { get { return MekormaMicrDictionary.PmSetpTable._Instance; } }
             [OriginalName("PM_Key_MSTR")]
-            public QuadeTixDictionary.PmKeyMstrTable PmKeyMstr { get { return QuadeTixDictionary.PmKeyMstrTable._Instance; } }
+            public MekormaMicrDictionary.PmKeyMstrTable PmKeyMstr { get { return MekormaMicrDictionary.PmKeyMstrTable._Instance; } }
             [OriginalName("SY_Batch_Activity_MSTR")]
-            public QuadeTixDictionary.SyBatchActivityMstrTable SyBatchActivityMstr { get { return QuadeTixDictionary.SyBatchActivityMstrTable._Instance; } }
+            public MekormaMicrDictionary.SyBatchActivityMstrTable SyBatchActivityMstr { get { return MekormaMicrDictionary.SyBatchActivityMstrTable._Instance; } }
             [OriginalName("Batch_Headers")]
-            public QuadeTixDictionary.BatchHeadersTable BatchHeaders { get { return QuadeTixDictionary.BatchHeadersTable._Instance; } }
+            public MekormaMicrDictionary.BatchHeadersTable BatchHeaders { get { return MekormaMicrDictionary.BatchHeadersTable._Instance; } }
             [OriginalName("CM_Checkbook_MSTR")]
-            public QuadeTixDictionary.CmCheckbookMstrTable CmCheckbookMstr { get { return QuadeTixDictionary.CmCheckbookMstrTable._Instance; } }
+            public MekormaMicrDictionary.CmCheckbookMstrTable CmCheckbookMstr { get { return MekormaMicrDictionary.CmCheckbookMstrTable._Instance; } }
             [OriginalName("CM_Journal")]
-            public QuadeTixDictionary.CmJournalTable CmJournal { get { return QuadeTixDictionary.CmJournalTable._Instance; } }
+            public MekormaMicrDictionary.CmJournalTable CmJournal { get { return MekormaMicrDictionary.CmJournalTable._Instance; } }
             [OriginalName("CM_Receipt")]
-            public QuadeTixDictionary.CmReceiptTable CmReceipt { get { return QuadeTixDictionary.CmReceiptTable._Instance; } }
+            public MekormaMicrDictionary.CmReceiptTable CmReceipt { get { return MekormaMicrDictionary.CmReceiptTable._Instance; } }
             [OriginalName("CM_Transaction")]
-            public QuadeTixDictionary.CmTransactionTable CmTransaction { get { return QuadeTixDictionary.CmTransactionTable._Instance; } }
+            public MekormaMicrDictionary.CmTransactionTable CmTransaction { get { return MekormaMicrDictionary.CmTransactionTable._Instance; } }
             [OriginalName("SY_Company_MSTR")]
-            public QuadeTixDictionary.SyCompanyMstrTable SyCompanyMstr { get { return QuadeTixDictionary.SyCompanyMstrTable._Instance; } }
+            public MekormaMicrDictionary.SyCompanyMstrTable SyCompanyMstr { get { return MekormaMicrDictionary.SyCompanyMstrTable._Instance; } }
             [OriginalName("PM_Distribution_WORK_OPEN")]
-            public QuadeTixDictionary.PmDistributionWorkOpenTable PmDistributionWorkOpen { get { return QuadeTixDictionary.PmDistributionWorkOpenTable._Instance; } }
+            public MekormaMicrDictionary.PmDistributionWorkOpenTable PmDistributionWorkOpen { get { return MekormaMicrDictionary.PmDistributionWorkOpenTable._Instance; } }
         }
     }
 }

@@ -3,765 +3,765 @@ namespace Microsoft.Dexterity.Applications
     using Microsoft.Dexterity.Bridge;
     
     
-    public sealed partial class QuadeTix
+    public sealed partial class MekormaMicr
     {
         
-        public partial class QuadeTixTables
+        public partial class MekormaMicrTables
         {
             
             [OriginalNameAttribute("PM_Payment_Apply_WORK")]
-            public QuadeTixDictionary.PmPaymentApplyWorkTable PmPaymentApplyWork
+            public MekormaMicrDictionary.PmPaymentApplyWorkTable PmPaymentApplyWork
             {
                 get
                 {
-                    return QuadeTixDictionary.PmPaymentApplyWorkTable._Instance;
+                    return MekormaMicrDictionary.PmPaymentApplyWorkTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("GL_Account_MSTR")]
-            public QuadeTixDictionary.GlAccountMstrTable GlAccountMstr
+            public MekormaMicrDictionary.GlAccountMstrTable GlAccountMstr
             {
                 get
                 {
-                    return QuadeTixDictionary.GlAccountMstrTable._Instance;
+                    return MekormaMicrDictionary.GlAccountMstrTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("PM_Payment_Stub_Duplicate")]
-            public QuadeTixDictionary.PmPaymentStubDuplicateTable PmPaymentStubDuplicate
+            public MekormaMicrDictionary.PmPaymentStubDuplicateTable PmPaymentStubDuplicate
             {
                 get
                 {
-                    return QuadeTixDictionary.PmPaymentStubDuplicateTable._Instance;
+                    return MekormaMicrDictionary.PmPaymentStubDuplicateTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("SY_Posting_Journal_Destination")]
-            public QuadeTixDictionary.SyPostingJournalDestinationTable SyPostingJournalDestination
+            public MekormaMicrDictionary.SyPostingJournalDestinationTable SyPostingJournalDestination
             {
                 get
                 {
-                    return QuadeTixDictionary.SyPostingJournalDestinationTable._Instance;
+                    return MekormaMicrDictionary.SyPostingJournalDestinationTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("SY_Journal_Destination_TEMP")]
-            public QuadeTixDictionary.SyJournalDestinationTempTable SyJournalDestinationTemp
+            public MekormaMicrDictionary.SyJournalDestinationTempTable SyJournalDestinationTemp
             {
                 get
                 {
-                    return QuadeTixDictionary.SyJournalDestinationTempTable._Instance;
+                    return MekormaMicrDictionary.SyJournalDestinationTempTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("SY_Posting_Journal_Settings")]
-            public QuadeTixDictionary.SyPostingJournalSettingsTable SyPostingJournalSettings
+            public MekormaMicrDictionary.SyPostingJournalSettingsTable SyPostingJournalSettings
             {
                 get
                 {
-                    return QuadeTixDictionary.SyPostingJournalSettingsTable._Instance;
+                    return MekormaMicrDictionary.SyPostingJournalSettingsTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("SY_ResourceActivity")]
-            public QuadeTixDictionary.SyResourceActivityTable SyResourceActivity
+            public MekormaMicrDictionary.SyResourceActivityTable SyResourceActivity
             {
                 get
                 {
-                    return QuadeTixDictionary.SyResourceActivityTable._Instance;
+                    return MekormaMicrDictionary.SyResourceActivityTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("PM_Vendor_MSTR")]
-            public QuadeTixDictionary.PmVendorMstrTable PmVendorMstr
+            public MekormaMicrDictionary.PmVendorMstrTable PmVendorMstr
             {
                 get
                 {
-                    return QuadeTixDictionary.PmVendorMstrTable._Instance;
+                    return MekormaMicrDictionary.PmVendorMstrTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("PM_Address_MSTR")]
-            public QuadeTixDictionary.PmAddressMstrTable PmAddressMstr
+            public MekormaMicrDictionary.PmAddressMstrTable PmAddressMstr
             {
                 get
                 {
-                    return QuadeTixDictionary.PmAddressMstrTable._Instance;
+                    return MekormaMicrDictionary.PmAddressMstrTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("PM_Apply_To_OPEN_OPEN")]
-            public QuadeTixDictionary.PmApplyToOpenOpenTable PmApplyToOpenOpen
+            public MekormaMicrDictionary.PmApplyToOpenOpenTable PmApplyToOpenOpen
             {
                 get
                 {
-                    return QuadeTixDictionary.PmApplyToOpenOpenTable._Instance;
+                    return MekormaMicrDictionary.PmApplyToOpenOpenTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("PM_Default_Accounts")]
-            public QuadeTixDictionary.PmDefaultAccountsTable PmDefaultAccounts
+            public MekormaMicrDictionary.PmDefaultAccountsTable PmDefaultAccounts
             {
                 get
                 {
-                    return QuadeTixDictionary.PmDefaultAccountsTable._Instance;
+                    return MekormaMicrDictionary.PmDefaultAccountsTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("PM_Paid_Transaction_HIST")]
-            public QuadeTixDictionary.PmPaidTransactionHistTable PmPaidTransactionHist
+            public MekormaMicrDictionary.PmPaidTransactionHistTable PmPaidTransactionHist
             {
                 get
                 {
-                    return QuadeTixDictionary.PmPaidTransactionHistTable._Instance;
+                    return MekormaMicrDictionary.PmPaidTransactionHistTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_Dup_Checks")]
-            public QuadeTixDictionary.UprDupChecksTable UprDupChecks
+            public MekormaMicrDictionary.UprDupChecksTable UprDupChecks
             {
                 get
                 {
-                    return QuadeTixDictionary.UprDupChecksTable._Instance;
+                    return MekormaMicrDictionary.UprDupChecksTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("MUPR_Setup")]
-            public QuadeTixDictionary.MuprSetupTable MuprSetup
+            public MekormaMicrDictionary.MuprSetupTable MuprSetup
             {
                 get
                 {
-                    return QuadeTixDictionary.MuprSetupTable._Instance;
+                    return MekormaMicrDictionary.MuprSetupTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_Check_HIST")]
-            public QuadeTixDictionary.UprCheckHistTable UprCheckHist
+            public MekormaMicrDictionary.UprCheckHistTable UprCheckHist
             {
                 get
                 {
-                    return QuadeTixDictionary.UprCheckHistTable._Instance;
+                    return MekormaMicrDictionary.UprCheckHistTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_Year_End_WORK_HDR")]
-            public QuadeTixDictionary.UprYearEndWorkHdrTable UprYearEndWorkHdr
+            public MekormaMicrDictionary.UprYearEndWorkHdrTable UprYearEndWorkHdr
             {
                 get
                 {
-                    return QuadeTixDictionary.UprYearEndWorkHdrTable._Instance;
+                    return MekormaMicrDictionary.UprYearEndWorkHdrTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("uprWorkChkYTD")]
-            public QuadeTixDictionary.UprWorkChkYtdTable UprWorkChkYtd
+            public MekormaMicrDictionary.UprWorkChkYtdTable UprWorkChkYtd
             {
                 get
                 {
-                    return QuadeTixDictionary.UprWorkChkYtdTable._Instance;
+                    return MekormaMicrDictionary.UprWorkChkYtdTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("CM_Bank_MSTR")]
-            public QuadeTixDictionary.CmBankMstrTable CmBankMstr
+            public MekormaMicrDictionary.CmBankMstrTable CmBankMstr
             {
                 get
                 {
-                    return QuadeTixDictionary.CmBankMstrTable._Instance;
+                    return MekormaMicrDictionary.CmBankMstrTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("ddSetup")]
-            public QuadeTixDictionary.DdSetupTable DdSetup
+            public MekormaMicrDictionary.DdSetupTable DdSetup
             {
                 get
                 {
-                    return QuadeTixDictionary.DdSetupTable._Instance;
+                    return MekormaMicrDictionary.DdSetupTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("ddDeposits")]
-            public QuadeTixDictionary.DdDepositsTable DdDeposits
+            public MekormaMicrDictionary.DdDepositsTable DdDeposits
             {
                 get
                 {
-                    return QuadeTixDictionary.DdDepositsTable._Instance;
+                    return MekormaMicrDictionary.DdDepositsTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("ddTrxHistHdr")]
-            public QuadeTixDictionary.DdTrxHistHdrTable DdTrxHistHdr
+            public MekormaMicrDictionary.DdTrxHistHdrTable DdTrxHistHdr
             {
                 get
                 {
-                    return QuadeTixDictionary.DdTrxHistHdrTable._Instance;
+                    return MekormaMicrDictionary.DdTrxHistHdrTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("uprWorkChkDesc")]
-            public QuadeTixDictionary.UprWorkChkDescTable UprWorkChkDesc
+            public MekormaMicrDictionary.UprWorkChkDescTable UprWorkChkDesc
             {
                 get
                 {
-                    return QuadeTixDictionary.UprWorkChkDescTable._Instance;
+                    return MekormaMicrDictionary.UprWorkChkDescTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_SETP_Benefit")]
-            public QuadeTixDictionary.UprSetpBenefitTable UprSetpBenefit
+            public MekormaMicrDictionary.UprSetpBenefitTable UprSetpBenefit
             {
                 get
                 {
-                    return QuadeTixDictionary.UprSetpBenefitTable._Instance;
+                    return MekormaMicrDictionary.UprSetpBenefitTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_SETP_Deduction")]
-            public QuadeTixDictionary.UprSetpDeductionTable UprSetpDeduction
+            public MekormaMicrDictionary.UprSetpDeductionTable UprSetpDeduction
             {
                 get
                 {
-                    return QuadeTixDictionary.UprSetpDeductionTable._Instance;
+                    return MekormaMicrDictionary.UprSetpDeductionTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_SETP_Pay_Type")]
-            public QuadeTixDictionary.UprSetpPayTypeTable UprSetpPayType
+            public MekormaMicrDictionary.UprSetpPayTypeTable UprSetpPayType
             {
                 get
                 {
-                    return QuadeTixDictionary.UprSetpPayTypeTable._Instance;
+                    return MekormaMicrDictionary.UprSetpPayTypeTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("AF_Report_Layout_SETP")]
-            public QuadeTixDictionary.AfReportLayoutSetpTable AfReportLayoutSetp
+            public MekormaMicrDictionary.AfReportLayoutSetpTable AfReportLayoutSetp
             {
                 get
                 {
-                    return QuadeTixDictionary.AfReportLayoutSetpTable._Instance;
+                    return MekormaMicrDictionary.AfReportLayoutSetpTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_TRX_Batch_Detail")]
-            public QuadeTixDictionary.UprTrxBatchDetailTable UprTrxBatchDetail
+            public MekormaMicrDictionary.UprTrxBatchDetailTable UprTrxBatchDetail
             {
                 get
                 {
-                    return QuadeTixDictionary.UprTrxBatchDetailTable._Instance;
+                    return MekormaMicrDictionary.UprTrxBatchDetailTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("SY_Transaction_Source_MSTR")]
-            public QuadeTixDictionary.SyTransactionSourceMstrTable SyTransactionSourceMstr
+            public MekormaMicrDictionary.SyTransactionSourceMstrTable SyTransactionSourceMstr
             {
                 get
                 {
-                    return QuadeTixDictionary.SyTransactionSourceMstrTable._Instance;
+                    return MekormaMicrDictionary.SyTransactionSourceMstrTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_Distribution_HIST_HDR")]
-            public QuadeTixDictionary.UprDistributionHistHdrTable UprDistributionHistHdr
+            public MekormaMicrDictionary.UprDistributionHistHdrTable UprDistributionHistHdr
             {
                 get
                 {
-                    return QuadeTixDictionary.UprDistributionHistHdrTable._Instance;
+                    return MekormaMicrDictionary.UprDistributionHistHdrTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_Distribution_HIST_Detail")]
-            public QuadeTixDictionary.UprDistributionHistDetailTable UprDistributionHistDetail
+            public MekormaMicrDictionary.UprDistributionHistDetailTable UprDistributionHistDetail
             {
                 get
                 {
-                    return QuadeTixDictionary.UprDistributionHistDetailTable._Instance;
+                    return MekormaMicrDictionary.UprDistributionHistDetailTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_Employee_Tips_SUM")]
-            public QuadeTixDictionary.UprEmployeeTipsSumTable UprEmployeeTipsSum
+            public MekormaMicrDictionary.UprEmployeeTipsSumTable UprEmployeeTipsSum
             {
                 get
                 {
-                    return QuadeTixDictionary.UprEmployeeTipsSumTable._Instance;
+                    return MekormaMicrDictionary.UprEmployeeTipsSumTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_MSTR_Benefit")]
-            public QuadeTixDictionary.UprMstrBenefitTable UprMstrBenefit
+            public MekormaMicrDictionary.UprMstrBenefitTable UprMstrBenefit
             {
                 get
                 {
-                    return QuadeTixDictionary.UprMstrBenefitTable._Instance;
+                    return MekormaMicrDictionary.UprMstrBenefitTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_Keys_MSTR")]
-            public QuadeTixDictionary.UprKeysMstrTable UprKeysMstr
+            public MekormaMicrDictionary.UprKeysMstrTable UprKeysMstr
             {
                 get
                 {
-                    return QuadeTixDictionary.UprKeysMstrTable._Instance;
+                    return MekormaMicrDictionary.UprKeysMstrTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_MSTR_Deduction")]
-            public QuadeTixDictionary.UprMstrDeductionTable UprMstrDeduction
+            public MekormaMicrDictionary.UprMstrDeductionTable UprMstrDeduction
             {
                 get
                 {
-                    return QuadeTixDictionary.UprMstrDeductionTable._Instance;
+                    return MekormaMicrDictionary.UprMstrDeductionTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_MSTR_Local_Tax")]
-            public QuadeTixDictionary.UprMstrLocalTaxTable UprMstrLocalTax
+            public MekormaMicrDictionary.UprMstrLocalTaxTable UprMstrLocalTax
             {
                 get
                 {
-                    return QuadeTixDictionary.UprMstrLocalTaxTable._Instance;
+                    return MekormaMicrDictionary.UprMstrLocalTaxTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_MSTR_State_Tax")]
-            public QuadeTixDictionary.UprMstrStateTaxTable UprMstrStateTax
+            public MekormaMicrDictionary.UprMstrStateTaxTable UprMstrStateTax
             {
                 get
                 {
-                    return QuadeTixDictionary.UprMstrStateTaxTable._Instance;
+                    return MekormaMicrDictionary.UprMstrStateTaxTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_WORK_Post")]
-            public QuadeTixDictionary.UprWorkPostTable UprWorkPost
+            public MekormaMicrDictionary.UprWorkPostTable UprWorkPost
             {
                 get
                 {
-                    return QuadeTixDictionary.UprWorkPostTable._Instance;
+                    return MekormaMicrDictionary.UprWorkPostTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_Activity")]
-            public QuadeTixDictionary.UprActivityTable UprActivity
+            public MekormaMicrDictionary.UprActivityTable UprActivity
             {
                 get
                 {
-                    return QuadeTixDictionary.UprActivityTable._Instance;
+                    return MekormaMicrDictionary.UprActivityTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_TRX_Batch_HDR")]
-            public QuadeTixDictionary.UprTrxBatchHdrTable UprTrxBatchHdr
+            public MekormaMicrDictionary.UprTrxBatchHdrTable UprTrxBatchHdr
             {
                 get
                 {
-                    return QuadeTixDictionary.UprTrxBatchHdrTable._Instance;
+                    return MekormaMicrDictionary.UprTrxBatchHdrTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_MSTR_Pay_Type")]
-            public QuadeTixDictionary.UprMstrPayTypeTable UprMstrPayType
+            public MekormaMicrDictionary.UprMstrPayTypeTable UprMstrPayType
             {
                 get
                 {
-                    return QuadeTixDictionary.UprMstrPayTypeTable._Instance;
+                    return MekormaMicrDictionary.UprMstrPayTypeTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_WORK_Pay_Type")]
-            public QuadeTixDictionary.UprWorkPayTypeTable UprWorkPayType
+            public MekormaMicrDictionary.UprWorkPayTypeTable UprWorkPayType
             {
                 get
                 {
-                    return QuadeTixDictionary.UprWorkPayTypeTable._Instance;
+                    return MekormaMicrDictionary.UprWorkPayTypeTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_WORK_Deduction")]
-            public QuadeTixDictionary.UprWorkDeductionTable UprWorkDeduction
+            public MekormaMicrDictionary.UprWorkDeductionTable UprWorkDeduction
             {
                 get
                 {
-                    return QuadeTixDictionary.UprWorkDeductionTable._Instance;
+                    return MekormaMicrDictionary.UprWorkDeductionTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_WORK_Benefit")]
-            public QuadeTixDictionary.UprWorkBenefitTable UprWorkBenefit
+            public MekormaMicrDictionary.UprWorkBenefitTable UprWorkBenefit
             {
                 get
                 {
-                    return QuadeTixDictionary.UprWorkBenefitTable._Instance;
+                    return MekormaMicrDictionary.UprWorkBenefitTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_WORK_State_Tax")]
-            public QuadeTixDictionary.UprWorkStateTaxTable UprWorkStateTax
+            public MekormaMicrDictionary.UprWorkStateTaxTable UprWorkStateTax
             {
                 get
                 {
-                    return QuadeTixDictionary.UprWorkStateTaxTable._Instance;
+                    return MekormaMicrDictionary.UprWorkStateTaxTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_SETP_Local_Tax")]
-            public QuadeTixDictionary.UprSetpLocalTaxTable UprSetpLocalTax
+            public MekormaMicrDictionary.UprSetpLocalTaxTable UprSetpLocalTax
             {
                 get
                 {
-                    return QuadeTixDictionary.UprSetpLocalTaxTable._Instance;
+                    return MekormaMicrDictionary.UprSetpLocalTaxTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_SETP_State_Code")]
-            public QuadeTixDictionary.UprSetpStateCodeTable UprSetpStateCode
+            public MekormaMicrDictionary.UprSetpStateCodeTable UprSetpStateCode
             {
                 get
                 {
-                    return QuadeTixDictionary.UprSetpStateCodeTable._Instance;
+                    return MekormaMicrDictionary.UprSetpStateCodeTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_WORK_Local_Tax")]
-            public QuadeTixDictionary.UprWorkLocalTaxTable UprWorkLocalTax
+            public MekormaMicrDictionary.UprWorkLocalTaxTable UprWorkLocalTax
             {
                 get
                 {
-                    return QuadeTixDictionary.UprWorkLocalTaxTable._Instance;
+                    return MekormaMicrDictionary.UprWorkLocalTaxTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_Employee_SUM")]
-            public QuadeTixDictionary.UprEmployeeSumTable UprEmployeeSum
+            public MekormaMicrDictionary.UprEmployeeSumTable UprEmployeeSum
             {
                 get
                 {
-                    return QuadeTixDictionary.UprEmployeeSumTable._Instance;
+                    return MekormaMicrDictionary.UprEmployeeSumTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_WORK_MSTR")]
-            public QuadeTixDictionary.UprWorkMstrTable UprWorkMstr
+            public MekormaMicrDictionary.UprWorkMstrTable UprWorkMstr
             {
                 get
                 {
-                    return QuadeTixDictionary.UprWorkMstrTable._Instance;
+                    return MekormaMicrDictionary.UprWorkMstrTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_MSTR")]
-            public QuadeTixDictionary.UprMstrTable UprMstr
+            public MekormaMicrDictionary.UprMstrTable UprMstr
             {
                 get
                 {
-                    return QuadeTixDictionary.UprMstrTable._Instance;
+                    return MekormaMicrDictionary.UprMstrTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_WORK_HDR")]
-            public QuadeTixDictionary.UprWorkHdrTable UprWorkHdr
+            public MekormaMicrDictionary.UprWorkHdrTable UprWorkHdr
             {
                 get
                 {
-                    return QuadeTixDictionary.UprWorkHdrTable._Instance;
+                    return MekormaMicrDictionary.UprWorkHdrTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_SETP_Info")]
-            public QuadeTixDictionary.UprSetpInfoTable UprSetpInfo
+            public MekormaMicrDictionary.UprSetpInfoTable UprSetpInfo
             {
                 get
                 {
-                    return QuadeTixDictionary.UprSetpInfoTable._Instance;
+                    return MekormaMicrDictionary.UprSetpInfoTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_WORK_Check")]
-            public QuadeTixDictionary.UprWorkCheckTable UprWorkCheck
+            public MekormaMicrDictionary.UprWorkCheckTable UprWorkCheck
             {
                 get
                 {
-                    return QuadeTixDictionary.UprWorkCheckTable._Instance;
+                    return MekormaMicrDictionary.UprWorkCheckTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_Transaction_HIST")]
-            public QuadeTixDictionary.UprTransactionHistTable UprTransactionHist
+            public MekormaMicrDictionary.UprTransactionHistTable UprTransactionHist
             {
                 get
                 {
-                    return QuadeTixDictionary.UprTransactionHistTable._Instance;
+                    return MekormaMicrDictionary.UprTransactionHistTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_Transaction_HIST_HDR")]
-            public QuadeTixDictionary.UprTransactionHistHdrTable UprTransactionHistHdr
+            public MekormaMicrDictionary.UprTransactionHistHdrTable UprTransactionHistHdr
             {
                 get
                 {
-                    return QuadeTixDictionary.UprTransactionHistHdrTable._Instance;
+                    return MekormaMicrDictionary.UprTransactionHistHdrTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("SY_Users_MSTR")]
-            public QuadeTixDictionary.SyUsersMstrTable SyUsersMstr
+            public MekormaMicrDictionary.SyUsersMstrTable SyUsersMstr
             {
                 get
                 {
-                    return QuadeTixDictionary.SyUsersMstrTable._Instance;
+                    return MekormaMicrDictionary.SyUsersMstrTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("SY_Registration")]
-            public QuadeTixDictionary.SyRegistrationTable SyRegistration
+            public MekormaMicrDictionary.SyRegistrationTable SyRegistration
             {
                 get
                 {
-                    return QuadeTixDictionary.SyRegistrationTable._Instance;
+                    return MekormaMicrDictionary.SyRegistrationTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("SY_Location_MSTR")]
-            public QuadeTixDictionary.SyLocationMstrTable SyLocationMstr
+            public MekormaMicrDictionary.SyLocationMstrTable SyLocationMstr
             {
                 get
                 {
-                    return QuadeTixDictionary.SyLocationMstrTable._Instance;
+                    return MekormaMicrDictionary.SyLocationMstrTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("CMQuickCheck_TEMP")]
-            public QuadeTixDictionary.CmQuickCheckTempTable CmQuickCheckTemp
+            public MekormaMicrDictionary.CmQuickCheckTempTable CmQuickCheckTemp
             {
                 get
                 {
-                    return QuadeTixDictionary.CmQuickCheckTempTable._Instance;
+                    return MekormaMicrDictionary.CmQuickCheckTempTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("PM_Apply_To_WORK_OPEN")]
-            public QuadeTixDictionary.PmApplyToWorkOpenTable PmApplyToWorkOpen
+            public MekormaMicrDictionary.PmApplyToWorkOpenTable PmApplyToWorkOpen
             {
                 get
                 {
-                    return QuadeTixDictionary.PmApplyToWorkOpenTable._Instance;
+                    return MekormaMicrDictionary.PmApplyToWorkOpenTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("PM_Void_Checks_Duplicate_TEMP")]
-            public QuadeTixDictionary.PmVoidChecksDuplicateTempTable PmVoidChecksDuplicateTemp
+            public MekormaMicrDictionary.PmVoidChecksDuplicateTempTable PmVoidChecksDuplicateTemp
             {
                 get
                 {
-                    return QuadeTixDictionary.PmVoidChecksDuplicateTempTable._Instance;
+                    return MekormaMicrDictionary.PmVoidChecksDuplicateTempTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("SY_Error_Messages_MSTR")]
-            public QuadeTixDictionary.SyErrorMessagesMstrTable SyErrorMessagesMstr
+            public MekormaMicrDictionary.SyErrorMessagesMstrTable SyErrorMessagesMstr
             {
                 get
                 {
-                    return QuadeTixDictionary.SyErrorMessagesMstrTable._Instance;
+                    return MekormaMicrDictionary.SyErrorMessagesMstrTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("CMQuickCheck_StubDuplicate_TEMP")]
-            public QuadeTixDictionary.CmQuickCheckStubDuplicateTempTable CmQuickCheckStubDuplicateTemp
+            public MekormaMicrDictionary.CmQuickCheckStubDuplicateTempTable CmQuickCheckStubDuplicateTemp
             {
                 get
                 {
-                    return QuadeTixDictionary.CmQuickCheckStubDuplicateTempTable._Instance;
+                    return MekormaMicrDictionary.CmQuickCheckStubDuplicateTempTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("CM_Distribution_TEMP")]
-            public QuadeTixDictionary.CmDistributionTempTable CmDistributionTemp
+            public MekormaMicrDictionary.CmDistributionTempTable CmDistributionTemp
             {
                 get
                 {
-                    return QuadeTixDictionary.CmDistributionTempTable._Instance;
+                    return MekormaMicrDictionary.CmDistributionTempTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("sySecurityView")]
-            public QuadeTixDictionary.SySecurityViewTable SySecurityView
+            public MekormaMicrDictionary.SySecurityViewTable SySecurityView
             {
                 get
                 {
-                    return QuadeTixDictionary.SySecurityViewTable._Instance;
+                    return MekormaMicrDictionary.SySecurityViewTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("syMenuMstr")]
-            public QuadeTixDictionary.SyMenuMstrTable SyMenuMstr
+            public MekormaMicrDictionary.SyMenuMstrTable SyMenuMstr
             {
                 get
                 {
-                    return QuadeTixDictionary.SyMenuMstrTable._Instance;
+                    return MekormaMicrDictionary.SyMenuMstrTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("sySecurityAssignUserModAlt")]
-            public QuadeTixDictionary.SySecurityAssignUserModAltTable SySecurityAssignUserModAlt
+            public MekormaMicrDictionary.SySecurityAssignUserModAltTable SySecurityAssignUserModAlt
             {
                 get
                 {
-                    return QuadeTixDictionary.SySecurityAssignUserModAltTable._Instance;
+                    return MekormaMicrDictionary.SySecurityAssignUserModAltTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("sySecurityAssignModAltOperations")]
-            public QuadeTixDictionary.SySecurityAssignModAltOperationsTable SySecurityAssignModAltOperations
+            public MekormaMicrDictionary.SySecurityAssignModAltOperationsTable SySecurityAssignModAltOperations
             {
                 get
                 {
-                    return QuadeTixDictionary.SySecurityAssignModAltOperationsTable._Instance;
+                    return MekormaMicrDictionary.SySecurityAssignModAltOperationsTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("SY_User_Company_Access_REL")]
-            public QuadeTixDictionary.SyUserCompanyAccessRelTable SyUserCompanyAccessRel
+            public MekormaMicrDictionary.SyUserCompanyAccessRelTable SyUserCompanyAccessRel
             {
                 get
                 {
-                    return QuadeTixDictionary.SyUserCompanyAccessRelTable._Instance;
+                    return MekormaMicrDictionary.SyUserCompanyAccessRelTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("SY_Pathnames")]
-            public QuadeTixDictionary.SyPathnamesTable SyPathnames
+            public MekormaMicrDictionary.SyPathnamesTable SyPathnames
             {
                 get
                 {
-                    return QuadeTixDictionary.SyPathnamesTable._Instance;
+                    return MekormaMicrDictionary.SyPathnamesTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("duCompanyVersions")]
-            public QuadeTixDictionary.DuCompanyVersionsTable DuCompanyVersions
+            public MekormaMicrDictionary.DuCompanyVersionsTable DuCompanyVersions
             {
                 get
                 {
-                    return QuadeTixDictionary.DuCompanyVersionsTable._Instance;
+                    return MekormaMicrDictionary.DuCompanyVersionsTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("uprMstrAddress")]
-            public QuadeTixDictionary.UprMstrAddressTable UprMstrAddress
+            public MekormaMicrDictionary.UprMstrAddressTable UprMstrAddress
             {
                 get
                 {
-                    return QuadeTixDictionary.UprMstrAddressTable._Instance;
+                    return MekormaMicrDictionary.UprMstrAddressTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_SETP_Class")]
-            public QuadeTixDictionary.UprSetpClassTable UprSetpClass
+            public MekormaMicrDictionary.UprSetpClassTable UprSetpClass
             {
                 get
                 {
-                    return QuadeTixDictionary.UprSetpClassTable._Instance;
+                    return MekormaMicrDictionary.UprSetpClassTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_SETP_Department")]
-            public QuadeTixDictionary.UprSetpDepartmentTable UprSetpDepartment
+            public MekormaMicrDictionary.UprSetpDepartmentTable UprSetpDepartment
             {
                 get
                 {
-                    return QuadeTixDictionary.UprSetpDepartmentTable._Instance;
+                    return MekormaMicrDictionary.UprSetpDepartmentTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("UPR_SETP_Job_Title")]
-            public QuadeTixDictionary.UprSetpJobTitleTable UprSetpJobTitle
+            public MekormaMicrDictionary.UprSetpJobTitleTable UprSetpJobTitle
             {
                 get
                 {
-                    return QuadeTixDictionary.UprSetpJobTitleTable._Instance;
+                    return MekormaMicrDictionary.UprSetpJobTitleTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("coAttachRef")]
-            public QuadeTixDictionary.CoAttachRefTable CoAttachRef
+            public MekormaMicrDictionary.CoAttachRefTable CoAttachRef
             {
                 get
                 {
-                    return QuadeTixDictionary.CoAttachRefTable._Instance;
+                    return MekormaMicrDictionary.CoAttachRefTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("coINetAddrs")]
-            public QuadeTixDictionary.CoINetAddrsTable CoINetAddrs
+            public MekormaMicrDictionary.CoINetAddrsTable CoINetAddrs
             {
                 get
                 {
-                    return QuadeTixDictionary.CoINetAddrsTable._Instance;
+                    return MekormaMicrDictionary.CoINetAddrsTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("POP_ReceiptLine")]
-            public QuadeTixDictionary.PopReceiptLineTable PopReceiptLine
+            public MekormaMicrDictionary.PopReceiptLineTable PopReceiptLine
             {
                 get
                 {
-                    return QuadeTixDictionary.PopReceiptLineTable._Instance;
+                    return MekormaMicrDictionary.PopReceiptLineTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("POP_ReceiptUserDefined")]
-            public QuadeTixDictionary.PopReceiptUserDefinedTable PopReceiptUserDefined
+            public MekormaMicrDictionary.PopReceiptUserDefinedTable PopReceiptUserDefined
             {
                 get
                 {
-                    return QuadeTixDictionary.PopReceiptUserDefinedTable._Instance;
+                    return MekormaMicrDictionary.PopReceiptUserDefinedTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("SY_Record_Notes_MSTR")]
-            public QuadeTixDictionary.SyRecordNotesMstrTable SyRecordNotesMstr
+            public MekormaMicrDictionary.SyRecordNotesMstrTable SyRecordNotesMstr
             {
                 get
                 {
-                    return QuadeTixDictionary.SyRecordNotesMstrTable._Instance;
+                    return MekormaMicrDictionary.SyRecordNotesMstrTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("POP_ReceiptLineHist")]
-            public QuadeTixDictionary.PopReceiptLineHistTable PopReceiptLineHist
+            public MekormaMicrDictionary.PopReceiptLineHistTable PopReceiptLineHist
             {
                 get
                 {
-                    return QuadeTixDictionary.PopReceiptLineHistTable._Instance;
+                    return MekormaMicrDictionary.PopReceiptLineHistTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("POP_PORcptApply")]
-            public QuadeTixDictionary.PopPoRcptApplyTable PopPoRcptApply
+            public MekormaMicrDictionary.PopPoRcptApplyTable PopPoRcptApply
             {
                 get
                 {
-                    return QuadeTixDictionary.PopPoRcptApplyTable._Instance;
+                    return MekormaMicrDictionary.PopPoRcptApplyTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("POP_ShipIvcApply")]
-            public QuadeTixDictionary.PopShipIvcApplyTable PopShipIvcApply
+            public MekormaMicrDictionary.PopShipIvcApplyTable PopShipIvcApply
             {
                 get
                 {
-                    return QuadeTixDictionary.PopShipIvcApplyTable._Instance;
+                    return MekormaMicrDictionary.PopShipIvcApplyTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("POP_ReceiptHist")]
-            public QuadeTixDictionary.PopReceiptHistTable PopReceiptHist
+            public MekormaMicrDictionary.PopReceiptHistTable PopReceiptHist
             {
                 get
                 {
-                    return QuadeTixDictionary.PopReceiptHistTable._Instance;
+                    return MekormaMicrDictionary.PopReceiptHistTable._Instance;
                 }
             }
         }

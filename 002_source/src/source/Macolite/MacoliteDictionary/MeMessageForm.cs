@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 return;
             }
             if ((this.Disposed_ == false)) {
-                Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["ME_Message"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_Message"]);
                 this.Disposed_ = true;
                 instance = null;
             }
@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         }
         
         protected MeMessageForm() : 
-                base(Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["ME_Message"]) {
+                base(root.Dictionary.Forms["ME_Message"]) {
         }
         
         internal static MeMessageForm Instance {
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         public class MainWindow : Microsoft.Dexterity.Bridge.WindowProxy {
             
             protected internal MainWindow() : 
-                    base(Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["ME_Message"].Windows["Main"]) {
+                    base(root.Dictionary.Forms["ME_Message"].Windows["Main"]) {
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("OK Button")]
@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["ME_Message"].Procedures["OpenMessage"];
+                    return root.Dictionary.Forms["ME_Message"].Procedures["OpenMessage"];
                 }
             }
             
@@ -186,10 +186,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inOptionalParam3, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inOptionalParam4) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[4];
-                args[0] = Microsoft.Dexterity.Bridge.FormProxy.root.PrimitiveToArgument<string>(inParam1);
-                args[1] = Microsoft.Dexterity.Bridge.FormProxy.root.PrimitiveToArgument<string>(inParam2);
-                args[2] = Microsoft.Dexterity.Bridge.FormProxy.root.PrimitiveToArgument<short>(inOptionalParam3);
-                args[3] = Microsoft.Dexterity.Bridge.FormProxy.root.PrimitiveToArgument<short>(inOptionalParam4);
+                args[0] = root.PrimitiveToArgument<string>(inParam1);
+                args[1] = root.PrimitiveToArgument<string>(inParam2);
+                args[2] = root.PrimitiveToArgument<short>(inOptionalParam3);
+                args[3] = root.PrimitiveToArgument<short>(inOptionalParam4);
                 this.WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
             }
             

@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, Bridge.AttachType.Pre);
+				AddEventHandler(value, Bridge.AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, Bridge.AttachType.Post);
+				AddEventHandler(value, Bridge.AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			args[3] = root.PrimitiveToArgument<bool>(inoutParam4);
 			args[4] = root.PrimitiveToArgument<bool>(inoutParam5);
 			args[5] = root.PrimitiveToArgument<bool>(inoutParam6);
-			WrappedScript.Invoke(args, Bridge.InvokeOptions.Standard);
+			WrappedScript.Invoke(args, Bridge.InvokeOptions.None);
 			if ((inoutParam6.IsAnchored == false)) {
 				inoutParam6.Value = ((bool)(args[5].Value));
 			}

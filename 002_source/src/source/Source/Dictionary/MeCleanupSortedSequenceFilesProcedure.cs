@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, Bridge.AttachType.Pre);
+				AddEventHandler(value, Bridge.AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, Bridge.AttachType.Post);
+				AddEventHandler(value, Bridge.AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 		public void Invoke() {
 			Bridge.Argument[] args = new Bridge.Argument[0];
-			WrappedScript.Invoke(args, Bridge.InvokeOptions.Standard);
+			WrappedScript.Invoke(args, Bridge.InvokeOptions.None);
 		}
 		
 		/// <summary>

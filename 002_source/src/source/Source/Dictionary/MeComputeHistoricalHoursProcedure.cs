@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, Bridge.AttachType.Pre);
+				AddEventHandler(value, Bridge.AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, Bridge.AttachType.Post);
+				AddEventHandler(value, Bridge.AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			args[2] = root.PrimitiveToArgument<decimal>(inoutParam3);
 			args[3] = root.PrimitiveToArgument<decimal>(inoutParam4);
 			args[4] = root.PrimitiveToArgument<decimal>(inoutParam5);
-			WrappedScript.Invoke(args, Bridge.InvokeOptions.Standard);
+			WrappedScript.Invoke(args, Bridge.InvokeOptions.None);
 			if ((inoutParam5.IsAnchored == false)) {
 				inoutParam5.Value = ((decimal)(args[4].Value));
 			}

@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, Bridge.AttachType.Pre);
+				AddEventHandler(value, Bridge.AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, Bridge.AttachType.Post);
+				AddEventHandler(value, Bridge.AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			args[1] = root.PrimitiveToArgument<short>(inParam2);
 			args[2] = root.PrimitiveToArgument<string>(inParam3);
 			args[3] = root.PrimitiveToArgument<short>(inParam4);
-			WrappedScript.Invoke(args, Bridge.InvokeOptions.Standard);
+			WrappedScript.Invoke(args, Bridge.InvokeOptions.None);
 		}
 		
 		/// <summary>

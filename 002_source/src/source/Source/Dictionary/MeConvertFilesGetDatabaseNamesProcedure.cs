@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, Bridge.AttachType.Pre);
+				AddEventHandler(value, Bridge.AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, Bridge.AttachType.Post);
+				AddEventHandler(value, Bridge.AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			Bridge.Argument[] args = new Bridge.Argument[2];
 			args[0] = root.PrimitiveToArgument<string>(inoutParam1);
 			args[1] = root.PrimitiveToArgument<string>(inoutParam2);
-			WrappedScript.Invoke(args, Bridge.InvokeOptions.Standard);
+			WrappedScript.Invoke(args, Bridge.InvokeOptions.None);
 			if ((inoutParam2.IsAnchored == false)) {
 				inoutParam2.Value = ((string)(args[1].Value));
 			}

@@ -2,11 +2,11 @@ using System;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-    public partial class QuadeTixDictionary {
+    namespace MekormaMicrDictionary {
         [OriginalNameAttribute("MSO_Integration_Setup")]
         public class MsoIntegrationSetupForm : FormProxy, IDisposable {
             protected MsoIntegrationSetupForm()
-                : base(QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"]) {
+                : base(root.Dictionary.Forms["MSO_Integration_Setup"]) {
             }
 
             private static MsoIntegrationSetupForm instance;
@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications {
                 if (!Disposed_) {
                     // code here will get called exactly once 
 
-                    QuadeTixDictionary.root.Dictionary.Forms.Remove(QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"]);
+                    root.Dictionary.Forms.Remove(root.Dictionary.Forms["MSO_Integration_Setup"]);
 
                     Disposed_ = true;
                     instance = null;
@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications {
             [OriginalNameAttribute("MSO_Integration_Setup")]
             public class MsoIntegrationSetupWindow : WindowProxy {
                 protected internal MsoIntegrationSetupWindow()
-                       : base(QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"]) { }
+                       : base(root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"]) { }
                 [OriginalNameAttribute("MSO_Product_Scroll")]
                 public MsoProductScrollScrollingWindow MsoProductScroll {
                     get {
@@ -81,49 +81,49 @@ namespace Microsoft.Dexterity.Applications {
                 public FieldWithEvents<String> CheckbookId
                 {
                     get {
-                        return (FieldWithEvents<String>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].Fields["Checkbook ID"];
+                        return (FieldWithEvents<String>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].Fields["Checkbook ID"];
                     }
                 }
                 [OriginalNameAttribute("OK Button")]
                 public PushButton OkButton
                 {
                     get {
-                        return (PushButton)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].Fields["OK Button"];
+                        return (PushButton)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].Fields["OK Button"];
                     }
                 }
                 [OriginalNameAttribute("WindowHelp")]
                 public PushButton WindowHelp
                 {
                     get {
-                        return (PushButton)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].Fields["WindowHelp"];
+                        return (PushButton)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].Fields["WindowHelp"];
                     }
                 }
                 [OriginalNameAttribute("Dummy Note Show Hide")]
                 public FieldWithEvents<Int16> DummyNoteShowHide
                 {
                     get {
-                        return (FieldWithEvents<Int16>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].Fields["Dummy Note Show Hide"];
+                        return (FieldWithEvents<Int16>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].Fields["Dummy Note Show Hide"];
                     }
                 }
                 [OriginalNameAttribute("Note Absent Button - Toolbar")]
                 public PushButton NoteAbsentButtonToolbar
                 {
                     get {
-                        return (PushButton)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].Fields["Note Absent Button - Toolbar"];
+                        return (PushButton)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].Fields["Note Absent Button - Toolbar"];
                     }
                 }
                 [OriginalNameAttribute("Note Present Button - Toolbar")]
                 public PushButton NotePresentButtonToolbar
                 {
                     get {
-                        return (PushButton)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].Fields["Note Present Button - Toolbar"];
+                        return (PushButton)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].Fields["Note Present Button - Toolbar"];
                     }
                 }
                 [OriginalNameAttribute("Redisplay Button")]
                 public PushButton RedisplayButton
                 {
                     get {
-                        return (PushButton)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].Fields["Redisplay Button"];
+                        return (PushButton)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].Fields["Redisplay Button"];
                     }
                 }
             }
@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications {
                 protected internal MsoProductScrollScrollingWindow() { }
                 private ScrollingWindow scroll {
                     get {
-                        return QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"];
+                        return root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"];
                     }
                 }
                 public event System.ComponentModel.CancelEventHandler LineChangeBeforeOriginal {
@@ -191,168 +191,168 @@ namespace Microsoft.Dexterity.Applications {
                 public FieldWithEvents<String> LocalDescriptionStr
                 {
                     get {
-                        return (FieldWithEvents<String>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["(L) Description_str"];
+                        return (FieldWithEvents<String>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["(L) Description_str"];
                     }
                 }
                 [OriginalNameAttribute("(L) Company_str")]
                 public FieldWithEvents<String> LocalCompanyStr
                 {
                     get {
-                        return (FieldWithEvents<String>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["(L) Company_str"];
+                        return (FieldWithEvents<String>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["(L) Company_str"];
                     }
                 }
                 [OriginalNameAttribute("(L) Phone_str")]
                 public FieldWithEvents<String> LocalPhoneStr
                 {
                     get {
-                        return (FieldWithEvents<String>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["(L) Phone_str"];
+                        return (FieldWithEvents<String>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["(L) Phone_str"];
                     }
                 }
                 [OriginalNameAttribute("(L) Email_str")]
                 public FieldWithEvents<String> LocalEmailStr
                 {
                     get {
-                        return (FieldWithEvents<String>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["(L) Email_str"];
+                        return (FieldWithEvents<String>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["(L) Email_str"];
                     }
                 }
                 [OriginalNameAttribute("(L) ProductEnabledCB")]
                 public FieldWithEvents<Boolean> LocalProductEnabledCb
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["(L) ProductEnabledCB"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["(L) ProductEnabledCB"];
                     }
                 }
                 [OriginalNameAttribute("Product ID")]
                 public FieldWithEvents<Int16> ProductId
                 {
                     get {
-                        return (FieldWithEvents<Int16>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["Product ID"];
+                        return (FieldWithEvents<Int16>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["Product ID"];
                     }
                 }
                 [OriginalNameAttribute("Expansion Button")]
                 public PushButton ExpansionButton
                 {
                     get {
-                        return (PushButton)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["Expansion Button"];
+                        return (PushButton)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["Expansion Button"];
                     }
                 }
                 [OriginalNameAttribute("Checkbook ID")]
                 public FieldWithEvents<String> CheckbookId
                 {
                     get {
-                        return (FieldWithEvents<String>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["Checkbook ID"];
+                        return (FieldWithEvents<String>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["Checkbook ID"];
                     }
                 }
                 [OriginalNameAttribute("MSO_BeginPayablesDocument")]
                 public FieldWithEvents<Boolean> MsoBeginPayablesDocument
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_BeginPayablesDocument"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_BeginPayablesDocument"];
                     }
                 }
                 [OriginalNameAttribute("MSO_BeginPayablesVendor")]
                 public FieldWithEvents<Boolean> MsoBeginPayablesVendor
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_BeginPayablesVendor"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_BeginPayablesVendor"];
                     }
                 }
                 [OriginalNameAttribute("MSO_BeginPayablesVoucher")]
                 public FieldWithEvents<Boolean> MsoBeginPayablesVoucher
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_BeginPayablesVoucher"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_BeginPayablesVoucher"];
                     }
                 }
                 [OriginalNameAttribute("MSO_BeginPayablesVoucherGLItem")]
                 public FieldWithEvents<Boolean> MsoBeginPayablesVoucherGlItem
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_BeginPayablesVoucherGLItem"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_BeginPayablesVoucherGLItem"];
                     }
                 }
                 [OriginalNameAttribute("MSO_BeginPayrollDocument")]
                 public FieldWithEvents<Boolean> MsoBeginPayrollDocument
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_BeginPayrollDocument"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_BeginPayrollDocument"];
                     }
                 }
                 [OriginalNameAttribute("MSO_BeginPayrollEmployee")]
                 public FieldWithEvents<Boolean> MsoBeginPayrollEmployee
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_BeginPayrollEmployee"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_BeginPayrollEmployee"];
                     }
                 }
                 [OriginalNameAttribute("MSO_EndPayablesDocument")]
                 public FieldWithEvents<Boolean> MsoEndPayablesDocument
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_EndPayablesDocument"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_EndPayablesDocument"];
                     }
                 }
                 [OriginalNameAttribute("MSO_EndPayablesVendor")]
                 public FieldWithEvents<Boolean> MsoEndPayablesVendor
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_EndPayablesVendor"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_EndPayablesVendor"];
                     }
                 }
                 [OriginalNameAttribute("MSO_EndPayablesVoucher")]
                 public FieldWithEvents<Boolean> MsoEndPayablesVoucher
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_EndPayablesVoucher"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_EndPayablesVoucher"];
                     }
                 }
                 [OriginalNameAttribute("MSO_EndPayablesVoucherGLItem")]
                 public FieldWithEvents<Boolean> MsoEndPayablesVoucherGlItem
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_EndPayablesVoucherGLItem"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_EndPayablesVoucherGLItem"];
                     }
                 }
                 [OriginalNameAttribute("MSO_EndPayrollDocument")]
                 public FieldWithEvents<Boolean> MsoEndPayrollDocument
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_EndPayrollDocument"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_EndPayrollDocument"];
                     }
                 }
                 [OriginalNameAttribute("MSO_EndPayrollEmployee")]
                 public FieldWithEvents<Boolean> MsoEndPayrollEmployee
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_EndPayrollEmployee"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_EndPayrollEmployee"];
                     }
                 }
                 [OriginalNameAttribute("MSO_IntegratedProductEnabled")]
                 public FieldWithEvents<Boolean> MsoIntegratedProductEnabled
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_IntegratedProductEnabled"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_IntegratedProductEnabled"];
                     }
                 }
                 [OriginalNameAttribute("MSO_PayablesSortKey")]
                 public FieldWithEvents<Boolean> MsoPayablesSortKey
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_PayablesSortKey"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_PayablesSortKey"];
                     }
                 }
                 [OriginalNameAttribute("MSO_PayrollSortKey")]
                 public FieldWithEvents<Boolean> MsoPayrollSortKey
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_PayrollSortKey"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_PayrollSortKey"];
                     }
                 }
                 [OriginalNameAttribute("MSO_Payables_Handle_Take_Over_Print_Job")]
                 public FieldWithEvents<Boolean> MsoPayablesHandleTakeOverPrintJob
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_Payables_Handle_Take_Over_Print_Job"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Setup"].ScrollingWindows["MSO_Product_Scroll"].Fields["MSO_Payables_Handle_Take_Over_Print_Job"];
                     }
                 }
             }
@@ -368,180 +368,180 @@ namespace Microsoft.Dexterity.Applications {
             [OriginalNameAttribute("MSO_Integration_Options")]
             public class MsoIntegrationOptionsWindow : WindowProxy {
                 protected internal MsoIntegrationOptionsWindow()
-                       : base(QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"]) { }
+                       : base(root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"]) { }
                 [OriginalNameAttribute("Checkbook ID")]
                 public FieldWithEvents<String> CheckbookId
                 {
                     get {
-                        return (FieldWithEvents<String>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["Checkbook ID"];
+                        return (FieldWithEvents<String>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["Checkbook ID"];
                     }
                 }
                 [OriginalNameAttribute("Product ID")]
                 public FieldWithEvents<Int16> ProductId
                 {
                     get {
-                        return (FieldWithEvents<Int16>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["Product ID"];
+                        return (FieldWithEvents<Int16>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["Product ID"];
                     }
                 }
                 [OriginalNameAttribute("(L) Description_str")]
                 public FieldWithEvents<String> LocalDescriptionStr
                 {
                     get {
-                        return (FieldWithEvents<String>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) Description_str"];
+                        return (FieldWithEvents<String>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) Description_str"];
                     }
                 }
                 [OriginalNameAttribute("OK Button")]
                 public PushButton OkButton
                 {
                     get {
-                        return (PushButton)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["OK Button"];
+                        return (PushButton)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["OK Button"];
                     }
                 }
                 [OriginalNameAttribute("(L) PB_Advanced_Payables")]
                 public PushButton LocalPbAdvancedPayables
                 {
                     get {
-                        return (PushButton)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) PB_Advanced_Payables"];
+                        return (PushButton)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) PB_Advanced_Payables"];
                     }
                 }
                 [OriginalNameAttribute("(L) CB_BeginPayablesDoc")]
                 public FieldWithEvents<Boolean> LocalCbBeginPayablesDoc
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_BeginPayablesDoc"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_BeginPayablesDoc"];
                     }
                 }
                 [OriginalNameAttribute("(L) CB_EndPayablesDoc")]
                 public FieldWithEvents<Boolean> LocalCbEndPayablesDoc
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_EndPayablesDoc"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_EndPayablesDoc"];
                     }
                 }
                 [OriginalNameAttribute("(L) CB_BeginPayablesVendor")]
                 public FieldWithEvents<Boolean> LocalCbBeginPayablesVendor
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_BeginPayablesVendor"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_BeginPayablesVendor"];
                     }
                 }
                 [OriginalNameAttribute("(L) CB_EndPayablesVendor")]
                 public FieldWithEvents<Boolean> LocalCbEndPayablesVendor
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_EndPayablesVendor"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_EndPayablesVendor"];
                     }
                 }
                 [OriginalNameAttribute("(L) CB_PayablesSortKey")]
                 public FieldWithEvents<Boolean> LocalCbPayablesSortKey
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_PayablesSortKey"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_PayablesSortKey"];
                     }
                 }
                 [OriginalNameAttribute("(L) CB_BeginPayablesVoucher")]
                 public FieldWithEvents<Boolean> LocalCbBeginPayablesVoucher
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_BeginPayablesVoucher"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_BeginPayablesVoucher"];
                     }
                 }
                 [OriginalNameAttribute("(L) CB_EndPayablesVoucher")]
                 public FieldWithEvents<Boolean> LocalCbEndPayablesVoucher
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_EndPayablesVoucher"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_EndPayablesVoucher"];
                     }
                 }
                 [OriginalNameAttribute("(L) CB_BeginVoucherGL")]
                 public FieldWithEvents<Boolean> LocalCbBeginVoucherGl
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_BeginVoucherGL"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_BeginVoucherGL"];
                     }
                 }
                 [OriginalNameAttribute("(L) CB_EndVoucherGL")]
                 public FieldWithEvents<Boolean> LocalCbEndVoucherGl
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_EndVoucherGL"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_EndVoucherGL"];
                     }
                 }
                 [OriginalNameAttribute("(L) PB_Advanced_Payroll")]
                 public PushButton LocalPbAdvancedPayroll
                 {
                     get {
-                        return (PushButton)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) PB_Advanced_Payroll"];
+                        return (PushButton)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) PB_Advanced_Payroll"];
                     }
                 }
                 [OriginalNameAttribute("(L) CB_BeginPayrollDocument")]
                 public FieldWithEvents<Boolean> LocalCbBeginPayrollDocument
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_BeginPayrollDocument"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_BeginPayrollDocument"];
                     }
                 }
                 [OriginalNameAttribute("(L) CB_EndPayrollDocument")]
                 public FieldWithEvents<Boolean> LocalCbEndPayrollDocument
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_EndPayrollDocument"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_EndPayrollDocument"];
                     }
                 }
                 [OriginalNameAttribute("(L) CB_PayrollSortKey")]
                 public FieldWithEvents<Boolean> LocalCbPayrollSortKey
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_PayrollSortKey"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_PayrollSortKey"];
                     }
                 }
                 [OriginalNameAttribute("(L) CB_BeginPayrollEmployee")]
                 public FieldWithEvents<Boolean> LocalCbBeginPayrollEmployee
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_BeginPayrollEmployee"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_BeginPayrollEmployee"];
                     }
                 }
                 [OriginalNameAttribute("(L) CB_EndPayrollEmployee")]
                 public FieldWithEvents<Boolean> LocalCbEndPayrollEmployee
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_EndPayrollEmployee"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["(L) CB_EndPayrollEmployee"];
                     }
                 }
                 [OriginalNameAttribute("Note Present Button - Toolbar")]
                 public PushButton NotePresentButtonToolbar
                 {
                     get {
-                        return (PushButton)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["Note Present Button - Toolbar"];
+                        return (PushButton)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["Note Present Button - Toolbar"];
                     }
                 }
                 [OriginalNameAttribute("Note Absent Button - Toolbar")]
                 public PushButton NoteAbsentButtonToolbar
                 {
                     get {
-                        return (PushButton)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["Note Absent Button - Toolbar"];
+                        return (PushButton)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["Note Absent Button - Toolbar"];
                     }
                 }
                 [OriginalNameAttribute("Dummy Note Show Hide")]
                 public FieldWithEvents<Int16> DummyNoteShowHide
                 {
                     get {
-                        return (FieldWithEvents<Int16>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["Dummy Note Show Hide"];
+                        return (FieldWithEvents<Int16>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["Dummy Note Show Hide"];
                     }
                 }
                 [OriginalNameAttribute("WindowHelp")]
                 public PushButton WindowHelp
                 {
                     get {
-                        return (PushButton)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["WindowHelp"];
+                        return (PushButton)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["WindowHelp"];
                     }
                 }
                 [OriginalNameAttribute("MSO_Payables_Handle_Take_Over_Print_Job")]
                 public FieldWithEvents<Boolean> MsoPayablesHandleTakeOverPrintJob
                 {
                     get {
-                        return (FieldWithEvents<Boolean>)QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["MSO_Payables_Handle_Take_Over_Print_Job"];
+                        return (FieldWithEvents<Boolean>)root.Dictionary.Forms["MSO_Integration_Setup"].Windows["MSO_Integration_Options"].Fields["MSO_Payables_Handle_Take_Over_Print_Job"];
                     }
                 }
             }
@@ -593,7 +593,7 @@ namespace Microsoft.Dexterity.Applications {
 
                 protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                     get {
-                        return QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Procedures["OpenWindow"];
+                        return root.Dictionary.Forms["MSO_Integration_Setup"].Procedures["OpenWindow"];
                     }
                 }
                 [CLSCompliant(false)]
@@ -612,7 +612,7 @@ namespace Microsoft.Dexterity.Applications {
                 {
                     var args = new Argument[]
                     {
-                        QuadeTixDictionary.root.PrimitiveToArgument(inOptionalParam1)
+                        root.PrimitiveToArgument(inOptionalParam1)
                     };
                     WrappedScript.Invoke(args, InvokeOptions.None);
                 }
@@ -654,7 +654,7 @@ namespace Microsoft.Dexterity.Applications {
 
                 protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                     get {
-                        return QuadeTixDictionary.root.Dictionary.Forms["MSO_Integration_Setup"].Procedures["OpenOptionsWindow"];
+                        return root.Dictionary.Forms["MSO_Integration_Setup"].Procedures["OpenOptionsWindow"];
                     }
                 }
                 [CLSCompliant(false)]
@@ -673,8 +673,8 @@ namespace Microsoft.Dexterity.Applications {
                 {
                     var args = new Argument[]
                     {
-                        QuadeTixDictionary.root.PrimitiveToArgument(inParam1),
-                        QuadeTixDictionary.root.PrimitiveToArgument(inParam2)
+                        root.PrimitiveToArgument(inParam1),
+                        root.PrimitiveToArgument(inParam2)
                     };
                     WrappedScript.Invoke(args, InvokeOptions.None);
                 }

@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_Check_Setup"].Functions["CheckbookIDThresholdID"];
+                    return root.Dictionary.Forms["ME_Check_Setup"].Functions["CheckbookIDThresholdID"];
                 }
             }
             
@@ -41,10 +41,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inOptionalParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inOptionalParam3) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[4];
                 Microsoft.Dexterity.Bridge.Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)((string)(null)));
-                args[0] = this.root.PrimitiveToArgument(result);
-                args[1] = this.root.PrimitiveToArgument(inParam1);
-                args[2] = this.root.PrimitiveToArgument(inOptionalParam2);
-                args[3] = this.root.PrimitiveToArgument(inOptionalParam3);
+                args[0] = root.PrimitiveToArgument(result);
+                args[1] = root.PrimitiveToArgument(inParam1);
+                args[2] = root.PrimitiveToArgument(inOptionalParam2);
+                args[3] = root.PrimitiveToArgument(inOptionalParam3);
                 this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored != true)) {
                     result.Value = ((string)(args[0].Value));
@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_Check_Setup"].Functions["Count_MICR_Check_Digits"];
+                    return root.Dictionary.Forms["ME_Check_Setup"].Functions["Count_MICR_Check_Digits"];
                 }
             }
             
@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public short Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<short> result = ((Microsoft.Dexterity.Bridge.Field<short>)(0));
-                args[0] = this.root.PrimitiveToArgument(result);
+                args[0] = root.PrimitiveToArgument(result);
                 this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored != true)) {
                     result.Value = ((short)(args[0].Value));
@@ -206,7 +206,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_Check_Setup"].Functions["DeleteCheckbookSetup"];
+                    return root.Dictionary.Forms["ME_Check_Setup"].Functions["DeleteCheckbookSetup"];
                 }
             }
             
@@ -231,9 +231,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public bool Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inOptionalParam2) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
                 Microsoft.Dexterity.Bridge.Field<bool> result = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
-                args[0] = this.root.PrimitiveToArgument(result);
-                args[1] = this.root.PrimitiveToArgument(inParam1);
-                args[2] = this.root.PrimitiveToArgument(inOptionalParam2);
+                args[0] = root.PrimitiveToArgument(result);
+                args[1] = root.PrimitiveToArgument(inParam1);
+                args[2] = root.PrimitiveToArgument(inOptionalParam2);
                 this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored != true)) {
                     result.Value = ((bool)(args[0].Value));
@@ -306,7 +306,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_Check_Setup"].Functions["GetCheckPaddingLen"];
+                    return root.Dictionary.Forms["ME_Check_Setup"].Functions["GetCheckPaddingLen"];
                 }
             }
             
@@ -331,8 +331,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public short Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 Microsoft.Dexterity.Bridge.Field<short> result = ((Microsoft.Dexterity.Bridge.Field<short>)(0));
-                args[0] = this.root.PrimitiveToArgument(result);
-                args[1] = this.root.PrimitiveToArgument(inParam1);
+                args[0] = root.PrimitiveToArgument(result);
+                args[1] = root.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored != true)) {
                     result.Value = ((short)(args[0].Value));
@@ -396,7 +396,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_Check_Setup"].Functions["GetCheckbookModuleCount"];
+                    return root.Dictionary.Forms["ME_Check_Setup"].Functions["GetCheckbookModuleCount"];
                 }
             }
             
@@ -421,8 +421,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public int Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 Microsoft.Dexterity.Bridge.Field<int> result = ((Microsoft.Dexterity.Bridge.Field<int>)(0));
-                args[0] = this.root.PrimitiveToArgument(result);
-                args[1] = this.root.PrimitiveToArgument(inParam1);
+                args[0] = root.PrimitiveToArgument(result);
+                args[1] = root.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored != true)) {
                     result.Value = ((int)(args[0].Value));
@@ -486,7 +486,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_Check_Setup"].Functions["GetEFTRemittanceFormat"];
+                    return root.Dictionary.Forms["ME_Check_Setup"].Functions["GetEFTRemittanceFormat"];
                 }
             }
             
@@ -511,8 +511,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 Microsoft.Dexterity.Bridge.Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)((string)(null)));
-                args[0] = this.root.PrimitiveToArgument(result);
-                args[1] = this.root.PrimitiveToArgument(inParam1);
+                args[0] = root.PrimitiveToArgument(result);
+                args[1] = root.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored != true)) {
                     result.Value = ((string)(args[0].Value));
@@ -576,7 +576,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_Check_Setup"].Functions["GetSeriesFromCheckTypeDLL"];
+                    return root.Dictionary.Forms["ME_Check_Setup"].Functions["GetSeriesFromCheckTypeDLL"];
                 }
             }
             
@@ -601,8 +601,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 Microsoft.Dexterity.Bridge.Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)((string)(null)));
-                args[0] = this.root.PrimitiveToArgument(result);
-                args[1] = this.root.PrimitiveToArgument(inParam1);
+                args[0] = root.PrimitiveToArgument(result);
+                args[1] = root.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored != true)) {
                     result.Value = ((string)(args[0].Value));
@@ -666,7 +666,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_Check_Setup"].Functions["IncludeModule"];
+                    return root.Dictionary.Forms["ME_Check_Setup"].Functions["IncludeModule"];
                 }
             }
             
@@ -691,8 +691,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public bool Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 Microsoft.Dexterity.Bridge.Field<bool> result = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
-                args[0] = this.root.PrimitiveToArgument(result);
-                args[1] = this.root.PrimitiveToArgument(inParam1);
+                args[0] = root.PrimitiveToArgument(result);
+                args[1] = root.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored != true)) {
                     result.Value = ((bool)(args[0].Value));

@@ -6,7 +6,7 @@ using Microsoft.Dexterity.Bridge;
 
 
 namespace Microsoft.Dexterity.Applications  {
-	namespace QuadeTixDictionary
+	namespace MekormaMicrDictionary
 	{
 		[OriginalNameAttribute("PM_Print_Transaction_Check")]
 		public class PmPrintTransactionCheckForm : Microsoft.Dexterity.Applications.DynamicsDictionary.PmPrintTransactionCheckForm

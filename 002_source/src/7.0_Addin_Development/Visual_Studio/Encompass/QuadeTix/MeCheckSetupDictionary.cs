@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-    namespace QuadeTixDictionary {
+    namespace MekormaMicrDictionary {
         public partial class MeCheckSetupForm : FormProxy {
             public partial class ScrollScrollingWindow {
                 [OriginalNameAttribute("ME_Overflow_STB_File")]

@@ -4,7 +4,7 @@ using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
 
 namespace Microsoft.Dexterity.Applications {
-    namespace QuadeTixDictionary {
+    namespace MekormaMicrDictionary {
 
         public class StartupAfterProcedure : ProcedureBase
         {
@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications {
             {
                 Argument[] args = new Argument[0];
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
 
@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications {
             {
                 Argument[] args = new Argument[0];
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
 
@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications {
             {
                 Argument[] args = new Argument[0];
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
 
@@ -222,7 +222,7 @@ namespace Microsoft.Dexterity.Applications {
             {
                 Argument[] args = new Argument[0];
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
 
@@ -277,7 +277,7 @@ namespace Microsoft.Dexterity.Applications {
             {
                 Argument[] args = new Argument[0];
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
 
@@ -341,7 +341,7 @@ namespace Microsoft.Dexterity.Applications {
                 Argument[] args = new Argument[1];
                 args[0] = inoutParam1.ToArgument();
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
 
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications {
                 args[2] = root.PrimitiveToArgument(inParam3);
                 args[3] = root.PrimitiveToArgument(inoutParam4);
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!inoutParam4.IsAnchored) { inoutParam4.Value = (bool)args[3].Value; }
             }
             public  void Invoke(string inParam1, string inParam2, string inParam3, ref bool inoutParam4)
@@ -512,7 +512,7 @@ namespace Microsoft.Dexterity.Applications {
                 args[0] = root.PrimitiveToArgument(inParam1);
                 args[1] = root.PrimitiveToArgument(inParam2);
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
 
@@ -583,7 +583,7 @@ namespace Microsoft.Dexterity.Applications {
                 args[0] = root.PrimitiveToArgument(inParam1);
                 args[1] = inoutParam2.ToArgument();
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
 
@@ -657,7 +657,7 @@ namespace Microsoft.Dexterity.Applications {
                 args[0] = root.PrimitiveToArgument(inoutParam1);
                 args[1] = root.PrimitiveToArgument(inParam2);
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!inoutParam1.IsAnchored) { inoutParam1.Value = (string)args[0].Value; }
             }
             public  void Invoke(ref string inoutParam1, bool inParam2)

@@ -64,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     	
     	protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
     		get {
-    			return this.root.Dictionary.Procedures[@"GluePutLinePart@MekormaConfigsCacheGlue.dll"];
+    			return root.Dictionary.Procedures[@"GluePutLinePart@MekormaConfigsCacheGlue.dll"];
     		}
     	}
     	
@@ -85,10 +85,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
     	public void Invoke(ref Field<System.Int16> outParam1, FieldReadOnly<System.String> inParam2, FieldReadOnly<System.String> inParam3) {
     		Argument[] args = new Argument[3];
-    		args[0] = this.root.PrimitiveToArgument(outParam1);
-    		args[1] = this.root.PrimitiveToArgument(inParam2);
-    		args[2] = this.root.PrimitiveToArgument(inParam3);
-    		this.WrappedScript.Invoke(args, InvokeOptions.Default);
+    		args[0] = root.PrimitiveToArgument(outParam1);
+    		args[1] = root.PrimitiveToArgument(inParam2);
+    		args[2] = root.PrimitiveToArgument(inParam3);
+    		this.WrappedScript.Invoke(args, InvokeOptions.None);
     		if ((outParam1.IsAnchored == false)) {
     			outParam1.Value = ((System.Int16)(args[0].Value));
     		} 

@@ -27,13 +27,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add	{ AddEventHandler(value, AttachType.Pre); }
+				add	{ AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add	{ AddEventHandler(value, AttachType.Post); }
+				add	{ AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion
@@ -142,13 +142,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add	{ AddEventHandler(value, AttachType.Pre); }
+				add	{ AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add	{ AddEventHandler(value, AttachType.Post); }
+				add	{ AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion
@@ -261,13 +261,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add	{ AddEventHandler(value, AttachType.Pre); }
+				add	{ AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add	{ AddEventHandler(value, AttachType.Post); }
+				add	{ AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion
@@ -360,13 +360,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add	{ AddEventHandler(value, AttachType.Pre); }
+				add	{ AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add	{ AddEventHandler(value, AttachType.Post); }
+				add	{ AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion
@@ -459,13 +459,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add	{ AddEventHandler(value, AttachType.Pre); }
+				add	{ AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add	{ AddEventHandler(value, AttachType.Post); }
+				add	{ AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion
@@ -550,13 +550,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add	{ AddEventHandler(value, AttachType.Pre); }
+				add	{ AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add	{ AddEventHandler(value, AttachType.Post); }
+				add	{ AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion
@@ -649,13 +649,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add	{ AddEventHandler(value, AttachType.Pre); }
+				add	{ AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add	{ AddEventHandler(value, AttachType.Post); }
+				add	{ AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion
@@ -764,13 +764,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add	{ AddEventHandler(value, AttachType.Pre); }
+				add	{ AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add	{ AddEventHandler(value, AttachType.Post); }
+				add	{ AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion

@@ -1,11 +1,8 @@
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Bridge.MicrosoftDynamicsGp;
     using Microsoft.Dexterity.Applications;
-    using Microsoft.Dexterity.Applications.Dynamics;
     using Microsoft.Dexterity.Applications.MekormaMicrDictionary;
     using Microsoft.Dexterity.Applications.DynamicsDictionary;
-    using Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeFormStructures;
     
     
     public partial class MeForm {

@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.WrappedWindow.Fields["ME_Logo_ID"]));
+                    return ((FieldWithEvents<string>)(this.Fields["ME_Logo_ID"]));
                 }
             }
             
@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.WrappedWindow.Fields["ME_Filename"]));
+                    return ((FieldWithEvents<string>)(this.Fields["ME_Filename"]));
                 }
             }
             
@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.WrappedWindow.Fields["Save Button"]));
+                    return ((PushButton)(this.Fields["Save Button"]));
                 }
             }
             
@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.WrappedWindow.Fields["Clear Button"]));
+                    return ((PushButton)(this.Fields["Clear Button"]));
                 }
             }
             
@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.WrappedWindow.Fields["Delete Button"]));
+                    return ((PushButton)(this.Fields["Delete Button"]));
                 }
             }
             
@@ -178,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.WrappedWindow.Fields["BrowseBox"]));
+                    return ((FieldWithEvents<string>)(this.Fields["BrowseBox"]));
                 }
             }
             
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.WrappedWindow.Fields["Top of File Button - Toolbar"]));
+                    return ((PushButton)(this.Fields["Top of File Button - Toolbar"]));
                 }
             }
             
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.WrappedWindow.Fields["Previous Button - Toolbar"]));
+                    return ((PushButton)(this.Fields["Previous Button - Toolbar"]));
                 }
             }
             
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.WrappedWindow.Fields["Next Button - Toolbar"]));
+                    return ((PushButton)(this.Fields["Next Button - Toolbar"]));
                 }
             }
             
@@ -214,7 +214,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.WrappedWindow.Fields["End of File Button - Toolbar"]));
+                    return ((PushButton)(this.Fields["End of File Button - Toolbar"]));
                 }
             }
             
@@ -223,7 +223,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.WrappedWindow.Fields["Lookup Button 1"]));
+                    return ((PushButton)(this.Fields["Lookup Button 1"]));
                 }
             }
             
@@ -232,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.WrappedWindow.Fields["(L) Temp Control Number"]));
+                    return ((FieldWithEvents<string>)(this.Fields["(L) Temp Control Number"]));
                 }
             }
             
@@ -241,7 +241,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.WrappedWindow.Fields["Display Existing Record"]));
+                    return ((FieldWithEvents<bool>)(this.Fields["Display Existing Record"]));
                 }
             }
             
@@ -250,7 +250,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.WrappedWindow.Fields["ME_Scaling"]));
+                    return ((FieldWithEvents<short>)(this.Fields["ME_Scaling"]));
                 }
             }
             
@@ -259,7 +259,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.WrappedWindow.Fields["WindowHelp"]));
+                    return ((PushButton)(this.Fields["WindowHelp"]));
                 }
             }
             
@@ -268,7 +268,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.WrappedWindow.Fields["Path Button[1]"]));
+                    return ((PushButton)(this.Fields["Path Button[1]"]));
                 }
             }
             #endregion
@@ -286,7 +286,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -298,7 +298,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -406,7 +406,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -418,7 +418,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -526,7 +526,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -538,7 +538,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

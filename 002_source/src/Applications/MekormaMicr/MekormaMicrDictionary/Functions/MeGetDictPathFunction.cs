@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Functions["ME_Get_Dict_Path"];
+				return root.Dictionary.Functions["ME_Get_Dict_Path"];
 			}
 		}
 

@@ -76,7 +76,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Functions["ME_GetGUID"];
+				return root.Dictionary.Functions["ME_GetGUID"];
 			}
 		}
 

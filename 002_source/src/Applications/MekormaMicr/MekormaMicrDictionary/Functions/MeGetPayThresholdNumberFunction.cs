@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Functions["ME_Get_Pay_Threshold_Number"];
+				return root.Dictionary.Functions["ME_Get_Pay_Threshold_Number"];
 			}
 		}
 

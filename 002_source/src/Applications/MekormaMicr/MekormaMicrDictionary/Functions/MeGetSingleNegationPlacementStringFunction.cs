@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Functions["ME_GetSingleNegationPlacementString"];
+				return root.Dictionary.Functions["ME_GetSingleNegationPlacementString"];
 			}
 		}
 

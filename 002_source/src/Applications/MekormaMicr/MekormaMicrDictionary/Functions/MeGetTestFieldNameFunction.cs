@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Functions["ME_GetTestFieldName"];
+				return root.Dictionary.Functions["ME_GetTestFieldName"];
 			}
 		}
 

@@ -76,7 +76,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Functions["ME_Is_Allowed_to_Change_Signatures"];
+				return root.Dictionary.Functions["ME_Is_Allowed_to_Change_Signatures"];
 			}
 		}
 

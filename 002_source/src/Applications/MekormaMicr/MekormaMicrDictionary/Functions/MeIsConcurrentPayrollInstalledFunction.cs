@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Functions["ME_Is_Concurrent_Payroll_Installed"];
+				return root.Dictionary.Functions["ME_Is_Concurrent_Payroll_Installed"];
 			}
 		}
 

@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Functions["ME_MBSC_PrintConflictExists"];
+				return root.Dictionary.Functions["ME_MBSC_PrintConflictExists"];
 			}
 		}
 

@@ -71,5 +71,10 @@ namespace Microsoft.Dexterity.Applications
             }
             return argument;
         }
+
+        internal static TComparer PrimitiveComparer<TComparer>(Type type)
+        {
+            return (TComparer)typeof(Comparer<>).MakeGenericType(type).GetProperty("Default").GetValue(null, null);
+        }
     }
 }

@@ -5,7 +5,7 @@ using Dict = Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications
 {
-	namespace QuadeTixDictionary
+	namespace MekormaMicrDictionary
 	{
 		/// <summary>
 		/// Provides access to the 'ME_Threshold_Maintenance' form
@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications
 				}
 				if (!Disposed_)
 				{
-					Dict.root.Dictionary.Forms.Remove(Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"]);
+					root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_Threshold_Maintenance"]);
 					Disposed_ = true;
 					instance = null;
 				}
@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications
 			/// <summary>
 			/// Prevents a default instance of the <see cref="MeThresholdMaintenanceForm"/> class from being created
 			/// </summary>
-			protected MeThresholdMaintenanceForm() : base(Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"])
+			protected MeThresholdMaintenanceForm() : base(root.Dictionary.Forms["ME_Threshold_Maintenance"])
 			{
 			}
 
@@ -171,7 +171,7 @@ namespace Microsoft.Dexterity.Applications
 				/// <summary>
 				/// Prevents a default instance of the <see cref="MainWindow"/> class from being created
 				/// </summary>
-				protected internal MainWindow() : base(Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"])
+				protected internal MainWindow() : base(root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"])
 				{
 				}
 
@@ -198,7 +198,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Save Button"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Save Button"];
 					}
 				}
 
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Clear Button"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Clear Button"];
 					}
 				}
 
@@ -216,7 +216,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Delete Button"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Delete Button"];
 					}
 				}
 
@@ -225,7 +225,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Copy Button"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Copy Button"];
 					}
 				}
 
@@ -234,7 +234,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["ME_Threshold_ID"];
+						return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["ME_Threshold_ID"];
 					}
 				}
 
@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["ID Description"];
+						return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["ID Description"];
 					}
 				}
 
@@ -252,7 +252,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["ME_Sort_Checks"];
+						return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["ME_Sort_Checks"];
 					}
 				}
 
@@ -261,7 +261,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["ME_ThresholdIsSignaturesOnly"];
+						return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["ME_ThresholdIsSignaturesOnly"];
 					}
 				}
 
@@ -270,7 +270,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["ME_ApproverSignaturesOverride"];
+						return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["ME_ApproverSignaturesOverride"];
 					}
 				}
 
@@ -279,7 +279,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["ME_UseDefaultWhenNoApproverSignature"];
+						return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["ME_UseDefaultWhenNoApproverSignature"];
 					}
 				}
 
@@ -288,7 +288,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Lookup Buttons[1]"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Lookup Buttons[1]"];
 					}
 				}
 
@@ -297,7 +297,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Lookup Buttons[2]"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Lookup Buttons[2]"];
 					}
 				}
 
@@ -306,7 +306,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Lookup Buttons[3]"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Lookup Buttons[3]"];
 					}
 				}
 
@@ -315,7 +315,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Lookup Buttons[5]"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Lookup Buttons[5]"];
 					}
 				}
 
@@ -324,7 +324,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Redisplay Button"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Redisplay Button"];
 					}
 				}
 
@@ -333,7 +333,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Save Record"];
+						return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Save Record"];
 					}
 				}
 
@@ -342,7 +342,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Display Existing Record"];
+						return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Display Existing Record"];
 					}
 				}
 
@@ -351,7 +351,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Note Present Button - Toolbar"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Note Present Button - Toolbar"];
 					}
 				}
 
@@ -360,7 +360,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Dummy Note Show Hide"];
+						return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Dummy Note Show Hide"];
 					}
 				}
 
@@ -369,7 +369,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Note Absent Button - Toolbar"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Note Absent Button - Toolbar"];
 					}
 				}
 
@@ -378,7 +378,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["WindowHelp"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["WindowHelp"];
 					}
 				}
 
@@ -387,7 +387,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["BrowseBox"];
+						return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["BrowseBox"];
 					}
 				}
 
@@ -396,7 +396,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Top of File Button - Toolbar"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Top of File Button - Toolbar"];
 					}
 				}
 
@@ -405,7 +405,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Previous Button - Toolbar"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Previous Button - Toolbar"];
 					}
 				}
 
@@ -414,7 +414,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["End of File Button - Toolbar"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["End of File Button - Toolbar"];
 					}
 				}
 
@@ -423,7 +423,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Next Button - Toolbar"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Next Button - Toolbar"];
 					}
 				}
 
@@ -432,7 +432,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Delete Row Button"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Delete Row Button"];
 					}
 				}
 
@@ -441,7 +441,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["(L) PushButton4"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["(L) PushButton4"];
 					}
 				}
 
@@ -450,7 +450,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["(L) PushButton5"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["(L) PushButton5"];
 					}
 				}
 
@@ -459,7 +459,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Lookup Buttons[4]"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Lookup Buttons[4]"];
 					}
 				}
 
@@ -468,7 +468,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Insert Row Button"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Insert Row Button"];
 					}
 				}
 
@@ -477,7 +477,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Expansion Buttons[1]"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Expansion Buttons[1]"];
 					}
 				}
 
@@ -486,7 +486,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.PushButton)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Expansion Buttons[2]"];
+						return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["Expansion Buttons[2]"];
 					}
 				}
 
@@ -495,7 +495,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)Dict.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["(L) PennyAmt"];
+						return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"].Fields["(L) PennyAmt"];
 					}
 				}
 			}

@@ -3,43 +3,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     using Microsoft.Dexterity.Bridge;
 
     public partial class MeApprovalWorkflowForm : FormProxy, IDisposable {
-        public partial class DeleteOneApproverforBatchProcedure : ProcedureBase {
-            public partial class InvokeEventArgs : ProcedureEventArgs {
-                internal InvokeEventArgs(Argument[] args) : 
-                        base(args) {
-                    this._inParam1 = ((string)(System.Convert.ChangeType(args[0].Value, typeof(string))));
-                    this._inParam2 = ((string)(System.Convert.ChangeType(args[1].Value, typeof(string))));
-                    this._inParam3 = ((string)(System.Convert.ChangeType(args[2].Value, typeof(string))));
-                }
-                
-                public virtual string inParam1 {
-                    get {
-                        return this._inParam1;
-                    }
-                }
-                
-                public virtual string inParam2 {
-                    get {
-                        return this._inParam2;
-                    }
-                }
-                
-                public virtual string inParam3 {
-                    get {
-                        return this._inParam3;
-                    }
-                }
-            }
-            
-            public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-        }
 
         public class GetBatchWorkflowTableProcedure : ProcedureBase {
             private static GetBatchWorkflowTableProcedure instance;
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -48,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -60,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_ApprovalWorkflow"].Procedures["GetBatchWorkflowTable"];
+                    return root.Dictionary.Forms["ME_ApprovalWorkflow"].Procedures["GetBatchWorkflowTable"];
                 }
             }
             
@@ -81,10 +51,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public void Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2, MeBatchApprovalWfTable inoutParam3, ref Field<short> outOptionalParam4) {
                 Argument[] args = new Argument[4];
-                args[0] = this.root.PrimitiveToArgument<string>(inParam1);
-                args[1] = this.root.PrimitiveToArgument<string>(inParam2);
+                args[0] = root.PrimitiveToArgument<string>(inParam1);
+                args[1] = root.PrimitiveToArgument<string>(inParam2);
                 args[2] = inoutParam3.ToArgument();
-                args[3] = this.root.PrimitiveToArgument<short>(outOptionalParam4);
+                args[3] = root.PrimitiveToArgument<short>(outOptionalParam4);
                 WrappedScript.Invoke(args);
                 if ((outOptionalParam4.IsAnchored == false)) {
                     outOptionalParam4.Value = ((short)(args[3].Value));
@@ -150,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -159,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -171,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_ApprovalWorkflow"].Procedures["CreateMICREmailLog"];
+                    return root.Dictionary.Forms["ME_ApprovalWorkflow"].Procedures["CreateMICREmailLog"];
                 }
             }
             
@@ -192,11 +162,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public void Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2, FieldReadOnly<string> inParam3, FieldReadOnly<string> inParam4, FieldReadOnly<string> inParam5) {
                 Argument[] args = new Argument[5];
-                args[0] = this.root.PrimitiveToArgument<string>(inParam1);
-                args[1] = this.root.PrimitiveToArgument<string>(inParam2);
-                args[2] = this.root.PrimitiveToArgument<string>(inParam3);
-                args[3] = this.root.PrimitiveToArgument<string>(inParam4);
-                args[4] = this.root.PrimitiveToArgument<string>(inParam5);
+                args[0] = root.PrimitiveToArgument<string>(inParam1);
+                args[1] = root.PrimitiveToArgument<string>(inParam2);
+                args[2] = root.PrimitiveToArgument<string>(inParam3);
+                args[3] = root.PrimitiveToArgument<string>(inParam4);
+                args[4] = root.PrimitiveToArgument<string>(inParam5);
                 WrappedScript.Invoke(args);
             }
             
@@ -254,7 +224,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -263,7 +233,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -275,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_ApprovalWorkflow"].Procedures["ApproveBatch"];
+                    return root.Dictionary.Forms["ME_ApprovalWorkflow"].Procedures["ApproveBatch"];
                 }
             }
             
@@ -296,10 +266,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public void Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2, FieldReadOnly<string> inParam3, ref Field<short> inoutParam4) {
                 Argument[] args = new Argument[4];
-                args[0] = this.root.PrimitiveToArgument<string>(inParam1);
-                args[1] = this.root.PrimitiveToArgument<string>(inParam2);
-                args[2] = this.root.PrimitiveToArgument<string>(inParam3);
-                args[3] = this.root.PrimitiveToArgument<short>(inoutParam4);
+                args[0] = root.PrimitiveToArgument<string>(inParam1);
+                args[1] = root.PrimitiveToArgument<string>(inParam2);
+                args[2] = root.PrimitiveToArgument<string>(inParam3);
+                args[3] = root.PrimitiveToArgument<short>(inoutParam4);
                 WrappedScript.Invoke(args);
                 if ((inoutParam4.IsAnchored == false)) {
                     inoutParam4.Value = ((short)(args[3].Value));
@@ -365,7 +335,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -374,7 +344,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -386,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_ApprovalWorkflow"].Procedures["NotifyApprovers"];
+                    return root.Dictionary.Forms["ME_ApprovalWorkflow"].Procedures["NotifyApprovers"];
                 }
             }
             
@@ -433,7 +403,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -442,7 +412,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -454,7 +424,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_ApprovalWorkflow"].Procedures["RecreateMICRREJECTBatch"];
+                    return root.Dictionary.Forms["ME_ApprovalWorkflow"].Procedures["RecreateMICRREJECTBatch"];
                 }
             }
             
@@ -492,7 +462,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -501,7 +471,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -513,7 +483,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_ApprovalWorkflow"].Procedures["RemoveWorkflowTables"];
+                    return root.Dictionary.Forms["ME_ApprovalWorkflow"].Procedures["RemoveWorkflowTables"];
                 }
             }
             
@@ -551,7 +521,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -560,7 +530,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -572,7 +542,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_ApprovalWorkflow"].Procedures["RequestApproval"];
+                    return root.Dictionary.Forms["ME_ApprovalWorkflow"].Procedures["RequestApproval"];
                 }
             }
             
@@ -593,16 +563,16 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public void Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2, FieldReadOnly<bool> inParam3, ref Field<short> inoutOptionalParam4, ref Field<int> inoutOptionalParam5, ref Field<int> inoutOptionalParam6, FieldReadOnly<int> inOptionalParam7, ref Field<string> inoutOptionalParam8, ref Field<string> inoutOptionalParam9, ref Field<string> inoutOptionalParam10) {
                 Argument[] args = new Argument[10];
-                args[0] = this.root.PrimitiveToArgument<string>(inParam1);
-                args[1] = this.root.PrimitiveToArgument<string>(inParam2);
-                args[2] = this.root.PrimitiveToArgument<bool>(inParam3);
-                args[3] = this.root.PrimitiveToArgument<short>(inoutOptionalParam4);
-                args[4] = this.root.PrimitiveToArgument<int>(inoutOptionalParam5);
-                args[5] = this.root.PrimitiveToArgument<int>(inoutOptionalParam6);
-                args[6] = this.root.PrimitiveToArgument<int>(inOptionalParam7);
-                args[7] = this.root.PrimitiveToArgument<string>(inoutOptionalParam8);
-                args[8] = this.root.PrimitiveToArgument<string>(inoutOptionalParam9);
-                args[9] = this.root.PrimitiveToArgument<string>(inoutOptionalParam10);
+                args[0] = root.PrimitiveToArgument<string>(inParam1);
+                args[1] = root.PrimitiveToArgument<string>(inParam2);
+                args[2] = root.PrimitiveToArgument<bool>(inParam3);
+                args[3] = root.PrimitiveToArgument<short>(inoutOptionalParam4);
+                args[4] = root.PrimitiveToArgument<int>(inoutOptionalParam5);
+                args[5] = root.PrimitiveToArgument<int>(inoutOptionalParam6);
+                args[6] = root.PrimitiveToArgument<int>(inOptionalParam7);
+                args[7] = root.PrimitiveToArgument<string>(inoutOptionalParam8);
+                args[8] = root.PrimitiveToArgument<string>(inoutOptionalParam9);
+                args[9] = root.PrimitiveToArgument<string>(inoutOptionalParam10);
                 WrappedScript.Invoke(args);
                 if ((inoutOptionalParam10.IsAnchored == false)) {
                     inoutOptionalParam10.Value = ((string)(args[9].Value));

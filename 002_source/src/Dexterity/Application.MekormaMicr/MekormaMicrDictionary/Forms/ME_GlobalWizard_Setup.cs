@@ -6,7 +6,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     /// <summary>
     /// Represents the Dexterity ME_GlobalWizard_Setup form.
     /// </summary>
-    [OriginalName("ME_GlobalWizard_Setup")]
     public partial class MeGlobalWizardSetupForm : FormProxy, IDisposable
     {
         #region Dispose Code (Not Dexterity)

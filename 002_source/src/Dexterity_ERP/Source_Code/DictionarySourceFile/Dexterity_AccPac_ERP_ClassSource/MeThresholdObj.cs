@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
 				arguments[0] = root.PrimitiveToArgument(inParam1);
 
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Final);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
 			}
 
@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				arguments[1] = root.PrimitiveToArgument(inParam2);
 				arguments[2] = root.PrimitiveToArgument(inOptionalParam3);
 
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Final);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
 			}
 
@@ -213,7 +213,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				arguments[2] = root.PrimitiveToArgument(inParam3);
 				arguments[3] = root.PrimitiveToArgument(inParam4);
 
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Final);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
 			}
 
@@ -315,7 +315,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				arguments[0] = inParam1.ToArgument();
 				arguments[1] = root.PrimitiveToArgument(inParam2);
 
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Final);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
 			}
 
@@ -407,7 +407,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				arguments[0] = inParam1.ToArgument();
 				arguments[1] = root.PrimitiveToArgument(inParam2);
 
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Final);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
 			}
 
@@ -499,7 +499,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				arguments[0] = inParam1.ToArgument();
 				arguments[1] = root.PrimitiveToArgument(inParam2);
 
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Final);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
 			}
 
@@ -603,7 +603,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				arguments[6] = root.PrimitiveToArgument(inOptionalParam7);
 				arguments[7] = root.PrimitiveToArgument(inOptionalParam8);
 
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Final);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
 			}
 
@@ -733,7 +733,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				arguments[4] = root.PrimitiveToArgument(inoutParam5);
 				arguments[5] = root.PrimitiveToArgument(inoutParam6);
 
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Final);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
 				if(!inoutParam6.IsAnchored)
 					inoutParam6.Value = (String)arguments[5].Value;

@@ -5,7 +5,6 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 {
-	[OriginalName("ME_PE")]
 	public partial class MePeForm : FormProxy, IDisposable
 	{
 		public partial class FormProcedures

@@ -297,7 +297,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// <remarks />
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.Pre);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -307,7 +307,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// <remarks />
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.Post);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -385,7 +385,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// <remarks />
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.Pre);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -395,7 +395,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// <remarks />
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.Post);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -473,7 +473,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// <remarks />
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.Pre);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -483,7 +483,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// <remarks />
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.Post);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -601,7 +601,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// <remarks />
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.Pre);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -611,7 +611,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// <remarks />
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.Post);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -709,7 +709,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// <remarks />
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.Pre);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -719,7 +719,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// <remarks />
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.Post);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -817,7 +817,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// <remarks />
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.Pre);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);

@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			    args[1] = root.PrimitiveToArgument(inParam1);
 			    args[2] = root.PrimitiveToArgument(inParam2);
 			    args[3] = root.PrimitiveToArgument(inParam3);
-			    WrappedScript.Invoke(args, InvokeOptions.UseCachedVersion);
+			    WrappedScript.Invoke(args, InvokeOptions.None);
 			    if (!((FieldReadOnly<Int16>)returnValue).IsAnchored) ((FieldReadWrite<Int16>)returnValue).Value = (System.Int16)args[0].Value;
 			    return returnValue;
 			}
@@ -278,7 +278,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			    Argument[] args = new Argument[1];
 			    Field<System.Boolean> returnValue = (Field<System.Boolean>)(System.Boolean)false;
 			    args[0] = root.PrimitiveToArgument((FieldReadOnly<Boolean>)returnValue);
-			    WrappedScript.Invoke(args, InvokeOptions.UseCachedVersion);
+			    WrappedScript.Invoke(args, InvokeOptions.None);
 			    if (!((FieldReadOnly<Boolean>)returnValue).IsAnchored) ((FieldReadWrite<Boolean>)returnValue).Value = (System.Boolean)args[0].Value;
 			    return returnValue;
 			}
@@ -375,7 +375,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			    Argument[] args = new Argument[1];
 			    Field<System.Boolean> returnValue = (Field<System.Boolean>)(System.Boolean)false;
 			    args[0] = root.PrimitiveToArgument((FieldReadOnly<Boolean>)returnValue);
-			    WrappedScript.Invoke(args, InvokeOptions.UseCachedVersion);
+			    WrappedScript.Invoke(args, InvokeOptions.None);
 			    if (!((FieldReadOnly<Boolean>)returnValue).IsAnchored) ((FieldReadWrite<Boolean>)returnValue).Value = (System.Boolean)args[0].Value;
 			    return returnValue;
 			}
@@ -477,7 +477,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			    args[3] = root.PrimitiveToArgument(inOptionalParam3);
 			    args[4] = root.PrimitiveToArgument(inOptionalParam4);
 			    args[5] = root.PrimitiveToArgument((FieldReadOnly<String>)outOptionalParam5);
-			    WrappedScript.Invoke(args, InvokeOptions.UseCachedVersion);
+			    WrappedScript.Invoke(args, InvokeOptions.None);
 			    if (!((FieldReadOnly<String>)outOptionalParam5).IsAnchored) ((FieldReadWrite<String>)outOptionalParam5).Value = (System.String)args[5].Value;
 			    if (!((FieldReadOnly<Boolean>)returnValue).IsAnchored) ((FieldReadWrite<Boolean>)returnValue).Value = (System.Boolean)args[0].Value;
 			    return returnValue;
@@ -645,7 +645,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			    args[2] = root.PrimitiveToArgument((FieldReadOnly<String>)inoutOptionalParam2);
 			    args[3] = root.PrimitiveToArgument(inOptionalParam3);
 			    args[4] = root.PrimitiveToArgument((FieldReadOnly<Boolean>)inoutOptionalParam4);
-			    WrappedScript.Invoke(args, InvokeOptions.UseCachedVersion);
+			    WrappedScript.Invoke(args, InvokeOptions.None);
 			    if (!((FieldReadOnly<Boolean>)inoutOptionalParam4).IsAnchored) ((FieldReadWrite<Boolean>)inoutOptionalParam4).Value = (System.Boolean)args[4].Value;
 			    if (!((FieldReadOnly<String>)inoutOptionalParam2).IsAnchored) ((FieldReadWrite<String>)inoutOptionalParam2).Value = (System.String)args[2].Value;
 			    if (!((FieldReadOnly<Boolean>)returnValue).IsAnchored) ((FieldReadWrite<Boolean>)returnValue).Value = (System.Boolean)args[0].Value;
@@ -809,7 +809,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			    args[1] = root.PrimitiveToArgument((FieldReadOnly<String>)inoutOptionalParam1);
 			    args[2] = root.PrimitiveToArgument(inOptionalParam2);
 			    args[3] = root.PrimitiveToArgument((FieldReadOnly<Boolean>)inoutOptionalParam3);
-			    WrappedScript.Invoke(args, InvokeOptions.UseCachedVersion);
+			    WrappedScript.Invoke(args, InvokeOptions.None);
 			    if (!((FieldReadOnly<Boolean>)inoutOptionalParam3).IsAnchored) ((FieldReadWrite<Boolean>)inoutOptionalParam3).Value = (System.Boolean)args[3].Value;
 			    if (!((FieldReadOnly<String>)inoutOptionalParam1).IsAnchored) ((FieldReadWrite<String>)inoutOptionalParam1).Value = (System.String)args[1].Value;
 			    if (!((FieldReadOnly<Boolean>)returnValue).IsAnchored) ((FieldReadWrite<Boolean>)returnValue).Value = (System.Boolean)args[0].Value;

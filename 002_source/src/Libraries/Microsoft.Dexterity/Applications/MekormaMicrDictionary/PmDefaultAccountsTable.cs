@@ -40,10 +40,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["PM_Default_Accounts"];
+                        this.wrappedTable = root.Dictionary.Tables["PM_Default_Accounts"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["PM_Default_Accounts"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["PM_Default_Accounts"];
                     }
                 }
                 return this.wrappedTable;

@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                base.AddEventHandler(value, AttachType.BeforeOriginal);
+                base.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                base.AddEventHandler(value, AttachType.AfterOriginal);
+                base.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -49,8 +49,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             Argument[] args = new Argument[2];
             Field<int> defaultValue = 0;
-            args[0] = base.root.PrimitiveToArgument<int>(defaultValue);
-            args[1] = base.root.PrimitiveToArgument<int>(inParam1);
+            args[0] = root.PrimitiveToArgument<int>(defaultValue);
+            args[1] = root.PrimitiveToArgument<int>(inParam1);
             this.WrappedScript.Invoke(args);
             if (!defaultValue.IsAnchored)
             {
@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return base.root.Dictionary.Functions["FreeLibrary"];
+                return root.Dictionary.Functions["FreeLibrary"];
             }
         }
 

@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                base.AddEventHandler(value, AttachType.BeforeOriginal);
+                base.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                base.AddEventHandler(value, AttachType.AfterOriginal);
+                base.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -49,9 +49,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             Argument[] args = new Argument[3];
             Field<bool> defaultValue = false;
-            args[0] = base.root.PrimitiveToArgument<bool>(defaultValue);
-            args[1] = base.root.PrimitiveToArgument<short>(inParam1);
-            args[2] = base.root.PrimitiveToArgument<string>(inParam2);
+            args[0] = root.PrimitiveToArgument<bool>(defaultValue);
+            args[1] = root.PrimitiveToArgument<short>(inParam1);
+            args[2] = root.PrimitiveToArgument<string>(inParam2);
             this.WrappedScript.Invoke(args);
             if (!defaultValue.IsAnchored)
             {
@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return base.root.Dictionary.Functions["Has_BaseFunction"];
+                return root.Dictionary.Functions["Has_BaseFunction"];
             }
         }
 

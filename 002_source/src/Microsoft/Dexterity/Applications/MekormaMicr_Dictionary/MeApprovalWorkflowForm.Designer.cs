@@ -208,7 +208,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -217,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -350,7 +350,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -359,7 +359,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -477,7 +477,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -486,7 +486,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -604,7 +604,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -613,7 +613,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -731,7 +731,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -740,7 +740,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -838,7 +838,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -847,7 +847,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -876,7 +876,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -885,7 +885,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);

@@ -532,7 +532,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         }
         
-        public class FormFunctions {
+        public partial class FormFunctions {
             
             protected internal FormFunctions() {
             }

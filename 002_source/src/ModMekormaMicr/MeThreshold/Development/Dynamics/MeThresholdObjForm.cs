@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 _args[3] = root.ArrayOfPrimitivesToArgument(inoutParam4);
                 _args[4] = root.PrimitiveToArgument(inoutParam5);
                 _args[5] = root.PrimitiveToArgument(inoutParam6);
-                WrappedScript.Invoke(_args, Dex.InvokeOptions.DefaultAction);
+                WrappedScript.Invoke(_args, Dex.InvokeOptions.None);
                 if(!inoutParam6.IsAnchored) inoutParam6.Value = (bool)_args[5].Value;
                 if(!inoutParam5.IsAnchored) inoutParam5.Value = (bool)_args[4].Value;
                 if(!inoutParam4.IsAnchored)
@@ -276,7 +276,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 _args[7] = root.ArrayOfPrimitivesToArgument(inoutParam8);
                 if(inoutParam9.Length != 2) throw new System.ArgumentException(Dex.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inoutParam9", "2"), "inoutParam9");
                 _args[8] = root.ArrayOfPrimitivesToArgument(inoutParam9);
-                WrappedScript.Invoke(_args, Dex.InvokeOptions.DefaultAction);
+                WrappedScript.Invoke(_args, Dex.InvokeOptions.None);
                 if(!inoutParam9.IsAnchored)
                 {
                     for(int i = 1; i >= 0; i--)
@@ -485,7 +485,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 _args[3] = root.PrimitiveToArgument(inParam4);
                 _args[4] = root.PrimitiveToArgument(inoutParam5);
                 _args[5] = root.PrimitiveToArgument(inoutParam6);
-                WrappedScript.Invoke(_args, Dex.InvokeOptions.DefaultAction);
+                WrappedScript.Invoke(_args, Dex.InvokeOptions.None);
                 if(!inoutParam6.IsAnchored) inoutParam6.Value = (string)_args[5].Value;
                 if(!inoutParam5.IsAnchored) inoutParam5.Value = (bool)_args[4].Value;
             }
@@ -650,7 +650,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 _args[4] = root.PrimitiveToArgument(inParam5);
                 _args[5] = root.PrimitiveToArgument(inoutParam6);
                 _args[6] = root.PrimitiveToArgument(inoutParam7);
-                WrappedScript.Invoke(_args, Dex.InvokeOptions.DefaultAction);
+                WrappedScript.Invoke(_args, Dex.InvokeOptions.None);
                 if(!inoutParam7.IsAnchored) inoutParam7.Value = (string)_args[6].Value;
                 if(!inoutParam6.IsAnchored) inoutParam6.Value = (bool)_args[5].Value;
             }

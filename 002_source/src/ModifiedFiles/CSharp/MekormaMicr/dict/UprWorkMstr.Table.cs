@@ -90,11 +90,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (this.formName == null)
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["UPR_WORK_MSTR"];
+                        this.wrappedTable = root.Dictionary.Tables["UPR_WORK_MSTR"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["UPR_WORK_MSTR"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["UPR_WORK_MSTR"];
                     }
                 }
                 return this.wrappedTable;

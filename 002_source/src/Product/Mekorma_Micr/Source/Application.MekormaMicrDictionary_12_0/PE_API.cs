@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 	using Microsoft.Dexterity.Bridge;
 	
 	
-	[OriginalNameAttribute("PE_API")]
 	public partial class PeApiForm : FormProxy, IDisposable {
 		
 		private static PeApiForm instance;

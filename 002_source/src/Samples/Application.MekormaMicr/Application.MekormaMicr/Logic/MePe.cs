@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Prefix);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Postfix);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -90,12 +90,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Field<short> _result;
                 _result = ((Field<short>)(((short)(0))));
                 Argument _r;
-                _r = this.root.PrimitiveToArgument(_result);
+                _r = root.PrimitiveToArgument(_result);
                 _args = new Argument[] {
                         _r,
-                        this.root.PrimitiveToArgument(inoutParam1),
-                        this.root.PrimitiveToArgument(inParam2),
-                        this.root.PrimitiveToArgument(inoutParam3),
+                        root.PrimitiveToArgument(inoutParam1),
+                        root.PrimitiveToArgument(inParam2),
+                        root.PrimitiveToArgument(inoutParam3),
                         inoutParam4.ToArgument()};
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if ((inoutParam3.IsAnchored == false)) {
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Prefix);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -216,7 +216,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Postfix);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -254,13 +254,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Field<bool> _result;
                 _result = ((Field<bool>)(false));
                 Argument _r;
-                _r = this.root.PrimitiveToArgument(_result);
+                _r = root.PrimitiveToArgument(_result);
                 _args = new Argument[] {
                         _r,
-                        this.root.PrimitiveToArgument(inParam1),
-                        this.root.PrimitiveToArgument(inParam2),
-                        this.root.PrimitiveToArgument(inOptionalParam3),
-                        this.root.PrimitiveToArgument(inOptionalParam4)};
+                        root.PrimitiveToArgument(inParam1),
+                        root.PrimitiveToArgument(inParam2),
+                        root.PrimitiveToArgument(inOptionalParam3),
+                        root.PrimitiveToArgument(inOptionalParam4)};
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if ((_result.IsAnchored == false)) {
                     _result.Value = ((bool)(_args[0].Value));
@@ -341,7 +341,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Prefix);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -350,7 +350,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Postfix);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -388,10 +388,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Field<string> _result;
                 _result = ((Field<string>)(((string)(null))));
                 Argument _r;
-                _r = this.root.PrimitiveToArgument(_result);
+                _r = root.PrimitiveToArgument(_result);
                 _args = new Argument[] {
                         _r,
-                        this.root.PrimitiveToArgument(inParam1)};
+                        root.PrimitiveToArgument(inParam1)};
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if ((_result.IsAnchored == false)) {
                     _result.Value = ((string)(_args[0].Value));
@@ -443,7 +443,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Prefix);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -452,7 +452,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Postfix);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -490,10 +490,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Field<short> _result;
                 _result = ((Field<short>)(((short)(0))));
                 Argument _r;
-                _r = this.root.PrimitiveToArgument(_result);
+                _r = root.PrimitiveToArgument(_result);
                 _args = new Argument[] {
                         _r,
-                        this.root.PrimitiveToArgument(inOptionalParam1)};
+                        root.PrimitiveToArgument(inOptionalParam1)};
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if ((_result.IsAnchored == false)) {
                     _result.Value = ((short)(_args[0].Value));
@@ -545,7 +545,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Prefix);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -554,7 +554,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Postfix);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -592,12 +592,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Field<short> _result;
                 _result = ((Field<short>)(((short)(0))));
                 Argument _r;
-                _r = this.root.PrimitiveToArgument(_result);
+                _r = root.PrimitiveToArgument(_result);
                 _args = new Argument[] {
                         _r,
                         inoutParam1.ToArgument(),
-                        this.root.PrimitiveToArgument(inParam2),
-                        this.root.PrimitiveToArgument(inOptionalParam3)};
+                        root.PrimitiveToArgument(inParam2),
+                        root.PrimitiveToArgument(inOptionalParam3)};
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if ((_result.IsAnchored == false)) {
                     _result.Value = ((short)(_args[0].Value));
@@ -668,7 +668,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Prefix);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -677,7 +677,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Postfix);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -715,13 +715,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Field<bool> _result;
                 _result = ((Field<bool>)(false));
                 Argument _r;
-                _r = this.root.PrimitiveToArgument(_result);
+                _r = root.PrimitiveToArgument(_result);
                 _args = new Argument[] {
                         _r,
-                        this.root.PrimitiveToArgument(inParam1),
-                        this.root.PrimitiveToArgument(inParam2),
+                        root.PrimitiveToArgument(inParam1),
+                        root.PrimitiveToArgument(inParam2),
                         inoutParam3.ToArgument(),
-                        this.root.PrimitiveToArgument(inOptionalParam4)};
+                        root.PrimitiveToArgument(inOptionalParam4)};
                 this.WrappedScript.Invoke(_args, InvokeOptions.None);
                 if ((_result.IsAnchored == false)) {
                     _result.Value = ((bool)(_args[0].Value));
@@ -802,7 +802,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Prefix);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -811,7 +811,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Postfix);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

@@ -37,10 +37,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ME_CheckAuditHDR_HIST"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_CheckAuditHDR_HIST"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_CheckAuditHDR_HIST"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_CheckAuditHDR_HIST"];
                     }
                 }
                 return this.wrappedTable;

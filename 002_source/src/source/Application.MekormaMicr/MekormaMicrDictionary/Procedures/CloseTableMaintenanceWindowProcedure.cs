@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["CloseTableMaintenanceWindow"];
+                return root.Dictionary.Procedures["CloseTableMaintenanceWindow"];
             }
         }
 

@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["ME_Remove_Exception_Records"];
+                return root.Dictionary.Procedures["ME_Remove_Exception_Records"];
             }
         }
 
@@ -72,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         public void Invoke(FieldReadOnly<short> inParam1)
         {
             var args = new Argument[1];
-            args[0] = this.root.PrimitiveToArgument<short>(inParam1);
+            args[0] = root.PrimitiveToArgument<short>(inParam1);
 
             this.WrappedScript.Invoke(args, InvokeOptions.None);
         }

@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["RegisterTriggers_SplitBatches"];
+                return root.Dictionary.Procedures["RegisterTriggers_SplitBatches"];
             }
         }
 

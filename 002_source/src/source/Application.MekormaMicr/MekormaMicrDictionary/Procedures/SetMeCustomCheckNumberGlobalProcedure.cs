@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["Set_ME_Custom_Check_Number_Global"];
+                return root.Dictionary.Procedures["Set_ME_Custom_Check_Number_Global"];
             }
         }
 

@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["Set_MPP_Processing_Flag"];
+                return root.Dictionary.Procedures["Set_MPP_Processing_Flag"];
             }
         }
 
@@ -72,9 +72,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         public void Invoke(FieldReadOnly<bool> inParam1, FieldReadOnly<bool> inParam2, FieldReadOnly<bool> inParam3)
         {
             var args = new Argument[3];
-            args[0] = this.root.PrimitiveToArgument<bool>(inParam1);
-            args[1] = this.root.PrimitiveToArgument<bool>(inParam2);
-            args[2] = this.root.PrimitiveToArgument<bool>(inParam3);
+            args[0] = root.PrimitiveToArgument<bool>(inParam1);
+            args[1] = root.PrimitiveToArgument<bool>(inParam2);
+            args[2] = root.PrimitiveToArgument<bool>(inParam3);
 
             this.WrappedScript.Invoke(args, InvokeOptions.None);
         }

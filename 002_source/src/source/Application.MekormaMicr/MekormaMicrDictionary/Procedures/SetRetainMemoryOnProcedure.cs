@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["Set_Retain_Memory_On"];
+                return root.Dictionary.Procedures["Set_Retain_Memory_On"];
             }
         }
 

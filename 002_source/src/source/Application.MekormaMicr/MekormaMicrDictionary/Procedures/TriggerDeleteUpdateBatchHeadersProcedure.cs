@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["TRIGGER_DeleteUpdateBatchHeaders"];
+                return root.Dictionary.Procedures["TRIGGER_DeleteUpdateBatchHeaders"];
             }
         }
 
@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             var args = new Argument[2];
             args[0] = inoutParam1.ToArgument();
-            args[1] = this.root.PrimitiveToArgument<short>(inParam2);
+            args[1] = root.PrimitiveToArgument<short>(inParam2);
 
             this.WrappedScript.Invoke(args, InvokeOptions.None);
         }

@@ -1,10 +1,9 @@
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.SourceCodeConverter;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications {
-	namespace QuadeTixDictionary {
+	namespace MekormaMicrDictionary {
 		
 		/// <summary>
 		/// Dictionary 'ME'. Form 'ME_PrinterDestinationByUsers'

@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["ME_Write_Field_Detailed_Date"];
+				return root.Dictionary.Procedures["ME_Write_Field_Detailed_Date"];
 			}
 		}
 		

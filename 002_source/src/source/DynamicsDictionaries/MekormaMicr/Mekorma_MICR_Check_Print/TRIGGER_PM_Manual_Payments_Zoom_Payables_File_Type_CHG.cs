@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["TRIGGER_PM_Manual_Payments_Zoom_Payables_File_Type_CHG"];
+				return root.Dictionary.Procedures["TRIGGER_PM_Manual_Payments_Zoom_Payables_File_Type_CHG"];
 			}
 		}
 		

@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["TRIGGER_PM_Print_Checks_Dummy_Print"];
+				return root.Dictionary.Procedures["TRIGGER_PM_Print_Checks_Dummy_Print"];
 			}
 		}
 		

@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["TRIGGER_PM_Print_Computer_Checks_Display_Existing_Record_CHG"];
+				return root.Dictionary.Procedures["TRIGGER_PM_Print_Computer_Checks_Display_Existing_Record_CHG"];
 			}
 		}
 		

@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["TRIGGER_PM_Print_Transaction_Check"];
+				return root.Dictionary.Procedures["TRIGGER_PM_Print_Transaction_Check"];
 			}
 		}
 		

@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["TRIGGER_PM_Transaction_Entry_Print_CHG"];
+				return root.Dictionary.Procedures["TRIGGER_PM_Transaction_Entry_Print_CHG"];
 			}
 		}
 		

@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["TRIGGER_PM_Void_Computer_Checks_Lookup_Button_2"];
+				return root.Dictionary.Procedures["TRIGGER_PM_Void_Computer_Checks_Lookup_Button_2"];
 			}
 		}
 		

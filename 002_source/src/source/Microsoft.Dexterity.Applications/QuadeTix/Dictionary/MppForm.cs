@@ -5,7 +5,7 @@ using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications {
-	namespace QuadeTixDictionary {
+	namespace MekormaMicrDictionary {
 		public partial class MppForm : FormProxy, IDisposable {
 			new public partial class ValidateBatchPostProcedure : ProcedureBase {
 				new public partial class InvokeEventArgs : ProcedureEventArgs {

@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     /// </summary>
     protected override Script WrappedScript {
       get {
-        return this.root.Dictionary.Procedures["Handle_MICR_PayablesSortKey"];
+        return root.Dictionary.Procedures["Handle_MICR_PayablesSortKey"];
       }
     }
 
@@ -347,14 +347,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     /// </param>
     public void Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2, FieldReadOnly<string> inParam3, FieldReadOnly<string> inParam4, FieldReadOnly<string> inParam5, ref Field<string> inoutParam6, ref Field<string> inoutParam7, ref Field<string> inoutParam8) {
       Argument[] args = new Argument[8];
-      args[0] = this.root.PrimitiveToArgument<string>(inParam1);
-      args[1] = this.root.PrimitiveToArgument<string>(inParam2);
-      args[2] = this.root.PrimitiveToArgument<string>(inParam3);
-      args[3] = this.root.PrimitiveToArgument<string>(inParam4);
-      args[4] = this.root.PrimitiveToArgument<string>(inParam5);
-      args[5] = this.root.PrimitiveToArgument<string>(inoutParam6);
-      args[6] = this.root.PrimitiveToArgument<string>(inoutParam7);
-      args[7] = this.root.PrimitiveToArgument<string>(inoutParam8);
+      args[0] = root.PrimitiveToArgument<string>(inParam1);
+      args[1] = root.PrimitiveToArgument<string>(inParam2);
+      args[2] = root.PrimitiveToArgument<string>(inParam3);
+      args[3] = root.PrimitiveToArgument<string>(inParam4);
+      args[4] = root.PrimitiveToArgument<string>(inParam5);
+      args[5] = root.PrimitiveToArgument<string>(inoutParam6);
+      args[6] = root.PrimitiveToArgument<string>(inoutParam7);
+      args[7] = root.PrimitiveToArgument<string>(inoutParam8);
       this.WrappedScript.Invoke(args);
       if (!inoutParam8.IsAnchored) { inoutParam8.Value = ((string)(args[7].Value)); }
       if (!inoutParam7.IsAnchored) { inoutParam7.Value = ((string)(args[6].Value)); }

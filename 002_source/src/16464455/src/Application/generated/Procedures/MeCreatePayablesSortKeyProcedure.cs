@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     /// </summary>
     protected override Script WrappedScript {
       get {
-        return this.root.Dictionary.Procedures["ME_Create_Payables_Sort_Key"];
+        return root.Dictionary.Procedures["ME_Create_Payables_Sort_Key"];
       }
     }
 
@@ -219,8 +219,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     public void Invoke(MePmPaymentWorkTempTable inoutParam1, FieldReadOnly<string> inParam2, FieldReadOnly<string> inParam3) {
       Argument[] args = new Argument[3];
       args[0] = inoutParam1.ToArgument();
-      args[1] = this.root.PrimitiveToArgument<string>(inParam2);
-      args[2] = this.root.PrimitiveToArgument<string>(inParam3);
+      args[1] = root.PrimitiveToArgument<string>(inParam2);
+      args[2] = root.PrimitiveToArgument<string>(inParam3);
       this.WrappedScript.Invoke(args);
     }
   }

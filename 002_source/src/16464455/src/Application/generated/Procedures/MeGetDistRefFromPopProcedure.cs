@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     /// </summary>
     protected override Script WrappedScript {
       get {
-        return this.root.Dictionary.Procedures["ME_Get_Dist_Ref_from_POP"];
+        return root.Dictionary.Procedures["ME_Get_Dist_Ref_from_POP"];
       }
     }
 
@@ -229,8 +229,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     public void Invoke(PmDistributionWorkOpenTable inoutParam1, ref Field<string> inoutParam2, ref Field<string> inoutParam3) {
       Argument[] args = new Argument[3];
       args[0] = inoutParam1.ToArgument();
-      args[1] = this.root.PrimitiveToArgument<string>(inoutParam2);
-      args[2] = this.root.PrimitiveToArgument<string>(inoutParam3);
+      args[1] = root.PrimitiveToArgument<string>(inoutParam2);
+      args[2] = root.PrimitiveToArgument<string>(inoutParam3);
       this.WrappedScript.Invoke(args);
       if (!inoutParam3.IsAnchored) { inoutParam3.Value = ((string)(args[2].Value)); }
       if (!inoutParam2.IsAnchored) { inoutParam2.Value = ((string)(args[1].Value)); }

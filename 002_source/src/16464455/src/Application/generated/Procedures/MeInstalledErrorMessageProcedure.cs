@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     /// </summary>
     protected override Script WrappedScript {
       get {
-        return this.root.Dictionary.Procedures["ME_Installed_Error_Message"];
+        return root.Dictionary.Procedures["ME_Installed_Error_Message"];
       }
     }
 

@@ -6,7 +6,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     
     [OriginalNameAttribute("ME_GlobalWizard_Setup")]
     public partial class MeGlobalWizardSetupForm : FormProxy, IDisposable {
-        [OriginalNameAttribute("MICRLine_Scroll")]
         public partial class MicrLineScrollScrollingWindow {
             [OriginalNameAttribute("ME_RightStartPosition2")]
             public FieldWithEvents<System.Int16> MeRightStartPosition2 {

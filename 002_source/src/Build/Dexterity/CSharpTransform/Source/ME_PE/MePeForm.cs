@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 get
                 {
                     Script script;
-                    script = this.root.Dictionary.Forms["ME_PE"].Functions["GetPrintJobCount"];
+                    script = root.Dictionary.Forms["ME_PE"].Functions["GetPrintJobCount"];
                     return script;
                 }
             }
@@ -212,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 get
                 {
                     Script script;
-                    script = this.root.Dictionary.Forms["ME_PE"].Functions["GetRandomFileName"];
+                    script = root.Dictionary.Forms["ME_PE"].Functions["GetRandomFileName"];
                     return script;
                 }
             }
@@ -373,7 +373,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 get
                 {
                     Script script;
-                    script = this.root.Dictionary.Forms["ME_PE"].Functions["InitializePDFPrinter"];
+                    script = root.Dictionary.Forms["ME_PE"].Functions["InitializePDFPrinter"];
                     return script;
                 }
             }
@@ -479,7 +479,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 get
                 {
                     Script script;
-                    script = this.root.Dictionary.Forms["ME_PE"].Functions["IsBenefitEmployee"];
+                    script = root.Dictionary.Forms["ME_PE"].Functions["IsBenefitEmployee"];
                     return script;
                 }
             }
@@ -609,7 +609,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 get
                 {
                     Script script;
-                    script = this.root.Dictionary.Forms["ME_PE"].Functions["IsRefundCheck"];
+                    script = root.Dictionary.Forms["ME_PE"].Functions["IsRefundCheck"];
                     return script;
                 }
             }
@@ -727,7 +727,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 get
                 {
                     Script script;
-                    script = this.root.Dictionary.Forms["ME_PE"].Functions["PrintCheckToPDF"];
+                    script = root.Dictionary.Forms["ME_PE"].Functions["PrintCheckToPDF"];
                     return script;
                 }
             }

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications{
-	namespace QuadeTixDictionary
+	namespace MekormaMicrDictionary
 	{
 	public class UprTransactionHistTable : TableProxy {
 		private string formName;
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications{
 }
 }
 namespace Microsoft.Dexterity.Applications{
-	namespace QuadeTixDictionary
+	namespace MekormaMicrDictionary
 	{
 	public class UprTransactionHistHdrTable : TableProxy {
 		private string formName;

@@ -3,18 +3,18 @@ namespace Microsoft.Dexterity.Applications {
 	using Dyn=Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	
-	public sealed partial class QuadeTix {
+	public sealed partial class MekormaMicr {
 		
-		public partial class QuadeTixProcedures {
+		public partial class MekormaMicrProcedures {
 			/// <summary>
 			/// TRIGGER_PM_Print_Computer_Checks_Batch_Number_Chg
 			/// 
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_PM_Print_Computer_Checks_Batch_Number_Chg")]
-			public QuadeTixDictionary.TriggerPmPrintComputerChecksBatchNumberChgProcedure TriggerPmPrintComputerChecksBatchNumberChg {
+			public MekormaMicrDictionary.TriggerPmPrintComputerChecksBatchNumberChgProcedure TriggerPmPrintComputerChecksBatchNumberChg {
 				get {
-					return QuadeTixDictionary.TriggerPmPrintComputerChecksBatchNumberChgProcedure._Instance;
+					return MekormaMicrDictionary.TriggerPmPrintComputerChecksBatchNumberChgProcedure._Instance;
 				}
 			}
 			
@@ -24,9 +24,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_PM_Print_Computer_Checks_Temp_Control_Number_Chg")]
-			public QuadeTixDictionary.TriggerPmPrintComputerChecksTempControlNumberChgProcedure TriggerPmPrintComputerChecksTempControlNumberChg {
+			public MekormaMicrDictionary.TriggerPmPrintComputerChecksTempControlNumberChgProcedure TriggerPmPrintComputerChecksTempControlNumberChg {
 				get {
-					return QuadeTixDictionary.TriggerPmPrintComputerChecksTempControlNumberChgProcedure._Instance;
+					return MekormaMicrDictionary.TriggerPmPrintComputerChecksTempControlNumberChgProcedure._Instance;
 				}
 			}
 			
@@ -36,9 +36,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_pmEditCheckBatch_Batch_Number_Chg")]
-			public QuadeTixDictionary.TriggerPmEditCheckBatchBatchNumberChgProcedure TriggerPmEditCheckBatchBatchNumberChg {
+			public MekormaMicrDictionary.TriggerPmEditCheckBatchBatchNumberChgProcedure TriggerPmEditCheckBatchBatchNumberChg {
 				get {
-					return QuadeTixDictionary.TriggerPmEditCheckBatchBatchNumberChgProcedure._Instance;
+					return MekormaMicrDictionary.TriggerPmEditCheckBatchBatchNumberChgProcedure._Instance;
 				}
 			}
 			
@@ -48,9 +48,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("AssignTableRef_ME_BatchApprovalList")]
-			public QuadeTixDictionary.AssignTableRefMeBatchApprovalListProcedure AssignTableRefMeBatchApprovalList {
+			public MekormaMicrDictionary.AssignTableRefMeBatchApprovalListProcedure AssignTableRefMeBatchApprovalList {
 				get {
-					return QuadeTixDictionary.AssignTableRefMeBatchApprovalListProcedure._Instance;
+					return MekormaMicrDictionary.AssignTableRefMeBatchApprovalListProcedure._Instance;
 				}
 			}
 			
@@ -60,9 +60,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("RegisterTriggers_PM2")]
-			public QuadeTixDictionary.RegisterTriggersPM2Procedure RegisterTriggersPM2 {
+			public MekormaMicrDictionary.RegisterTriggersPM2Procedure RegisterTriggersPM2 {
 				get {
-					return QuadeTixDictionary.RegisterTriggersPM2Procedure._Instance;
+					return MekormaMicrDictionary.RegisterTriggersPM2Procedure._Instance;
 				}
 			}
 			
@@ -72,9 +72,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("ME_Dummy_pmEditCheckBatch_Batch_Number_Chg")]
-			public QuadeTixDictionary.MeDummyPmEditCheckBatchBatchNumberChgProcedure MeDummyPmEditCheckBatchBatchNumberChg {
+			public MekormaMicrDictionary.MeDummyPmEditCheckBatchBatchNumberChgProcedure MeDummyPmEditCheckBatchBatchNumberChg {
 				get {
-					return QuadeTixDictionary.MeDummyPmEditCheckBatchBatchNumberChgProcedure._Instance;
+					return MekormaMicrDictionary.MeDummyPmEditCheckBatchBatchNumberChgProcedure._Instance;
 				}
 			}
 			
@@ -84,9 +84,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("RegisterTriggers_ApprovalWorkflow")]
-			public QuadeTixDictionary.RegisterTriggersApprovalWorkflowProcedure RegisterTriggersApprovalWorkflow {
+			public MekormaMicrDictionary.RegisterTriggersApprovalWorkflowProcedure RegisterTriggersApprovalWorkflow {
 				get {
-					return QuadeTixDictionary.RegisterTriggersApprovalWorkflowProcedure._Instance;
+					return MekormaMicrDictionary.RegisterTriggersApprovalWorkflowProcedure._Instance;
 				}
 			}
 			
@@ -96,9 +96,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_Request_Approval_pmEditCheck")]
-			public QuadeTixDictionary.TriggerRequestApprovalPmEditCheckProcedure TriggerRequestApprovalPmEditCheck {
+			public MekormaMicrDictionary.TriggerRequestApprovalPmEditCheckProcedure TriggerRequestApprovalPmEditCheck {
 				get {
-					return QuadeTixDictionary.TriggerRequestApprovalPmEditCheckProcedure._Instance;
+					return MekormaMicrDictionary.TriggerRequestApprovalPmEditCheckProcedure._Instance;
 				}
 			}
 			
@@ -108,9 +108,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_Request_Approval_pmEditCheckBatch")]
-			public QuadeTixDictionary.TriggerRequestApprovalPmEditCheckBatchProcedure TriggerRequestApprovalPmEditCheckBatch {
+			public MekormaMicrDictionary.TriggerRequestApprovalPmEditCheckBatchProcedure TriggerRequestApprovalPmEditCheckBatch {
 				get {
-					return QuadeTixDictionary.TriggerRequestApprovalPmEditCheckBatchProcedure._Instance;
+					return MekormaMicrDictionary.TriggerRequestApprovalPmEditCheckBatchProcedure._Instance;
 				}
 			}
 			
@@ -120,9 +120,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_Request_Approval_pmSelectChecks")]
-			public QuadeTixDictionary.TriggerRequestApprovalPmSelectChecksProcedure TriggerRequestApprovalPmSelectChecks {
+			public MekormaMicrDictionary.TriggerRequestApprovalPmSelectChecksProcedure TriggerRequestApprovalPmSelectChecks {
 				get {
-					return QuadeTixDictionary.TriggerRequestApprovalPmSelectChecksProcedure._Instance;
+					return MekormaMicrDictionary.TriggerRequestApprovalPmSelectChecksProcedure._Instance;
 				}
 			}
 			
@@ -132,9 +132,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_PM_Batch_Entry_Delete_Button")]
-			public QuadeTixDictionary.TriggerPmBatchEntryDeleteButtonProcedure TriggerPmBatchEntryDeleteButton {
+			public MekormaMicrDictionary.TriggerPmBatchEntryDeleteButtonProcedure TriggerPmBatchEntryDeleteButton {
 				get {
-					return QuadeTixDictionary.TriggerPmBatchEntryDeleteButtonProcedure._Instance;
+					return MekormaMicrDictionary.TriggerPmBatchEntryDeleteButtonProcedure._Instance;
 				}
 			}
 			
@@ -144,9 +144,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_Rejection_Reason_Close")]
-			public QuadeTixDictionary.TriggerRejectionReasonCloseProcedure TriggerRejectionReasonClose {
+			public MekormaMicrDictionary.TriggerRejectionReasonCloseProcedure TriggerRejectionReasonClose {
 				get {
-					return QuadeTixDictionary.TriggerRejectionReasonCloseProcedure._Instance;
+					return MekormaMicrDictionary.TriggerRejectionReasonCloseProcedure._Instance;
 				}
 			}
 			
@@ -156,9 +156,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("AssignTableRef_ME_BatchStatusList")]
-			public QuadeTixDictionary.AssignTableRefMeBatchStatusListProcedure AssignTableRefMeBatchStatusList {
+			public MekormaMicrDictionary.AssignTableRefMeBatchStatusListProcedure AssignTableRefMeBatchStatusList {
 				get {
-					return QuadeTixDictionary.AssignTableRefMeBatchStatusListProcedure._Instance;
+					return MekormaMicrDictionary.AssignTableRefMeBatchStatusListProcedure._Instance;
 				}
 			}
 			
@@ -168,9 +168,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_PM_Payment_Edit_Browse")]
-			public QuadeTixDictionary.TriggerPmPaymentEditBrowseProcedure TriggerPmPaymentEditBrowse {
+			public MekormaMicrDictionary.TriggerPmPaymentEditBrowseProcedure TriggerPmPaymentEditBrowse {
 				get {
-					return QuadeTixDictionary.TriggerPmPaymentEditBrowseProcedure._Instance;
+					return MekormaMicrDictionary.TriggerPmPaymentEditBrowseProcedure._Instance;
 				}
 			}
 			
@@ -180,9 +180,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_PM_Batch_Entry_Browse_POST")]
-			public QuadeTixDictionary.TriggerPmBatchEntryBrowsePostProcedure TriggerPmBatchEntryBrowsePost {
+			public MekormaMicrDictionary.TriggerPmBatchEntryBrowsePostProcedure TriggerPmBatchEntryBrowsePost {
 				get {
-					return QuadeTixDictionary.TriggerPmBatchEntryBrowsePostProcedure._Instance;
+					return MekormaMicrDictionary.TriggerPmBatchEntryBrowsePostProcedure._Instance;
 				}
 			}
 			
@@ -192,9 +192,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_PM_Batch_Entry_Browse_PRE")]
-			public QuadeTixDictionary.TriggerPmBatchEntryBrowsePreProcedure TriggerPmBatchEntryBrowsePre {
+			public MekormaMicrDictionary.TriggerPmBatchEntryBrowsePreProcedure TriggerPmBatchEntryBrowsePre {
 				get {
-					return QuadeTixDictionary.TriggerPmBatchEntryBrowsePreProcedure._Instance;
+					return MekormaMicrDictionary.TriggerPmBatchEntryBrowsePreProcedure._Instance;
 				}
 			}
 			
@@ -204,9 +204,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_PM_Payment_Edit_Browse_PRE")]
-			public QuadeTixDictionary.TriggerPmPaymentEditBrowsePreProcedure TriggerPmPaymentEditBrowsePre {
+			public MekormaMicrDictionary.TriggerPmPaymentEditBrowsePreProcedure TriggerPmPaymentEditBrowsePre {
 				get {
-					return QuadeTixDictionary.TriggerPmPaymentEditBrowsePreProcedure._Instance;
+					return MekormaMicrDictionary.TriggerPmPaymentEditBrowsePreProcedure._Instance;
 				}
 			}
 			
@@ -216,9 +216,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_PM_Payment_Edit_Control_Number_Chg")]
-			public QuadeTixDictionary.TriggerPmPaymentEditControlNumberChgProcedure TriggerPmPaymentEditControlNumberChg {
+			public MekormaMicrDictionary.TriggerPmPaymentEditControlNumberChgProcedure TriggerPmPaymentEditControlNumberChg {
 				get {
-					return QuadeTixDictionary.TriggerPmPaymentEditControlNumberChgProcedure._Instance;
+					return MekormaMicrDictionary.TriggerPmPaymentEditControlNumberChgProcedure._Instance;
 				}
 			}
 			
@@ -228,9 +228,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("IG_Set_NavBarGlobals")]
-			public QuadeTixDictionary.IgSetNavBarGlobalsProcedure IgSetNavBarGlobals {
+			public MekormaMicrDictionary.IgSetNavBarGlobalsProcedure IgSetNavBarGlobals {
 				get {
-					return QuadeTixDictionary.IgSetNavBarGlobalsProcedure._Instance;
+					return MekormaMicrDictionary.IgSetNavBarGlobalsProcedure._Instance;
 				}
 			}
 			
@@ -240,9 +240,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_paRefundChecksCreate_Batch_Number_Chg")]
-			public QuadeTixDictionary.TriggerPaRefundChecksCreateBatchNumberChgProcedure TriggerPaRefundChecksCreateBatchNumberChg {
+			public MekormaMicrDictionary.TriggerPaRefundChecksCreateBatchNumberChgProcedure TriggerPaRefundChecksCreateBatchNumberChg {
 				get {
-					return QuadeTixDictionary.TriggerPaRefundChecksCreateBatchNumberChgProcedure._Instance;
+					return MekormaMicrDictionary.TriggerPaRefundChecksCreateBatchNumberChgProcedure._Instance;
 				}
 			}
 			
@@ -252,9 +252,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_Load3rdPartyOperationsIntoLV")]
-			public QuadeTixDictionary.TriggerLoad3rdPartyOperationsIntoLvProcedure TriggerLoad3rdPartyOperationsIntoLv {
+			public MekormaMicrDictionary.TriggerLoad3rdPartyOperationsIntoLvProcedure TriggerLoad3rdPartyOperationsIntoLv {
 				get {
-					return QuadeTixDictionary.TriggerLoad3rdPartyOperationsIntoLvProcedure._Instance;
+					return MekormaMicrDictionary.TriggerLoad3rdPartyOperationsIntoLvProcedure._Instance;
 				}
 			}
 			
@@ -264,9 +264,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_LoadSecuritySeriesDDL")]
-			public QuadeTixDictionary.TriggerLoadSecuritySeriesDdlProcedure TriggerLoadSecuritySeriesDdl {
+			public MekormaMicrDictionary.TriggerLoadSecuritySeriesDdlProcedure TriggerLoadSecuritySeriesDdl {
 				get {
-					return QuadeTixDictionary.TriggerLoadSecuritySeriesDdlProcedure._Instance;
+					return MekormaMicrDictionary.TriggerLoadSecuritySeriesDdlProcedure._Instance;
 				}
 			}
 			
@@ -276,9 +276,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_sySecurityTaskEntry")]
-			public QuadeTixDictionary.TriggerSySecurityTaskEntryProcedure TriggerSySecurityTaskEntry {
+			public MekormaMicrDictionary.TriggerSySecurityTaskEntryProcedure TriggerSySecurityTaskEntry {
 				get {
-					return QuadeTixDictionary.TriggerSySecurityTaskEntryProcedure._Instance;
+					return MekormaMicrDictionary.TriggerSySecurityTaskEntryProcedure._Instance;
 				}
 			}
 			
@@ -288,9 +288,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("ME_Payment_Edit_Browse")]
-			public QuadeTixDictionary.MePaymentEditBrowseProcedure MePaymentEditBrowse {
+			public MekormaMicrDictionary.MePaymentEditBrowseProcedure MePaymentEditBrowse {
 				get {
-					return QuadeTixDictionary.MePaymentEditBrowseProcedure._Instance;
+					return MekormaMicrDictionary.MePaymentEditBrowseProcedure._Instance;
 				}
 			}
 			
@@ -300,9 +300,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_PM_Payment_Edit_EndOfFile_Button")]
-			public QuadeTixDictionary.TriggerPmPaymentEditEndOfFileButtonProcedure TriggerPmPaymentEditEndOfFileButton {
+			public MekormaMicrDictionary.TriggerPmPaymentEditEndOfFileButtonProcedure TriggerPmPaymentEditEndOfFileButton {
 				get {
-					return QuadeTixDictionary.TriggerPmPaymentEditEndOfFileButtonProcedure._Instance;
+					return MekormaMicrDictionary.TriggerPmPaymentEditEndOfFileButtonProcedure._Instance;
 				}
 			}
 			
@@ -312,9 +312,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_PM_Payment_Edit_Next_Button")]
-			public QuadeTixDictionary.TriggerPmPaymentEditNextButtonProcedure TriggerPmPaymentEditNextButton {
+			public MekormaMicrDictionary.TriggerPmPaymentEditNextButtonProcedure TriggerPmPaymentEditNextButton {
 				get {
-					return QuadeTixDictionary.TriggerPmPaymentEditNextButtonProcedure._Instance;
+					return MekormaMicrDictionary.TriggerPmPaymentEditNextButtonProcedure._Instance;
 				}
 			}
 			
@@ -324,9 +324,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_PM_Payment_Edit_Previous_Button")]
-			public QuadeTixDictionary.TriggerPmPaymentEditPreviousButtonProcedure TriggerPmPaymentEditPreviousButton {
+			public MekormaMicrDictionary.TriggerPmPaymentEditPreviousButtonProcedure TriggerPmPaymentEditPreviousButton {
 				get {
-					return QuadeTixDictionary.TriggerPmPaymentEditPreviousButtonProcedure._Instance;
+					return MekormaMicrDictionary.TriggerPmPaymentEditPreviousButtonProcedure._Instance;
 				}
 			}
 			
@@ -336,9 +336,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_PM_Payment_Edit_TopOfFile_Button")]
-			public QuadeTixDictionary.TriggerPmPaymentEditTopOfFileButtonProcedure TriggerPmPaymentEditTopOfFileButton {
+			public MekormaMicrDictionary.TriggerPmPaymentEditTopOfFileButtonProcedure TriggerPmPaymentEditTopOfFileButton {
 				get {
-					return QuadeTixDictionary.TriggerPmPaymentEditTopOfFileButtonProcedure._Instance;
+					return MekormaMicrDictionary.TriggerPmPaymentEditTopOfFileButtonProcedure._Instance;
 				}
 			}
 			
@@ -348,9 +348,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("ME_Open_Direct_Deposit_Opt_In")]
-			public QuadeTixDictionary.MeOpenDirectDepositOptInProcedure MeOpenDirectDepositOptIn {
+			public MekormaMicrDictionary.MeOpenDirectDepositOptInProcedure MeOpenDirectDepositOptIn {
 				get {
-					return QuadeTixDictionary.MeOpenDirectDepositOptInProcedure._Instance;
+					return MekormaMicrDictionary.MeOpenDirectDepositOptInProcedure._Instance;
 				}
 			}
 			
@@ -360,9 +360,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("RegisterTriggers_Always")]
-			public QuadeTixDictionary.RegisterTriggersAlwaysProcedure RegisterTriggersAlways {
+			public MekormaMicrDictionary.RegisterTriggersAlwaysProcedure RegisterTriggersAlways {
 				get {
-					return QuadeTixDictionary.RegisterTriggersAlwaysProcedure._Instance;
+					return MekormaMicrDictionary.RegisterTriggersAlwaysProcedure._Instance;
 				}
 			}
 			
@@ -372,9 +372,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("ContinuingPrintCMCheckToFile")]
-			public QuadeTixDictionary.ContinuingPrintCmCheckToFileProcedure ContinuingPrintCmCheckToFile {
+			public MekormaMicrDictionary.ContinuingPrintCmCheckToFileProcedure ContinuingPrintCmCheckToFile {
 				get {
-					return QuadeTixDictionary.ContinuingPrintCmCheckToFileProcedure._Instance;
+					return MekormaMicrDictionary.ContinuingPrintCmCheckToFileProcedure._Instance;
 				}
 			}
 			
@@ -384,9 +384,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("Set_Retain_Memory_Off")]
-			public QuadeTixDictionary.SetRetainMemoryOffProcedure SetRetainMemoryOff {
+			public MekormaMicrDictionary.SetRetainMemoryOffProcedure SetRetainMemoryOff {
 				get {
-					return QuadeTixDictionary.SetRetainMemoryOffProcedure._Instance;
+					return MekormaMicrDictionary.SetRetainMemoryOffProcedure._Instance;
 				}
 			}
 			
@@ -396,9 +396,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("Set_Retain_Memory_On")]
-			public QuadeTixDictionary.SetRetainMemoryOnProcedure SetRetainMemoryOn {
+			public MekormaMicrDictionary.SetRetainMemoryOnProcedure SetRetainMemoryOn {
 				get {
-					return QuadeTixDictionary.SetRetainMemoryOnProcedure._Instance;
+					return MekormaMicrDictionary.SetRetainMemoryOnProcedure._Instance;
 				}
 			}
 			
@@ -408,9 +408,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("CloseTableMaintenanceWindow")]
-			public QuadeTixDictionary.CloseTableMaintenanceWindowProcedure CloseTableMaintenanceWindow {
+			public MekormaMicrDictionary.CloseTableMaintenanceWindowProcedure CloseTableMaintenanceWindow {
 				get {
-					return QuadeTixDictionary.CloseTableMaintenanceWindowProcedure._Instance;
+					return MekormaMicrDictionary.CloseTableMaintenanceWindowProcedure._Instance;
 				}
 			}
 			
@@ -420,9 +420,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("ME_Remove_Exception_Records")]
-			public QuadeTixDictionary.MeRemoveExceptionRecordsProcedure MeRemoveExceptionRecords {
+			public MekormaMicrDictionary.MeRemoveExceptionRecordsProcedure MeRemoveExceptionRecords {
 				get {
-					return QuadeTixDictionary.MeRemoveExceptionRecordsProcedure._Instance;
+					return MekormaMicrDictionary.MeRemoveExceptionRecordsProcedure._Instance;
 				}
 			}
 			
@@ -432,9 +432,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("RegisterTriggers_SplitBatches")]
-			public QuadeTixDictionary.RegisterTriggersSplitBatchesProcedure RegisterTriggersSplitBatches {
+			public MekormaMicrDictionary.RegisterTriggersSplitBatchesProcedure RegisterTriggersSplitBatches {
 				get {
-					return QuadeTixDictionary.RegisterTriggersSplitBatchesProcedure._Instance;
+					return MekormaMicrDictionary.RegisterTriggersSplitBatchesProcedure._Instance;
 				}
 			}
 			
@@ -444,9 +444,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("Set_ME_Custom_Check_Number_Global")]
-			public QuadeTixDictionary.SetMeCustomCheckNumberGlobalProcedure SetMeCustomCheckNumberGlobal {
+			public MekormaMicrDictionary.SetMeCustomCheckNumberGlobalProcedure SetMeCustomCheckNumberGlobal {
 				get {
-					return QuadeTixDictionary.SetMeCustomCheckNumberGlobalProcedure._Instance;
+					return MekormaMicrDictionary.SetMeCustomCheckNumberGlobalProcedure._Instance;
 				}
 			}
 			
@@ -456,9 +456,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("Set_MPP_Processing_Flag")]
-			public QuadeTixDictionary.SetMppProcessingFlagProcedure SetMppProcessingFlag {
+			public MekormaMicrDictionary.SetMppProcessingFlagProcedure SetMppProcessingFlag {
 				get {
-					return QuadeTixDictionary.SetMppProcessingFlagProcedure._Instance;
+					return MekormaMicrDictionary.SetMppProcessingFlagProcedure._Instance;
 				}
 			}
 			
@@ -468,9 +468,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_AddVendorClass")]
-			public QuadeTixDictionary.TriggerAddVendorClassProcedure TriggerAddVendorClass {
+			public MekormaMicrDictionary.TriggerAddVendorClassProcedure TriggerAddVendorClass {
 				get {
-					return QuadeTixDictionary.TriggerAddVendorClassProcedure._Instance;
+					return MekormaMicrDictionary.TriggerAddVendorClassProcedure._Instance;
 				}
 			}
 			
@@ -480,9 +480,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_DeleteUpdateBatchHeaders")]
-			public QuadeTixDictionary.TriggerDeleteUpdateBatchHeadersProcedure TriggerDeleteUpdateBatchHeaders {
+			public MekormaMicrDictionary.TriggerDeleteUpdateBatchHeadersProcedure TriggerDeleteUpdateBatchHeaders {
 				get {
-					return QuadeTixDictionary.TriggerDeleteUpdateBatchHeadersProcedure._Instance;
+					return MekormaMicrDictionary.TriggerDeleteUpdateBatchHeadersProcedure._Instance;
 				}
 			}
 			
@@ -492,9 +492,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_DeleteUpdatePMPaymentWORK")]
-			public QuadeTixDictionary.TriggerDeleteUpdatePmPaymentWorkProcedure TriggerDeleteUpdatePmPaymentWork {
+			public MekormaMicrDictionary.TriggerDeleteUpdatePmPaymentWorkProcedure TriggerDeleteUpdatePmPaymentWork {
 				get {
-					return QuadeTixDictionary.TriggerDeleteUpdatePmPaymentWorkProcedure._Instance;
+					return MekormaMicrDictionary.TriggerDeleteUpdatePmPaymentWorkProcedure._Instance;
 				}
 			}
 			
@@ -504,9 +504,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_DeleteVendorClass")]
-			public QuadeTixDictionary.TriggerDeleteVendorClassProcedure TriggerDeleteVendorClass {
+			public MekormaMicrDictionary.TriggerDeleteVendorClassProcedure TriggerDeleteVendorClass {
 				get {
-					return QuadeTixDictionary.TriggerDeleteVendorClassProcedure._Instance;
+					return MekormaMicrDictionary.TriggerDeleteVendorClassProcedure._Instance;
 				}
 			}
 			
@@ -516,9 +516,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_PM_Batch_Entry_BatchNumber")]
-			public QuadeTixDictionary.TriggerPmBatchEntryBatchNumberProcedure TriggerPmBatchEntryBatchNumber {
+			public MekormaMicrDictionary.TriggerPmBatchEntryBatchNumberProcedure TriggerPmBatchEntryBatchNumber {
 				get {
-					return QuadeTixDictionary.TriggerPmBatchEntryBatchNumberProcedure._Instance;
+					return MekormaMicrDictionary.TriggerPmBatchEntryBatchNumberProcedure._Instance;
 				}
 			}
 			
@@ -528,9 +528,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_PM_Batch_Entry_Origin")]
-			public QuadeTixDictionary.TriggerPmBatchEntryOriginProcedure TriggerPmBatchEntryOrigin {
+			public MekormaMicrDictionary.TriggerPmBatchEntryOriginProcedure TriggerPmBatchEntryOrigin {
 				get {
-					return QuadeTixDictionary.TriggerPmBatchEntryOriginProcedure._Instance;
+					return MekormaMicrDictionary.TriggerPmBatchEntryOriginProcedure._Instance;
 				}
 			}
 			
@@ -540,9 +540,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_PM_Print_Transaction_Check_Document_Number_Before")]
-			public QuadeTixDictionary.TriggerPmPrintTransactionCheckDocumentNumberBeforeProcedure TriggerPmPrintTransactionCheckDocumentNumberBefore {
+			public MekormaMicrDictionary.TriggerPmPrintTransactionCheckDocumentNumberBeforeProcedure TriggerPmPrintTransactionCheckDocumentNumberBefore {
 				get {
-					return QuadeTixDictionary.TriggerPmPrintTransactionCheckDocumentNumberBeforeProcedure._Instance;
+					return MekormaMicrDictionary.TriggerPmPrintTransactionCheckDocumentNumberBeforeProcedure._Instance;
 				}
 			}
 			
@@ -552,9 +552,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("Trigger_OpenCompanySuppressionWindow")]
-			public QuadeTixDictionary.TriggerOpenCompanySuppressionWindowProcedure TriggerOpenCompanySuppressionWindow {
+			public MekormaMicrDictionary.TriggerOpenCompanySuppressionWindowProcedure TriggerOpenCompanySuppressionWindow {
 				get {
-					return QuadeTixDictionary.TriggerOpenCompanySuppressionWindowProcedure._Instance;
+					return MekormaMicrDictionary.TriggerOpenCompanySuppressionWindowProcedure._Instance;
 				}
 			}
 			
@@ -564,9 +564,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("Trigger_PM_PrintRemittance_BatchNumChg")]
-			public QuadeTixDictionary.TriggerPmPrintRemittanceBatchNumChgProcedure TriggerPmPrintRemittanceBatchNumChg {
+			public MekormaMicrDictionary.TriggerPmPrintRemittanceBatchNumChgProcedure TriggerPmPrintRemittanceBatchNumChg {
 				get {
-					return QuadeTixDictionary.TriggerPmPrintRemittanceBatchNumChgProcedure._Instance;
+					return MekormaMicrDictionary.TriggerPmPrintRemittanceBatchNumChgProcedure._Instance;
 				}
 			}
 			
@@ -576,9 +576,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("Trigger_PM_PrintRemittance_WinPost")]
-			public QuadeTixDictionary.TriggerPmPrintRemittanceWinPostProcedure TriggerPmPrintRemittanceWinPost {
+			public MekormaMicrDictionary.TriggerPmPrintRemittanceWinPostProcedure TriggerPmPrintRemittanceWinPost {
 				get {
-					return QuadeTixDictionary.TriggerPmPrintRemittanceWinPostProcedure._Instance;
+					return MekormaMicrDictionary.TriggerPmPrintRemittanceWinPostProcedure._Instance;
 				}
 			}
 			
@@ -588,9 +588,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("RegisterTriggers_MEM01")]
-			public QuadeTixDictionary.RegisterTriggersMeM01Procedure RegisterTriggersMeM01 {
+			public MekormaMicrDictionary.RegisterTriggersMeM01Procedure RegisterTriggersMeM01 {
 				get {
-					return QuadeTixDictionary.RegisterTriggersMeM01Procedure._Instance;
+					return MekormaMicrDictionary.RegisterTriggersMeM01Procedure._Instance;
 				}
 			}
 			
@@ -600,9 +600,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("RegisterTriggers_MEM02")]
-			public QuadeTixDictionary.RegisterTriggersMeM02Procedure RegisterTriggersMeM02 {
+			public MekormaMicrDictionary.RegisterTriggersMeM02Procedure RegisterTriggersMeM02 {
 				get {
-					return QuadeTixDictionary.RegisterTriggersMeM02Procedure._Instance;
+					return MekormaMicrDictionary.RegisterTriggersMeM02Procedure._Instance;
 				}
 			}
 			
@@ -612,9 +612,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_Additional_Features_Window")]
-			public QuadeTixDictionary.TriggerAdditionalFeaturesWindowProcedure TriggerAdditionalFeaturesWindow {
+			public MekormaMicrDictionary.TriggerAdditionalFeaturesWindowProcedure TriggerAdditionalFeaturesWindow {
 				get {
-					return QuadeTixDictionary.TriggerAdditionalFeaturesWindowProcedure._Instance;
+					return MekormaMicrDictionary.TriggerAdditionalFeaturesWindowProcedure._Instance;
 				}
 			}
 			
@@ -624,9 +624,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_Additional_Payroll_Features_Window")]
-			public QuadeTixDictionary.TriggerAdditionalPayrollFeaturesWindowProcedure TriggerAdditionalPayrollFeaturesWindow {
+			public MekormaMicrDictionary.TriggerAdditionalPayrollFeaturesWindowProcedure TriggerAdditionalPayrollFeaturesWindow {
 				get {
-					return QuadeTixDictionary.TriggerAdditionalPayrollFeaturesWindowProcedure._Instance;
+					return MekormaMicrDictionary.TriggerAdditionalPayrollFeaturesWindowProcedure._Instance;
 				}
 			}
 			
@@ -636,9 +636,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_Before_ME_Reprint")]
-			public QuadeTixDictionary.TriggerBeforeMeReprintProcedure TriggerBeforeMeReprint {
+			public MekormaMicrDictionary.TriggerBeforeMeReprintProcedure TriggerBeforeMeReprint {
 				get {
-					return QuadeTixDictionary.TriggerBeforeMeReprintProcedure._Instance;
+					return MekormaMicrDictionary.TriggerBeforeMeReprintProcedure._Instance;
 				}
 			}
 			
@@ -648,9 +648,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_CompanyLookupScroll_Fill")]
-			public QuadeTixDictionary.TriggerCompanyLookupScrollFillProcedure TriggerCompanyLookupScrollFill {
+			public MekormaMicrDictionary.TriggerCompanyLookupScrollFillProcedure TriggerCompanyLookupScrollFill {
 				get {
-					return QuadeTixDictionary.TriggerCompanyLookupScrollFillProcedure._Instance;
+					return MekormaMicrDictionary.TriggerCompanyLookupScrollFillProcedure._Instance;
 				}
 			}
 			
@@ -660,9 +660,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_CompanyLookup_Close")]
-			public QuadeTixDictionary.TriggerCompanyLookupCloseProcedure TriggerCompanyLookupClose {
+			public MekormaMicrDictionary.TriggerCompanyLookupCloseProcedure TriggerCompanyLookupClose {
 				get {
-					return QuadeTixDictionary.TriggerCompanyLookupCloseProcedure._Instance;
+					return MekormaMicrDictionary.TriggerCompanyLookupCloseProcedure._Instance;
 				}
 			}
 			
@@ -672,9 +672,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_ME_Before_UPR_Print_Check_Print_Button_Chg")]
-			public QuadeTixDictionary.TriggerMeBeforeUprPrintCheckPrintButtonChgProcedure TriggerMeBeforeUprPrintCheckPrintButtonChg {
+			public MekormaMicrDictionary.TriggerMeBeforeUprPrintCheckPrintButtonChgProcedure TriggerMeBeforeUprPrintCheckPrintButtonChg {
 				get {
-					return QuadeTixDictionary.TriggerMeBeforeUprPrintCheckPrintButtonChgProcedure._Instance;
+					return MekormaMicrDictionary.TriggerMeBeforeUprPrintCheckPrintButtonChgProcedure._Instance;
 				}
 			}
 			
@@ -684,9 +684,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_PM_Print_Computer_Checks_Print_Button_Chg")]
-			public QuadeTixDictionary.TriggerPmPrintComputerChecksPrintButtonChgProcedure TriggerPmPrintComputerChecksPrintButtonChg {
+			public MekormaMicrDictionary.TriggerPmPrintComputerChecksPrintButtonChgProcedure TriggerPmPrintComputerChecksPrintButtonChg {
 				get {
-					return QuadeTixDictionary.TriggerPmPrintComputerChecksPrintButtonChgProcedure._Instance;
+					return MekormaMicrDictionary.TriggerPmPrintComputerChecksPrintButtonChgProcedure._Instance;
 				}
 			}
 			
@@ -696,9 +696,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_PM_Transaction_Entry_Print_Button_Chg")]
-			public QuadeTixDictionary.TriggerPmTransactionEntryPrintButtonChgProcedure TriggerPmTransactionEntryPrintButtonChg {
+			public MekormaMicrDictionary.TriggerPmTransactionEntryPrintButtonChgProcedure TriggerPmTransactionEntryPrintButtonChg {
 				get {
-					return QuadeTixDictionary.TriggerPmTransactionEntryPrintButtonChgProcedure._Instance;
+					return MekormaMicrDictionary.TriggerPmTransactionEntryPrintButtonChgProcedure._Instance;
 				}
 			}
 			
@@ -708,9 +708,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_UPR_Print_Checks_Close")]
-			public QuadeTixDictionary.TriggerUprPrintChecksCloseProcedure TriggerUprPrintChecksClose {
+			public MekormaMicrDictionary.TriggerUprPrintChecksCloseProcedure TriggerUprPrintChecksClose {
 				get {
-					return QuadeTixDictionary.TriggerUprPrintChecksCloseProcedure._Instance;
+					return MekormaMicrDictionary.TriggerUprPrintChecksCloseProcedure._Instance;
 				}
 			}
 			
@@ -720,9 +720,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TRIGGER_Verify_Check_Increment_UPR_Print_Checks")]
-			public QuadeTixDictionary.TriggerVerifyCheckIncrementUprPrintChecksProcedure TriggerVerifyCheckIncrementUprPrintChecks {
+			public MekormaMicrDictionary.TriggerVerifyCheckIncrementUprPrintChecksProcedure TriggerVerifyCheckIncrementUprPrintChecks {
 				get {
-					return QuadeTixDictionary.TriggerVerifyCheckIncrementUprPrintChecksProcedure._Instance;
+					return MekormaMicrDictionary.TriggerVerifyCheckIncrementUprPrintChecksProcedure._Instance;
 				}
 			}
 			
@@ -732,9 +732,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("ME_Log")]
-			public QuadeTixDictionary.MeLogProcedure MeLog {
+			public MekormaMicrDictionary.MeLogProcedure MeLog {
 				get {
-					return QuadeTixDictionary.MeLogProcedure._Instance;
+					return MekormaMicrDictionary.MeLogProcedure._Instance;
 				}
 			}
 			
@@ -744,9 +744,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TORRADOR_Check_Existing_Hashcode")]
-			public QuadeTixDictionary.TorradorCheckExistingHashcodeProcedure TorradorCheckExistingHashcode {
+			public MekormaMicrDictionary.TorradorCheckExistingHashcodeProcedure TorradorCheckExistingHashcode {
 				get {
-					return QuadeTixDictionary.TorradorCheckExistingHashcodeProcedure._Instance;
+					return MekormaMicrDictionary.TorradorCheckExistingHashcodeProcedure._Instance;
 				}
 			}
 			
@@ -756,9 +756,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TORRADOR_Configurator_Set_AccountNumber")]
-			public QuadeTixDictionary.TorradorConfiguratorSetAccountNumberProcedure TorradorConfiguratorSetAccountNumber {
+			public MekormaMicrDictionary.TorradorConfiguratorSetAccountNumberProcedure TorradorConfiguratorSetAccountNumber {
 				get {
-					return QuadeTixDictionary.TorradorConfiguratorSetAccountNumberProcedure._Instance;
+					return MekormaMicrDictionary.TorradorConfiguratorSetAccountNumberProcedure._Instance;
 				}
 			}
 			
@@ -768,9 +768,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TORRADOR_Log_Batch_For_Billing")]
-			public QuadeTixDictionary.TorradorLogBatchForBillingProcedure TorradorLogBatchForBilling {
+			public MekormaMicrDictionary.TorradorLogBatchForBillingProcedure TorradorLogBatchForBilling {
 				get {
-					return QuadeTixDictionary.TorradorLogBatchForBillingProcedure._Instance;
+					return MekormaMicrDictionary.TorradorLogBatchForBillingProcedure._Instance;
 				}
 			}
 			
@@ -780,9 +780,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TORRADOR_RetrievePayments")]
-			public QuadeTixDictionary.TorradorRetrievePaymentsProcedure TorradorRetrievePayments {
+			public MekormaMicrDictionary.TorradorRetrievePaymentsProcedure TorradorRetrievePayments {
 				get {
-					return QuadeTixDictionary.TorradorRetrievePaymentsProcedure._Instance;
+					return MekormaMicrDictionary.TorradorRetrievePaymentsProcedure._Instance;
 				}
 			}
 			
@@ -792,9 +792,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TORRADOR_RetrievePayments_PM_Post_Batch")]
-			public QuadeTixDictionary.TorradorRetrievePaymentsPmPostBatchProcedure TorradorRetrievePaymentsPmPostBatch {
+			public MekormaMicrDictionary.TorradorRetrievePaymentsPmPostBatchProcedure TorradorRetrievePaymentsPmPostBatch {
 				get {
-					return QuadeTixDictionary.TorradorRetrievePaymentsPmPostBatchProcedure._Instance;
+					return MekormaMicrDictionary.TorradorRetrievePaymentsPmPostBatchProcedure._Instance;
 				}
 			}
 			
@@ -804,9 +804,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TORRADOR_Save_Log_DTL")]
-			public QuadeTixDictionary.TorradorSaveLogDtlProcedure TorradorSaveLogDtl {
+			public MekormaMicrDictionary.TorradorSaveLogDtlProcedure TorradorSaveLogDtl {
 				get {
-					return QuadeTixDictionary.TorradorSaveLogDtlProcedure._Instance;
+					return MekormaMicrDictionary.TorradorSaveLogDtlProcedure._Instance;
 				}
 			}
 			
@@ -816,9 +816,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TORRADOR_Save_Log_HDR")]
-			public QuadeTixDictionary.TorradorSaveLogHdrProcedure TorradorSaveLogHdr {
+			public MekormaMicrDictionary.TorradorSaveLogHdrProcedure TorradorSaveLogHdr {
 				get {
-					return QuadeTixDictionary.TorradorSaveLogHdrProcedure._Instance;
+					return MekormaMicrDictionary.TorradorSaveLogHdrProcedure._Instance;
 				}
 			}
 			
@@ -828,9 +828,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// 
 			/// </summary>
 			[OriginalName("TORRADOR_Startup")]
-			public QuadeTixDictionary.TorradorStartupProcedure TorradorStartup {
+			public MekormaMicrDictionary.TorradorStartupProcedure TorradorStartup {
 				get {
-					return QuadeTixDictionary.TorradorStartupProcedure._Instance;
+					return MekormaMicrDictionary.TorradorStartupProcedure._Instance;
 				}
 			}
 		}

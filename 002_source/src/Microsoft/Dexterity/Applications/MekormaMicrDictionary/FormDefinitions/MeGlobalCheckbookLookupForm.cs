@@ -414,7 +414,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary{
             public void Invoke(MeWizardCheckbookTempTable inoutParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] funcArgs = new Microsoft.Dexterity.Bridge.Argument[1];
                 funcArgs[0] = inoutParam1.ToArgument();
-                this.WrappedScript.Invoke(funcArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(funcArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
         

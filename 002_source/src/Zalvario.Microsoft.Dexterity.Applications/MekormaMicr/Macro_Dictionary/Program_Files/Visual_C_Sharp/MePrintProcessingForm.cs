@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = root.PrimitiveToArgument(inOptionalParam2);
 
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!result.IsAnchored)
                     result.Value = (bool)args[0].Value;
@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
                 args[0] = root.PrimitiveToArgument(result);
 
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!result.IsAnchored)
                     result.Value = (bool)args[0].Value;
@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[0] = root.PrimitiveToArgument(result);
                 args[1] = root.PrimitiveToArgument(inParam1);
 
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!result.IsAnchored)
                     result.Value = (bool)args[0].Value;
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[0] = root.PrimitiveToArgument(result);
                 args[1] = root.PrimitiveToArgument(inParam1);
 
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!result.IsAnchored)
                     result.Value = (bool)args[0].Value;
@@ -356,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
                 args[0] = root.PrimitiveToArgument(result);
 
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!result.IsAnchored)
                     result.Value = (bool)args[0].Value;
@@ -430,7 +430,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
                 args[0] = root.PrimitiveToArgument(result);
 
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!result.IsAnchored)
                     result.Value = (bool)args[0].Value;
@@ -504,7 +504,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
                 args[0] = root.PrimitiveToArgument(result);
 
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!result.IsAnchored)
                     result.Value = (bool)args[0].Value;
@@ -578,7 +578,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
                 args[0] = root.PrimitiveToArgument(result);
 
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!result.IsAnchored)
                     result.Value = (bool)args[0].Value;
@@ -652,7 +652,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
                 args[0] = root.PrimitiveToArgument(result);
 
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!result.IsAnchored)
                     result.Value = (bool)args[0].Value;

@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((BaseNamedCollection<DictionaryForm>)(this.root.Dictionary.Forms))["ME_Global_Setup"].Functions["IsEnableDetailedAddress"];
+                    return ((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_Global_Setup"].Functions["IsEnableDetailedAddress"];
                 }
             }
             
@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Argument[] positional = new Argument[1];
                 
                 Field<bool> result = false;
-				positional[0] = this.root.PrimitiveToArgument<bool>(result);
+				positional[0] = root.PrimitiveToArgument<bool>(result);
                 WrappedScript.Invoke(positional);
 				if ((!result.IsAnchored))
 				{
@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((BaseNamedCollection<DictionaryForm>)(this.root.Dictionary.Forms))["ME_Global_Setup"].Functions["IsEnableGL"];
+                    return ((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_Global_Setup"].Functions["IsEnableGL"];
                 }
             }
             
@@ -201,7 +201,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Argument[] positional = new Argument[1];
                 
                 Field<bool> result = false;
-				positional[0] = this.root.PrimitiveToArgument<bool>(result);
+				positional[0] = root.PrimitiveToArgument<bool>(result);
                 WrappedScript.Invoke(positional);
 				if ((!result.IsAnchored))
 				{
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((BaseNamedCollection<DictionaryForm>)(this.root.Dictionary.Forms))["ME_Global_Setup"].Functions["IsEnablePOPMultiLine"];
+                    return ((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_Global_Setup"].Functions["IsEnablePOPMultiLine"];
                 }
             }
             
@@ -303,7 +303,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Argument[] positional = new Argument[1];
                 
                 Field<bool> result = false;
-				positional[0] = this.root.PrimitiveToArgument<bool>(result);
+				positional[0] = root.PrimitiveToArgument<bool>(result);
                 WrappedScript.Invoke(positional);
 				if ((!result.IsAnchored))
 				{
@@ -377,7 +377,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((BaseNamedCollection<DictionaryForm>)(this.root.Dictionary.Forms))["ME_Global_Setup"].Functions["IsEnablePOPSingleLine"];
+                    return ((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_Global_Setup"].Functions["IsEnablePOPSingleLine"];
                 }
             }
             
@@ -405,7 +405,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Argument[] positional = new Argument[1];
                 
                 Field<bool> result = false;
-				positional[0] = this.root.PrimitiveToArgument<bool>(result);
+				positional[0] = root.PrimitiveToArgument<bool>(result);
                 WrappedScript.Invoke(positional);
 				if ((!result.IsAnchored))
 				{
@@ -479,7 +479,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((BaseNamedCollection<DictionaryForm>)(this.root.Dictionary.Forms))["ME_Global_Setup"].Functions["IsDirectDepositOptOut"];
+                    return ((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_Global_Setup"].Functions["IsDirectDepositOptOut"];
                 }
             }
             
@@ -507,7 +507,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Argument[] positional = new Argument[1];
                 
                 Field<bool> result = false;
-				positional[0] = this.root.PrimitiveToArgument<bool>(result);
+				positional[0] = root.PrimitiveToArgument<bool>(result);
                 WrappedScript.Invoke(positional);
 				if ((!result.IsAnchored))
 				{
@@ -581,7 +581,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((BaseNamedCollection<DictionaryForm>)(this.root.Dictionary.Forms))["ME_Global_Setup"].Functions["IsEnablePDFCheckCopies"];
+                    return ((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_Global_Setup"].Functions["IsEnablePDFCheckCopies"];
                 }
             }
             
@@ -609,7 +609,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Argument[] positional = new Argument[1];
                 
                 Field<bool> result = false;
-				positional[0] = this.root.PrimitiveToArgument<bool>(result);
+				positional[0] = root.PrimitiveToArgument<bool>(result);
                 WrappedScript.Invoke(positional);
 				if ((!result.IsAnchored))
 				{
@@ -683,7 +683,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((BaseNamedCollection<DictionaryForm>)(this.root.Dictionary.Forms))["ME_Global_Setup"].Functions["IsMEMInstalled"];
+                    return ((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_Global_Setup"].Functions["IsMEMInstalled"];
                 }
             }
             
@@ -711,7 +711,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Argument[] positional = new Argument[1];
                 
                 Field<bool> result = false;
-				positional[0] = this.root.PrimitiveToArgument<bool>(result);
+				positional[0] = root.PrimitiveToArgument<bool>(result);
                 WrappedScript.Invoke(positional);
 				if ((!result.IsAnchored))
 				{
@@ -785,7 +785,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((BaseNamedCollection<DictionaryForm>)(this.root.Dictionary.Forms))["ME_Global_Setup"].Functions["IsVPSActive"];
+                    return ((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_Global_Setup"].Functions["IsVPSActive"];
                 }
             }
             
@@ -813,7 +813,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Argument[] positional = new Argument[1];
                 
                 Field<bool> result = false;
-				positional[0] = this.root.PrimitiveToArgument<bool>(result);
+				positional[0] = root.PrimitiveToArgument<bool>(result);
                 WrappedScript.Invoke(positional);
 				if ((!result.IsAnchored))
 				{
@@ -887,7 +887,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((BaseNamedCollection<DictionaryForm>)(this.root.Dictionary.Forms))["ME_Global_Setup"].Functions["IsVPSInstalled"];
+                    return ((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_Global_Setup"].Functions["IsVPSInstalled"];
                 }
             }
             

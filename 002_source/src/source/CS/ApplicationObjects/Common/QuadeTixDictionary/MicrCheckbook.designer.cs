@@ -5,7 +5,7 @@ using Microsoft.Dexterity.Bridge;
 using Dict=Microsoft.Dexterity.Applications;
 
 namespace Microsoft.Dexterity.Applications {
-	namespace QuadeTixDictionary {
+	namespace MekormaMicrDictionary {
 		///<summary>
 		/// MICR
 		///</summary>
@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications {
 
 				protected override Script WrappedScript {
 					get {
-						return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_CheckAuditHDRHist"];
+						return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_CheckAuditHDRHist"];
 					}
 				}
 
@@ -140,7 +140,7 @@ namespace Microsoft.Dexterity.Applications {
 
 				protected override Script WrappedScript {
 					get {
-						return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_GlobalSetup"];
+						return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_GlobalSetup"];
 					}
 				}
 
@@ -214,7 +214,7 @@ namespace Microsoft.Dexterity.Applications {
 
 				protected override Script WrappedScript {
 					get {
-						return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_StubFileCache"];
+						return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_StubFileCache"];
 					}
 				}
 
@@ -288,7 +288,7 @@ namespace Microsoft.Dexterity.Applications {
 
 				protected override Script WrappedScript {
 					get {
-						return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_FileArchive"];
+						return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_FileArchive"];
 					}
 				}
 
@@ -362,7 +362,7 @@ namespace Microsoft.Dexterity.Applications {
 
 				protected override Script WrappedScript {
 					get {
-						return this.root.Dictionary.Forms["MICR"].Procedures["UpdateEnhancedSecurity"];
+						return root.Dictionary.Forms["MICR"].Procedures["UpdateEnhancedSecurity"];
 					}
 				}
 
@@ -414,7 +414,7 @@ namespace Microsoft.Dexterity.Applications {
 
 				protected override Script WrappedScript {
 					get {
-						return this.root.Dictionary.Forms["MICR"].Procedures["Convert_CheckbookSignatureSetup1"];
+						return root.Dictionary.Forms["MICR"].Procedures["Convert_CheckbookSignatureSetup1"];
 					}
 				}
 

@@ -7,13 +7,13 @@ using Microsoft.Dexterity.Bridge;
 #endregion
 
 namespace Microsoft.Dexterity.Applications {
-    public sealed partial class QuadeTix {
+    public sealed partial class MekormaMicr {
 
     #region Child Classes
 
-        public partial class QuadeTixGlobals
+        public partial class MekormaMicrGlobals
         {
-            protected internal QuadeTixGlobals() { }
+            protected internal MekormaMicrGlobals() { }
 
             public FieldReadOnly<String> MeLastPaymentWorkNumber
             {
@@ -190,282 +190,282 @@ namespace Microsoft.Dexterity.Applications {
 
     #region Tables
 
-        public partial class QuadeTixTables
+        public partial class MekormaMicrTables
         {
             [OriginalNameAttribute("RM_OPEN")]
-            public QuadeTixDictionary.RmOpenTable RmOpen
+            public MekormaMicrDictionary.RmOpenTable RmOpen
             {
-                get {return QuadeTixDictionary.RmOpenTable._Instance; }
+                get {return MekormaMicrDictionary.RmOpenTable._Instance; }
             }
 
             [OriginalNameAttribute("RM_Customer_MSTR")]
-            public QuadeTixDictionary.RmCustomerMstrTable RmCustomerMstr
+            public MekormaMicrDictionary.RmCustomerMstrTable RmCustomerMstr
             {
-                get {return QuadeTixDictionary.RmCustomerMstrTable._Instance; }
+                get {return MekormaMicrDictionary.RmCustomerMstrTable._Instance; }
             }
 
             [OriginalNameAttribute("RM_Applied_OPEN")]
-            public QuadeTixDictionary.RmAppliedOpenTable RmAppliedOpen
+            public MekormaMicrDictionary.RmAppliedOpenTable RmAppliedOpen
             {
-                get {return QuadeTixDictionary.RmAppliedOpenTable._Instance; }
+                get {return MekormaMicrDictionary.RmAppliedOpenTable._Instance; }
             }
 
             [OriginalNameAttribute("SOP_HDR_HIST")]
-            public QuadeTixDictionary.SopHdrHistTable SopHdrHist
+            public MekormaMicrDictionary.SopHdrHistTable SopHdrHist
             {
-                get {return QuadeTixDictionary.SopHdrHistTable._Instance; }
+                get {return MekormaMicrDictionary.SopHdrHistTable._Instance; }
             }
 
             [OriginalNameAttribute("SOP_LINE_HIST")]
-            public QuadeTixDictionary.SopLineHistTable SopLineHist
+            public MekormaMicrDictionary.SopLineHistTable SopLineHist
             {
-                get {return QuadeTixDictionary.SopLineHistTable._Instance; }
+                get {return MekormaMicrDictionary.SopLineHistTable._Instance; }
             }
 
             [OriginalNameAttribute("ddDeductionLinkSetup")]
-            public QuadeTixDictionary.DdDeductionLinkSetupTable DdDeductionLinkSetup
+            public MekormaMicrDictionary.DdDeductionLinkSetupTable DdDeductionLinkSetup
             {
-                get {return QuadeTixDictionary.DdDeductionLinkSetupTable._Instance; }
+                get {return MekormaMicrDictionary.DdDeductionLinkSetupTable._Instance; }
             }
 
             [OriginalNameAttribute("MC_RM_Transactions")]
-            public QuadeTixDictionary.McRmTransactionsTable McRmTransactions
+            public MekormaMicrDictionary.McRmTransactionsTable McRmTransactions
             {
-                get {return QuadeTixDictionary.McRmTransactionsTable._Instance; }
+                get {return MekormaMicrDictionary.McRmTransactionsTable._Instance; }
             }
 
             [OriginalNameAttribute("PM_Distribution_HIST")]
-            public QuadeTixDictionary.PmDistributionHistTable PmDistributionHist
+            public MekormaMicrDictionary.PmDistributionHistTable PmDistributionHist
             {
-                get {return QuadeTixDictionary.PmDistributionHistTable._Instance; }
+                get {return MekormaMicrDictionary.PmDistributionHistTable._Instance; }
             }
 
             [OriginalNameAttribute("PM_Vendor_MSTR_Period_SUM")]
-            public QuadeTixDictionary.PmVendorMstrPeriodSumTable PmVendorMstrPeriodSum
+            public MekormaMicrDictionary.PmVendorMstrPeriodSumTable PmVendorMstrPeriodSum
             {
-                get {return QuadeTixDictionary.PmVendorMstrPeriodSumTable._Instance; }
+                get {return MekormaMicrDictionary.PmVendorMstrPeriodSumTable._Instance; }
             }
 
             [OriginalNameAttribute("UPR_MSTR_Tax_Info")]
-            public QuadeTixDictionary.UprMstrTaxInfoTable UprMstrTaxInfo
+            public MekormaMicrDictionary.UprMstrTaxInfoTable UprMstrTaxInfo
             {
-                get {return QuadeTixDictionary.UprMstrTaxInfoTable._Instance; }
+                get {return MekormaMicrDictionary.UprMstrTaxInfoTable._Instance; }
             }
 
             [OriginalNameAttribute("UPR_SETP_Futa/Suta")]
-            public QuadeTixDictionary.UprSetpFutaSutaTable UprSetpFutaSuta
+            public MekormaMicrDictionary.UprSetpFutaSutaTable UprSetpFutaSuta
             {
-                get {return QuadeTixDictionary.UprSetpFutaSutaTable._Instance; }
+                get {return MekormaMicrDictionary.UprSetpFutaSutaTable._Instance; }
             }
 
             [OriginalNameAttribute("syEmailFields")]
-            public QuadeTixDictionary.SyEmailFieldsTable SyEmailFields
+            public MekormaMicrDictionary.SyEmailFieldsTable SyEmailFields
             {
-                get {return QuadeTixDictionary.SyEmailFieldsTable._Instance; }
+                get {return MekormaMicrDictionary.SyEmailFieldsTable._Instance; }
             }
 
             [OriginalNameAttribute("syEmailDetails")]
-            public QuadeTixDictionary.SyEmailDetailsTable SyEmailDetails
+            public MekormaMicrDictionary.SyEmailDetailsTable SyEmailDetails
             {
-                get {return QuadeTixDictionary.SyEmailDetailsTable._Instance; }
+                get {return MekormaMicrDictionary.SyEmailDetailsTable._Instance; }
             }
 
             [OriginalNameAttribute("syEmailMessages")]
-            public QuadeTixDictionary.SyEmailMessagesTable SyEmailMessages
+            public MekormaMicrDictionary.SyEmailMessagesTable SyEmailMessages
             {
-                get {return QuadeTixDictionary.SyEmailMessagesTable._Instance; }
+                get {return MekormaMicrDictionary.SyEmailMessagesTable._Instance; }
             }
 
             [OriginalNameAttribute("syEmailSetupOptions")]
-            public QuadeTixDictionary.SyEmailSetupOptionsTable SyEmailSetupOptions
+            public MekormaMicrDictionary.SyEmailSetupOptionsTable SyEmailSetupOptions
             {
-                get {return QuadeTixDictionary.SyEmailSetupOptionsTable._Instance; }
+                get {return MekormaMicrDictionary.SyEmailSetupOptionsTable._Instance; }
             }
 
             [OriginalNameAttribute("ST_Printer_Options_MSTR")]
-            public QuadeTixDictionary.StPrinterOptionsMstrTable StPrinterOptionsMstr
+            public MekormaMicrDictionary.StPrinterOptionsMstrTable StPrinterOptionsMstr
             {
-                get {return QuadeTixDictionary.StPrinterOptionsMstrTable._Instance; }
+                get {return MekormaMicrDictionary.StPrinterOptionsMstrTable._Instance; }
             }
 
             [OriginalNameAttribute("sySecurityAssignTaskOperations")]
-            public QuadeTixDictionary.SySecurityAssignTaskOperationsTable SySecurityAssignTaskOperations
+            public MekormaMicrDictionary.SySecurityAssignTaskOperationsTable SySecurityAssignTaskOperations
             {
-                get {return QuadeTixDictionary.SySecurityAssignTaskOperationsTable._Instance; }
+                get {return MekormaMicrDictionary.SySecurityAssignTaskOperationsTable._Instance; }
             }
 
             [OriginalNameAttribute("sySecurityAssignTaskRole")]
-            public QuadeTixDictionary.SySecurityAssignTaskRoleTable SySecurityAssignTaskRole
+            public MekormaMicrDictionary.SySecurityAssignTaskRoleTable SySecurityAssignTaskRole
             {
-                get {return QuadeTixDictionary.SySecurityAssignTaskRoleTable._Instance; }
+                get {return MekormaMicrDictionary.SySecurityAssignTaskRoleTable._Instance; }
             }
 
             [OriginalNameAttribute("sySecurityAssignUserRole")]
-            public QuadeTixDictionary.SySecurityAssignUserRoleTable SySecurityAssignUserRole
+            public MekormaMicrDictionary.SySecurityAssignUserRoleTable SySecurityAssignUserRole
             {
-                get {return QuadeTixDictionary.SySecurityAssignUserRoleTable._Instance; }
+                get {return MekormaMicrDictionary.SySecurityAssignUserRoleTable._Instance; }
             }
 
             [OriginalNameAttribute("sySecurityMSTRModAlt")]
-            public QuadeTixDictionary.SySecurityMstrModAltTable SySecurityMstrModAlt
+            public MekormaMicrDictionary.SySecurityMstrModAltTable SySecurityMstrModAlt
             {
-                get {return QuadeTixDictionary.SySecurityMstrModAltTable._Instance; }
+                get {return MekormaMicrDictionary.SySecurityMstrModAltTable._Instance; }
             }
 
             [OriginalNameAttribute("sySecurityMSTRRole")]
-            public QuadeTixDictionary.SySecurityMstrRoleTable SySecurityMstrRole
+            public MekormaMicrDictionary.SySecurityMstrRoleTable SySecurityMstrRole
             {
-                get {return QuadeTixDictionary.SySecurityMstrRoleTable._Instance; }
+                get {return MekormaMicrDictionary.SySecurityMstrRoleTable._Instance; }
             }
 
             [OriginalNameAttribute("sySecurityMSTRTask")]
-            public QuadeTixDictionary.SySecurityMstrTaskTable SySecurityMstrTask
+            public MekormaMicrDictionary.SySecurityMstrTaskTable SySecurityMstrTask
             {
-                get {return QuadeTixDictionary.SySecurityMstrTaskTable._Instance; }
+                get {return MekormaMicrDictionary.SySecurityMstrTaskTable._Instance; }
             }
 
             [OriginalNameAttribute("SY_Account_Definition_HDR")]
-            public QuadeTixDictionary.SyAccountDefinitionHdrTable SyAccountDefinitionHdr
+            public MekormaMicrDictionary.SyAccountDefinitionHdrTable SyAccountDefinitionHdr
             {
-                get {return QuadeTixDictionary.SyAccountDefinitionHdrTable._Instance; }
+                get {return MekormaMicrDictionary.SyAccountDefinitionHdrTable._Instance; }
             }
 
             [OriginalNameAttribute("SY_Account_Format_Setup")]
-            public QuadeTixDictionary.SyAccountFormatSetupTable SyAccountFormatSetup
+            public MekormaMicrDictionary.SyAccountFormatSetupTable SyAccountFormatSetup
             {
-                get {return QuadeTixDictionary.SyAccountFormatSetupTable._Instance; }
+                get {return MekormaMicrDictionary.SyAccountFormatSetupTable._Instance; }
             }
 
             [OriginalNameAttribute("SY_Current_Activity")]
-            public QuadeTixDictionary.SyCurrentActivityTable SyCurrentActivity
+            public MekormaMicrDictionary.SyCurrentActivityTable SyCurrentActivity
             {
-                get {return QuadeTixDictionary.SyCurrentActivityTable._Instance; }
+                get {return MekormaMicrDictionary.SyCurrentActivityTable._Instance; }
             }
 
             [OriginalNameAttribute("SY_Languages_TEMP")]
-            public QuadeTixDictionary.SyLanguagesTempTable SyLanguagesTemp
+            public MekormaMicrDictionary.SyLanguagesTempTable SyLanguagesTemp
             {
-                get {return QuadeTixDictionary.SyLanguagesTempTable._Instance; }
+                get {return MekormaMicrDictionary.SyLanguagesTempTable._Instance; }
             }
 
             [OriginalNameAttribute("SY_Modules_TEMP")]
-            public QuadeTixDictionary.SyModulesTempTable SyModulesTemp
+            public MekormaMicrDictionary.SyModulesTempTable SyModulesTemp
             {
-                get {return QuadeTixDictionary.SyModulesTempTable._Instance; }
+                get {return MekormaMicrDictionary.SyModulesTempTable._Instance; }
             }
 
             [OriginalNameAttribute("syListColumns")]
-            public QuadeTixDictionary.SyListColumnsTable SyListColumns
+            public MekormaMicrDictionary.SyListColumnsTable SyListColumns
             {
-                get {return QuadeTixDictionary.SyListColumnsTable._Instance; }
+                get {return MekormaMicrDictionary.SyListColumnsTable._Instance; }
             }
 
             [OriginalNameAttribute("syListOptions")]
-            public QuadeTixDictionary.SyListOptionsTable SyListOptions
+            public MekormaMicrDictionary.SyListOptionsTable SyListOptions
             {
-                get {return QuadeTixDictionary.SyListOptionsTable._Instance; }
+                get {return MekormaMicrDictionary.SyListOptionsTable._Instance; }
             }
 
             [OriginalNameAttribute("syUserDefaults")]
-            public QuadeTixDictionary.SyUserDefaultsTable SyUserDefaults
+            public MekormaMicrDictionary.SyUserDefaultsTable SyUserDefaults
             {
-                get {return QuadeTixDictionary.SyUserDefaultsTable._Instance; }
+                get {return MekormaMicrDictionary.SyUserDefaultsTable._Instance; }
             }
 
             [OriginalNameAttribute("MC_PM_Revaluation")]
-            public QuadeTixDictionary.McPmRevaluationTable McPmRevaluation
+            public MekormaMicrDictionary.McPmRevaluationTable McPmRevaluation
             {
-                get {return QuadeTixDictionary.McPmRevaluationTable._Instance; }
+                get {return MekormaMicrDictionary.McPmRevaluationTable._Instance; }
             }
 
             [OriginalNameAttribute("pmEditCheckBatchVendorTemp")]
-            public QuadeTixDictionary.PmEditCheckBatchVendorTempTable PmEditCheckBatchVendorTemp
+            public MekormaMicrDictionary.PmEditCheckBatchVendorTempTable PmEditCheckBatchVendorTemp
             {
-                get {return QuadeTixDictionary.PmEditCheckBatchVendorTempTable._Instance; }
+                get {return MekormaMicrDictionary.PmEditCheckBatchVendorTempTable._Instance; }
             }
 
             [OriginalNameAttribute("pmEditCheckBatchDebitTemp")]
-            public QuadeTixDictionary.PmEditCheckBatchDebitTempTable PmEditCheckBatchDebitTemp
+            public MekormaMicrDictionary.PmEditCheckBatchDebitTempTable PmEditCheckBatchDebitTemp
             {
-                get {return QuadeTixDictionary.PmEditCheckBatchDebitTempTable._Instance; }
+                get {return MekormaMicrDictionary.PmEditCheckBatchDebitTempTable._Instance; }
             }
 
             [OriginalNameAttribute("pmEditCheckBatchCreditTemp")]
-            public QuadeTixDictionary.PmEditCheckBatchCreditTempTable PmEditCheckBatchCreditTemp
+            public MekormaMicrDictionary.PmEditCheckBatchCreditTempTable PmEditCheckBatchCreditTemp
             {
-                get {return QuadeTixDictionary.PmEditCheckBatchCreditTempTable._Instance; }
+                get {return MekormaMicrDictionary.PmEditCheckBatchCreditTempTable._Instance; }
             }
 
             [OriginalNameAttribute("coAttachMSTR")]
-            public QuadeTixDictionary.CoAttachMstrTable CoAttachMstr
+            public MekormaMicrDictionary.CoAttachMstrTable CoAttachMstr
             {
-                get {return QuadeTixDictionary.CoAttachMstrTable._Instance; }
+                get {return MekormaMicrDictionary.CoAttachMstrTable._Instance; }
             }
 
             [OriginalNameAttribute("coAttachProperties")]
-            public QuadeTixDictionary.CoAttachPropertiesTable CoAttachProperties
+            public MekormaMicrDictionary.CoAttachPropertiesTable CoAttachProperties
             {
-                get {return QuadeTixDictionary.CoAttachPropertiesTable._Instance; }
+                get {return MekormaMicrDictionary.CoAttachPropertiesTable._Instance; }
             }
 
             [OriginalNameAttribute("coAttachStatus")]
-            public QuadeTixDictionary.CoAttachStatusTable CoAttachStatus
+            public MekormaMicrDictionary.CoAttachStatusTable CoAttachStatus
             {
-                get {return QuadeTixDictionary.CoAttachStatusTable._Instance; }
+                get {return MekormaMicrDictionary.CoAttachStatusTable._Instance; }
             }
 
             [OriginalNameAttribute("coAttachEmail")]
-            public QuadeTixDictionary.CoAttachEmailTable CoAttachEmail
+            public MekormaMicrDictionary.CoAttachEmailTable CoAttachEmail
             {
-                get {return QuadeTixDictionary.CoAttachEmailTable._Instance; }
+                get {return MekormaMicrDictionary.CoAttachEmailTable._Instance; }
             }
 
             [OriginalNameAttribute("syUserDexIniSettings")]
-            public QuadeTixDictionary.SyUserDexIniSettingsTable SyUserDexIniSettings
+            public MekormaMicrDictionary.SyUserDexIniSettingsTable SyUserDexIniSettings
             {
-                get {return QuadeTixDictionary.SyUserDexIniSettingsTable._Instance; }
+                get {return MekormaMicrDictionary.SyUserDexIniSettingsTable._Instance; }
             }
 
             [OriginalNameAttribute("coAttachmentTemp")]
-            public QuadeTixDictionary.CoAttachmentTempTable CoAttachmentTemp
+            public MekormaMicrDictionary.CoAttachmentTempTable CoAttachmentTemp
             {
-                get {return QuadeTixDictionary.CoAttachmentTempTable._Instance; }
+                get {return MekormaMicrDictionary.CoAttachmentTempTable._Instance; }
             }
 
             [OriginalNameAttribute("PM_Class_MSTR")]
-            public QuadeTixDictionary.PmClassMstrTable PmClassMstr
+            public MekormaMicrDictionary.PmClassMstrTable PmClassMstr
             {
-                get {return QuadeTixDictionary.PmClassMstrTable._Instance; }
+                get {return MekormaMicrDictionary.PmClassMstrTable._Instance; }
             }
 
             [OriginalNameAttribute("GL_Segment_Description_SETP")]
-            public QuadeTixDictionary.GlSegmentDescriptionSetpTable GlSegmentDescriptionSetp
+            public MekormaMicrDictionary.GlSegmentDescriptionSetpTable GlSegmentDescriptionSetp
             {
-                get {return QuadeTixDictionary.GlSegmentDescriptionSetpTable._Instance; }
+                get {return MekormaMicrDictionary.GlSegmentDescriptionSetpTable._Instance; }
             }
 
             [OriginalNameAttribute("syListViewColumns")]
-            public QuadeTixDictionary.SyListViewColumnsTable SyListViewColumns
+            public MekormaMicrDictionary.SyListViewColumnsTable SyListViewColumns
             {
-                get {return QuadeTixDictionary.SyListViewColumnsTable._Instance; }
+                get {return MekormaMicrDictionary.SyListViewColumnsTable._Instance; }
             }
 
             [OriginalNameAttribute("syListViewFilters")]
-            public QuadeTixDictionary.SyListViewFiltersTable SyListViewFilters
+            public MekormaMicrDictionary.SyListViewFiltersTable SyListViewFilters
             {
-                get {return QuadeTixDictionary.SyListViewFiltersTable._Instance; }
+                get {return MekormaMicrDictionary.SyListViewFiltersTable._Instance; }
             }
 
             [OriginalNameAttribute("syUserTasks")]
-            public QuadeTixDictionary.SyUserTasksTable SyUserTasks
+            public MekormaMicrDictionary.SyUserTasksTable SyUserTasks
             {
-                get {return QuadeTixDictionary.SyUserTasksTable._Instance; }
+                get {return MekormaMicrDictionary.SyUserTasksTable._Instance; }
             }
 
             [OriginalNameAttribute("syListActionStatusLine")]
-            public QuadeTixDictionary.SyListActionStatusLineTable SyListActionStatusLine
+            public MekormaMicrDictionary.SyListActionStatusLineTable SyListActionStatusLine
             {
-                get {return QuadeTixDictionary.SyListActionStatusLineTable._Instance; }
+                get {return MekormaMicrDictionary.SyListActionStatusLineTable._Instance; }
             }
         }
 

@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// <remarks/>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// <remarks/>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -129,9 +129,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             public void Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<int> inParam2, FieldReadOnly<int> inParam3) {
                 Argument[] arguments = new Argument[3];
-                arguments[0] = this.root.PrimitiveToArgument<string>(inParam1);
-                arguments[1] = this.root.PrimitiveToArgument<int>(inParam2);
-                arguments[2] = this.root.PrimitiveToArgument<int>(inParam3);
+                arguments[0] = root.PrimitiveToArgument<string>(inParam1);
+                arguments[1] = root.PrimitiveToArgument<int>(inParam2);
+                arguments[2] = root.PrimitiveToArgument<int>(inParam3);
                 WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
 
@@ -191,7 +191,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// <remarks/>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -201,7 +201,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// <remarks/>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -245,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             public void Invoke(FieldReadOnly<string> inParam1) {
                 Argument[] arguments = new Argument[1];
-                arguments[0] = this.root.PrimitiveToArgument<string>(inParam1);
+                arguments[0] = root.PrimitiveToArgument<string>(inParam1);
                 WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
 
@@ -285,7 +285,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// <remarks/>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -295,7 +295,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// <remarks/>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -340,8 +340,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(MeMemoryTable inParam1, ref Field<bool> outParam2, FieldReadOnly<bool> inOptionalParam3) {
                 Argument[] arguments = new Argument[3];
                 arguments[0] = inParam1.ToArgument();
-                arguments[1] = this.root.PrimitiveToArgument<bool>(outParam2);
-                arguments[2] = this.root.PrimitiveToArgument<bool>(inOptionalParam3);
+                arguments[1] = root.PrimitiveToArgument<bool>(outParam2);
+                arguments[2] = root.PrimitiveToArgument<bool>(inOptionalParam3);
                 WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if (!outParam2.IsAnchored) {
                     outParam2.Value = ((bool)(arguments[1].Value));
@@ -416,7 +416,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// <remarks/>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -426,7 +426,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// <remarks/>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -510,7 +510,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// <remarks/>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -520,7 +520,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// <remarks/>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -564,12 +564,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             public void Invoke(FieldReadOnly<short> inParam1, FieldReadOnly<short> inParam2, FieldReadOnly<string> inParam3, FieldReadOnly<string> inParam4, FieldReadOnly<short> inParam5, ref Field<string> inoutParam6) {
                 Argument[] arguments = new Argument[6];
-                arguments[0] = this.root.PrimitiveToArgument<short>(inParam1);
-                arguments[1] = this.root.PrimitiveToArgument<short>(inParam2);
-                arguments[2] = this.root.PrimitiveToArgument<string>(inParam3);
-                arguments[3] = this.root.PrimitiveToArgument<string>(inParam4);
-                arguments[4] = this.root.PrimitiveToArgument<short>(inParam5);
-                arguments[5] = this.root.PrimitiveToArgument<string>(inoutParam6);
+                arguments[0] = root.PrimitiveToArgument<short>(inParam1);
+                arguments[1] = root.PrimitiveToArgument<short>(inParam2);
+                arguments[2] = root.PrimitiveToArgument<string>(inParam3);
+                arguments[3] = root.PrimitiveToArgument<string>(inParam4);
+                arguments[4] = root.PrimitiveToArgument<short>(inParam5);
+                arguments[5] = root.PrimitiveToArgument<string>(inoutParam6);
                 WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if (!inoutParam6.IsAnchored) {
                     inoutParam6.Value = ((string)(arguments[5].Value));
@@ -677,7 +677,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// <remarks/>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -687,7 +687,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// <remarks/>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -732,7 +732,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(MeMemoryTable inParam1, ref Field<bool> outParam2) {
                 Argument[] arguments = new Argument[2];
                 arguments[0] = inParam1.ToArgument();
-                arguments[1] = this.root.PrimitiveToArgument<bool>(outParam2);
+                arguments[1] = root.PrimitiveToArgument<bool>(outParam2);
                 WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if (!outParam2.IsAnchored) {
                     outParam2.Value = ((bool)(arguments[1].Value));
@@ -796,7 +796,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// <remarks/>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -806,7 +806,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// <remarks/>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -850,7 +850,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             public void Invoke(FieldReadOnly<short> inParam1) {
                 Argument[] arguments = new Argument[1];
-                arguments[0] = this.root.PrimitiveToArgument<short>(inParam1);
+                arguments[0] = root.PrimitiveToArgument<short>(inParam1);
                 WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
 

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         private MeMemoryForm.FormCommands commands = new MeMemoryForm.FormCommands();
         
         protected MeMemoryForm() : 
-                base(Microsoft.Dexterity.Bridge.DictionaryBase.Dictionary.Forms["ME_Memory"])
+                base(root.Dictionary.Forms["ME_Memory"])
         {
         }
         
@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             }
             if (!this.Disposed_)
             {
-                Microsoft.Dexterity.Bridge.DictionaryBase.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.DictionaryBase.Dictionary.Forms["ME_Memory"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_Memory"]);
                 this.Disposed_ = true;
                 instance = null;
             }
@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.DictionaryBase.Dictionary.Forms["ME_Memory"].Functions["Add"];
+                    return root.Dictionary.Forms["ME_Memory"].Functions["Add"];
                 }
             }
 
@@ -163,7 +163,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PreEvent);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PostEvent);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -187,19 +187,19 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[8];
                 Microsoft.Dexterity.Bridge.Field<short> result = ((short)(0));
-                args[0] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(result);
+                args[0] = root.PrimitiveToArgument(result);
                 args[1] = inoutParam1.ToArgument();
-                args[2] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(inParam2);
-                args[3] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(inParam3);
-                args[4] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(inParam4);
-                args[5] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(inOptionalParam5);
-                args[6] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(inOptionalParam6);
+                args[2] = root.PrimitiveToArgument(inParam2);
+                args[3] = root.PrimitiveToArgument(inParam3);
+                args[4] = root.PrimitiveToArgument(inParam4);
+                args[5] = root.PrimitiveToArgument(inOptionalParam5);
+                args[6] = root.PrimitiveToArgument(inOptionalParam6);
                 if ((inOptionalParam7.Length != 25))
                 {
                     throw new System.ArgumentException(global::Microsoft.Dexterity.Bridge.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inOptionalParam7", "25"), "inOptionalParam7");
                 }
-                args[7] = Microsoft.Dexterity.Bridge.DictionaryBase.ArrayOfPrimitivesToArgument(inOptionalParam7);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                args[7] = root.ArrayOfPrimitivesToArgument(inOptionalParam7);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored == false))
                 {
                     result.Value = ((short)(args[0].Value));
@@ -323,7 +323,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.DictionaryBase.Dictionary.Forms["ME_Memory"].Functions["Clear"];
+                    return root.Dictionary.Forms["ME_Memory"].Functions["Clear"];
                 }
             }
 
@@ -352,7 +352,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PreEvent);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -364,7 +364,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PostEvent);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -376,10 +376,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[3];
                 Microsoft.Dexterity.Bridge.Field<short> result = ((short)(0));
-                args[0] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(result);
+                args[0] = root.PrimitiveToArgument(result);
                 args[1] = inoutParam1.ToArgument();
-                args[2] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(inParam2);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                args[2] = root.PrimitiveToArgument(inParam2);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored == false))
                 {
                     result.Value = ((short)(args[0].Value));
@@ -448,7 +448,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.DictionaryBase.Dictionary.Forms["ME_Memory"].Functions["Delete"];
+                    return root.Dictionary.Forms["ME_Memory"].Functions["Delete"];
                 }
             }
 
@@ -477,7 +477,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PreEvent);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -489,7 +489,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PostEvent);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -501,12 +501,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[5];
                 Microsoft.Dexterity.Bridge.Field<short> result = ((short)(0));
-                args[0] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(result);
+                args[0] = root.PrimitiveToArgument(result);
                 args[1] = inoutParam1.ToArgument();
-                args[2] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(inParam2);
-                args[3] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(inParam3);
-                args[4] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(inParam4);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                args[2] = root.PrimitiveToArgument(inParam2);
+                args[3] = root.PrimitiveToArgument(inParam3);
+                args[4] = root.PrimitiveToArgument(inParam4);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored == false))
                 {
                     result.Value = ((short)(args[0].Value));
@@ -597,7 +597,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.DictionaryBase.Dictionary.Forms["ME_Memory"].Functions["Get"];
+                    return root.Dictionary.Forms["ME_Memory"].Functions["Get"];
                 }
             }
 
@@ -626,7 +626,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PreEvent);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -638,7 +638,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PostEvent);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -650,13 +650,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[6];
                 Microsoft.Dexterity.Bridge.Field<short> result = ((short)(0));
-                args[0] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(result);
+                args[0] = root.PrimitiveToArgument(result);
                 args[1] = inoutParam1.ToArgument();
-                args[2] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(inParam2);
-                args[3] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(inParam3);
-                args[4] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(inParam4);
-                args[5] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(inOptionalParam5);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                args[2] = root.PrimitiveToArgument(inParam2);
+                args[3] = root.PrimitiveToArgument(inParam3);
+                args[4] = root.PrimitiveToArgument(inParam4);
+                args[5] = root.PrimitiveToArgument(inOptionalParam5);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored == false))
                 {
                     result.Value = ((short)(args[0].Value));
@@ -758,7 +758,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.DictionaryBase.Dictionary.Forms["ME_Memory"].Functions["GetMaxIndex"];
+                    return root.Dictionary.Forms["ME_Memory"].Functions["GetMaxIndex"];
                 }
             }
 
@@ -787,7 +787,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PreEvent);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -799,7 +799,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PostEvent);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -811,10 +811,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[3];
                 Microsoft.Dexterity.Bridge.Field<short> result = ((short)(0));
-                args[0] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(result);
-                args[1] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(inParam1);
-                args[2] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(inParam2);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                args[0] = root.PrimitiveToArgument(result);
+                args[1] = root.PrimitiveToArgument(inParam1);
+                args[2] = root.PrimitiveToArgument(inParam2);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored == false))
                 {
                     result.Value = ((short)(args[0].Value));
@@ -883,7 +883,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.DictionaryBase.Dictionary.Forms["ME_Memory"].Functions["Count"];
+                    return root.Dictionary.Forms["ME_Memory"].Functions["Count"];
                 }
             }
 
@@ -912,7 +912,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PreEvent);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -924,7 +924,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PostEvent);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -936,9 +936,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[2];
                 Microsoft.Dexterity.Bridge.Field<short> result = ((short)(0));
-                args[0] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(result);
+                args[0] = root.PrimitiveToArgument(result);
                 args[1] = inParam1.ToArgument();
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored == false))
                 {
                     result.Value = ((short)(args[0].Value));
@@ -996,7 +996,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.DictionaryBase.Dictionary.Forms["ME_Memory"].Functions["Range"];
+                    return root.Dictionary.Forms["ME_Memory"].Functions["Range"];
                 }
             }
 
@@ -1025,7 +1025,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PreEvent);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -1037,7 +1037,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PostEvent);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -1049,10 +1049,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[3];
                 Microsoft.Dexterity.Bridge.Field<bool> result = ((bool)(false));
-                args[0] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(result);
-                args[1] = Microsoft.Dexterity.Bridge.DictionaryBase.PrimitiveToArgument(inParam1);
+                args[0] = root.PrimitiveToArgument(result);
+                args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = inoutParam2.ToArgument();
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((result.IsAnchored == false))
                 {
                     result.Value = ((bool)(args[0].Value));

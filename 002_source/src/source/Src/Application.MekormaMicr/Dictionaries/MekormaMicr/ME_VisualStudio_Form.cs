@@ -5,7 +5,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     /// <summary>
     /// Represents the Dexterity ME_VisualStudio form.
     /// </summary>
-    [OriginalName("ME_VisualStudio")]
     public partial class MeVisualStudioForm : FormProxy, System.IDisposable {
         /// <summary>
         /// This is a dictionary-defined function on MeVisualStudioForm.
@@ -65,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Field<bool> returnValue = false;
                 args[0] = root.PrimitiveToArgument(returnValue);
                 args[1] = root.PrimitiveToArgument(inParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored) {
                     returnValue.Value = ((bool)(args[0].Value));
                 }
@@ -187,7 +186,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Field<bool> returnValue = false;
                 args[0] = root.PrimitiveToArgument(returnValue);
                 args[1] = root.PrimitiveToArgument(inOptionalParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored) {
                     returnValue.Value = ((bool)(args[0].Value));
                 }
@@ -310,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[0] = root.PrimitiveToArgument(returnValue);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = root.PrimitiveToArgument(inParam2);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored) {
                     returnValue.Value = ((bool)(args[0].Value));
                 }
@@ -444,7 +443,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Field<string> returnValue = ((string)(null));
                 args[0] = root.PrimitiveToArgument(returnValue);
                 args[1] = root.PrimitiveToArgument(inParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored) {
                     returnValue.Value = ((string)(args[0].Value));
                 }
@@ -568,7 +567,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = root.PrimitiveToArgument(inParam2);
                 args[3] = root.PrimitiveToArgument(inParam3);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored) {
                     returnValue.Value = ((bool)(args[0].Value));
                 }
@@ -713,7 +712,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Argument[] args = new Argument[1];
                 Field<bool> returnValue = false;
                 args[0] = root.PrimitiveToArgument(returnValue);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored) {
                     returnValue.Value = ((bool)(args[0].Value));
                 }
@@ -823,7 +822,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Field<bool> returnValue = false;
                 args[0] = root.PrimitiveToArgument(returnValue);
                 args[1] = root.PrimitiveToArgument(inOptionalParam1);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored) {
                     returnValue.Value = ((bool)(args[0].Value));
                 }
@@ -946,7 +945,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[0] = root.PrimitiveToArgument(returnValue);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = root.PrimitiveToArgument(inoutOptionalParam2);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!inoutOptionalParam2.IsAnchored) {
                     inoutOptionalParam2.Value = ((string)(args[2].Value));
                 }

@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event MeCheckAuditDetailForm.GetCheckAmountValueFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event MeCheckAuditDetailForm.GetCheckAmountValueFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_CheckAuditDetail"].Functions["GetCheckAmountValue"];
+                    return root.Dictionary.Forms["ME_CheckAuditDetail"].Functions["GetCheckAmountValue"];
                 }
             }
             
@@ -160,13 +160,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public decimal Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam3, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam4, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam5, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam6) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[7];
                 Microsoft.Dexterity.Bridge.Field<decimal> result = ((Microsoft.Dexterity.Bridge.Field<decimal>)(decimal.Zero));
-                args[0] = this.root.PrimitiveToArgument(result);
-                args[1] = this.root.PrimitiveToArgument(inParam1);
-                args[2] = this.root.PrimitiveToArgument(inParam2);
-                args[3] = this.root.PrimitiveToArgument(inParam3);
-                args[4] = this.root.PrimitiveToArgument(inParam4);
-                args[5] = this.root.PrimitiveToArgument(inParam5);
-                args[6] = this.root.PrimitiveToArgument(inParam6);
+                args[0] = root.PrimitiveToArgument(result);
+                args[1] = root.PrimitiveToArgument(inParam1);
+                args[2] = root.PrimitiveToArgument(inParam2);
+                args[3] = root.PrimitiveToArgument(inParam3);
+                args[4] = root.PrimitiveToArgument(inParam4);
+                args[5] = root.PrimitiveToArgument(inParam5);
+                args[6] = root.PrimitiveToArgument(inParam6);
                 this.WrappedScript.Invoke(args, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
                 if ((result.IsAnchored == false)) {
                     result.Value = ((decimal)(args[0].Value));
@@ -262,7 +262,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event MeCheckAuditDetailForm.GetFieldValueFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -274,7 +274,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event MeCheckAuditDetailForm.GetFieldValueFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -289,7 +289,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_CheckAuditDetail"].Functions["GetFieldValue"];
+                    return root.Dictionary.Forms["ME_CheckAuditDetail"].Functions["GetFieldValue"];
                 }
             }
             
@@ -320,13 +320,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam3, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam4, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam5, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam6) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[7];
                 Microsoft.Dexterity.Bridge.Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
-                args[0] = this.root.PrimitiveToArgument(result);
-                args[1] = this.root.PrimitiveToArgument(inParam1);
-                args[2] = this.root.PrimitiveToArgument(inParam2);
-                args[3] = this.root.PrimitiveToArgument(inParam3);
-                args[4] = this.root.PrimitiveToArgument(inParam4);
-                args[5] = this.root.PrimitiveToArgument(inParam5);
-                args[6] = this.root.PrimitiveToArgument(inParam6);
+                args[0] = root.PrimitiveToArgument(result);
+                args[1] = root.PrimitiveToArgument(inParam1);
+                args[2] = root.PrimitiveToArgument(inParam2);
+                args[3] = root.PrimitiveToArgument(inParam3);
+                args[4] = root.PrimitiveToArgument(inParam4);
+                args[5] = root.PrimitiveToArgument(inParam5);
+                args[6] = root.PrimitiveToArgument(inParam6);
                 this.WrappedScript.Invoke(args, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(args[0].Value));
@@ -422,7 +422,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event MeCheckAuditDetailForm.GetNextCheckIdFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -434,7 +434,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event MeCheckAuditDetailForm.GetNextCheckIdFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -449,7 +449,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_CheckAuditDetail"].Functions["GetNextCheckID"];
+                    return root.Dictionary.Forms["ME_CheckAuditDetail"].Functions["GetNextCheckID"];
                 }
             }
             
@@ -480,13 +480,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public int Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam3, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam4, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam5, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam6) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[7];
                 Microsoft.Dexterity.Bridge.Field<int> result = ((Microsoft.Dexterity.Bridge.Field<int>)(0));
-                args[0] = this.root.PrimitiveToArgument(result);
-                args[1] = this.root.PrimitiveToArgument(inParam1);
-                args[2] = this.root.PrimitiveToArgument(inParam2);
-                args[3] = this.root.PrimitiveToArgument(inParam3);
-                args[4] = this.root.PrimitiveToArgument(inParam4);
-                args[5] = this.root.PrimitiveToArgument(inParam5);
-                args[6] = this.root.PrimitiveToArgument(inParam6);
+                args[0] = root.PrimitiveToArgument(result);
+                args[1] = root.PrimitiveToArgument(inParam1);
+                args[2] = root.PrimitiveToArgument(inParam2);
+                args[3] = root.PrimitiveToArgument(inParam3);
+                args[4] = root.PrimitiveToArgument(inParam4);
+                args[5] = root.PrimitiveToArgument(inParam5);
+                args[6] = root.PrimitiveToArgument(inParam6);
                 this.WrappedScript.Invoke(args, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
                 if ((result.IsAnchored == false)) {
                     result.Value = ((int)(args[0].Value));
@@ -582,7 +582,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event MeCheckAuditDetailForm.GetNextSeqNumberFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -594,7 +594,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event MeCheckAuditDetailForm.GetNextSeqNumberFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -609,7 +609,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_CheckAuditDetail"].Functions["GetNextSeqNumber"];
+                    return root.Dictionary.Forms["ME_CheckAuditDetail"].Functions["GetNextSeqNumber"];
                 }
             }
             
@@ -640,7 +640,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public int Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<int> result = ((Microsoft.Dexterity.Bridge.Field<int>)(0));
-                args[0] = this.root.PrimitiveToArgument(result);
+                args[0] = root.PrimitiveToArgument(result);
                 this.WrappedScript.Invoke(args, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
                 if ((result.IsAnchored == false)) {
                     result.Value = ((int)(args[0].Value));
@@ -682,7 +682,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event MeCheckAuditDetailForm.IsBlackCheckFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -694,7 +694,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event MeCheckAuditDetailForm.IsBlackCheckFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -709,7 +709,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_CheckAuditDetail"].Functions["IsBlackCheck"];
+                    return root.Dictionary.Forms["ME_CheckAuditDetail"].Functions["IsBlackCheck"];
                 }
             }
             
@@ -740,8 +740,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public bool Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 Microsoft.Dexterity.Bridge.Field<bool> result = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
-                args[0] = this.root.PrimitiveToArgument(result);
-                args[1] = this.root.PrimitiveToArgument(inParam1);
+                args[0] = root.PrimitiveToArgument(result);
+                args[1] = root.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(args, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
                 if ((result.IsAnchored == false)) {
                     result.Value = ((bool)(args[0].Value));
@@ -792,7 +792,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event MeCheckAuditDetailForm.GetLatestStubIndexFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -804,7 +804,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event MeCheckAuditDetailForm.GetLatestStubIndexFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -819,7 +819,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_CheckAuditDetail"].Functions["GetLatestStubIndex"];
+                    return root.Dictionary.Forms["ME_CheckAuditDetail"].Functions["GetLatestStubIndex"];
                 }
             }
             
@@ -850,8 +850,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public short Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 Microsoft.Dexterity.Bridge.Field<short> result = ((Microsoft.Dexterity.Bridge.Field<short>)(((short)(0))));
-                args[0] = this.root.PrimitiveToArgument(result);
-                args[1] = this.root.PrimitiveToArgument(inParam1);
+                args[0] = root.PrimitiveToArgument(result);
+                args[1] = root.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(args, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
                 if ((result.IsAnchored == false)) {
                     result.Value = ((short)(args[0].Value));
@@ -902,7 +902,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event MeCheckAuditDetailForm.GetPaymentAmountFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);

@@ -2,7 +2,6 @@ using System;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
-    [OriginalName("MICR")]
     public partial class MicrForm : FormProxy {
         public partial class GetCheckImageFormatAttachmentIdFunction : FunctionBase {
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -6,7 +6,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     using Microsoft.Dexterity.Bridge;
 
     /// <summary>The logic for the MICR form.</summary>
-    [OriginalNameAttribute("MICR")]
     public partial class MicrForm : FormProxy, IDisposable
     {
         /// <summary>Represents a table group on the MICR form.</summary>

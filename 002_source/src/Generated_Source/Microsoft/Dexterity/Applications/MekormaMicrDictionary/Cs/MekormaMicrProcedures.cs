@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Procedures[@"PrintPayrollPCL@printpcl.dll"];
+				return root.Dictionary.Procedures[@"PrintPayrollPCL@printpcl.dll"];
 			}
 		}
 		
@@ -146,9 +146,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		public void Invoke(ref Field<System.Int16> outParam1, FieldReadOnly<System.String> inParam2, FieldReadOnly<System.String> inParam3)
 		{
 			Argument[] _args = new Argument[3];
-			_args[0] = this.root.PrimitiveToArgument(outParam1);
-			_args[1] = this.root.PrimitiveToArgument(inParam2);
-			_args[2] = this.root.PrimitiveToArgument(inParam3);
+			_args[0] = root.PrimitiveToArgument(outParam1);
+			_args[1] = root.PrimitiveToArgument(inParam2);
+			_args[2] = root.PrimitiveToArgument(inParam3);
 			this.WrappedScript.Invoke(_args, InvokeOptions.None);
 			if ((outParam1.IsAnchored == false))
 			{
@@ -324,7 +324,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Procedures[@"Print_Cfg_Payroll_Checks_to_File"];
+				return root.Dictionary.Procedures[@"Print_Cfg_Payroll_Checks_to_File"];
 			}
 		}
 		
@@ -363,13 +363,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		public void Invoke(FieldReadOnly<System.Int16> inParam1, FieldReadOnly<System.String> inParam2, ref Field<System.Boolean> inoutParam3, ref Field<System.String> inoutParam4, ref Field<System.String> inoutParam5, MeUprWorkCheckTempTable inoutParam6, FieldReadOnly<System.String> inParam7)
 		{
 			Argument[] _args = new Argument[7];
-			_args[0] = this.root.PrimitiveToArgument(inParam1);
-			_args[1] = this.root.PrimitiveToArgument(inParam2);
-			_args[2] = this.root.PrimitiveToArgument(inoutParam3);
-			_args[3] = this.root.PrimitiveToArgument(inoutParam4);
-			_args[4] = this.root.PrimitiveToArgument(inoutParam5);
+			_args[0] = root.PrimitiveToArgument(inParam1);
+			_args[1] = root.PrimitiveToArgument(inParam2);
+			_args[2] = root.PrimitiveToArgument(inoutParam3);
+			_args[3] = root.PrimitiveToArgument(inoutParam4);
+			_args[4] = root.PrimitiveToArgument(inoutParam5);
 			_args[5] = inoutParam6.ToArgument();
-			_args[6] = this.root.PrimitiveToArgument(inParam7);
+			_args[6] = root.PrimitiveToArgument(inParam7);
 			this.WrappedScript.Invoke(_args, InvokeOptions.None);
 			if ((inoutParam5.IsAnchored == false))
 			{
@@ -549,7 +549,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Procedures[@"Print_Check_File"];
+				return root.Dictionary.Procedures[@"Print_Check_File"];
 			}
 		}
 		
@@ -588,13 +588,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		public void Invoke(FieldReadOnly<System.String> inParam1, FieldReadOnly<System.Int16> inParam2, ref Field<System.Boolean> inoutParam3, FieldReadOnly<System.String> inParam4, FieldReadOnly<System.String> inParam5, FieldReadOnly<System.String> inOptionalParam6, FieldReadOnly<System.String> inOptionalParam7)
 		{
 			Argument[] _args = new Argument[7];
-			_args[0] = this.root.PrimitiveToArgument(inParam1);
-			_args[1] = this.root.PrimitiveToArgument(inParam2);
-			_args[2] = this.root.PrimitiveToArgument(inoutParam3);
-			_args[3] = this.root.PrimitiveToArgument(inParam4);
-			_args[4] = this.root.PrimitiveToArgument(inParam5);
-			_args[5] = this.root.PrimitiveToArgument(inOptionalParam6);
-			_args[6] = this.root.PrimitiveToArgument(inOptionalParam7);
+			_args[0] = root.PrimitiveToArgument(inParam1);
+			_args[1] = root.PrimitiveToArgument(inParam2);
+			_args[2] = root.PrimitiveToArgument(inoutParam3);
+			_args[3] = root.PrimitiveToArgument(inParam4);
+			_args[4] = root.PrimitiveToArgument(inParam5);
+			_args[5] = root.PrimitiveToArgument(inOptionalParam6);
+			_args[6] = root.PrimitiveToArgument(inOptionalParam7);
 			this.WrappedScript.Invoke(_args, InvokeOptions.None);
 			if ((inoutParam3.IsAnchored == false))
 			{
@@ -682,7 +682,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Procedures[@"Print_Checks_to_File_OLD"];
+				return root.Dictionary.Procedures[@"Print_Checks_to_File_OLD"];
 			}
 		}
 		
@@ -883,7 +883,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Procedures[@"Print_One_Check_To_File_OLD"];
+				return root.Dictionary.Procedures[@"Print_One_Check_To_File_OLD"];
 			}
 		}
 		
@@ -922,18 +922,18 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		public void Invoke(FieldReadOnly<System.String> inParam1, FieldReadOnly<System.DateTime> inParam2, FieldReadOnly<System.String> inParam3, FieldReadOnly<System.Int16> inParam4, FieldArrayReadOnly<System.String> inParam5, ref Field<System.Boolean> inoutParam6, PmPaymentWorkTable inParam7, FieldReadOnly<System.String> inParam8)
 		{
 			Argument[] _args = new Argument[8];
-			_args[0] = this.root.PrimitiveToArgument(inParam1);
-			_args[1] = this.root.PrimitiveToArgument(inParam2);
-			_args[2] = this.root.PrimitiveToArgument(inParam3);
-			_args[3] = this.root.PrimitiveToArgument(inParam4);
+			_args[0] = root.PrimitiveToArgument(inParam1);
+			_args[1] = root.PrimitiveToArgument(inParam2);
+			_args[2] = root.PrimitiveToArgument(inParam3);
+			_args[3] = root.PrimitiveToArgument(inParam4);
 			if ((inParam5.Length != 3))
 			{
 				throw new ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inParam5", "3"), "inParam5");
 			}
-			_args[4] = this.root.ArrayOfPrimitivesToArgument(inParam5);
-			_args[5] = this.root.PrimitiveToArgument(inoutParam6);
+			_args[4] = root.ArrayOfPrimitivesToArgument(inParam5);
+			_args[5] = root.PrimitiveToArgument(inoutParam6);
 			_args[6] = inParam7.ToArgument();
-			_args[7] = this.root.PrimitiveToArgument(inParam8);
+			_args[7] = root.PrimitiveToArgument(inParam8);
 			this.WrappedScript.Invoke(_args, InvokeOptions.None);
 			if ((inoutParam6.IsAnchored == false))
 			{

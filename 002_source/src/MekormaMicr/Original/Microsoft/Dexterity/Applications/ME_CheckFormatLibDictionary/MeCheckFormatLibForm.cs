@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_CheckFormatLib"].Procedures["OpenConfigurator"];
+                    return root.Dictionary.Forms["ME_CheckFormatLib"].Procedures["OpenConfigurator"];
                 }
             }
             
@@ -132,9 +132,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<bool> inOptionalParam2, ref Field<string> inoutOptionalParam3)
             {
                 Argument[] arguments = new Argument[3];
-                arguments[0] = this.root.PrimitiveToArgument(inParam1);
-                arguments[1] = this.root.PrimitiveToArgument(inOptionalParam2);
-                arguments[2] = this.root.PrimitiveToArgument(inoutOptionalParam3);
+                arguments[0] = root.PrimitiveToArgument(inParam1);
+                arguments[1] = root.PrimitiveToArgument(inOptionalParam2);
+                arguments[2] = root.PrimitiveToArgument(inoutOptionalParam3);
                 this.WrappedScript.Invoke(arguments);
                 if ((inoutOptionalParam3.IsAnchored == false))
                 {
@@ -206,7 +206,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -234,7 +234,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_CheckFormatLib"].Procedures["UpdateCompanyCheckFormatLibrary"];
+                    return root.Dictionary.Forms["ME_CheckFormatLib"].Procedures["UpdateCompanyCheckFormatLibrary"];
                 }
             }
             
@@ -260,8 +260,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inOptionalParam2)
             {
                 Argument[] arguments = new Argument[2];
-                arguments[0] = this.root.PrimitiveToArgument(inParam1);
-                arguments[1] = this.root.PrimitiveToArgument(inOptionalParam2);
+                arguments[0] = root.PrimitiveToArgument(inParam1);
+                arguments[1] = root.PrimitiveToArgument(inOptionalParam2);
                 this.WrappedScript.Invoke(arguments);
             }
             
@@ -419,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -447,7 +447,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_CheckFormatLib"].Functions["AddAttachment"];
+                    return root.Dictionary.Forms["ME_CheckFormatLib"].Functions["AddAttachment"];
                 }
             }
             
@@ -474,12 +474,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Argument[] arguments = new Argument[6];
                 Field<Int16> result = ((Int16)(0));
-                arguments[0] = this.root.PrimitiveToArgument(result);
-                arguments[1] = this.root.PrimitiveToArgument(inParam1);
-                arguments[2] = this.root.PrimitiveToArgument(inParam2);
-                arguments[3] = this.root.PrimitiveToArgument(inParam3);
-                arguments[4] = this.root.PrimitiveToArgument(inOptionalParam4);
-                arguments[5] = this.root.PrimitiveToArgument(inOptionalParam5);
+                arguments[0] = root.PrimitiveToArgument(result);
+                arguments[1] = root.PrimitiveToArgument(inParam1);
+                arguments[2] = root.PrimitiveToArgument(inParam2);
+                arguments[3] = root.PrimitiveToArgument(inParam3);
+                arguments[4] = root.PrimitiveToArgument(inOptionalParam4);
+                arguments[5] = root.PrimitiveToArgument(inOptionalParam5);
                 this.WrappedScript.Invoke(arguments);
                 if ((result.IsAnchored == false))
                 {
@@ -572,7 +572,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -584,7 +584,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -600,7 +600,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_CheckFormatLib"].Functions["AddLogo"];
+                    return root.Dictionary.Forms["ME_CheckFormatLib"].Functions["AddLogo"];
                 }
             }
             
@@ -627,10 +627,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Argument[] arguments = new Argument[4];
                 Field<Int16> result = ((Int16)(0));
-                arguments[0] = this.root.PrimitiveToArgument(result);
-                arguments[1] = this.root.PrimitiveToArgument(inParam1);
-                arguments[2] = this.root.PrimitiveToArgument(inParam2);
-                arguments[3] = this.root.PrimitiveToArgument(outOptionalParam3);
+                arguments[0] = root.PrimitiveToArgument(result);
+                arguments[1] = root.PrimitiveToArgument(inParam1);
+                arguments[2] = root.PrimitiveToArgument(inParam2);
+                arguments[3] = root.PrimitiveToArgument(outOptionalParam3);
                 this.WrappedScript.Invoke(arguments);
                 if ((outOptionalParam3.IsAnchored == false))
                 {
@@ -722,7 +722,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -734,7 +734,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -750,7 +750,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ME_CheckFormatLib"].Functions["BroadcastAttachment"];
+                    return root.Dictionary.Forms["ME_CheckFormatLib"].Functions["BroadcastAttachment"];
                 }
             }
             
@@ -777,12 +777,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Argument[] arguments = new Argument[6];
                 Field<Int16> result = ((Int16)(0));
-                arguments[0] = this.root.PrimitiveToArgument(result);
-                arguments[1] = this.root.PrimitiveToArgument(inParam1);
-                arguments[2] = this.root.PrimitiveToArgument(inParam2);
-                arguments[3] = this.root.PrimitiveToArgument(inParam3);
-                arguments[4] = this.root.PrimitiveToArgument(inParam4);
-                arguments[5] = this.root.PrimitiveToArgument(inOptionalParam5);
+                arguments[0] = root.PrimitiveToArgument(result);
+                arguments[1] = root.PrimitiveToArgument(inParam1);
+                arguments[2] = root.PrimitiveToArgument(inParam2);
+                arguments[3] = root.PrimitiveToArgument(inParam3);
+                arguments[4] = root.PrimitiveToArgument(inParam4);
+                arguments[5] = root.PrimitiveToArgument(inOptionalParam5);
                 this.WrappedScript.Invoke(arguments);
                 if ((result.IsAnchored == false))
                 {
@@ -875,7 +875,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -887,7 +887,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

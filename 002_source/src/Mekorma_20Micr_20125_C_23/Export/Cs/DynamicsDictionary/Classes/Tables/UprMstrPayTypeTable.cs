@@ -57,10 +57,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if (this.wrappedTable == null) {
                     if (this.formName == null) {
-                        this.wrappedTable = this.root.Dictionary.Tables["UPR_MSTR_Pay_Type"];
+                        this.wrappedTable = root.Dictionary.Tables["UPR_MSTR_Pay_Type"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[formName].Tables["UPR_MSTR_Pay_Type"];
+                        this.wrappedTable = root.Dictionary.Forms[formName].Tables["UPR_MSTR_Pay_Type"];
                     }
                 }
                 return this.wrappedTable;

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using Microsoft.Dexterity.Applications.TaskWizardObjects;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 {
-    [OriginalName("ME_Check_Setup")]
     public partial class MeCheckSetupForm : FormProxy, IDisposable
     {
         [OriginalName("Scroll")]
@@ -228,7 +226,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         
         }
         
-        [OriginalName("Main")]
         public partial class MainWindow : WindowProxy
         {
         

@@ -3,7 +3,6 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 {
-    [OriginalName("ME_PE")]
     public partial class MePeForm : FormProxy, IDisposable
     {
         public partial class SendCategoryFieldValueProcedure : ProcedureBase
@@ -14,7 +13,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 _arguments[0] = (Argument)root.PrimitiveToArgument(inParam1);
                 _arguments[1] = (Argument)root.PrimitiveToArgument(inParam2);
                 _arguments[2] = (Argument)root.PrimitiveToArgument(inParam3);
-                this.WrappedScript.Invoke(_arguments, InvokeOptions.NonInteractive);
+                this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
             }
 
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
@@ -66,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 _arguments[0] = (Argument)root.PrimitiveToArgument(inParam1);
                 _arguments[1] = (Argument)root.PrimitiveToArgument(inParam2);
                 _arguments[2] = (Argument)root.PrimitiveToArgument(inoutOptionalParam3);
-                this.WrappedScript.Invoke(_arguments, InvokeOptions.NonInteractive);
+                this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
                 if (!inoutOptionalParam3.IsAnchored)
                     inoutOptionalParam3.Value = (Boolean)_arguments[2].Value;
             }
@@ -122,13 +121,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { this.AddEventHandler(value, AttachType.Pre); }
+                add { this.AddEventHandler(value, AttachType.Before); }
                 remove { this.RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { this.AddEventHandler(value, AttachType.Post); }
+                add { this.AddEventHandler(value, AttachType.After); }
                 remove { this.RemoveEventHandler(value); }
             }
         }
@@ -152,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Argument[] _arguments = new Argument[1];
                 _arguments[0] = (Argument)root.PrimitiveToArgument(inOptionalParam1);
-                this.WrappedScript.Invoke(_arguments, InvokeOptions.NonInteractive);
+                this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
             }
 
             private static SendDefaultCurrencyFormatProcedure instance;
@@ -183,13 +182,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { this.AddEventHandler(value, AttachType.Pre); }
+                add { this.AddEventHandler(value, AttachType.Before); }
                 remove { this.RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { this.AddEventHandler(value, AttachType.Post); }
+                add { this.AddEventHandler(value, AttachType.After); }
                 remove { this.RemoveEventHandler(value); }
             }
         }
@@ -215,7 +214,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 _arguments[0] = (Argument)root.PrimitiveToArgument(inParam1);
                 _arguments[1] = (Argument)root.PrimitiveToArgument(inParam2);
                 _arguments[2] = (Argument)root.PrimitiveToArgument(inoutOptionalParam3);
-                this.WrappedScript.Invoke(_arguments, InvokeOptions.NonInteractive);
+                this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
                 if (!inoutOptionalParam3.IsAnchored)
                     inoutOptionalParam3.Value = (Boolean)_arguments[2].Value;
             }
@@ -271,13 +270,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { this.AddEventHandler(value, AttachType.Pre); }
+                add { this.AddEventHandler(value, AttachType.Before); }
                 remove { this.RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { this.AddEventHandler(value, AttachType.Post); }
+                add { this.AddEventHandler(value, AttachType.After); }
                 remove { this.RemoveEventHandler(value); }
             }
         }
@@ -301,7 +300,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Argument[] _arguments = new Argument[1];
                 _arguments[0] = (Argument)root.PrimitiveToArgument(inoutParam1);
-                this.WrappedScript.Invoke(_arguments, InvokeOptions.NonInteractive);
+                this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
                 if (!inoutParam1.IsAnchored)
                     inoutParam1.Value = (string)_arguments[0].Value;
             }
@@ -349,13 +348,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { this.AddEventHandler(value, AttachType.Pre); }
+                add { this.AddEventHandler(value, AttachType.Before); }
                 remove { this.RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { this.AddEventHandler(value, AttachType.Post); }
+                add { this.AddEventHandler(value, AttachType.After); }
                 remove { this.RemoveEventHandler(value); }
             }
         }
@@ -378,7 +377,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public void Invoke()
             {
                 Argument[] _arguments = new Argument[0];
-                this.WrappedScript.Invoke(_arguments, InvokeOptions.NonInteractive);
+                this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
             }
 
             private static CloseImagePreviewProcedure instance;
@@ -404,13 +403,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { this.AddEventHandler(value, AttachType.Pre); }
+                add { this.AddEventHandler(value, AttachType.Before); }
                 remove { this.RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { this.AddEventHandler(value, AttachType.Post); }
+                add { this.AddEventHandler(value, AttachType.After); }
                 remove { this.RemoveEventHandler(value); }
             }
         }
@@ -437,7 +436,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 _arguments[1] = (Argument)root.PrimitiveToArgument(inParam2);
                 _arguments[2] = (Argument)root.PrimitiveToArgument(inOptionalParam3);
                 _arguments[3] = (Argument)root.PrimitiveToArgument(inOptionalParam4);
-                this.WrappedScript.Invoke(_arguments, InvokeOptions.NonInteractive);
+                this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
             }
 
             private static OpenConfiguratorProcedure instance;
@@ -477,13 +476,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { this.AddEventHandler(value, AttachType.Pre); }
+                add { this.AddEventHandler(value, AttachType.Before); }
                 remove { this.RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { this.AddEventHandler(value, AttachType.Post); }
+                add { this.AddEventHandler(value, AttachType.After); }
                 remove { this.RemoveEventHandler(value); }
             }
         }
@@ -507,7 +506,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Argument[] _arguments = new Argument[1];
                 _arguments[0] = (Argument)root.PrimitiveToArgument(inParam1);
-                this.WrappedScript.Invoke(_arguments, InvokeOptions.NonInteractive);
+                this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
             }
 
             private static ClearJobsInQueueProcedure instance;
@@ -538,13 +537,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { this.AddEventHandler(value, AttachType.Pre); }
+                add { this.AddEventHandler(value, AttachType.Before); }
                 remove { this.RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { this.AddEventHandler(value, AttachType.Post); }
+                add { this.AddEventHandler(value, AttachType.After); }
                 remove { this.RemoveEventHandler(value); }
             }
         }
@@ -568,7 +567,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Argument[] _arguments = new Argument[1];
                 _arguments[0] = inParam1.ToArgument();
-                this.WrappedScript.Invoke(_arguments, InvokeOptions.NonInteractive);
+                this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
             }
 
             private static MeOutputRefundCheckCategoryProcedure instance;
@@ -599,13 +598,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { this.AddEventHandler(value, AttachType.Pre); }
+                add { this.AddEventHandler(value, AttachType.Before); }
                 remove { this.RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { this.AddEventHandler(value, AttachType.Post); }
+                add { this.AddEventHandler(value, AttachType.After); }
                 remove { this.RemoveEventHandler(value); }
             }
         }

@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
         }
         
-        public class DisplayExistingRecordProcedure : ProcedureBase {
+        public partial class DisplayExistingRecordProcedure : ProcedureBase {
             
             private static MeCheckSetupForm.DisplayExistingRecordProcedure instance;
             
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
         }
         
-        public class HandleChangesProcedure : ProcedureBase {
+        public partial class HandleChangesProcedure : ProcedureBase {
             
             private static MeCheckSetupForm.HandleChangesProcedure instance;
             
@@ -305,7 +305,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
         }
         
-        public class OpenCheckDigitOptionsProcedure : ProcedureBase {
+        public partial class OpenCheckDigitOptionsProcedure : ProcedureBase {
             
             private static MeCheckSetupForm.OpenCheckDigitOptionsProcedure instance;
             
@@ -366,7 +366,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
         }
         
-        public class SaveRecordProcedure : ProcedureBase {
+        public partial class SaveRecordProcedure : ProcedureBase {
             
             private static MeCheckSetupForm.SaveRecordProcedure instance;
             
@@ -483,7 +483,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
         }
         
-        public class SetdashProcedure : ProcedureBase {
+        public partial class SetdashProcedure : ProcedureBase {
             
             private static MeCheckSetupForm.SetdashProcedure instance;
             

@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         private string formName;
         private static RmAppliedOpenTable instance;
         private Table wrappedTable;
-        protected override Microsoft.Dexterity.Bridge.Table WrappedTable { get { if (this.wrappedTable == null) { if (this.formName == null) { this.wrappedTable = this.root.Dictionary.Tables["RM_Applied_OPEN"]; } else { this.wrappedTable = this.root.Dictionary.Forms[formName].Tables["RM_Applied_OPEN"]; } } return wrappedTable; } }
+        protected override Microsoft.Dexterity.Bridge.Table WrappedTable { get { if (this.wrappedTable == null) { if (this.formName == null) { this.wrappedTable = root.Dictionary.Tables["RM_Applied_OPEN"]; } else { this.wrappedTable = root.Dictionary.Forms[formName].Tables["RM_Applied_OPEN"]; } } return wrappedTable; } }
         [System.CLSCompliant(false)]
         public static RmAppliedOpenTable _Instance { get { if (instance == null) { instance = new RmAppliedOpenTable(); } return instance; } }
         [OriginalName("Customer Number")]

@@ -4,7 +4,7 @@ using Dex = Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
 
-    namespace QuadeTixDictionary {
+    namespace MekormaMicrDictionary {
 
         [OriginalName("ListObj_METhresholdApproval")]
         public class ListObjMeThresholdApprovalForm : FormProxy, IDisposable {

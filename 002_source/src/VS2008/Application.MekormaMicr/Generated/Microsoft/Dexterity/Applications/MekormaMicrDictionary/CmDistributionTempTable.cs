@@ -38,11 +38,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (this.formName == null)
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["CM_Distribution_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["CM_Distribution_TEMP"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["CM_Distribution_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["CM_Distribution_TEMP"];
                     }
                 }
 

@@ -38,11 +38,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (this.formName == null)
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["CMQuickCheck_StubDuplicate_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["CMQuickCheck_StubDuplicate_TEMP"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["CMQuickCheck_StubDuplicate_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["CMQuickCheck_StubDuplicate_TEMP"];
                     }
                 }
 

@@ -38,11 +38,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (this.formName == null)
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["PM_Void_Checks_Duplicate_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["PM_Void_Checks_Duplicate_TEMP"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["PM_Void_Checks_Duplicate_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["PM_Void_Checks_Duplicate_TEMP"];
                     }
                 }
 

@@ -38,11 +38,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (this.formName == null)
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["SY_Error_Messages_MSTR"];
+                        this.wrappedTable = root.Dictionary.Tables["SY_Error_Messages_MSTR"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["SY_Error_Messages_MSTR"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SY_Error_Messages_MSTR"];
                     }
                 }
 

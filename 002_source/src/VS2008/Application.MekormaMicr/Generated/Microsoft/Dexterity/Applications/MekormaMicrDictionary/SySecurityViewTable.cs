@@ -38,11 +38,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (this.formName == null)
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["sySecurityView"];
+                        this.wrappedTable = root.Dictionary.Tables["sySecurityView"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["sySecurityView"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["sySecurityView"];
                     }
                 }
 

@@ -17,10 +17,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, ref Microsoft.Dexterity.Bridge.Field<bool> inoutParam2, ref Microsoft.Dexterity.Bridge.Field<bool> inoutParam3, ref Microsoft.Dexterity.Bridge.Field<bool> inoutParam4)
 			{
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[4];
-				args[0] = this.root.PrimitiveToArgument<string>(inParam1);
-				args[1] = this.root.PrimitiveToArgument<bool>(inoutParam2);
-				args[2] = this.root.PrimitiveToArgument<bool>(inoutParam3);
-				args[3] = this.root.PrimitiveToArgument<bool>(inoutParam4);
+				args[0] = root.PrimitiveToArgument<string>(inParam1);
+				args[1] = root.PrimitiveToArgument<bool>(inoutParam2);
+				args[2] = root.PrimitiveToArgument<bool>(inoutParam3);
+				args[3] = root.PrimitiveToArgument<bool>(inoutParam4);
 				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((inoutParam4.IsAnchored == false))
 				{
@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms[@"PE_API"].Procedures[@"PrintPDF"];
+					return root.Dictionary.Forms[@"PE_API"].Procedures[@"PrintPDF"];
 				}
 			}
 			/// <summary>
@@ -157,12 +157,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<int> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam3, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam4, ref Microsoft.Dexterity.Bridge.Field<bool> inoutParam5, ref Microsoft.Dexterity.Bridge.Field<bool> inoutParam6)
 			{
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[6];
-				args[0] = this.root.PrimitiveToArgument<int>(inParam1);
-				args[1] = this.root.PrimitiveToArgument<string>(inParam2);
-				args[2] = this.root.PrimitiveToArgument<string>(inParam3);
-				args[3] = this.root.PrimitiveToArgument<string>(inParam4);
-				args[4] = this.root.PrimitiveToArgument<bool>(inoutParam5);
-				args[5] = this.root.PrimitiveToArgument<bool>(inoutParam6);
+				args[0] = root.PrimitiveToArgument<int>(inParam1);
+				args[1] = root.PrimitiveToArgument<string>(inParam2);
+				args[2] = root.PrimitiveToArgument<string>(inParam3);
+				args[3] = root.PrimitiveToArgument<string>(inParam4);
+				args[4] = root.PrimitiveToArgument<bool>(inoutParam5);
+				args[5] = root.PrimitiveToArgument<bool>(inoutParam6);
 				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((inoutParam6.IsAnchored == false))
 				{
@@ -295,7 +295,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms[@"PE_API"].Procedures[@"ThirdPartyPrintAfter"];
+					return root.Dictionary.Forms[@"PE_API"].Procedures[@"ThirdPartyPrintAfter"];
 				}
 			}
 			/// <summary>
@@ -328,10 +328,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<int> inParam3, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam4)
 			{
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[4];
-				args[0] = this.root.PrimitiveToArgument<string>(inParam1);
-				args[1] = this.root.PrimitiveToArgument<string>(inParam2);
-				args[2] = this.root.PrimitiveToArgument<int>(inParam3);
-				args[3] = this.root.PrimitiveToArgument<string>(inParam4);
+				args[0] = root.PrimitiveToArgument<string>(inParam1);
+				args[1] = root.PrimitiveToArgument<string>(inParam2);
+				args[2] = root.PrimitiveToArgument<int>(inParam3);
+				args[3] = root.PrimitiveToArgument<string>(inParam4);
 				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			/// <summary>
@@ -416,7 +416,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms[@"PE_API"].Procedures[@"ThirdPartyPrintBefore"];
+					return root.Dictionary.Forms[@"PE_API"].Procedures[@"ThirdPartyPrintBefore"];
 				}
 			}
 			/// <summary>
@@ -450,11 +450,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<int> inParam3, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam4, ref Microsoft.Dexterity.Bridge.Field<bool> inoutParam5)
 			{
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[5];
-				args[0] = this.root.PrimitiveToArgument<string>(inParam1);
-				args[1] = this.root.PrimitiveToArgument<string>(inParam2);
-				args[2] = this.root.PrimitiveToArgument<int>(inParam3);
-				args[3] = this.root.PrimitiveToArgument<string>(inParam4);
-				args[4] = this.root.PrimitiveToArgument<bool>(inoutParam5);
+				args[0] = root.PrimitiveToArgument<string>(inParam1);
+				args[1] = root.PrimitiveToArgument<string>(inParam2);
+				args[2] = root.PrimitiveToArgument<int>(inParam3);
+				args[3] = root.PrimitiveToArgument<string>(inParam4);
+				args[4] = root.PrimitiveToArgument<bool>(inoutParam5);
 				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((inoutParam5.IsAnchored == false))
 				{
@@ -569,7 +569,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms[@"PE_API"].Procedures[@"ThirdPartyPrintLoopAfter"];
+					return root.Dictionary.Forms[@"PE_API"].Procedures[@"ThirdPartyPrintLoopAfter"];
 				}
 			}
 			/// <summary>
@@ -602,10 +602,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<int> inParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam3, Microsoft.Dexterity.Bridge.FieldReadOnly<int> inParam4)
 			{
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[4];
-				args[0] = this.root.PrimitiveToArgument<string>(inParam1);
-				args[1] = this.root.PrimitiveToArgument<int>(inParam2);
-				args[2] = this.root.PrimitiveToArgument<string>(inParam3);
-				args[3] = this.root.PrimitiveToArgument<int>(inParam4);
+				args[0] = root.PrimitiveToArgument<string>(inParam1);
+				args[1] = root.PrimitiveToArgument<int>(inParam2);
+				args[2] = root.PrimitiveToArgument<string>(inParam3);
+				args[3] = root.PrimitiveToArgument<int>(inParam4);
 				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			/// <summary>
@@ -690,7 +690,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms[@"PE_API"].Procedures[@"ThirdPartyPrintLoopBefore"];
+					return root.Dictionary.Forms[@"PE_API"].Procedures[@"ThirdPartyPrintLoopBefore"];
 				}
 			}
 			/// <summary>
@@ -723,10 +723,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<int> inParam2, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam3, Microsoft.Dexterity.Bridge.FieldReadOnly<int> inParam4)
 			{
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[4];
-				args[0] = this.root.PrimitiveToArgument<string>(inParam1);
-				args[1] = this.root.PrimitiveToArgument<int>(inParam2);
-				args[2] = this.root.PrimitiveToArgument<string>(inParam3);
-				args[3] = this.root.PrimitiveToArgument<int>(inParam4);
+				args[0] = root.PrimitiveToArgument<string>(inParam1);
+				args[1] = root.PrimitiveToArgument<int>(inParam2);
+				args[2] = root.PrimitiveToArgument<string>(inParam3);
+				args[3] = root.PrimitiveToArgument<int>(inParam4);
 				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			/// <summary>
@@ -811,7 +811,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms[@"PE_API"].Procedures[@"ThirdParty_PrintCheck"];
+					return root.Dictionary.Forms[@"PE_API"].Procedures[@"ThirdParty_PrintCheck"];
 				}
 			}
 			/// <summary>

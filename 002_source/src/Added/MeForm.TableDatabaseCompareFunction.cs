@@ -1,0 +1,41 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+    // Written from its callers (Dynamics/Forms/ME.cs): no file of the part held this wrapper.
+    public partial class MeForm
+    {
+        public class TableDatabaseCompareFunction : FunctionBase
+        {
+            private static TableDatabaseCompareFunction instance;
+
+            private TableDatabaseCompareFunction()
+            {
+            }
+
+            protected override Script WrappedScript
+            {
+                get
+                {
+                    return root.Dictionary.Forms["ME"].Functions["Table_DatabaseCompare"];
+                }
+            }
+
+            [CLSCompliant(false)]
+            public static TableDatabaseCompareFunction _Instance
+            {
+                get
+                {
+                    if (instance == null) instance = new TableDatabaseCompareFunction();
+                    return instance;
+                }
+            }
+
+            protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
+            {
+                ((EventHandler)handler)(this, new FunctionEventArgs(args, returnValue));
+            }
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+    // Written from its callers (Dexterity/Microsoft.Dexterity.Applications.MekormaMicrDictionary/MePeForm.cs): no file of the part held this wrapper.
+    public partial class MePeForm
+    {
+        public class OutputPaymentVoucherGlCategoryPaymentApplyProcedure : ProcedureBase
+        {
+            private static OutputPaymentVoucherGlCategoryPaymentApplyProcedure instance;
+
+            private OutputPaymentVoucherGlCategoryPaymentApplyProcedure()
+            {
+            }
+
+            protected override Script WrappedScript
+            {
+                get
+                {
+                    return root.Dictionary.Forms["ME_PE"].Procedures["OutputPaymentVoucherGLCategory_PaymentApply"];
+                }
+            }
+
+            [CLSCompliant(false)]
+            public static OutputPaymentVoucherGlCategoryPaymentApplyProcedure _Instance
+            {
+                get
+                {
+                    if (instance == null) instance = new OutputPaymentVoucherGlCategoryPaymentApplyProcedure();
+                    return instance;
+                }
+            }
+
+            protected override void FireInvokeEvent(Argument[] args, Delegate handler)
+            {
+                ((EventHandler)handler)(this, new ProcedureEventArgs(args));
+            }
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+    // Written from its callers (Dexterity/Microsoft.Dexterity.Applications.MekormaMicrDictionary/MePeForm.cs): no file of the part held this wrapper.
+    public partial class MePeForm
+    {
+        public class OutputPaymentVoucherGlCategoryPaymentOldProcedure : ProcedureBase
+        {
+            private static OutputPaymentVoucherGlCategoryPaymentOldProcedure instance;
+
+            private OutputPaymentVoucherGlCategoryPaymentOldProcedure()
+            {
+            }
+
+            protected override Script WrappedScript
+            {
+                get
+                {
+                    return root.Dictionary.Forms["ME_PE"].Procedures["OutputPaymentVoucherGLCategory_Payment_Old"];
+                }
+            }
+
+            [CLSCompliant(false)]
+            public static OutputPaymentVoucherGlCategoryPaymentOldProcedure _Instance
+            {
+                get
+                {
+                    if (instance == null) instance = new OutputPaymentVoucherGlCategoryPaymentOldProcedure();
+                    return instance;
+                }
+            }
+
+            protected override void FireInvokeEvent(Argument[] args, Delegate handler)
+            {
+                ((EventHandler)handler)(this, new ProcedureEventArgs(args));
+            }
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+    // Written from its callers (Dexterity/Microsoft.Dexterity.Applications.MekormaMicrDictionary/MePeForm.cs): no file of the part held this wrapper.
+    public partial class MePeForm
+    {
+        public class OutputPaymentVoucherGlCategoryTrxProcedure : ProcedureBase
+        {
+            private static OutputPaymentVoucherGlCategoryTrxProcedure instance;
+
+            private OutputPaymentVoucherGlCategoryTrxProcedure()
+            {
+            }
+
+            protected override Script WrappedScript
+            {
+                get
+                {
+                    return root.Dictionary.Forms["ME_PE"].Procedures["OutputPaymentVoucherGLCategory_Trx"];
+                }
+            }
+
+            [CLSCompliant(false)]
+            public static OutputPaymentVoucherGlCategoryTrxProcedure _Instance
+            {
+                get
+                {
+                    if (instance == null) instance = new OutputPaymentVoucherGlCategoryTrxProcedure();
+                    return instance;
+                }
+            }
+
+            protected override void FireInvokeEvent(Argument[] args, Delegate handler)
+            {
+                ((EventHandler)handler)(this, new ProcedureEventArgs(args));
+            }
+        }
+    }
+}

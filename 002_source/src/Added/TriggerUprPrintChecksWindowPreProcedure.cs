@@ -1,0 +1,38 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+    // Written from its callers (source/GeneratedCode/MekormaMicr.cs): no file of the part held this wrapper.
+    public class TriggerUprPrintChecksWindowPreProcedure : ProcedureBase
+    {
+        private static TriggerUprPrintChecksWindowPreProcedure instance;
+
+        private TriggerUprPrintChecksWindowPreProcedure()
+        {
+        }
+
+        protected override Script WrappedScript
+        {
+            get
+            {
+                return root.Dictionary.Procedures["TRIGGER_UPR_Print_Checks_Window_PRE"];
+            }
+        }
+
+        [CLSCompliant(false)]
+        public static TriggerUprPrintChecksWindowPreProcedure _Instance
+        {
+            get
+            {
+                if (instance == null) instance = new TriggerUprPrintChecksWindowPreProcedure();
+                return instance;
+            }
+        }
+
+        protected override void FireInvokeEvent(Argument[] args, Delegate handler)
+        {
+            ((EventHandler)handler)(this, new ProcedureEventArgs(args));
+        }
+    }
+}

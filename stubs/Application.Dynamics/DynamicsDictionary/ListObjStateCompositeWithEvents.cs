@@ -1,0 +1,16 @@
+// Stand-in for Dynamics GP: its own dictionary's wrappers (Application.Dynamics.dll), only what the add-ins call.
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.DynamicsDictionary
+{
+    /// <summary>GP's list object state composite as a window field of the add-ins' forms shows it.</summary>
+    public class ListObjStateCompositeWithEvents
+    {
+        internal CompositeField _CompositeField;
+
+        public ListObjStateCompositeWithEvents(CompositeField compositeField)
+        {
+            this._CompositeField = compositeField;
+        }
+    }
+}
