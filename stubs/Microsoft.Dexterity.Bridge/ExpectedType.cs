@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Bridge
                 int token = code.OperandType == OperandType.InlineNone ? 0 : BitConverter.ToInt32(il, Math.Min(i, il.Length - 4));
                 if (code == OpCodes.Ldstr)
                 {
-                    if (named)
+                    if (named && cast != null)
                     {
                         return cast;
                     }
