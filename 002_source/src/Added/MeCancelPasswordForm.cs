@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
         }
 
-        public static MeCancelPasswordForm Instance
+        internal static MeCancelPasswordForm Instance
         {
             get
             {

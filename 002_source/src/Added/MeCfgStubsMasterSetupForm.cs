@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
         }
 
-        public static MeCfgStubsMasterSetupForm Instance
+        internal static MeCfgStubsMasterSetupForm Instance
         {
             get
             {
