@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Bridge
 
         public void Add(string name, object value)
         {
-            values.Add(name, value);
+            values[name] = value;
         }
     }
 }

@@ -5,7 +5,7 @@ using System.ComponentModel;
 namespace Microsoft.Dexterity.Bridge
 {
     /// <summary>A field whose scripts can carry triggers.</summary>
-    public class FieldWithEvents<T> : FieldReadWrite<T>
+    public class FieldWithEvents<T> : Field<T>
     {
         internal FieldWithEvents(FieldState state)
             : base(state)
@@ -13,7 +13,7 @@ namespace Microsoft.Dexterity.Bridge
         }
 
         public FieldWithEvents(T value, ValueSynchronizer<T> synchronizer)
-            : base(value, synchronizer)
+            : base(Synchronized(value, synchronizer))
         {
         }
 

@@ -17,5 +17,10 @@ namespace Microsoft.Dexterity.Bridge
         {
             callback(value, synchKey);
         }
+
+        public ValueSynchronizer(ValueSynchronizationCallback<T> callback)
+            : this(callback, null)
+        {
+        }
     }
 }

@@ -3,15 +3,37 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.DynamicsDictionary
 {
-    /// <summary>GP's Account Number composite, wrapping a composite field.</summary>
-    [OriginalName("Account Number")]
-    public class AccountNumberComposite
+    public class AccountNumberComposite : AccountNumberCompositeReadOnly
     {
-        internal CompositeField _CompositeField;
-
-        public AccountNumberComposite(CompositeField field)
+        public AccountNumberComposite(CompositeField compositeField)
+            : base(compositeField)
         {
-            _CompositeField = field;
+        }
+
+        public AccountNumberComposite(AccountNumberCompositeData compositeStruct)
+            : base(compositeStruct)
+        {
+        }
+
+        public AccountNumberComposite(ComponentValueCollection components)
+            : base(components)
+        {
+        }
+
+        public static implicit operator AccountNumberComposite(AccountNumberCompositeData composite)
+        {
+            return new AccountNumberComposite(composite);
+        }
+
+        public static implicit operator AccountNumberCompositeData(AccountNumberComposite composite)
+        {
+            return composite._CompositeStruct;
+        }
+
+        /// <summary>Takes the values a script handed back.</summary>
+        public void FromResult(ComponentValueCollection result)
+        {
+            _CompositeStruct.Components = result;
         }
     }
 }
