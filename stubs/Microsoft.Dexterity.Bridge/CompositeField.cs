@@ -1,5 +1,4 @@
 // Stand-in for Dynamics GP: part of the Dexterity runtime (Microsoft.Dexterity.Bridge), written from what the add-ins call.
-using System;
 using System.Linq;
 using System.Reflection;
 
@@ -18,8 +17,7 @@ namespace Microsoft.Dexterity.Bridge
         }
 
         /// <summary>Every component holds its empty value.</summary>
-        public bool IsEmpty => State.Components.States.All(c => c.Value == null || c.Value as string == string.Empty
-            || (c.Value.GetType().IsValueType && c.Value.Equals(Activator.CreateInstance(c.Value.GetType()))));
+        public bool IsEmpty => State.Components.States.All(c => c.IsEmpty);
 
         /// <summary>Every component holds what Fill sets it to.</summary>
         public bool IsFilled => State.Components.States.Any() && State.Components.States.All(c => c.Value != null && c.Value.Equals(Greatest(c.Value)));

@@ -57,6 +57,10 @@ namespace Microsoft.Dexterity.Bridge
             }
         }
 
+        /// <summary>The field holds its type's empty value (nothing, an empty string, zero, false).</summary>
+        internal bool IsEmpty => Value == null || Value as string == string.Empty
+            || (Value.GetType().IsValueType && Value.Equals(Activator.CreateInstance(Value.GetType())));
+
         internal T Get<T>()
         {
             return Convert<T>(Value);

@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Bridge
         {
             lock (records)
             {
-                var set = fields.States.Where(f => !IsEmpty(f.Value)).ToList();
+                var set = fields.States.Where(f => !f.IsEmpty).ToList();
                 return Load(records.FirstOrDefault(r => set.All(f => Equals(Value(r, f.Name), f.Value))), TableError.NotFound);
             }
         }
@@ -142,12 +142,6 @@ namespace Microsoft.Dexterity.Bridge
             object value;
             record.TryGetValue(name, out value);
             return value;
-        }
-
-        private static bool IsEmpty(object value)
-        {
-            return value == null || value as string == string.Empty
-                || (value.GetType().IsValueType && value.Equals(Activator.CreateInstance(value.GetType())));
         }
     }
 }
