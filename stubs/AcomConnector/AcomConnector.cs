@@ -42,6 +42,22 @@ namespace Zalvario.Meep.Libraries
                 stream.CopyTo(file);
         }
 
+        /// <summary>A file sent lands in the company's folder; what went wrong comes back as the message.</summary>
+        private static bool Send(Stream stream, CompanyConfiguration company, string fileName, out string message, params string[] folder)
+        {
+            try
+            {
+                Save(stream, Folder(company, folder), fileName);
+                message = "";
+                return true;
+            }
+            catch (Exception ex)
+            {
+                message = ex.Message;
+                return false;
+            }
+        }
+
         private static MemoryStream Read(string path)
         {
             return File.Exists(path) ? new MemoryStream(File.ReadAllBytes(path)) : null;
@@ -88,17 +104,7 @@ namespace Zalvario.Meep.Libraries
 
         public static bool SendPaymentFile(CompanyConfiguration company, string fileName, Stream stream, int bankAccountId, out string result)
         {
-            try
-            {
-                Save(stream, Folder(company, "PaymentFiles", bankAccountId.ToString()), fileName);
-                result = "";
-                return true;
-            }
-            catch (Exception ex)
-            {
-                result = ex.Message;
-                return false;
-            }
+            return Send(stream, company, fileName, out result, "PaymentFiles", bankAccountId.ToString());
         }
 
         public static IEnumerable<AcomResponseData> AvailableAcomResponses(CompanyConfiguration company, List<string> paymentFileNames)
@@ -135,17 +141,7 @@ namespace Zalvario.Meep.Libraries
 
         public static bool SendVendorFile(CompanyConfiguration company, Stream stream, string fileName, out string errorMessage)
         {
-            try
-            {
-                Save(stream, Folder(company, "VendorFiles"), fileName);
-                errorMessage = "";
-                return true;
-            }
-            catch (Exception ex)
-            {
-                errorMessage = ex.Message;
-                return false;
-            }
+            return Send(stream, company, fileName, out errorMessage, "VendorFiles");
         }
 
         public static Stream SendCancellationRequest(CompanyConfiguration company, int transactionId)
