@@ -9,7 +9,8 @@ namespace Microsoft.Dexterity.Bridge
     /// A procedure or function of a running dictionary. Invoking it runs its before triggers, then the
     /// original script (empty here: the sanScript runs only in GP), then its after triggers, and hands
     /// the argument, inout and return values back. A function's first argument is its return value,
-    /// which travels apart from the parameters.
+    /// which travels apart from the parameters. A function invoked with no arguments
+    /// has none to hand back: its triggers run and it returns.
     /// </summary>
     public class Script : DictionaryElement
     {
@@ -31,14 +32,15 @@ namespace Microsoft.Dexterity.Bridge
 
         public void Invoke(Argument[] args, InvokeOptions options = InvokeOptions.None)
         {
-            Argument returnValue = IsFunction ? args[0] : null;
-            Argument[] parameters = IsFunction ? args.Skip(1).ToArray() : args;
+            bool returns = IsFunction && args.Length > 0;
+            Argument returnValue = returns ? args[0] : null;
+            Argument[] parameters = returns ? args.Skip(1).ToArray() : args;
             foreach (Argument arg in args)
             {
                 Load(arg);
             }
             Fire(AttachType.Before, parameters, returnValue);
-            if (IsFunction && OriginalReturnValue != null)
+            if (returns && OriginalReturnValue != null)
             {
                 returnValue.Value = OriginalReturnValue;
             }
