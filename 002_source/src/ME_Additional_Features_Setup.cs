@@ -1450,7 +1450,7 @@ namespace MekormaMicrDictionary {
 
 			public string Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2, ref Field<string> inoutParam3, FieldReadOnly<bool> inOptionalParam4) {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[5];
-				Field<string> result = null;
+				Field<string> result = (string)null;
 				args[0] = root.PrimitiveToArgument(result);
 				args[1] = root.PrimitiveToArgument(inParam1);
 				args[2] = root.PrimitiveToArgument(inParam2);
@@ -1581,7 +1581,7 @@ namespace MekormaMicrDictionary {
 
 			public string Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2) {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
-				Field<string> result = null;
+				Field<string> result = (string)null;
 				args[0] = root.PrimitiveToArgument(result);
 				args[1] = root.PrimitiveToArgument(inParam1);
 				args[2] = root.PrimitiveToArgument(inParam2);
@@ -1677,7 +1677,7 @@ namespace MekormaMicrDictionary {
 
 			public string Invoke(FieldReadOnly<string> inParam1) {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-				Field<string> result = null;
+				Field<string> result = (string)null;
 				args[0] = root.PrimitiveToArgument(result);
 				args[1] = root.PrimitiveToArgument(inParam1);
 				WrappedScript.Invoke(args, 0);

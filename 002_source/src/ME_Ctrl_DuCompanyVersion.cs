@@ -371,7 +371,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam2) {
                 Microsoft.Dexterity.Bridge.Argument[] _parameters = new Microsoft.Dexterity.Bridge.Argument[3];
-                Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+                Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
                 _parameters[0] = root.PrimitiveToArgument(returnValue);
                 _parameters[1] = root.PrimitiveToArgument(inParam1);
                 _parameters[2] = root.PrimitiveToArgument(inParam2);
@@ -493,7 +493,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam2) {
                 Microsoft.Dexterity.Bridge.Argument[] _parameters = new Microsoft.Dexterity.Bridge.Argument[3];
-                Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+                Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
                 _parameters[0] = root.PrimitiveToArgument(returnValue);
                 _parameters[1] = root.PrimitiveToArgument(inParam1);
                 _parameters[2] = root.PrimitiveToArgument(inParam2);

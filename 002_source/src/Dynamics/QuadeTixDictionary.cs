@@ -171,7 +171,7 @@ namespace Microsoft.Dexterity.Applications
 				public string Invoke ()
 				{
 					var arguments = new Argument[1];
-					Field<string> returnValue = null;
+					Field<string> returnValue = (string)null;
 					arguments [0] = root.PrimitiveToArgument (returnValue);
 
 					WrappedScript.Invoke (arguments);
@@ -247,7 +247,7 @@ namespace Microsoft.Dexterity.Applications
 				public string Invoke (FieldReadOnly<int> inParam1, FieldReadOnly<string> inParam2)
 				{
 					var arguments = new Argument[3];
-					Field<string> returnValue = null;
+					Field<string> returnValue = (string)null;
 					arguments [0] = root.PrimitiveToArgument (returnValue);
 					arguments [1] = root.PrimitiveToArgument (inParam1);
 					arguments [2] = root.PrimitiveToArgument (inParam2);
@@ -339,7 +339,7 @@ namespace Microsoft.Dexterity.Applications
 				public string Invoke (FieldReadOnly<int> inParam1, FieldReadOnly<string> inParam2, FieldReadOnly<string> inParam3)
 				{
 					var arguments = new Argument[4];
-					Field<string> returnValue = null;
+					Field<string> returnValue = (string)null;
 					arguments [0] = root.PrimitiveToArgument (returnValue);
 					arguments [1] = root.PrimitiveToArgument (inParam1);
 					arguments [2] = root.PrimitiveToArgument (inParam2);
@@ -439,7 +439,7 @@ namespace Microsoft.Dexterity.Applications
 				public string Invoke (FieldReadOnly<int> inParam1)
 				{
 					var arguments = new Argument[2];
-					Field<string> returnValue = null;
+					Field<string> returnValue = (string)null;
 					arguments [0] = root.PrimitiveToArgument (returnValue);
 					arguments [1] = root.PrimitiveToArgument (inParam1);
 
@@ -607,7 +607,7 @@ namespace Microsoft.Dexterity.Applications
 				public string Invoke (FieldReadOnly<string> inParam1)
 				{
 					var arguments = new Argument[2];
-					Field<string> returnValue = null;
+					Field<string> returnValue = (string)null;
 					arguments [0] = root.PrimitiveToArgument (returnValue);
 					arguments [1] = root.PrimitiveToArgument (inParam1);
 

@@ -64,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         public String Invoke (FieldReadOnly<String> inParam1)
         {
             Argument[] args = new Argument[2];
-            Field<String> result = null;
+            Field<String> result = (String)null;
                         
             args[0] = root.PrimitiveToArgument(result);
             args[1] = root.PrimitiveToArgument(inParam1);

@@ -245,17 +245,17 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 				if(inoutParam6.IsAnchored == false)
 				{
-					inoutParam6.Value = ((Field<System.Int32>)args[6].Value).Value;
+					inoutParam6.Value = (System.Int32)args[6].Value;
 				}
 
 				if(inoutParam5.IsAnchored == false)
 				{
-					inoutParam5.Value = ((Field<System.String>)args[5].Value).Value;
+					inoutParam5.Value = (System.String)args[5].Value;
 				}
 
 				if(result.IsAnchored == false)
 				{
-					result.Value = ((Field<System.Boolean>)args[0].Value).Value;
+					result.Value = (System.Boolean)args[0].Value;
 				}
 
 				return result;
@@ -469,12 +469,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 				if(inoutParam5.IsAnchored == false)
 				{
-					inoutParam5.Value = ((Field<System.String>)args[5].Value).Value;
+					inoutParam5.Value = (System.String)args[5].Value;
 				}
 
 				if(result.IsAnchored == false)
 				{
-					result.Value = ((Field<System.Boolean>)args[0].Value).Value;
+					result.Value = (System.Boolean)args[0].Value;
 				}
 
 				return result;
@@ -669,7 +669,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 				if(result.IsAnchored == false)
 				{
-					result.Value = ((Field<System.Int16>)args[0].Value).Value;
+					result.Value = (System.Int16)args[0].Value;
 				}
 
 				return result;
@@ -830,7 +830,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 				if(result.IsAnchored == false)
 				{
-					result.Value = ((Field<System.Boolean>)args[0].Value).Value;
+					result.Value = (System.Boolean)args[0].Value;
 				}
 
 				return result;
@@ -963,12 +963,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 				if(inoutParam3.IsAnchored == false)
 				{
-					inoutParam3.Value = ((Field<System.String>)args[3].Value).Value;
+					inoutParam3.Value = (System.String)args[3].Value;
 				}
 
 				if(result.IsAnchored == false)
 				{
-					result.Value = ((Field<System.Boolean>)args[0].Value).Value;
+					result.Value = (System.Boolean)args[0].Value;
 				}
 
 				return result;

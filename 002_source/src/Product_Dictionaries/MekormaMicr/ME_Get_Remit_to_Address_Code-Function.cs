@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public string Invoke(PmPaymentWorkTable inoutParam1) {
             Argument[] invokeArgs = new Argument[2];
-            Field<string> tmp_result = ((Field<string>)(null));
+            Field<string> tmp_result = ((Field<string>)(((string)(null))));
             invokeArgs[0] = root.PrimitiveToArgument<string>(tmp_result);
             invokeArgs[1] = inoutParam1.ToArgument();
             this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);

@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public string Invoke() {
             Argument[] invokeArgs = new Argument[1];
-            Field<string> tmp_result = ((Field<string>)(null));
+            Field<string> tmp_result = ((Field<string>)(((string)(null))));
             invokeArgs[0] = root.PrimitiveToArgument<string>(tmp_result);
             this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             if (!(tmp_result.IsAnchored)) {

@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public string Invoke()
 			{
 				Argument[] Arguments = new Argument[1];
-				Field<string> Return = null;
+				Field<string> Return = (string)null;
 				Arguments[0] = root.PrimitiveToArgument(Return);
 				WrappedScript.Invoke(Arguments);
 				if (!Return.IsAnchored)
@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public string Invoke()
 			{
 				Argument[] Arguments = new Argument[1];
-				Field<string> Return = null;
+				Field<string> Return = (string)null;
 				Arguments[0] = root.PrimitiveToArgument(Return);
 				WrappedScript.Invoke(Arguments);
 				if (!Return.IsAnchored)
@@ -249,7 +249,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public string Invoke()
 			{
 				Argument[] Arguments = new Argument[1];
-				Field<string> Return = null;
+				Field<string> Return = (string)null;
 				Arguments[0] = root.PrimitiveToArgument(Return);
 				WrappedScript.Invoke(Arguments);
 				if (!Return.IsAnchored)
@@ -328,7 +328,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public string Invoke(ref Field<Int16> inoutOptionalParam1, ref Field<Int16> inoutOptionalParam2, ref Field<Int16> inoutOptionalParam3, FieldReadOnly<Int16> inOptionalParam4, FieldReadOnly<bool> inOptionalParam5)
 			{
 				Argument[] Arguments = new Argument[6];
-				Field<string> Return = null;
+				Field<string> Return = (string)null;
 				Arguments[0] = root.PrimitiveToArgument(Return);
 				Arguments[1] = root.PrimitiveToArgument(inoutOptionalParam1);
 				Arguments[2] = root.PrimitiveToArgument(inoutOptionalParam2);

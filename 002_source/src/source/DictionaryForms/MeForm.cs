@@ -148,7 +148,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 var arguments = new global::Microsoft.Dexterity.Bridge.Argument[2];
             
-                global::Microsoft.Dexterity.Bridge.Field<string> result = null;
+                global::Microsoft.Dexterity.Bridge.Field<string> result = (string)null;
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
             
@@ -254,7 +254,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 var arguments = new global::Microsoft.Dexterity.Bridge.Argument[7];
             
-                global::Microsoft.Dexterity.Bridge.Field<string> result = null;
+                global::Microsoft.Dexterity.Bridge.Field<string> result = (string)null;
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
                 arguments[2] = root.PrimitiveToArgument(inParam2);

@@ -534,7 +534,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             
             public System.String Invoke(FieldReadOnly<System.String> inParam1) {
                 Argument[] args = new Argument[2];
-                Field<System.String> result = ((Field<System.String>)(null));
+                Field<System.String> result = ((Field<System.String>)(((System.String)(null))));
                 args[0] = root.PrimitiveToArgument(result);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(args, InvokeOptions.None);
@@ -746,7 +746,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             
             public System.String Invoke(FieldReadOnly<System.String> inParam1) {
                 Argument[] args = new Argument[2];
-                Field<System.String> result = ((Field<System.String>)(null));
+                Field<System.String> result = ((Field<System.String>)(((System.String)(null))));
                 args[0] = root.PrimitiveToArgument(result);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(args, InvokeOptions.None);
@@ -842,7 +842,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             
             public System.String Invoke(FieldReadOnly<System.String> inParam1) {
                 Argument[] args = new Argument[2];
-                Field<System.String> result = ((Field<System.String>)(null));
+                Field<System.String> result = ((Field<System.String>)(((System.String)(null))));
                 args[0] = root.PrimitiveToArgument(result);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(args, InvokeOptions.None);

@@ -2817,7 +2817,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1)
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-                Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+                Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
                 args[0] = root.PrimitiveToArgument(returnValue);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(args);

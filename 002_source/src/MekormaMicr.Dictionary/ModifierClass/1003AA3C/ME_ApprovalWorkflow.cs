@@ -384,7 +384,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Argument[] args = new Argument[3];
 				
-                Field<String> result_ = null;
+                Field<String> result_ = (String)null;
                 args[0] = root.PrimitiveToArgument(result_);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = root.PrimitiveToArgument(inParam2);
@@ -480,7 +480,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Argument[] args = new Argument[3];
 				
-                Field<String> result_ = null;
+                Field<String> result_ = (String)null;
                 args[0] = root.PrimitiveToArgument(result_);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = root.PrimitiveToArgument(inParam2);
@@ -576,7 +576,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Argument[] args = new Argument[3];
 				
-                Field<String> result_ = null;
+                Field<String> result_ = (String)null;
                 args[0] = root.PrimitiveToArgument(result_);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 args[2] = root.PrimitiveToArgument(inParam2);

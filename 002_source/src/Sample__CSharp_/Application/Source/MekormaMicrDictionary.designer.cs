@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             ///</summary>
             public string Invoke(FieldReadOnly<DateTime> inParam1) {
                 Argument[] args = new Argument[2];
-                Field<string> res = ((Field<string>)(null));
+                Field<string> res = ((Field<string>)(((string)(null))));
                 args[0] = root.PrimitiveToArgument<string>(res);
                 args[1] = root.PrimitiveToArgument<DateTime>(inParam1);
                 this.WrappedScript.Invoke(args, 0);
@@ -793,7 +793,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             ///</summary>
             public string Invoke(FieldReadOnly<string> inOptionalParam1) {
                 Argument[] args = new Argument[2];
-                Field<string> res = ((Field<string>)(null));
+                Field<string> res = ((Field<string>)(((string)(null))));
                 args[0] = root.PrimitiveToArgument<string>(res);
                 args[1] = root.PrimitiveToArgument<string>(inOptionalParam1);
                 this.WrappedScript.Invoke(args, 0);

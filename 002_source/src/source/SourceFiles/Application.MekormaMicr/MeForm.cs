@@ -333,7 +333,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public string Invoke(FieldReadOnly<string> inParam1) {
                 Argument[] arguments = new Argument[2];
-                Field<string> result = ((Field<string>)(null));
+                Field<string> result = ((Field<string>)(((string)(null))));
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(arguments, InvokeOptions.None);
@@ -445,7 +445,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public string Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2, FieldReadOnly<string> inParam3) {
                 Argument[] arguments = new Argument[4];
-                Field<string> result = ((Field<string>)(null));
+                Field<string> result = ((Field<string>)(((string)(null))));
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
                 arguments[2] = root.PrimitiveToArgument(inParam2);
@@ -583,7 +583,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public string Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<short> inParam2, FieldReadOnly<short> inParam3) {
                 Argument[] arguments = new Argument[4];
-                Field<string> result = ((Field<string>)(null));
+                Field<string> result = ((Field<string>)(((string)(null))));
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
                 arguments[2] = root.PrimitiveToArgument(inParam2);
@@ -721,7 +721,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public string Invoke(FieldReadOnly<string> inParam1) {
                 Argument[] arguments = new Argument[2];
-                Field<string> result = ((Field<string>)(null));
+                Field<string> result = ((Field<string>)(((string)(null))));
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(arguments, InvokeOptions.None);
@@ -833,7 +833,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             public string Invoke(FieldReadOnly<string> inParam1) {
                 Argument[] arguments = new Argument[2];
-                Field<string> result = ((Field<string>)(null));
+                Field<string> result = ((Field<string>)(((string)(null))));
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(arguments, InvokeOptions.None);
@@ -945,7 +945,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             public string Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2, FieldReadOnly<string> inParam3, FieldReadOnly<string> inParam4, ref Field<int> inoutOptionalParam5) {
                 Argument[] arguments = new Argument[6];
-                Field<string> result = ((Field<string>)(null));
+                Field<string> result = ((Field<string>)(((string)(null))));
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
                 arguments[2] = root.PrimitiveToArgument(inParam2);

@@ -407,7 +407,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public string Invoke(ref Field<short> inoutParam1)
 			{
 				Argument[] array = new Argument[2];
-				Field<string> anon = null;
+				Field<string> anon = (string)null;
 				array[0] = root.PrimitiveToArgument<string>(anon);
 				array[1] = root.PrimitiveToArgument<short>(inoutParam1);
 				WrappedScript.Invoke(array, InvokeOptions.None);
@@ -533,7 +533,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public string Invoke()
 			{
 				Argument[] array = new Argument[1];
-				Field<string> anon = null;
+				Field<string> anon = (string)null;
 				array[0] = root.PrimitiveToArgument<string>(anon);
 				WrappedScript.Invoke(array, InvokeOptions.None);
 				if (!((FieldReadOnly<string>)anon).IsAnchored)

@@ -443,7 +443,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1, Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam2) {
 				Microsoft.Dexterity.Bridge.Argument[] _invokeArgs = new Microsoft.Dexterity.Bridge.Argument[3];
-				Microsoft.Dexterity.Bridge.Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+				Microsoft.Dexterity.Bridge.Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
 				_invokeArgs[0] = root.PrimitiveToArgument<string>(result);
 				_invokeArgs[1] = root.PrimitiveToArgument<string>(inParam1);
 				_invokeArgs[2] = root.PrimitiveToArgument<string>(inParam2);

@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             ) {
             Argument[] argsList = new Argument[2];
 
-            Field<string> result = null;
+            Field<string> result = (string)null;
             argsList[0] = root.PrimitiveToArgument(result);
             argsList[1] = root.PrimitiveToArgument(inParam1);
 
