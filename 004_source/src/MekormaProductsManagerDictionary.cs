@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             /// </summary>
             public string Invoke(FieldReadOnly<string> inParam1) {
                 Argument[] args = new Argument[2];
-                Field<string> retVal = ((Field<string>)(null));
+                Field<string> retVal = ((Field<string>)(((string)(null))));
                 args[0] = root.PrimitiveToArgument(retVal);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 WrappedScript.Invoke(args, InvokeOptions.None);
@@ -416,7 +416,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             /// </summary>
             public string Invoke(FieldReadOnly<System.DateTime> inParam1) {
                 Argument[] args = new Argument[2];
-                Field<string> retVal = ((Field<string>)(null));
+                Field<string> retVal = ((Field<string>)(((string)(null))));
                 args[0] = root.PrimitiveToArgument(retVal);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 WrappedScript.Invoke(args, InvokeOptions.None);
@@ -752,7 +752,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             /// </summary>
             public string Invoke(FieldReadOnly<System.DateTime> inParam1) {
                 Argument[] args = new Argument[2];
-                Field<string> retVal = ((Field<string>)(null));
+                Field<string> retVal = ((Field<string>)(((string)(null))));
                 args[0] = root.PrimitiveToArgument(retVal);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 WrappedScript.Invoke(args, InvokeOptions.None);
@@ -864,7 +864,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             /// </summary>
             public string Invoke(FieldReadOnly<short> inParam1) {
                 Argument[] args = new Argument[2];
-                Field<string> retVal = ((Field<string>)(null));
+                Field<string> retVal = ((Field<string>)(((string)(null))));
                 args[0] = root.PrimitiveToArgument(retVal);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 WrappedScript.Invoke(args, InvokeOptions.None);

@@ -221,7 +221,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			public string Invoke()
 			{
 				Argument[] args = new Argument[1];
-				Field<string> result = null;
+				Field<string> result = (string)null;
 				args[0] = root.PrimitiveToArgument(result);
 
 				WrappedScript.Invoke(args);
