@@ -33,16 +33,17 @@ namespace Microsoft.Dexterity.Bridge
             return item;
         }
 
-        public void Remove(T item)
+        /// <summary>Forgets the item, which the next lookup of its name creates afresh; false if it was not here.</summary>
+        public bool Remove(T item)
         {
             foreach (var pair in Items)
             {
                 if (pair.Value == item)
                 {
-                    Items.Remove(pair.Key);
-                    return;
+                    return Items.Remove(pair.Key);
                 }
             }
+            return false;
         }
 
         public IEnumerator<T> GetEnumerator()

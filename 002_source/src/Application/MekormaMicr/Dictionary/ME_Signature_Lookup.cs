@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				// this is a redundant call to Dispose().
 				if (!Disposed_) {
 					// dispose managed resources.
-					root.Dictionary.Forms.Remove(
+					bool removed = root.Dictionary.Forms.Remove(
 							root.Dictionary.Forms["ME_Signature_Lookup"]);
 					Disposed_ = true;
 					instance = null;
