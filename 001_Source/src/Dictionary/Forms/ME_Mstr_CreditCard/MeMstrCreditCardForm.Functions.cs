@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				
                 WrappedScript.Invoke(argumentArray, new InvokeOptions());
 				
-                if (in_bResult.IsAnchored == false) in_bResult.Value = (bool)argumentArray[0].Value;
+                if (in_bResult.IsAnchored == false) ((FieldReadWrite <bool>)in_bResult).Value = (bool)argumentArray[0].Value;
 				
                 return in_bResult;
             }
@@ -225,7 +225,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				
                 WrappedScript.Invoke(argumentArray, new InvokeOptions());
 				
-                if (in_sCaption.IsAnchored == false) in_sCaption.Value = (string)argumentArray[0].Value;
+                if (in_sCaption.IsAnchored == false) ((FieldReadWrite <string>)in_sCaption).Value = (string)argumentArray[0].Value;
 				
                 return in_sCaption;
             }
@@ -326,7 +326,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				
                 WrappedScript.Invoke(argumentArray, new InvokeOptions());
 				
-                if (out_sKeyName.IsAnchored == false) out_sKeyName.Value = (string)argumentArray[0].Value;
+                if (out_sKeyName.IsAnchored == false) ((FieldReadWrite <string>)out_sKeyName).Value = (string)argumentArray[0].Value;
 				
                 return out_sKeyName;
             }

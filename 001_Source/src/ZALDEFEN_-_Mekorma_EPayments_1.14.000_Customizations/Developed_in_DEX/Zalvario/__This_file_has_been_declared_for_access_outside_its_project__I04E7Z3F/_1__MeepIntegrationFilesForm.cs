@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[2]")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButtons2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["Zoom Buttons[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields["Zoom Buttons[2]"]));
                 }
             }
             
@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[1]")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButtons1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["Zoom Buttons[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields["Zoom Buttons[1]"]));
                 }
             }
             
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Batch Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> BatchNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["Batch Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Fields["Batch Number"]));
                 }
             }
             
@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Checkbook ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> CheckbookId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["Checkbook ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Fields["Checkbook ID"]));
                 }
             }
             
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_FileOwner")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeepFileOwner {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_FileOwner"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Fields["MEEP_FileOwner"]));
                 }
             }
             
@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_RemoteBatchId")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> MeepRemoteBatchId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_RemoteBatchId"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.Fields["MEEP_RemoteBatchId"]));
                 }
             }
             
@@ -185,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_PmtFileRcdId")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> MeepPmtFileRcdId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_PmtFileRcdId"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.Fields["MEEP_PmtFileRcdId"]));
                 }
             }
             
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_FileStatus")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> MeepFileStatus {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_FileStatus"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.Fields["MEEP_FileStatus"]));
                 }
             }
             
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_AchFileName")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeepAchFileName {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_AchFileName"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Fields["MEEP_AchFileName"]));
                 }
             }
             
@@ -215,7 +215,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_AchFilePath")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeepAchFilePath {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_AchFilePath"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Fields["MEEP_AchFilePath"]));
                 }
             }
             
@@ -225,7 +225,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_PositivePayFileName")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeepPositivePayFileName {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_PositivePayFileName"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Fields["MEEP_PositivePayFileName"]));
                 }
             }
             
@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("OK Button K")]
             public Microsoft.Dexterity.Bridge.PushButton OkButtonK {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["OK Button K"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields["OK Button K"]));
                 }
             }
             
@@ -245,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_PositivePayFilePath")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeepPositivePayFilePath {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_PositivePayFilePath"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Fields["MEEP_PositivePayFilePath"]));
                 }
             }
         }
