@@ -126,13 +126,13 @@ namespace Microsoft.Dexterity.Bridge
                 return missing;
             }
             current = record;
+            foreach (string name in record.Keys)
+            {
+                fields.State(name);
+            }
             foreach (FieldState field in fields.States)
             {
                 field.Set(Value(record, field.Name));
-            }
-            foreach (var value in record)
-            {
-                fields.State(value.Key).Set(value.Value);
             }
             return TableError.NoError;
         }
