@@ -201,7 +201,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			hash = hash ^ this.MeRangeSet.GetHashCode();
 			hash = hash ^ this.MeIsLocked.GetHashCode();
 			hash = hash ^ this.MeMode.GetHashCode();
-			hash = hash ^ this.MeAlert.GetHashCode();
+			if (this.MeAlert != null)
+			{
+				hash = hash ^ this.MeAlert.GetHashCode();
+			}
 			hash = hash ^ this.MeAlertCode.GetHashCode();
 			return hash;
 		}
