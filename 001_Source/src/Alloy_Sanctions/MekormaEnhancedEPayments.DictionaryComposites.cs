@@ -199,9 +199,9 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             h ^= MeRangeSet.GetHashCode();
             h ^= MeIsLocked.GetHashCode();
             h ^= MeMode.GetHashCode();
-            h ^= MeAlert.GetHashCode();
+            h ^= (MeAlert == null ? 0 : MeAlert.GetHashCode());
             h ^= MeAlertCode.GetHashCode();
-            h ^= MeNumberingKey.GetHashCode();
+            h ^= (MeNumberingKey == null ? 0 : MeNumberingKey.GetHashCode());
             return h;
         }
         
