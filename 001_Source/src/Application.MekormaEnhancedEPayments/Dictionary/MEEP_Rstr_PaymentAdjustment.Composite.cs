@@ -724,7 +724,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             outHash ^= this.MeRangeSet.GetHashCode();
             outHash ^= this.MeIsLocked.GetHashCode();
             outHash ^= this.MeMode.GetHashCode();
-            outHash ^= this.MeAlert.GetHashCode();
+            if (this.MeAlert != null) outHash ^= this.MeAlert.GetHashCode();
             outHash ^= this.MeAlertCode.GetHashCode();
             return outHash;
         }
