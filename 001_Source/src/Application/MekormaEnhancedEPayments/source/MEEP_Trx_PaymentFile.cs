@@ -111,9 +111,9 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             result ^= MeRangeSet.GetHashCode();
             result ^= MeIsLocked.GetHashCode();
             result ^= MeMode.GetHashCode();
-            result ^= MeAlert.GetHashCode();
+            result ^= (MeAlert == null ? 0 : MeAlert.GetHashCode());
             result ^= MeAlertCode.GetHashCode();
-            result ^= MeNumberingKey.GetHashCode();
+            result ^= (MeNumberingKey == null ? 0 : MeNumberingKey.GetHashCode());
             result ^= MeepFileStatus.GetHashCode();
 			return result;
 		}
