@@ -185,9 +185,9 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             hashcode ^= this.MeRangeSet.GetHashCode();
             hashcode ^= this.MeIsLocked.GetHashCode();
             hashcode ^= this.MeMode.GetHashCode();
-            hashcode ^= this.MeAlert.GetHashCode();
+            hashcode ^= (this.MeAlert == null ? 0 : this.MeAlert.GetHashCode());
             hashcode ^= this.MeAlertCode.GetHashCode();
-            hashcode ^= this.MeNumberingKey.GetHashCode();
+            hashcode ^= (this.MeNumberingKey == null ? 0 : this.MeNumberingKey.GetHashCode());
             return hashcode;
         }
 
