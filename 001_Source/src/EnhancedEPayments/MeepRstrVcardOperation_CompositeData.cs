@@ -196,9 +196,9 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             hashCode = (hashCode ^ this.MeepPmtRcdIdFrom.GetHashCode());
             hashCode = (hashCode ^ this.MeepPmtRcdIdTo.GetHashCode());
             hashCode = (hashCode ^ this.MeepVcardOpFileNameOp1.GetHashCode());
-            hashCode = (hashCode ^ this.MeepVcardOpFileName1.GetHashCode());
+            hashCode = (hashCode ^ (this.MeepVcardOpFileName1 == null ? 0 : this.MeepVcardOpFileName1.GetHashCode()));
             hashCode = (hashCode ^ this.MeepVcardOpFileNameOp2.GetHashCode());
-            hashCode = (hashCode ^ this.MeepVcardOpFileName2.GetHashCode());
+            hashCode = (hashCode ^ (this.MeepVcardOpFileName2 == null ? 0 : this.MeepVcardOpFileName2.GetHashCode()));
             return hashCode;
         }
         
