@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 		{
 			_CompositeStruct.MeRangeSet = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["MeRangeSet"] = value;
+				_ComponentCollection["ME_RangeSet"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 		{
 			_CompositeStruct.MeIsLocked = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["MeIsLocked"] = value;
+				_ComponentCollection["ME_IsLocked"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -181,7 +181,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 		{
 			_CompositeStruct.MeMode = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["MeMode"] = value;
+				_ComponentCollection["ME_Mode"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -189,7 +189,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 		{
 			_CompositeStruct.MeAlert = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["MeAlert"] = value;
+				_ComponentCollection["ME_Alert"] = value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -197,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 		{
 			_CompositeStruct.MeAlertCode = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["MeAlertCode"] = value;
+				_ComponentCollection["ME_AlertCode"] = value;
 			synchronize(_CompositeStruct);
 		}
 		#endregion
