@@ -198,9 +198,9 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             result = (result ^ MeRangeSet.GetHashCode());
             result = (result ^ MeIsLocked.GetHashCode());
             result = (result ^ MeMode.GetHashCode());
-            result = (result ^ MeAlert.GetHashCode());
+            result = (result ^ (MeAlert == null ? 0 : MeAlert.GetHashCode()));
             result = (result ^ MeAlertCode.GetHashCode());
-            result = (result ^ MeObjIdKey.GetHashCode());
+            result = (result ^ (MeObjIdKey == null ? 0 : MeObjIdKey.GetHashCode()));
             return result;
         }
         
