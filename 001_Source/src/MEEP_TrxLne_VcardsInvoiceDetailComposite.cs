@@ -86,32 +86,32 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 		}
 		internal void synchronize_MeRangeSet(short value, object synchKey) {
 			_CompositeStruct.MeRangeSet = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeRangeSet"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["ME_RangeSet"] = value;
 			synchronize(_CompositeStruct);
 		}
 		internal void synchronize_MeIsLocked(bool value, object synchKey) {
 			_CompositeStruct.MeIsLocked = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeIsLocked"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["ME_IsLocked"] = value;
 			synchronize(_CompositeStruct);
 		}
 		internal void synchronize_MeMode(short value, object synchKey) {
 			_CompositeStruct.MeMode = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeMode"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["ME_Mode"] = value;
 			synchronize(_CompositeStruct);
 		}
 		internal void synchronize_MeAlert(string value, object synchKey) {
 			_CompositeStruct.MeAlert = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeAlert"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["ME_Alert"] = value;
 			synchronize(_CompositeStruct);
 		}
 		internal void synchronize_MeAlertCode(int value, object synchKey) {
 			_CompositeStruct.MeAlertCode = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeAlertCode"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["ME_AlertCode"] = value;
 			synchronize(_CompositeStruct);
 		}
 		internal void synchronize_MeNumberingKey(string value, object synchKey) {
 			_CompositeStruct.MeNumberingKey = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeNumberingKey"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["ME_NumberingKey"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
