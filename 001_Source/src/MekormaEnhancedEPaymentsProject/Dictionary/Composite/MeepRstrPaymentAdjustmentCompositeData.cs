@@ -318,13 +318,13 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			hash ^= MeepPmtRcdIdFrom.GetHashCode();
 			hash ^= MeepPmtRcdIdTo.GetHashCode();
 			hash ^= MeepUserIdOp1.GetHashCode();
-			hash ^= MeepUserID1.GetHashCode();
+			hash ^= (MeepUserID1 == null ? 0 : MeepUserID1.GetHashCode());
 			hash ^= MeepUserIdOp2.GetHashCode();
-			hash ^= MeepUserID2.GetHashCode();
+			hash ^= (MeepUserID2 == null ? 0 : MeepUserID2.GetHashCode());
 			hash ^= MeepVoucherNumberOp1.GetHashCode();
-			hash ^= MeepVoucherNumber1.GetHashCode();
+			hash ^= (MeepVoucherNumber1 == null ? 0 : MeepVoucherNumber1.GetHashCode());
 			hash ^= MeepVoucherNumberOp2.GetHashCode();
-			hash ^= MeepVoucherNumber2.GetHashCode();
+			hash ^= (MeepVoucherNumber2 == null ? 0 : MeepVoucherNumber2.GetHashCode());
 			return hash;
 		}
 
