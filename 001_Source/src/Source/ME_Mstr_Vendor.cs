@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             a = (a ^ this.IsRangeSet.GetHashCode());
             a = (a ^ this.RowState.GetHashCode());
             a = (a ^ this.MeRangeSet.GetHashCode());
-            a = (a ^ this.MeObjIdKey.GetHashCode());
+            a = (a ^ (this.MeObjIdKey == null ? 0 : this.MeObjIdKey.GetHashCode()));
             a = (a ^ this.MeAddrChgd.GetHashCode());
             return a;
         }
