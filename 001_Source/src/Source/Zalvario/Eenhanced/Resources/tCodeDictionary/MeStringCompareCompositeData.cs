@@ -111,9 +111,9 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         public override int GetHashCode() {
             int hc = 0;
             hc = (hc ^ this.MeComparator1.GetHashCode());
-            hc = (hc ^ this.MeString1.GetHashCode());
+            hc = (hc ^ (this.MeString1 == null ? 0 : this.MeString1.GetHashCode()));
             hc = (hc ^ this.MeComparator2.GetHashCode());
-            hc = (hc ^ this.MeString2.GetHashCode());
+            hc = (hc ^ (this.MeString2 == null ? 0 : this.MeString2.GetHashCode()));
             return hc;
         }
         
