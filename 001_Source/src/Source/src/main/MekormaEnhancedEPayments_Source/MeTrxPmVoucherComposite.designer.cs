@@ -197,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeRangeSet"] = value;
+                _ComponentCollection["ME_RangeSet"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeObjClass"] = value;
+                _ComponentCollection["ME_ObjClass"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -217,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeObjIdKey"] = value;
+                _ComponentCollection["ME_ObjIDKey"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["DocumentAmount"] = value;
+                _ComponentCollection["Document Amount"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -237,7 +237,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["CashAmount"] = value;
+                _ComponentCollection["Cash Amount"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -247,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["CheckAmount"] = value;
+                _ComponentCollection["Check Amount"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -257,7 +257,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["CreditCardAmount"] = value;
+                _ComponentCollection["Credit Card Amount"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -267,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["OriginatingDecimalPlacesCurrency"] = value;
+                _ComponentCollection["Originating Decimal Places Currency"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -277,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["ViewMode"] = value;
+                _ComponentCollection["View Mode"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -287,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeModeDistributions"] = value;
+                _ComponentCollection["ME_ModeDistributions"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -297,7 +297,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeModeTaxes"] = value;
+                _ComponentCollection["ME_ModeTaxes"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -307,7 +307,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["TaxScheduleId"] = value;
+                _ComponentCollection["Tax Schedule ID"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -317,7 +317,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeModeTerms"] = value;
+                _ComponentCollection["ME_ModeTerms"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -327,7 +327,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["DistributionSequenceNumber"] = value;
+                _ComponentCollection["Distribution Sequence Number"] = value;
             }
             synchronize(_CompositeStruct);
         }
