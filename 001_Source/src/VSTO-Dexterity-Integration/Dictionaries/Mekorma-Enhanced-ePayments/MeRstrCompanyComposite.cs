@@ -260,27 +260,27 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             int result =  0 ;
             result ^= MeSelectionStates.GetHashCode();
             result ^= MeCityOp1.GetHashCode();
-            result ^= MeCity1.GetHashCode();
+            result ^= (MeCity1 == null ? 0 : MeCity1.GetHashCode());
             result ^= MeCityOp2.GetHashCode();
-            result ^= MeCity2.GetHashCode();
+            result ^= (MeCity2 == null ? 0 : MeCity2.GetHashCode());
             result ^= MeCompanyCountryOp1.GetHashCode();
-            result ^= MeCompanyCountry1.GetHashCode();
+            result ^= (MeCompanyCountry1 == null ? 0 : MeCompanyCountry1.GetHashCode());
             result ^= MeCompanyCountryOp2.GetHashCode();
-            result ^= MeCompanyCountry2.GetHashCode();
+            result ^= (MeCompanyCountry2 == null ? 0 : MeCompanyCountry2.GetHashCode());
             result ^= MeCompanyIdFrom.GetHashCode();
             result ^= MeCompanyIdTo.GetHashCode();
             result ^= MeCompanyNameOp1.GetHashCode();
-            result ^= MeCompanyName1.GetHashCode();
+            result ^= (MeCompanyName1 == null ? 0 : MeCompanyName1.GetHashCode());
             result ^= MeCompanyNameOp2.GetHashCode();
-            result ^= MeCompanyName2.GetHashCode();
+            result ^= (MeCompanyName2 == null ? 0 : MeCompanyName2.GetHashCode());
             result ^= MeIntercompanyIdOp1.GetHashCode();
-            result ^= MeIntercompanyID1.GetHashCode();
+            result ^= (MeIntercompanyID1 == null ? 0 : MeIntercompanyID1.GetHashCode());
             result ^= MeIntercompanyIdOp2.GetHashCode();
-            result ^= MeIntercompanyID2.GetHashCode();
+            result ^= (MeIntercompanyID2 == null ? 0 : MeIntercompanyID2.GetHashCode());
             result ^= MeStateOp1.GetHashCode();
-            result ^= MeState1.GetHashCode();
+            result ^= (MeState1 == null ? 0 : MeState1.GetHashCode());
             result ^= MeStateOp2.GetHashCode();
-            result ^= MeState2.GetHashCode();
+            result ^= (MeState2 == null ? 0 : MeState2.GetHashCode());
             return result;
         }
 
