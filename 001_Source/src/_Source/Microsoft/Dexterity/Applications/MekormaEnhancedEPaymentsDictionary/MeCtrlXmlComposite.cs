@@ -247,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeErrorCount(int value, Object synchKey) {
 			_CompositeStruct.MeErrorCount = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["MeErrorCount"] = value;
+				_ComponentCollection["ME_ErrorCount"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -255,7 +255,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeXmlStatus(short value, Object synchKey) {
 			_CompositeStruct.MeXmlStatus = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["MeXmlStatus"] = value;
+				_ComponentCollection["ME_XMLStatus"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
