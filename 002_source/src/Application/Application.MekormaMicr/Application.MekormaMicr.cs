@@ -448,7 +448,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         internal void synchronize_MeFormId(short value, object synchKey) {
             this._CompositeStruct.MeFormId = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeFormId"] = value;
+                this._ComponentCollection["ME_FormID"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -456,7 +456,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         internal void synchronize_MeWindId(short value, object synchKey) {
             this._CompositeStruct.MeWindId = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeWindId"] = value;
+                this._ComponentCollection["ME_WindID"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
