@@ -259,9 +259,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
       {
 		    var hash = 0;
 
-			hash = hash ^ this.CurrencyId.GetHashCode();
+			hash = hash ^ (this.CurrencyId?.GetHashCode() ?? 0);
 			hash = hash ^ this.CurrencyIndex.GetHashCode();
-			hash = hash ^ this.CurrencySymbol.GetHashCode();
+			hash = hash ^ (this.CurrencySymbol?.GetHashCode() ?? 0);
 			hash = hash ^ this.CurrencySymbolPlacement.GetHashCode();
 			hash = hash ^ this.IncludeSpace.GetHashCode();
 			hash = hash ^ this.NegativeSymbol.GetHashCode();
