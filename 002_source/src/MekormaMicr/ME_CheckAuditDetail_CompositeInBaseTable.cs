@@ -68,16 +68,16 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			int value = 0;
 			value ^= QueueId.GetHashCode();
-			value ^= BatchNumber.GetHashCode();
-			value ^= CheckbookId.GetHashCode();
+			value ^= (BatchNumber == null ? 0 : BatchNumber.GetHashCode());
+			value ^= (CheckbookId == null ? 0 : CheckbookId.GetHashCode());
 			value ^= CheckId.GetHashCode();
-			value ^= CheckNumber.GetHashCode();
+			value ^= (CheckNumber == null ? 0 : CheckNumber.GetHashCode());
 			value ^= SequenceNumber.GetHashCode();
 			value ^= SeqGenInfo.GetHashCode();
-			value ^= CategoryName.GetHashCode();
-			value ^= CurrencyId.GetHashCode();
+			value ^= (CategoryName == null ? 0 : CategoryName.GetHashCode());
+			value ^= (CurrencyId == null ? 0 : CurrencyId.GetHashCode());
 			value ^= Posting.GetHashCode();
-			value ^= PaymentNumber.GetHashCode();
+			value ^= (PaymentNumber == null ? 0 : PaymentNumber.GetHashCode());
 			value ^= MeSeqNumber.GetHashCode();
 			return value;
 		}
