@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         /// <value>
         /// <c>true</c> if all the fields of the composite are empty; otherwise <c>false</c>.
         /// </value>
-        public bool IsEmpty { get { return _CompositeField.IsEmpty; } }
+        public bool IsEmpty { get { return ((IsAnchored == false) ? CompositeValues.IsEmpty(_CompositeStruct) : _CompositeField.IsEmpty); } }
 
         /// <summary>
         /// Gets a value indicating whether all the fields in the composite are filled, that is, they all have assigned values.
@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         /// <value>
         /// <c>true</c> if all the fields of the composite are filled; otherwise <c>false</c>.
         /// </value>
-        public bool IsFilled { get { return _CompositeField.IsFilled; } }
+        public bool IsFilled { get { return ((IsAnchored == false) ? CompositeValues.IsFilled(_CompositeStruct) : _CompositeField.IsFilled); } }
 
         /// <summary>
         /// Gets the <b>Currency Symbol</b> field.
