@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
         internal void synchronize_BgeRangeSet(short value, object synchKey) {
             this._CompositeStruct.BgeRangeSet = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["BgeRangeSet"] = value;
+                this._ComponentCollection["BGE_RangeSet"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
         internal void synchronize_MeRecordId(int value, object synchKey) {
             this._CompositeStruct.MeRecordId = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeRecordId"] = value;
+                this._ComponentCollection["ME_RecordId"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
