@@ -215,16 +215,16 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
         {
             int hashCode = 0;
             hashCode ^= CompanyId.GetHashCode();
-            hashCode ^= CompanyName.GetHashCode();
-            hashCode ^= IntercompanyId.GetHashCode();
+            hashCode ^= (CompanyName == null ? 0 : CompanyName.GetHashCode());
+            hashCode ^= (IntercompanyId == null ? 0 : IntercompanyId.GetHashCode());
             hashCode ^= CompanyExists.GetHashCode();
             hashCode ^= CompanyOffline.GetHashCode();
             hashCode ^= CompanyOfflineSql.GetHashCode();
             hashCode ^= UseSecurity.GetHashCode();
-            hashCode ^= DataPathname.GetHashCode();
+            hashCode ^= (DataPathname == null ? 0 : DataPathname.GetHashCode());
             hashCode ^= ArePostingJournalsSetUp.GetHashCode();
             hashCode ^= RequireBatchApproval.GetHashCode();
-            hashCode ^= StatusMessage.GetHashCode();
+            hashCode ^= (StatusMessage == null ? 0 : StatusMessage.GetHashCode());
             hashCode ^= MppActiveCompany.GetHashCode();
             hashCode ^= TorradorTestCompany.GetHashCode();
             hashCode ^= KeyNumber.GetHashCode();
