@@ -530,8 +530,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             int result = 0;
 
             result ^= this.GlPostingDate.GetHashCode();
-            result ^= this.BatchSource.GetHashCode();
-            result ^= this.BatchNumber.GetHashCode();
+            result ^= (this.BatchSource ?? String.Empty).GetHashCode();
+            result ^= (this.BatchNumber ?? String.Empty).GetHashCode();
             result ^= this.Series.GetHashCode();
             result ^= this.MarkedToPost.GetHashCode();
             result ^= this.NumberOfTrx.GetHashCode();
@@ -541,12 +541,12 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             result ^= this.BatchFrequency.GetHashCode();
             result ^= this.RecurringLastPostedDate.GetHashCode();
             result ^= this.NumberOfPostings.GetHashCode();
-            result ^= this.BatchComment.GetHashCode();
+            result ^= (this.BatchComment ?? String.Empty).GetHashCode();
             result ^= this.BreakDownAlloc.GetHashCode();
             result ^= this.ChecksPrinted.GetHashCode();
             result ^= this.ReverseBatch.GetHashCode();
-            result ^= this.UserId.GetHashCode();
-            result ^= this.CheckbookId.GetHashCode();
+            result ^= (this.UserId ?? String.Empty).GetHashCode();
+            result ^= (this.CheckbookId ?? String.Empty).GetHashCode();
             result ^= this.CheckTotal.GetHashCode();
             result ^= this.HasZeroDollarCheck.GetHashCode();
             result ^= this.PaymentMethod.GetHashCode();
@@ -554,19 +554,19 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             result ^= this.BatchErrorMessages1.GetHashCode();
             result ^= this.BatchErrorMessages2.GetHashCode();
             result ^= this.BatchDate.GetHashCode();
-            result ^= this.BatchString1.GetHashCode();
-            result ^= this.BatchString2.GetHashCode();
+            result ^= (this.BatchString1 ?? String.Empty).GetHashCode();
+            result ^= (this.BatchString2 ?? String.Empty).GetHashCode();
             result ^= this.PostToGl.GetHashCode();
             result ^= this.ModifiedDate.GetHashCode();
             result ^= this.CreatedDate.GetHashCode();
             result ^= this.NoteIndex.GetHashCode();
-            result ^= this.CurrencyId.GetHashCode();
+            result ^= (this.CurrencyId ?? String.Empty).GetHashCode();
             result ^= this.BatchStatus.GetHashCode();
             result ^= this.ControlTrxCount.GetHashCode();
             result ^= this.ControlTotal.GetHashCode();
             result ^= this.Approval.GetHashCode();
             result ^= this.ApprovalDate.GetHashCode();
-            result ^= this.ApprovalUserId.GetHashCode();
+            result ^= (this.ApprovalUserId ?? String.Empty).GetHashCode();
             result ^= this.Origin.GetHashCode();
             result ^= this.Time.GetHashCode();
             result ^= this.WorkflowApprovalStatus.GetHashCode();
@@ -574,9 +574,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             result ^= this.WorkflowStatus.GetHashCode();
             result ^= this.ComputerCheckDocumentDate.GetHashCode();
             result ^= this.CurrencyIndex.GetHashCode();
-            result ^= this.ExchangeTableId.GetHashCode();
+            result ^= (this.ExchangeTableId ?? String.Empty).GetHashCode();
             result ^= this.ExchangeRate.GetHashCode();
-            result ^= this.RateTypeId.GetHashCode();
+            result ^= (this.RateTypeId ?? String.Empty).GetHashCode();
             result ^= this.RateCalculationMethod.GetHashCode();
             result ^= this.OriginatingBatchTotal.GetHashCode();
             result ^= this.TorradorBuilt.GetHashCode();
@@ -585,7 +585,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             result ^= this.TorradorPosted.GetHashCode();
             result ^= this.TorradorPrinted.GetHashCode();
             result ^= this.TorradorTestBatch.GetHashCode();
-            result ^= this.TorradorLogSecurityCode.GetHashCode();
+            result ^= (this.TorradorLogSecurityCode ?? String.Empty).GetHashCode();
 
             return result;
         }
