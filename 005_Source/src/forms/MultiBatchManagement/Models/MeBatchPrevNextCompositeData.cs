@@ -46,7 +46,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
         public override int GetHashCode()
         {
             int hashCode = 0;
-            hashCode ^= Message.GetHashCode();
+            if (Message != null)
+            {
+                hashCode ^= Message.GetHashCode();
+            }
             hashCode ^= CompanyId.GetHashCode();
             return hashCode;
         }
