@@ -27,7 +27,7 @@ namespace Zalvario.Meep.Libraries {
                         TransactionId = int.Parse(match.Groups["TransactionId"].Value),
                         PaymentNumber = match.Groups["PaymentNumber"].Value,
                         Method = (AcomPaymentMethod) int.Parse(match.Groups["PaymentMethod"].Value),
-                        Amount = decimal.Parse(match.Groups["Amount"].Value),
+                        Amount = decimal.Parse(match.Groups["Amount"].Value, System.Globalization.CultureInfo.InvariantCulture),
                         PaymentDate = DateTime.ParseExact(match.Groups["PaymentDate"].Value, "yyyy-MM-dd", null),
                         VendorId = match.Groups["VendorId"].Value,
                         ExpirationDate = expirationDate
