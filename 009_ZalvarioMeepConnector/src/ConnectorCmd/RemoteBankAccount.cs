@@ -63,6 +63,7 @@ namespace Zalvario.Meep.Libraries {
                 separator = ", ";
             }
 
+            if (rowCount == 0) strSql.Clear().AppendLine("delete from dbo.MEEP_RemoteBankAcc_MSTR");
             FlushQuery(command, strSql);
         }
 
