@@ -25,7 +25,9 @@ namespace Zalvario.Meep.Libraries {
             try {
                 message = null;
                 var files = AcomConnector.GetAvailableFiles(company, AcomConnector.CardTransactions);
-                foreach (var file in files) ImportPendingOperations(connectionString, company, file.fileId, file.bankId, out message);
+                foreach (var file in files)
+                    if (!ImportPendingOperations(connectionString, company, file.fileId, file.bankId, out var fileMessage))
+                        message = string.IsNullOrEmpty(message) ? fileMessage : message + Environment.NewLine + fileMessage;
 
                 return string.IsNullOrWhiteSpace(message);
             }
@@ -43,14 +45,16 @@ namespace Zalvario.Meep.Libraries {
                 using (var reader = new StreamReader(fileStream)) {
                     conx.Open();
                     conx.ChangeDatabase(company.DatabaseName);
+                    var errors = "";
                     while (!reader.EndOfStream) {
                         string dataLine = reader.ReadLine();
 
                         if(AcomCardTransactionData.TryParse(dataLine, out var data)) {
-                            SaveOperation(conx, data, fileName);
+                            errors += SaveOperation(conx, data, fileName);
                         }
                     }
                     ApplyOperations(conx, fileName);
+                    if (errors != "") throw new Exception(errors.TrimEnd());
                 }
                 fileStream.Dispose();
                 message = "";
@@ -62,7 +66,7 @@ namespace Zalvario.Meep.Libraries {
             }
         }
 
-        private static void SaveOperation(SqlConnection conx, AcomCardTransactionData data, string fileName) {
+        private static string SaveOperation(SqlConnection conx, AcomCardTransactionData data, string fileName) {
             var strSql
                   = "BEGIN TRANSACTION"                        + Environment.NewLine
                   + "BEGIN TRY"                                + Environment.NewLine
@@ -98,7 +102,8 @@ namespace Zalvario.Meep.Libraries {
                 command.Parameters.AddWithValue("@OperationTime",  data.GpPostedTime);    
                 command.Parameters.AddWithValue("@OperationAmount", data.CardTransactionAmount);
                 command.Parameters.AddWithValue("@VcardOpFileName",  fileName);
-                command.ExecuteNonQuery();
+                var error = command.ExecuteScalar() as string;
+                return string.IsNullOrEmpty(error) ? "" : error + Environment.NewLine;
             }
         }
 
@@ -110,7 +115,8 @@ namespace Zalvario.Meep.Libraries {
                 + $"\t                          then {(int)VcardStatus.Closed}"                                + Environment.NewLine
                 + $"\t\t\t\t\t\t\t  else {(int)VcardStatus.Used} end"       + Environment.NewLine
                 + "from dbo.MEEP_Payment pmt"                                                                       + Environment.NewLine
-                + "join dbo.MEEP_VcardOperation op on op.MEEP_PmtRcdId = pmt.MEEP_PmtRcdId"                         + Environment.NewLine
+                + "join (select MEEP_PmtRcdId, MEEP_VcardOpFileName, sum(MEEP_OperationAmount) as MEEP_OperationAmount" + Environment.NewLine
+                + "      from dbo.MEEP_VcardOperation group by MEEP_PmtRcdId, MEEP_VcardOpFileName) op on op.MEEP_PmtRcdId = pmt.MEEP_PmtRcdId" + Environment.NewLine
                 + "where op.MEEP_VcardOpFileName = @VcardOpFileName"                                                + Environment.NewLine
                 + "  and (pmt.MEEP_VcardAmountUsed + op.MEEP_OperationAmount + pmt.MEEP_VcardWriteOff) <= pmt.MEEP_PaymentAmount"    + Environment.NewLine;
             if (conx.State != ConnectionState.Open) conx.Open();
