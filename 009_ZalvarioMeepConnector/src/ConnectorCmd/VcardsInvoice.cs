@@ -65,6 +65,7 @@ namespace Zalvario.Meep.Libraries {
                 + "         , MEEP_VendorPaymentNumber = ''"         + Environment.NewLine
                 + "    FROM dbo.MEEP_ConfigCheckbook_SETP ckb"       + Environment.NewLine
                 + "    WHERE  ckb.MEEP_Bank_Account_Id = @bankId"   + Environment.NewLine
+                + "    if @@ROWCOUNT = 0 RAISERROR('No checkbook configured for bank account', 16, 1)" + Environment.NewLine
                 + Environment.NewLine
                 + "    COMMIT TRANSACTION"                           + Environment.NewLine
                 + "    select @invId"                           + Environment.NewLine
