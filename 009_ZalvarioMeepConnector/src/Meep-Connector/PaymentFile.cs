@@ -194,13 +194,14 @@ namespace Zalvario.Meep.Libraries
                 // Create the Company
                 var company = new CompanyConfiguration { DatabaseName = dbName };
                 company.GetCompanyDetails(connectionString, dbName);
-                var file = GetById(connectionString, fileId);
+                var realConx = new SqlConnectionStringBuilder(connectionString) { InitialCatalog = dbName }.ToString();
+                var file = GetById(realConx, fileId);
 
                 // If the file has been processed then just return.
                 if (file.RemoteBatchId != 0) return true;
 
-                ProcessAvailableResponsesForCompany(connectionString, company);
-                file = GetById(connectionString, fileId);
+                ProcessAvailableResponsesForCompany(realConx, company);
+                file = GetById(realConx, fileId);
                 if (file.RemoteBatchId != 0) return true;
 
                 return false;
