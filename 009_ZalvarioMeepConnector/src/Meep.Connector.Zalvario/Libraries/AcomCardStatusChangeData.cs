@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text.RegularExpressions;
 
 namespace Zalvario.Meep.Libraries
@@ -21,7 +22,7 @@ namespace Zalvario.Meep.Libraries
                 {
                     TransactionId = Int32.Parse(m.Groups["TransactionId"].Value),
                     RemoteVcardStatus = (RemoteVcardStatus)Int32.Parse(m.Groups["CardStatus"].Value),
-                    CardBalanceRemaining = balance.Length == 0 ? 0m : decimal.Parse(balance)
+                    CardBalanceRemaining = balance.Length == 0 ? 0m : decimal.Parse(balance, CultureInfo.InvariantCulture)
                 };
                 return true;
             }
