@@ -29,7 +29,7 @@ namespace Zalvario.Meep.Libraries
                 {
                     CardTransactionId = Int32.Parse(m.Groups["CardTransactionId"].Value),
                     TransactionId = Int32.Parse(m.Groups["TransactionId"].Value),
-                    CardTransactionAmount = decimal.Parse(m.Groups["CardTransactionAmount"].Value),
+                    CardTransactionAmount = decimal.Parse(m.Groups["CardTransactionAmount"].Value, System.Globalization.CultureInfo.InvariantCulture),
                     PostedDateTime = DateTime.ParseExact(m.Groups["PostedDateTime"].Value, "yyyy-MM-dd HH:mm:ss:fff", null).ToLocalTime()
                 };
                 return true;
