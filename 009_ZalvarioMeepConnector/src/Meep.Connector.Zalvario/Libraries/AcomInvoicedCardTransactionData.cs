@@ -37,7 +37,7 @@ namespace Zalvario.Meep.Libraries
                         BankId = Int32.Parse(m.Groups["BankId"].Value),
                         TransactionId = Int32.Parse(m.Groups["TransactionId"].Value),
                         PaymentNumber = m.Groups["PaymentNumber"].Value,
-                        CardTransactionAmount = decimal.Parse(m.Groups["CardTransactionAmount"].Value),
+                        CardTransactionAmount = decimal.Parse(m.Groups["CardTransactionAmount"].Value, System.Globalization.CultureInfo.InvariantCulture),
                         PostedDateTime = DateTime.ParseExact(m.Groups["PostedDateTime"].Value, "yyyy-MM-dd HH:mm:ss:fff", null).ToLocalTime()
                     };
                     return true;
