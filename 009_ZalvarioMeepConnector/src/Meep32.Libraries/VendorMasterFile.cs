@@ -61,6 +61,8 @@ namespace Zalvario.Meep.Libraries
 							// move the stream to the start again
 							sourceStream.Position = 0;
 							AcomConnector.SendVendorFile(company, sourceStream, fileName, out errorMessage);
+							if (!string.IsNullOrEmpty(errorMessage))
+								return false;
 							VendorMasterTracker.SetVendorsStatus(conx, company.ConfigId);
 						}
 					}
