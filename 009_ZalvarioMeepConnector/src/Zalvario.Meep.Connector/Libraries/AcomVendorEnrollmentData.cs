@@ -1,5 +1,6 @@
 namespace Zalvario.Meep.Libraries
 {
+    using System.Globalization;
     using System.Text.RegularExpressions;
 
     internal class AcomVendorEnrollmentData
@@ -41,7 +42,7 @@ namespace Zalvario.Meep.Libraries
                     AddressId = m.Groups["AddressId"].Value,
                     AddressPaymentMethod = (AddressPaymentMethod)int.Parse(m.Groups["AddressPaymentMethod"].Value),
                     AcceptVcards = m.Groups["AcceptVCards"].Value == "1",
-                    MaxVcardAmount = maxVcardAmount.Length == 0 ? 0m : decimal.Parse(maxVcardAmount),
+                    MaxVcardAmount = maxVcardAmount.Trim('.').Length == 0 ? 0m : decimal.Parse(maxVcardAmount, CultureInfo.InvariantCulture),
                     BankName = m.Groups["BankName"].Value,
                     AccountNumber = m.Groups["AccountNumber"].Value,
                     RoutingNumber = m.Groups["RoutingNumber"].Value,
