@@ -76,7 +76,10 @@ namespace Zalvario.Meep.Libraries
             var files = AcomConnector.GetAvailableFiles(company, AcomConnector.CardStatusChanges);
             foreach (AcomFile file in files)
             {
-               ImportStatusChanges(connectionString, company, file.fileId, file.bankId, out message);
+               string fileMessage;
+               ImportStatusChanges(connectionString, company, file.fileId, file.bankId, out fileMessage);
+               if (!string.IsNullOrWhiteSpace(fileMessage))
+                  message = string.IsNullOrWhiteSpace(message) ? fileMessage : message + Environment.NewLine + fileMessage;
             }
             return string.IsNullOrWhiteSpace(message);
          }
