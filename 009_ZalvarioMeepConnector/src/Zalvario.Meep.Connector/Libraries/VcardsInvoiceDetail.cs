@@ -17,19 +17,22 @@ namespace Zalvario.Meep.Libraries
                {
                   connection.Open();
                   connection.ChangeDatabase(company.DatabaseName);
+                  string errors = "";
                   while (!reader.EndOfStream)
                   {
                      string line = reader.ReadLine();
                      AcomInvoicedCardTransactionData data;
                      if (AcomInvoicedCardTransactionData.TryParse(line, out data))
-                        SaveDetail(connection, data, vcardInvRcdId, fileName);
+                        errors += SaveDetail(connection, data, vcardInvRcdId, fileName);
                   }
+                  if (errors != "")
+                     throw new InvalidOperationException(errors.TrimEnd());
                }
             }
          }
       }
 
-      private static void SaveDetail(SqlConnection conx, AcomInvoicedCardTransactionData data, int vcardInvRcdId, string fileName)
+      private static string SaveDetail(SqlConnection conx, AcomInvoicedCardTransactionData data, int vcardInvRcdId, string fileName)
       {
          const string sqlCmd = "BEGIN TRANSACTION" + "\r\n" +
                                "BEGIN TRY" + "\r\n" +
@@ -75,7 +78,8 @@ namespace Zalvario.Meep.Libraries
             cmd.Parameters.AddWithValue("@VcardTrxDate", data.PostedDateTime.Date);
             cmd.Parameters.AddWithValue("@VcardTrxId", data.InvoicedCardTransactionId);
             cmd.Parameters.AddWithValue("@TransactionId", data.TransactionId);
-            cmd.ExecuteNonQuery();
+            string error = cmd.ExecuteScalar() as string;
+            return string.IsNullOrEmpty(error) ? "" : error + Environment.NewLine;
          }
       }
    }
