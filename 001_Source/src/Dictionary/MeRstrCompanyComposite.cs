@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeSelectionStates(short value, object synchKey) {
             this._CompositeStruct.MeSelectionStates = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeSelectionStates"] = value;
+                this._ComponentCollection["ME_SelectionStates"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeCityOp1(short value, object synchKey) {
             this._CompositeStruct.MeCityOp1 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeCityOp1"] = value;
+                this._ComponentCollection["ME_CityOp1"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeCity1(string value, object synchKey) {
             this._CompositeStruct.MeCity1 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeCity1"] = value;
+                this._ComponentCollection["ME_City1"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeCityOp2(short value, object synchKey) {
             this._CompositeStruct.MeCityOp2 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeCityOp2"] = value;
+                this._ComponentCollection["ME_CityOp2"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeCity2(string value, object synchKey) {
             this._CompositeStruct.MeCity2 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeCity2"] = value;
+                this._ComponentCollection["ME_City2"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeCompanyCountryOp1(short value, object synchKey) {
             this._CompositeStruct.MeCompanyCountryOp1 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeCompanyCountryOp1"] = value;
+                this._ComponentCollection["ME_CompanyCountryOp1"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeCompanyCountry1(string value, object synchKey) {
             this._CompositeStruct.MeCompanyCountry1 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeCompanyCountry1"] = value;
+                this._ComponentCollection["ME_CompanyCountry1"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeCompanyCountryOp2(short value, object synchKey) {
             this._CompositeStruct.MeCompanyCountryOp2 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeCompanyCountryOp2"] = value;
+                this._ComponentCollection["ME_CompanyCountryOp2"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeCompanyCountry2(string value, object synchKey) {
             this._CompositeStruct.MeCompanyCountry2 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeCompanyCountry2"] = value;
+                this._ComponentCollection["ME_CompanyCountry2"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeCompanyIdFrom(short value, object synchKey) {
             this._CompositeStruct.MeCompanyIdFrom = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeCompanyIdFrom"] = value;
+                this._ComponentCollection["ME_CompanyIDFrom"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeCompanyIdTo(short value, object synchKey) {
             this._CompositeStruct.MeCompanyIdTo = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeCompanyIdTo"] = value;
+                this._ComponentCollection["ME_CompanyIDTo"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeCompanyNameOp1(short value, object synchKey) {
             this._CompositeStruct.MeCompanyNameOp1 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeCompanyNameOp1"] = value;
+                this._ComponentCollection["ME_CompanyNameOp1"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -178,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeCompanyName1(string value, object synchKey) {
             this._CompositeStruct.MeCompanyName1 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeCompanyName1"] = value;
+                this._ComponentCollection["ME_CompanyName1"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -186,7 +186,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeCompanyNameOp2(short value, object synchKey) {
             this._CompositeStruct.MeCompanyNameOp2 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeCompanyNameOp2"] = value;
+                this._ComponentCollection["ME_CompanyNameOp2"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeCompanyName2(string value, object synchKey) {
             this._CompositeStruct.MeCompanyName2 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeCompanyName2"] = value;
+                this._ComponentCollection["ME_CompanyName2"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -202,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeIntercompanyIdOp1(short value, object synchKey) {
             this._CompositeStruct.MeIntercompanyIdOp1 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeIntercompanyIdOp1"] = value;
+                this._ComponentCollection["ME_IntercompanyIDOp1"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeIntercompanyID1(string value, object synchKey) {
             this._CompositeStruct.MeIntercompanyID1 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeIntercompanyID1"] = value;
+                this._ComponentCollection["ME_IntercompanyID1"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeIntercompanyIdOp2(short value, object synchKey) {
             this._CompositeStruct.MeIntercompanyIdOp2 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeIntercompanyIdOp2"] = value;
+                this._ComponentCollection["ME_IntercompanyIDOp2"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -226,7 +226,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeIntercompanyID2(string value, object synchKey) {
             this._CompositeStruct.MeIntercompanyID2 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeIntercompanyID2"] = value;
+                this._ComponentCollection["ME_IntercompanyID2"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -234,7 +234,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeStateOp1(short value, object synchKey) {
             this._CompositeStruct.MeStateOp1 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeStateOp1"] = value;
+                this._ComponentCollection["ME_StateOp1"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -242,7 +242,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeState1(string value, object synchKey) {
             this._CompositeStruct.MeState1 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeState1"] = value;
+                this._ComponentCollection["ME_State1"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -250,7 +250,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeStateOp2(short value, object synchKey) {
             this._CompositeStruct.MeStateOp2 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeStateOp2"] = value;
+                this._ComponentCollection["ME_StateOp2"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -258,7 +258,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeState2(string value, object synchKey) {
             this._CompositeStruct.MeState2 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeState2"] = value;
+                this._ComponentCollection["ME_State2"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }

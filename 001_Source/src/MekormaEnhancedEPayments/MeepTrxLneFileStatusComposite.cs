@@ -226,7 +226,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 _CompositeStruct.MeRangeSet = value;
                 if (_ComponentCollection != null)
                 {
-                    _ComponentCollection["MeRangeSet"] = value;
+                    _ComponentCollection["ME_RangeSet"] = value;
                 }
                 synchronize(_CompositeStruct);
             }
@@ -236,7 +236,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 _CompositeStruct.MeIsLocked = value;
                 if (_ComponentCollection != null)
                 {
-                    _ComponentCollection["MeIsLocked"] = value;
+                    _ComponentCollection["ME_IsLocked"] = value;
                 }
                 synchronize(_CompositeStruct);
             }
@@ -246,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 _CompositeStruct.MeMode = value;
                 if (_ComponentCollection != null)
                 {
-                    _ComponentCollection["MeMode"] = value;
+                    _ComponentCollection["ME_Mode"] = value;
                 }
                 synchronize(_CompositeStruct);
             }
@@ -256,7 +256,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 _CompositeStruct.MeAlert = value;
                 if (_ComponentCollection != null)
                 {
-                    _ComponentCollection["MeAlert"] = value;
+                    _ComponentCollection["ME_Alert"] = value;
                 }
                 synchronize(_CompositeStruct);
             }
@@ -266,7 +266,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 _CompositeStruct.MeAlertCode = value;
                 if (_ComponentCollection != null)
                 {
-                    _ComponentCollection["MeAlertCode"] = value;
+                    _ComponentCollection["ME_AlertCode"] = value;
                 }
                 synchronize(_CompositeStruct);
             }
@@ -276,7 +276,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 _CompositeStruct.MeNumberingKey = value;
                 if (_ComponentCollection != null)
                 {
-                    _ComponentCollection["MeNumberingKey"] = value;
+                    _ComponentCollection["ME_NumberingKey"] = value;
                 }
                 synchronize(_CompositeStruct);
             }

@@ -299,7 +299,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_SortBy(short value, object synchKey) {
 			this._CompositeStruct.SortBy = value;
 			if ((this._ComponentCollection != null)) {
-				this._ComponentCollection["SortBy"] = value;
+				this._ComponentCollection["Sort By"] = value;
 			}
 
 			synchronize(this._CompositeStruct);
@@ -308,7 +308,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeepPmtFileRcdId(int value, object synchKey) {
 			this._CompositeStruct.MeepPmtFileRcdId = value;
 			if ((this._ComponentCollection != null)) {
-				this._ComponentCollection["MeepPmtFileRcdId"] = value;
+				this._ComponentCollection["MEEP_PmtFileRcdId"] = value;
 			}
 
 			synchronize(this._CompositeStruct);
@@ -317,7 +317,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeepFileStatus(short value, object synchKey) {
 			this._CompositeStruct.MeepFileStatus = value;
 			if ((this._ComponentCollection != null)) {
-				this._ComponentCollection["MeepFileStatus"] = value;
+				this._ComponentCollection["MEEP_FileStatus"] = value;
 			}
 
 			synchronize(this._CompositeStruct);

@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.MeRangeSet = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["MeRangeSet"] = value;
+                this._ComponentCollection["ME_RangeSet"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -163,7 +163,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.MeObjClass = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["MeObjClass"] = value;
+                this._ComponentCollection["ME_ObjClass"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.ViewMode = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["ViewMode"] = value;
+                this._ComponentCollection["View Mode"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -181,7 +181,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.OriginatingDecimalPlacesCurrency = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["OriginatingDecimalPlacesCurrency"] = value;
+                this._ComponentCollection["Originating Decimal Places Currency"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -190,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.MeModeDistributions = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["MeModeDistributions"] = value;
+                this._ComponentCollection["ME_ModeDistributions"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.CheckTotal = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["CheckTotal"] = value;
+                this._ComponentCollection["Check Total"] = value;
             }
             synchronize(_CompositeStruct);
         }

@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_TransactionSource(string value, object synchKey) {
 			_CompositeStruct.TransactionSource = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["TransactionSource"] = value;
+				_ComponentCollection["Transaction Source"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeRangeSet(short value, object synchKey) {
 			_CompositeStruct.MeRangeSet = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["MeRangeSet"] = value;
+				_ComponentCollection["ME_RangeSet"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeObjClass(short value, object synchKey) {
 			_CompositeStruct.MeObjClass = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["MeObjClass"] = value;
+				_ComponentCollection["ME_ObjClass"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeObjIdKey(string value, object synchKey) {
 			_CompositeStruct.MeObjIdKey = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["MeObjIdKey"] = value;
+				_ComponentCollection["ME_ObjIDKey"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_TrxSource(string value, object synchKey) {
 			_CompositeStruct.TrxSource = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["TrxSource"] = value;
+				_ComponentCollection["TRX Source"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_PostToGl(bool value, object synchKey) {
 			_CompositeStruct.PostToGl = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["PostToGl"] = value;
+				_ComponentCollection["Post To GL"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -185,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_AutoPostToGl(bool value, object synchKey) {
 			_CompositeStruct.AutoPostToGl = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["AutoPostToGl"] = value;
+				_ComponentCollection["Auto Post To GL"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_PostDetailToGl(bool value, object synchKey) {
 			_CompositeStruct.PostDetailToGl = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["PostDetailToGl"] = value;
+				_ComponentCollection["Post Detail To GL"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -201,7 +201,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_AllowTrxPosting(bool value, object synchKey) {
 			_CompositeStruct.AllowTrxPosting = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["AllowTrxPosting"] = value;
+				_ComponentCollection["Allow TRX Posting"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -209,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_CreateBatch(short value, object synchKey) {
 			_CompositeStruct.CreateBatch = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["CreateBatch"] = value;
+				_ComponentCollection["Create Batch"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -217,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_UsePostingDateFrom(short value, object synchKey) {
 			_CompositeStruct.UsePostingDateFrom = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["UsePostingDateFrom"] = value;
+				_ComponentCollection["Use Posting Date From"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -225,7 +225,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_UseAccountSettings(bool value, object synchKey) {
 			_CompositeStruct.UseAccountSettings = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["UseAccountSettings"] = value;
+				_ComponentCollection["Use Account Settings"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -233,7 +233,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_IncludeMulticurrencyInfo(bool value, object synchKey) {
 			_CompositeStruct.IncludeMulticurrencyInfo = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["IncludeMulticurrencyInfo"] = value;
+				_ComponentCollection["Include Multicurrency Info"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -241,7 +241,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_VerifyBatchTotals(bool value, object synchKey) {
 			_CompositeStruct.VerifyBatchTotals = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["VerifyBatchTotals"] = value;
+				_ComponentCollection["Verify Batch Totals"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -249,7 +249,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_VerifyTrxTotals(bool value, object synchKey) {
 			_CompositeStruct.VerifyTrxTotals = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["VerifyTrxTotals"] = value;
+				_ComponentCollection["Verify Trx Totals"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -257,7 +257,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_ReceiptMaintainHistory(bool value, object synchKey) {
 			_CompositeStruct.ReceiptMaintainHistory = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["ReceiptMaintainHistory"] = value;
+				_ComponentCollection["Receipt Maintain History"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -265,7 +265,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_DistributionMaintainHistory(bool value, object synchKey) {
 			_CompositeStruct.DistributionMaintainHistory = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["DistributionMaintainHistory"] = value;
+				_ComponentCollection["Distribution Maintain History"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -273,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_BatchMaintainHistory(bool value, object synchKey) {
 			_CompositeStruct.BatchMaintainHistory = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["BatchMaintainHistory"] = value;
+				_ComponentCollection["Batch Maintain History"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_BatchNumber(string value, object synchKey) {
 			_CompositeStruct.BatchNumber = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["BatchNumber"] = value;
+				_ComponentCollection["Batch Number"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -289,7 +289,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_BatchComment(string value, object synchKey) {
 			_CompositeStruct.BatchComment = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["BatchComment"] = value;
+				_ComponentCollection["Batch Comment"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -297,7 +297,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_WindowType(short value, object synchKey) {
 			_CompositeStruct.WindowType = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["WindowType"] = value;
+				_ComponentCollection["Window Type"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -305,7 +305,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_JournalEntry(int value, object synchKey) {
 			_CompositeStruct.JournalEntry = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["JournalEntry"] = value;
+				_ComponentCollection["Journal Entry"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -313,7 +313,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_SequenceLine(Decimal value, object synchKey) {
 			_CompositeStruct.SequenceLine = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["SequenceLine"] = value;
+				_ComponentCollection["Sequence Line"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -321,7 +321,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_SourceDocument(string value, object synchKey) {
 			_CompositeStruct.SourceDocument = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["SourceDocument"] = value;
+				_ComponentCollection["Source Document"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -329,7 +329,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_GlPostingDate(DateTime value, object synchKey) {
 			_CompositeStruct.GlPostingDate = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["GlPostingDate"] = value;
+				_ComponentCollection["GL Posting Date"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}

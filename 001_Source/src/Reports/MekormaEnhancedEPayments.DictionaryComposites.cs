@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.MeepPmtRcdIdFrom = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeepPmtRcdIdFrom"] = value;
+                _ComponentCollection["MEEP_PmtRcdIdFrom"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.MeepPmtRcdIdTo = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeepPmtRcdIdTo"] = value;
+                _ComponentCollection["MEEP_PmtRcdIdTo"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.MeepVcardTrxDateFrom = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeepVcardTrxDateFrom"] = value;
+                _ComponentCollection["MEEP_VcardTrxDateFrom"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.MeepVcardTrxDateTo = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeepVcardTrxDateTo"] = value;
+                _ComponentCollection["MEEP_VcardTrxDateTo"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -143,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.MeepVcardTrxIdFrom = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeepVcardTrxIdFrom"] = value;
+                _ComponentCollection["MEEP_VcardTrxIdFrom"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.MeepVcardTrxIdTo = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeepVcardTrxIdTo"] = value;
+                _ComponentCollection["MEEP_VcardTrxIdTo"] = value;
             }
             synchronize(_CompositeStruct);
         }

@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeepConfigurationIdFrom(int value, object synchKey) {
             this._CompositeStruct.MeepConfigurationIdFrom = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeepConfigurationIdFrom"] = value;
+                this._ComponentCollection["MEEP_ConfigurationIdFrom"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeepConfigurationIdTo(int value, object synchKey) {
             this._CompositeStruct.MeepConfigurationIdTo = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeepConfigurationIdTo"] = value;
+                this._ComponentCollection["MEEP_ConfigurationIdTo"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeepEnrollmentStatusSlctr(int value, object synchKey) {
             this._CompositeStruct.MeepEnrollmentStatusSlctr = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeepEnrollmentStatusSlctr"] = value;
+                this._ComponentCollection["MEEP_EnrollmentStatus_Slctr"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeepStatusDateFrom(DateTime value, object synchKey) {
             this._CompositeStruct.MeepStatusDateFrom = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeepStatusDateFrom"] = value;
+                this._ComponentCollection["MEEP_StatusDateFrom"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeepStatusDateTo(DateTime value, object synchKey) {
             this._CompositeStruct.MeepStatusDateTo = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeepStatusDateTo"] = value;
+                this._ComponentCollection["MEEP_StatusDateTo"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }

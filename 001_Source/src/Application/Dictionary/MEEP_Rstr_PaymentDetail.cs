@@ -71,196 +71,196 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeSelectionStates(System.Int16 value, Object synchKey) {
             _CompositeStruct.MeSelectionStates = (Int16)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeSelectionStates"] = value;
+                _ComponentCollection["ME_SelectionStates"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepApplyFromDocumentTypeFrom(System.Int16 value, Object synchKey) {
             _CompositeStruct.MeepApplyFromDocumentTypeFrom = (Int16)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepApplyFromDocumentTypeFrom"] = value;
+                _ComponentCollection["MEEP_ApplyFromDocumentTypeFrom"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepApplyFromDocumentTypeTo(System.Int16 value, Object synchKey) {
             _CompositeStruct.MeepApplyFromDocumentTypeTo = (Int16)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepApplyFromDocumentTypeTo"] = value;
+                _ComponentCollection["MEEP_ApplyFromDocumentTypeTo"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepApplyFromVoucherNumberOp1(System.Int16 value, Object synchKey) {
             _CompositeStruct.MeepApplyFromVoucherNumberOp1 = (Int16)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepApplyFromVoucherNumberOp1"] = value;
+                _ComponentCollection["MEEP_ApplyFromVoucherNumberOp1"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepApplyFromVoucherNumber1(System.String value, Object synchKey) {
             _CompositeStruct.MeepApplyFromVoucherNumber1 = (String)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepApplyFromVoucherNumber1"] = value;
+                _ComponentCollection["MEEP_ApplyFromVoucherNumber1"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepApplyFromVoucherNumberOp2(System.Int16 value, Object synchKey) {
             _CompositeStruct.MeepApplyFromVoucherNumberOp2 = (Int16)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepApplyFromVoucherNumberOp2"] = value;
+                _ComponentCollection["MEEP_ApplyFromVoucherNumberOp2"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepApplyFromVoucherNumber2(System.String value, Object synchKey) {
             _CompositeStruct.MeepApplyFromVoucherNumber2 = (String)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepApplyFromVoucherNumber2"] = value;
+                _ComponentCollection["MEEP_ApplyFromVoucherNumber2"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepApplyToDocumentTypeSlctr(System.Int32 value, Object synchKey) {
             _CompositeStruct.MeepApplyToDocumentTypeSlctr = (Int32)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepApplyToDocumentTypeSlctr"] = value;
+                _ComponentCollection["MEEP_ApplyToDocumentTypeSlctr"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepApplyToVoucherNumberOp1(System.Int16 value, Object synchKey) {
             _CompositeStruct.MeepApplyToVoucherNumberOp1 = (Int16)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepApplyToVoucherNumberOp1"] = value;
+                _ComponentCollection["MEEP_ApplyToVoucherNumberOp1"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepApplyToVoucherNumber1(System.String value, Object synchKey) {
             _CompositeStruct.MeepApplyToVoucherNumber1 = (String)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepApplyToVoucherNumber1"] = value;
+                _ComponentCollection["MEEP_ApplyToVoucherNumber1"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepApplyToVoucherNumberOp2(System.Int16 value, Object synchKey) {
             _CompositeStruct.MeepApplyToVoucherNumberOp2 = (Int16)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepApplyToVoucherNumberOp2"] = value;
+                _ComponentCollection["MEEP_ApplyToVoucherNumberOp2"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepApplyToVoucherNumber2(System.String value, Object synchKey) {
             _CompositeStruct.MeepApplyToVoucherNumber2 = (String)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepApplyToVoucherNumber2"] = value;
+                _ComponentCollection["MEEP_ApplyToVoucherNumber2"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepCurrencyIdOp1(System.Int16 value, Object synchKey) {
             _CompositeStruct.MeepCurrencyIdOp1 = (Int16)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepCurrencyIdOp1"] = value;
+                _ComponentCollection["MEEP_CurrencyIDOp1"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepCurrencyID1(System.String value, Object synchKey) {
             _CompositeStruct.MeepCurrencyID1 = (String)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepCurrencyID1"] = value;
+                _ComponentCollection["MEEP_CurrencyID1"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepCurrencyIdOp2(System.Int16 value, Object synchKey) {
             _CompositeStruct.MeepCurrencyIdOp2 = (Int16)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepCurrencyIdOp2"] = value;
+                _ComponentCollection["MEEP_CurrencyIDOp2"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepCurrencyID2(System.String value, Object synchKey) {
             _CompositeStruct.MeepCurrencyID2 = (String)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepCurrencyID2"] = value;
+                _ComponentCollection["MEEP_CurrencyID2"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepCurrencyIndexFrom(System.Int16 value, Object synchKey) {
             _CompositeStruct.MeepCurrencyIndexFrom = (Int16)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepCurrencyIndexFrom"] = value;
+                _ComponentCollection["MEEP_CurrencyIndexFrom"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepCurrencyIndexTo(System.Int16 value, Object synchKey) {
             _CompositeStruct.MeepCurrencyIndexTo = (Int16)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepCurrencyIndexTo"] = value;
+                _ComponentCollection["MEEP_CurrencyIndexTo"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepDocumentDateFrom(System.DateTime value, Object synchKey) {
             _CompositeStruct.MeepDocumentDateFrom = (DateTime)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepDocumentDateFrom"] = value;
+                _ComponentCollection["MEEP_DocumentDateFrom"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepDocumentDateTo(System.DateTime value, Object synchKey) {
             _CompositeStruct.MeepDocumentDateTo = (DateTime)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepDocumentDateTo"] = value;
+                _ComponentCollection["MEEP_DocumentDateTo"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepDocumentNumberOp1(System.Int16 value, Object synchKey) {
             _CompositeStruct.MeepDocumentNumberOp1 = (Int16)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepDocumentNumberOp1"] = value;
+                _ComponentCollection["MEEP_DocumentNumberOp1"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepDocumentNumber1(System.String value, Object synchKey) {
             _CompositeStruct.MeepDocumentNumber1 = (String)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepDocumentNumber1"] = value;
+                _ComponentCollection["MEEP_DocumentNumber1"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepDocumentNumberOp2(System.Int16 value, Object synchKey) {
             _CompositeStruct.MeepDocumentNumberOp2 = (Int16)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepDocumentNumberOp2"] = value;
+                _ComponentCollection["MEEP_DocumentNumberOp2"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepDocumentNumber2(System.String value, Object synchKey) {
             _CompositeStruct.MeepDocumentNumber2 = (String)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepDocumentNumber2"] = value;
+                _ComponentCollection["MEEP_DocumentNumber2"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepVoucherNumberOp1(System.Int16 value, Object synchKey) {
             _CompositeStruct.MeepVoucherNumberOp1 = (Int16)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepVoucherNumberOp1"] = value;
+                _ComponentCollection["MEEP_VoucherNumberOp1"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepVoucherNumber1(System.String value, Object synchKey) {
             _CompositeStruct.MeepVoucherNumber1 = (String)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepVoucherNumber1"] = value;
+                _ComponentCollection["MEEP_VoucherNumber1"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepVoucherNumberOp2(System.Int16 value, Object synchKey) {
             _CompositeStruct.MeepVoucherNumberOp2 = (Int16)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepVoucherNumberOp2"] = value;
+                _ComponentCollection["MEEP_VoucherNumberOp2"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepVoucherNumber2(System.String value, Object synchKey) {
             _CompositeStruct.MeepVoucherNumber2 = (String)(value);
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepVoucherNumber2"] = value;
+                _ComponentCollection["MEEP_VoucherNumber2"] = value;
             }
             synchronize(_CompositeStruct);
         }

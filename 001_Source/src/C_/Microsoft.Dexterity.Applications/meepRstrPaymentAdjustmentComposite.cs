@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
     {
       this._CompositeStruct.MeSelectionStates = value;
       if (_ComponentCollection != null)
-        _ComponentCollection["MeSelectionStates"] = value;
+        _ComponentCollection["ME_SelectionStates"] = value;
       synchronize(_CompositeStruct);
     }
     
@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
     {
       this._CompositeStruct.MeepDocumentTypeSlctr = value;
       if (_ComponentCollection != null)
-        _ComponentCollection["MeepDocumentTypeSlctr"] = value;
+        _ComponentCollection["MEEP_DocumentTypeSlctr"] = value;
       synchronize(_CompositeStruct);
     }
     
@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
     {
       this._CompositeStruct.MeepAdjustmentAmountFrom = value;
       if (_ComponentCollection != null)
-        _ComponentCollection["MeepAdjustmentAmountFrom"] = value;
+        _ComponentCollection["MEEP_AdjustmentAmountFrom"] = value;
       synchronize(_CompositeStruct);
     }
     
@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
     {
       this._CompositeStruct.MeepAdjustmentAmountTo = value;
       if (_ComponentCollection != null)
-        _ComponentCollection["MeepAdjustmentAmountTo"] = value;
+        _ComponentCollection["MEEP_AdjustmentAmountTo"] = value;
       synchronize(_CompositeStruct);
     }
     
@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
     {
       this._CompositeStruct.MeepAdjustmentDateFrom = value;
       if (_ComponentCollection != null)
-        _ComponentCollection["MeepAdjustmentDateFrom"] = value;
+        _ComponentCollection["MEEP_AdjustmentDateFrom"] = value;
       synchronize(_CompositeStruct);
     }
     
@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
     {
       this._CompositeStruct.MeepAdjustmentDateTo = value;
       if (_ComponentCollection != null)
-        _ComponentCollection["MeepAdjustmentDateTo"] = value;
+        _ComponentCollection["MEEP_AdjustmentDateTo"] = value;
       synchronize(_CompositeStruct);
     }
     
@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
     {
       this._CompositeStruct.MeepAdjustmentTypeSlctr = value;
       if (_ComponentCollection != null)
-        _ComponentCollection["MeepAdjustmentTypeSlctr"] = value;
+        _ComponentCollection["MEEP_AdjustmentType_Slctr"] = value;
       synchronize(_CompositeStruct);
     }
     
@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
     {
       this._CompositeStruct.MeepPmtRcdIdFrom = value;
       if (_ComponentCollection != null)
-        _ComponentCollection["MeepPmtRcdIdFrom"] = value;
+        _ComponentCollection["MEEP_PmtRcdIdFrom"] = value;
       synchronize(_CompositeStruct);
     }
     
@@ -163,7 +163,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
     {
       this._CompositeStruct.MeepPmtRcdIdTo = value;
       if (_ComponentCollection != null)
-        _ComponentCollection["MeepPmtRcdIdTo"] = value;
+        _ComponentCollection["MEEP_PmtRcdIdTo"] = value;
       synchronize(_CompositeStruct);
     }
     
@@ -171,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
     {
       this._CompositeStruct.MeepUserIdOp1 = value;
       if (_ComponentCollection != null)
-        _ComponentCollection["MeepUserIdOp1"] = value;
+        _ComponentCollection["MEEP_UserIDOp1"] = value;
       synchronize(_CompositeStruct);
     }
     
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
     {
       this._CompositeStruct.MeepUserID1 = value;
       if (_ComponentCollection != null)
-        _ComponentCollection["MeepUserID1"] = value;
+        _ComponentCollection["MEEP_UserID1"] = value;
       synchronize(_CompositeStruct);
     }
     
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
     {
       this._CompositeStruct.MeepUserIdOp2 = value;
       if (_ComponentCollection != null)
-        _ComponentCollection["MeepUserIdOp2"] = value;
+        _ComponentCollection["MEEP_UserIDOp2"] = value;
       synchronize(_CompositeStruct);
     }
     
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
     {
       this._CompositeStruct.MeepUserID2 = value;
       if (_ComponentCollection != null)
-        _ComponentCollection["MeepUserID2"] = value;
+        _ComponentCollection["MEEP_UserID2"] = value;
       synchronize(_CompositeStruct);
     }
     
@@ -203,7 +203,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
     {
       this._CompositeStruct.MeepVoucherNumberOp1 = value;
       if (_ComponentCollection != null)
-        _ComponentCollection["MeepVoucherNumberOp1"] = value;
+        _ComponentCollection["MEEP_VoucherNumberOp1"] = value;
       synchronize(_CompositeStruct);
     }
     
@@ -211,7 +211,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
     {
       this._CompositeStruct.MeepVoucherNumber1 = value;
       if (_ComponentCollection != null)
-        _ComponentCollection["MeepVoucherNumber1"] = value;
+        _ComponentCollection["MEEP_VoucherNumber1"] = value;
       synchronize(_CompositeStruct);
     }
     
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
     {
       this._CompositeStruct.MeepVoucherNumberOp2 = value;
       if (_ComponentCollection != null)
-        _ComponentCollection["MeepVoucherNumberOp2"] = value;
+        _ComponentCollection["MEEP_VoucherNumberOp2"] = value;
       synchronize(_CompositeStruct);
     }
     
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
     {
       this._CompositeStruct.MeepVoucherNumber2 = value;
       if (_ComponentCollection != null)
-        _ComponentCollection["MeepVoucherNumber2"] = value;
+        _ComponentCollection["MEEP_VoucherNumber2"] = value;
       synchronize(_CompositeStruct);
     }
     

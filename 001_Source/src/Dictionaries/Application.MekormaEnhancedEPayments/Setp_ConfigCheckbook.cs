@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.MeRangeSet = value; 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeRangeSet"] = value;
+                _ComponentCollection["ME_RangeSet"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -213,7 +213,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.MeIsLocked = value; 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeIsLocked"] = value;
+                _ComponentCollection["ME_IsLocked"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -222,7 +222,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.MeMode = value; 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeMode"] = value;
+                _ComponentCollection["ME_Mode"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.MeAlert = value; 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeAlert"] = value;
+                _ComponentCollection["ME_Alert"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.MeAlertCode = value; 
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeAlertCode"] = value;
+                _ComponentCollection["ME_AlertCode"] = value;
             }
             synchronize(_CompositeStruct);
         }

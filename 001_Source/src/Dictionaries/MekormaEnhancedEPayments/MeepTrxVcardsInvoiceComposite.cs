@@ -179,42 +179,42 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             _CompositeStruct.MeRangeSet = value;
             if (_ComponentCollection != null)
-                _ComponentCollection["MeRangeSet"] = value;
+                _ComponentCollection["ME_RangeSet"] = value;
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeIsLocked(System.Boolean value, Object synchKey)
         {
             _CompositeStruct.MeIsLocked = value;
             if (_ComponentCollection != null)
-                _ComponentCollection["MeIsLocked"] = value;
+                _ComponentCollection["ME_IsLocked"] = value;
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeMode(System.Int16 value, Object synchKey)
         {
             _CompositeStruct.MeMode = value;
             if (_ComponentCollection != null)
-                _ComponentCollection["MeMode"] = value;
+                _ComponentCollection["ME_Mode"] = value;
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeAlert(System.String value, Object synchKey)
         {
             _CompositeStruct.MeAlert = value;
             if (_ComponentCollection != null)
-                _ComponentCollection["MeAlert"] = value;
+                _ComponentCollection["ME_Alert"] = value;
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeAlertCode(System.Int32 value, Object synchKey)
         {
             _CompositeStruct.MeAlertCode = value;
             if (_ComponentCollection != null)
-                _ComponentCollection["MeAlertCode"] = value;
+                _ComponentCollection["ME_AlertCode"] = value;
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeNumberingKey(System.String value, Object synchKey)
         {
             _CompositeStruct.MeNumberingKey = value;
             if (_ComponentCollection != null)
-                _ComponentCollection["MeNumberingKey"] = value;
+                _ComponentCollection["ME_NumberingKey"] = value;
             synchronize(_CompositeStruct);
         }
         public MeepTrxVcardsInvoiceComposite(CompositeField compositeField)

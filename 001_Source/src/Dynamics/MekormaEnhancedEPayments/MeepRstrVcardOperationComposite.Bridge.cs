@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeSelectionStates = value;
             if (_ComponentCollection != null)
             {
-                this._ComponentCollection["MeSelectionStates"] = value;
+                this._ComponentCollection["ME_SelectionStates"] = value;
             }
             synchronize(this._CompositeStruct);
         }
@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepOperationDateFrom = value;
             if (_ComponentCollection != null)
             {
-                this._ComponentCollection["MeepOperationDateFrom"] = value;
+                this._ComponentCollection["MEEP_OperationDateFrom"] = value;
             }
             synchronize(this._CompositeStruct);
         }
@@ -163,7 +163,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepOperationDateTo = value;
             if (_ComponentCollection != null)
             {
-                this._ComponentCollection["MeepOperationDateTo"] = value;
+                this._ComponentCollection["MEEP_OperationDateTo"] = value;
             }
             synchronize(this._CompositeStruct);
         }
@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepOperationTimeFrom = value;
             if (_ComponentCollection != null)
             {
-                this._ComponentCollection["MeepOperationTimeFrom"] = value;
+                this._ComponentCollection["MEEP_OperationTimeFrom"] = value;
             }
             synchronize(this._CompositeStruct);
         }
@@ -185,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepOperationTimeTo = value;
             if (_ComponentCollection != null)
             {
-                this._ComponentCollection["MeepOperationTimeTo"] = value;
+                this._ComponentCollection["MEEP_OperationTimeTo"] = value;
             }
             synchronize(this._CompositeStruct);
         }
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepPmtRcdIdFrom = value;
             if (_ComponentCollection != null)
             {
-                this._ComponentCollection["MeepPmtRcdIdFrom"] = value;
+                this._ComponentCollection["MEEP_PmtRcdIdFrom"] = value;
             }
             synchronize(this._CompositeStruct);
         }
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepPmtRcdIdTo = value;
             if (_ComponentCollection != null)
             {
-                this._ComponentCollection["MeepPmtRcdIdTo"] = value;
+                this._ComponentCollection["MEEP_PmtRcdIdTo"] = value;
             }
             synchronize(this._CompositeStruct);
         }
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepVcardOpFileNameOp1 = value;
             if (_ComponentCollection != null)
             {
-                this._ComponentCollection["MeepVcardOpFileNameOp1"] = value;
+                this._ComponentCollection["MEEP_VcardOpFileNameOp1"] = value;
             }
             synchronize(this._CompositeStruct);
         }
@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepVcardOpFileName1 = value;
             if (_ComponentCollection != null)
             {
-                this._ComponentCollection["MeepVcardOpFileName1"] = value;
+                this._ComponentCollection["MEEP_VcardOpFileName1"] = value;
             }
             synchronize(this._CompositeStruct);
         }
@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepVcardOpFileNameOp2 = value;
             if (_ComponentCollection != null)
             {
-                this._ComponentCollection["MeepVcardOpFileNameOp2"] = value;
+                this._ComponentCollection["MEEP_VcardOpFileNameOp2"] = value;
             }
             synchronize(this._CompositeStruct);
         }
@@ -251,7 +251,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepVcardOpFileName2 = value;
             if (_ComponentCollection != null)
             {
-                this._ComponentCollection["MeepVcardOpFileName2"] = value;
+                this._ComponentCollection["MEEP_VcardOpFileName2"] = value;
             }
             synchronize(this._CompositeStruct);
         }

@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             this._CompositeStruct.MeSelectionStates = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeSelectionStates"] = value;
+                this._ComponentCollection["ME_SelectionStates"] = value;
             }
             synchronize(this._CompositeStruct);
         }
@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             this._CompositeStruct.MeCompanyIdFrom = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeCompanyIdFrom"] = value;
+                this._ComponentCollection["ME_CompanyIDFrom"] = value;
             }
             synchronize(this._CompositeStruct);
         }
@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             this._CompositeStruct.MeCompanyIdTo = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeCompanyIdTo"] = value;
+                this._ComponentCollection["ME_CompanyIDTo"] = value;
             }
             synchronize(this._CompositeStruct);
         }
@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             this._CompositeStruct.MeepCompanyStatusSlctr = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeepCompanyStatusSlctr"] = value;
+                this._ComponentCollection["MEEP_CompanyStatus_Slctr"] = value;
             }
             synchronize(this._CompositeStruct);
         }
@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             this._CompositeStruct.MeepStatusDateFrom = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeepStatusDateFrom"] = value;
+                this._ComponentCollection["MEEP_StatusDateFrom"] = value;
             }
             synchronize(this._CompositeStruct);
         }
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             this._CompositeStruct.MeepStatusDateTo = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeepStatusDateTo"] = value;
+                this._ComponentCollection["MEEP_StatusDateTo"] = value;
             }
             synchronize(this._CompositeStruct);
         }

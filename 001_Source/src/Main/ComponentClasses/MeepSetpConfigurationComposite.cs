@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeRangeSet(short value, object synchKey) {
             this._CompositeStruct.MeRangeSet = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeRangeSet"] = value;
+                this._ComponentCollection["ME_RangeSet"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeIsLocked(bool value, object synchKey) {
             this._CompositeStruct.MeIsLocked = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeIsLocked"] = value;
+                this._ComponentCollection["ME_IsLocked"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeMode(short value, object synchKey) {
             this._CompositeStruct.MeMode = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeMode"] = value;
+                this._ComponentCollection["ME_Mode"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeAlert(string value, object synchKey) {
             this._CompositeStruct.MeAlert = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeAlert"] = value;
+                this._ComponentCollection["ME_Alert"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeAlertCode(int value, object synchKey) {
             this._CompositeStruct.MeAlertCode = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeAlertCode"] = value;
+                this._ComponentCollection["ME_AlertCode"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -178,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeObjIdKey(string value, object synchKey) {
             this._CompositeStruct.MeObjIdKey = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeObjIdKey"] = value;
+                this._ComponentCollection["ME_ObjIDKey"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }

@@ -79,252 +79,252 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeSelectionStates(short value, object synchKey) {
             _CompositeStruct.MeSelectionStates = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeSelectionStates"] = value;
+                _ComponentCollection["ME_SelectionStates"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepAddressCodeOp1(short value, object synchKey) {
             _CompositeStruct.MeepAddressCodeOp1 = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepAddressCodeOp1"] = value;
+                _ComponentCollection["MEEP_AddressCodeOp1"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepAddressCode1(string value, object synchKey) {
             _CompositeStruct.MeepAddressCode1 = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepAddressCode1"] = value;
+                _ComponentCollection["MEEP_AddressCode1"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepAddressCodeOp2(short value, object synchKey) {
             _CompositeStruct.MeepAddressCodeOp2 = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepAddressCodeOp2"] = value;
+                _ComponentCollection["MEEP_AddressCodeOp2"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepAddressCode2(string value, object synchKey) {
             _CompositeStruct.MeepAddressCode2 = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepAddressCode2"] = value;
+                _ComponentCollection["MEEP_AddressCode2"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepDocumentNumberOp1(short value, object synchKey) {
             _CompositeStruct.MeepDocumentNumberOp1 = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepDocumentNumberOp1"] = value;
+                _ComponentCollection["MEEP_DocumentNumberOp1"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepDocumentNumber1(string value, object synchKey) {
             _CompositeStruct.MeepDocumentNumber1 = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepDocumentNumber1"] = value;
+                _ComponentCollection["MEEP_DocumentNumber1"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepDocumentNumberOp2(short value, object synchKey) {
             _CompositeStruct.MeepDocumentNumberOp2 = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepDocumentNumberOp2"] = value;
+                _ComponentCollection["MEEP_DocumentNumberOp2"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepDocumentNumber2(string value, object synchKey) {
             _CompositeStruct.MeepDocumentNumber2 = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepDocumentNumber2"] = value;
+                _ComponentCollection["MEEP_DocumentNumber2"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepDocumentTypeSlctr(int value, object synchKey) {
             _CompositeStruct.MeepDocumentTypeSlctr = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepDocumentTypeSlctr"] = value;
+                _ComponentCollection["MEEP_DocumentTypeSlctr"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepPaymentAmountFrom(decimal value, object synchKey) {
             _CompositeStruct.MeepPaymentAmountFrom = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepPaymentAmountFrom"] = value;
+                _ComponentCollection["MEEP_PaymentAmountFrom"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepPaymentAmountTo(decimal value, object synchKey) {
             _CompositeStruct.MeepPaymentAmountTo = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepPaymentAmountTo"] = value;
+                _ComponentCollection["MEEP_PaymentAmountTo"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepPaymentDateFrom(System.DateTime value, object synchKey) {
             _CompositeStruct.MeepPaymentDateFrom = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepPaymentDateFrom"] = value;
+                _ComponentCollection["MEEP_PaymentDateFrom"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepPaymentDateTo(System.DateTime value, object synchKey) {
             _CompositeStruct.MeepPaymentDateTo = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepPaymentDateTo"] = value;
+                _ComponentCollection["MEEP_PaymentDateTo"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepPaymentMethodSlctr(int value, object synchKey) {
             _CompositeStruct.MeepPaymentMethodSlctr = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepPaymentMethodSlctr"] = value;
+                _ComponentCollection["MEEP_PaymentMethod_Slctr"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepTransactionIdFrom(int value, object synchKey) {
             _CompositeStruct.MeepTransactionIdFrom = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepTransactionIdFrom"] = value;
+                _ComponentCollection["MEEP_TransactionIdFrom"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepTransactionIdTo(int value, object synchKey) {
             _CompositeStruct.MeepTransactionIdTo = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepTransactionIdTo"] = value;
+                _ComponentCollection["MEEP_TransactionIdTo"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepVcardExpDateFrom(System.DateTime value, object synchKey) {
             _CompositeStruct.MeepVcardExpDateFrom = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepVcardExpDateFrom"] = value;
+                _ComponentCollection["MEEP_VcardExpDateFrom"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepVcardExpDateTo(System.DateTime value, object synchKey) {
             _CompositeStruct.MeepVcardExpDateTo = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepVcardExpDateTo"] = value;
+                _ComponentCollection["MEEP_VcardExpDateTo"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepVcardModelSlctr(int value, object synchKey) {
             _CompositeStruct.MeepVcardModelSlctr = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepVcardModelSlctr"] = value;
+                _ComponentCollection["MEEP_VcardModel_Slctr"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepVcardStatusSlctr(int value, object synchKey) {
             _CompositeStruct.MeepVcardStatusSlctr = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepVcardStatusSlctr"] = value;
+                _ComponentCollection["MEEP_VcardStatus_Slctr"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepVendorIdOp1(short value, object synchKey) {
             _CompositeStruct.MeepVendorIdOp1 = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepVendorIdOp1"] = value;
+                _ComponentCollection["MEEP_VendorIDOp1"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepVendorID1(string value, object synchKey) {
             _CompositeStruct.MeepVendorID1 = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepVendorID1"] = value;
+                _ComponentCollection["MEEP_VendorID1"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepVendorIdOp2(short value, object synchKey) {
             _CompositeStruct.MeepVendorIdOp2 = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepVendorIdOp2"] = value;
+                _ComponentCollection["MEEP_VendorIDOp2"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepVendorID2(string value, object synchKey) {
             _CompositeStruct.MeepVendorID2 = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepVendorID2"] = value;
+                _ComponentCollection["MEEP_VendorID2"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepVoucherNumberOp1(short value, object synchKey) {
             _CompositeStruct.MeepVoucherNumberOp1 = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepVoucherNumberOp1"] = value;
+                _ComponentCollection["MEEP_VoucherNumberOp1"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepVoucherNumber1(string value, object synchKey) {
             _CompositeStruct.MeepVoucherNumber1 = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepVoucherNumber1"] = value;
+                _ComponentCollection["MEEP_VoucherNumber1"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepVoucherNumber2(string value, object synchKey) {
             _CompositeStruct.MeepVoucherNumber2 = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepVoucherNumber2"] = value;
+                _ComponentCollection["MEEP_VoucherNumber2"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepVoucherNumberOp2(short value, object synchKey) {
             _CompositeStruct.MeepVoucherNumberOp2 = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepVoucherNumberOp2"] = value;
+                _ComponentCollection["MEEP_VoucherNumberOp2"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepCheckbookID1(string value, object synchKey) {
             _CompositeStruct.MeepCheckbookID1 = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepCheckbookID1"] = value;
+                _ComponentCollection["MEEP_CheckbookID1"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepCheckbookID2(string value, object synchKey) {
             _CompositeStruct.MeepCheckbookID2 = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepCheckbookID2"] = value;
+                _ComponentCollection["MEEP_CheckbookID2"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepCheckbookIdOp1(short value, object synchKey) {
             _CompositeStruct.MeepCheckbookIdOp1 = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepCheckbookIdOp1"] = value;
+                _ComponentCollection["MEEP_CheckbookIDOp1"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepCheckbookIdOp2(short value, object synchKey) {
             _CompositeStruct.MeepCheckbookIdOp2 = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepCheckbookIdOp2"] = value;
+                _ComponentCollection["MEEP_CheckbookIDOp2"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepVcardRemoteStatusSlctr(int value, object synchKey) {
             _CompositeStruct.MeepVcardRemoteStatusSlctr = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepVcardRemoteStatusSlctr"] = value;
+                _ComponentCollection["MEEP_VcardRemoteStatus_Slctr"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepVcardBalanceFrom(decimal value, object synchKey) {
             _CompositeStruct.MeepVcardBalanceFrom = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepVcardBalanceFrom"] = value;
+                _ComponentCollection["MEEP_VcardBalanceFrom"] = value;
             }
             synchronize(_CompositeStruct);
         }
         internal void synchronize_MeepVcardBalanceTo(decimal value, object synchKey) {
             _CompositeStruct.MeepVcardBalanceTo = value;
             if (_ComponentCollection != null) {
-                _ComponentCollection["MeepVcardBalanceTo"] = value;
+                _ComponentCollection["MEEP_VcardBalanceTo"] = value;
             }
             synchronize(_CompositeStruct);
         }

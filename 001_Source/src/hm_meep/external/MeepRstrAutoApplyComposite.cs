@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeepVendorPaymentNumberOp1(short value, object synchKey) {
 			_CompositeStruct.MeepVendorPaymentNumberOp1 = value;
 			if ((_ComponentCollection != null)) {
-				_ComponentCollection["MeepVendorPaymentNumberOp1"] = value;
+				_ComponentCollection["MEEP_VendorPaymentNumberOp1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -157,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeepVendorPaymentNumber1(string value, object synchKey) {
 			_CompositeStruct.MeepVendorPaymentNumber1 = value;
 			if ((_ComponentCollection != null)) {
-				_ComponentCollection["MeepVendorPaymentNumber1"] = value;
+				_ComponentCollection["MEEP_VendorPaymentNumber1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeepVendorPaymentNumberOp2(short value, object synchKey) {
 			_CompositeStruct.MeepVendorPaymentNumberOp2 = value;
 			if ((_ComponentCollection != null)) {
-				_ComponentCollection["MeepVendorPaymentNumberOp2"] = value;
+				_ComponentCollection["MEEP_VendorPaymentNumberOp2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeepVendorPaymentNumber2(string value, object synchKey) {
 			_CompositeStruct.MeepVendorPaymentNumber2 = value;
 			if ((_ComponentCollection != null)) {
-				_ComponentCollection["MeepVendorPaymentNumber2"] = value;
+				_ComponentCollection["MEEP_VendorPaymentNumber2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -181,7 +181,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeepVoucherNumberOp1(short value, object synchKey) {
 			_CompositeStruct.MeepVoucherNumberOp1 = value;
 			if ((_ComponentCollection != null)) {
-				_ComponentCollection["MeepVoucherNumberOp1"] = value;
+				_ComponentCollection["MEEP_VoucherNumberOp1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -189,7 +189,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeepVoucherNumber1(string value, object synchKey) {
 			_CompositeStruct.MeepVoucherNumber1 = value;
 			if ((_ComponentCollection != null)) {
-				_ComponentCollection["MeepVoucherNumber1"] = value;
+				_ComponentCollection["MEEP_VoucherNumber1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -197,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeepVoucherNumberOp2(short value, object synchKey) {
 			_CompositeStruct.MeepVoucherNumberOp2 = value;
 			if ((_ComponentCollection != null)) {
-				_ComponentCollection["MeepVoucherNumberOp2"] = value;
+				_ComponentCollection["MEEP_VoucherNumberOp2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeepVoucherNumber2(string value, object synchKey) {
 			_CompositeStruct.MeepVoucherNumber2 = value;
 			if ((_ComponentCollection != null)) {
-				_ComponentCollection["MeepVoucherNumber2"] = value;
+				_ComponentCollection["MEEP_VoucherNumber2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}

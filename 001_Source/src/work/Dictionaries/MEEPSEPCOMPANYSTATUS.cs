@@ -157,7 +157,7 @@ public class MeepSetpCompanyStatusComposite : MeepSetpCompanyStatusCompositeRead
         _CompositeStruct.MeRangeSet = value;
         if (_ComponentCollection != null)
         {
-            _ComponentCollection["MeRangeSet"] = value;
+            _ComponentCollection["ME_RangeSet"] = value;
         }
         synchronize(_CompositeStruct);
     }
@@ -166,7 +166,7 @@ public class MeepSetpCompanyStatusComposite : MeepSetpCompanyStatusCompositeRead
         _CompositeStruct.MeIsLocked = value;
         if (_ComponentCollection != null)
         {
-            _ComponentCollection["MeIsLocked"] = value;
+            _ComponentCollection["ME_IsLocked"] = value;
         }
         synchronize(_CompositeStruct);
     }
@@ -175,7 +175,7 @@ public class MeepSetpCompanyStatusComposite : MeepSetpCompanyStatusCompositeRead
         _CompositeStruct.MeMode = value;
         if (_ComponentCollection != null)
         {
-            _ComponentCollection["MeMode"] = value;
+            _ComponentCollection["ME_Mode"] = value;
         }
         synchronize(_CompositeStruct);
     }
@@ -184,7 +184,7 @@ public class MeepSetpCompanyStatusComposite : MeepSetpCompanyStatusCompositeRead
         _CompositeStruct.MeAlert = value;
         if (_ComponentCollection != null)
         {
-            _ComponentCollection["MeAlert"] = value;
+            _ComponentCollection["ME_Alert"] = value;
         }
         synchronize(_CompositeStruct);
     }
@@ -193,7 +193,7 @@ public class MeepSetpCompanyStatusComposite : MeepSetpCompanyStatusCompositeRead
         _CompositeStruct.MeAlertCode = value;
         if (_ComponentCollection != null)
         {
-            _ComponentCollection["MeAlertCode"] = value;
+            _ComponentCollection["ME_AlertCode"] = value;
         }
         synchronize(_CompositeStruct);
     }
@@ -202,7 +202,7 @@ public class MeepSetpCompanyStatusComposite : MeepSetpCompanyStatusCompositeRead
         _CompositeStruct.MeSelectedCount = value;
         if (_ComponentCollection != null)
         {
-            _ComponentCollection["MeSelectedCount"] = value;
+            _ComponentCollection["ME_SelectedCount"] = value;
         }
         synchronize(_CompositeStruct);
     }

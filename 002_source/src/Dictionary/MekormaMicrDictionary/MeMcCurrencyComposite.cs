@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             _CompositeStruct.CurrencyId = value;
             
             if (_ComponentCollection != null)
-                _ComponentCollection["CurrencyId"] = value;
+                _ComponentCollection["Currency ID"] = value;
             
             synchronize(_CompositeStruct);
         }
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             _CompositeStruct.CurrencyIndex = value;
             
             if (_ComponentCollection != null)
-                _ComponentCollection["CurrencyIndex"] = value;
+                _ComponentCollection["Currency Index"] = value;
             
             synchronize(_CompositeStruct);
         }
@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             _CompositeStruct.CurrencySymbol = value;
             
             if (_ComponentCollection != null)
-                _ComponentCollection["CurrencySymbol"] = value;
+                _ComponentCollection["Currency Symbol"] = value;
             
             synchronize(_CompositeStruct);
         }
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             _CompositeStruct.CurrencySymbolPlacement = value;
             
             if (_ComponentCollection != null)
-                _ComponentCollection["CurrencySymbolPlacement"] = value;
+                _ComponentCollection["Currency Symbol Placement"] = value;
             
             synchronize(_CompositeStruct);
         }
@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             _CompositeStruct.IncludeSpace = value;
             
             if (_ComponentCollection != null)
-                _ComponentCollection["IncludeSpace"] = value;
+                _ComponentCollection["Include Space"] = value;
             
             synchronize(_CompositeStruct);
         }
@@ -185,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             _CompositeStruct.NegativeSymbol = value;
             
             if (_ComponentCollection != null)
-                _ComponentCollection["NegativeSymbol"] = value;
+                _ComponentCollection["Negative Symbol"] = value;
             
             synchronize(_CompositeStruct);
         }
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             _CompositeStruct.NegativeSymbolAmountPlacement = value;
             
             if (_ComponentCollection != null)
-                _ComponentCollection["NegativeSymbolAmountPlacement"] = value;
+                _ComponentCollection["Negative Symbol Amount Placement"] = value;
             
             synchronize(_CompositeStruct);
         }
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             _CompositeStruct.NegativeSymbolPlacement = value;
             
             if (_ComponentCollection != null)
-                _ComponentCollection["NegativeSymbolPlacement"] = value;
+                _ComponentCollection["Negative Symbol Placement"] = value;
             
             synchronize(_CompositeStruct);
         }
@@ -215,7 +215,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             _CompositeStruct.DecimalSymbol = value;
             
             if (_ComponentCollection != null)
-                _ComponentCollection["DecimalSymbol"] = value;
+                _ComponentCollection["Decimal Symbol"] = value;
             
             synchronize(_CompositeStruct);
         }
@@ -225,7 +225,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             _CompositeStruct.DecimalPlacesCurrency = value;
             
             if (_ComponentCollection != null)
-                _ComponentCollection["DecimalPlacesCurrency"] = value;
+                _ComponentCollection["Decimal Places Currency"] = value;
             
             synchronize(_CompositeStruct);
         }
@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             _CompositeStruct.ThousandsSymbol = value;
             
             if (_ComponentCollection != null)
-                _ComponentCollection["ThousandsSymbol"] = value;
+                _ComponentCollection["Thousands Symbol"] = value;
             
             synchronize(_CompositeStruct);
         }
@@ -245,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             _CompositeStruct.CurrencyLanguageId = value;
             
             if (_ComponentCollection != null)
-                _ComponentCollection["CurrencyLanguageId"] = value;
+                _ComponentCollection["Currency Language ID"] = value;
             
             synchronize(_CompositeStruct);
         }

@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			_CompositeStruct.QueueId = value;
 			if ((_ComponentCollection != null))
 			{
-				_ComponentCollection["QueueId"] = value;
+				_ComponentCollection["Queue ID"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			_CompositeStruct.BatchNumber = value;
 			if ((_ComponentCollection != null))
 			{
-				_ComponentCollection["BatchNumber"] = value;
+				_ComponentCollection["Batch Number"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			_CompositeStruct.CheckbookId = value;
 			if ((_ComponentCollection != null))
 			{
-				_ComponentCollection["CheckbookId"] = value;
+				_ComponentCollection["Checkbook ID"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			_CompositeStruct.CheckId = value;
 			if ((_ComponentCollection != null))
 			{
-				_ComponentCollection["CheckId"] = value;
+				_ComponentCollection["Check ID"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			_CompositeStruct.CheckNumber = value;
 			if ((_ComponentCollection != null))
 			{
-				_ComponentCollection["CheckNumber"] = value;
+				_ComponentCollection["Check Number"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			_CompositeStruct.SequenceNumber = value;
 			if ((_ComponentCollection != null))
 			{
-				_ComponentCollection["SequenceNumber"] = value;
+				_ComponentCollection["Sequence Number"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			_CompositeStruct.CategoryName = value;
 			if ((_ComponentCollection != null))
 			{
-				_ComponentCollection["CategoryName"] = value;
+				_ComponentCollection["Category Name"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			_CompositeStruct.CurrencyId = value;
 			if ((_ComponentCollection != null))
 			{
-				_ComponentCollection["CurrencyId"] = value;
+				_ComponentCollection["Currency ID"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -216,7 +216,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			_CompositeStruct.PaymentNumber = value;
 			if ((_ComponentCollection != null))
 			{
-				_ComponentCollection["PaymentNumber"] = value;
+				_ComponentCollection["Payment Number"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			_CompositeStruct.MeSeqNumber = value;
 			if ((_ComponentCollection != null))
 			{
-				_ComponentCollection["MeSeqNumber"] = value;
+				_ComponentCollection["ME_SeqNumber"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}

@@ -400,7 +400,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         internal void synchronize_PEmployeeId(string value, object synchKey) {
             this._CompositeStruct.PEmployeeId = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["PEmployeeId"] = value;
+                this._ComponentCollection["P_Employee_ID"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -408,7 +408,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         internal void synchronize_PEmployerNumber(string value, object synchKey) {
             this._CompositeStruct.PEmployerNumber = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["PEmployerNumber"] = value;
+                this._ComponentCollection["P_Employer_Number"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -416,7 +416,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         internal void synchronize_PTaxableProvince(string value, object synchKey) {
             this._CompositeStruct.PTaxableProvince = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["PTaxableProvince"] = value;
+                this._ComponentCollection["P_Taxable_Province"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -424,7 +424,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         internal void synchronize_PT4Sequence(short value, object synchKey) {
             this._CompositeStruct.PT4Sequence = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["PT4Sequence"] = value;
+                this._ComponentCollection["P_T4_Sequence"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }

@@ -133,42 +133,42 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             _CompositeStruct.MeRangeSet = value;
             if (_ComponentCollection != null)
-                _ComponentCollection["MeRangeSet"] = value;
+                _ComponentCollection["ME_RangeSet"] = value;
             this.synchronize(_CompositeStruct);
         }
         internal void synchronize_MeIsLocked(bool value, object synchKey)
         {
             _CompositeStruct.MeIsLocked = value;
             if (_ComponentCollection != null)
-                _ComponentCollection["MeIsLocked"] = value;
+                _ComponentCollection["ME_IsLocked"] = value;
             this.synchronize(_CompositeStruct);
         }
         internal void synchronize_MeMode(short value, object synchKey)
         {
             _CompositeStruct.MeMode = value;
             if (_ComponentCollection != null)
-                _ComponentCollection["MeMode"] = value;
+                _ComponentCollection["ME_Mode"] = value;
             this.synchronize(_CompositeStruct);
         }
         internal void synchronize_MeAlert(string value, object synchKey)
         {
             _CompositeStruct.MeAlert = value;
             if (_ComponentCollection != null)
-                _ComponentCollection["MeAlert"] = value;
+                _ComponentCollection["ME_Alert"] = value;
             this.synchronize(_CompositeStruct);
         }
         internal void synchronize_MeAlertCode(int value, object synchKey)
         {
             _CompositeStruct.MeAlertCode = value;
             if (_ComponentCollection != null)
-                _ComponentCollection["MeAlertCode"] = value;
+                _ComponentCollection["ME_AlertCode"] = value;
             this.synchronize(_CompositeStruct);
         }
         internal void synchronize_MeNumberingKey(string value, object synchKey)
         {
             _CompositeStruct.MeNumberingKey = value;
             if (_ComponentCollection != null)
-                _ComponentCollection["MeNumberingKey"] = value;
+                _ComponentCollection["ME_NumberingKey"] = value;
             this.synchronize(_CompositeStruct);
         }
 

@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeSelectionStates(short value, object synchKey) {
 			_CompositeStruct.MeSelectionStates = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["MeSelectionStates"] = value;
+				_ComponentCollection["ME_SelectionStates"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeepFileStatusSlctr(int value, object synchKey) {
 			_CompositeStruct.MeepFileStatusSlctr = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["MeepFileStatusSlctr"] = value;
+				_ComponentCollection["MEEP_FileStatus_Slctr"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeepStatusDateFrom(DateTime value, object synchKey) {
 			_CompositeStruct.MeepStatusDateFrom = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["MeepStatusDateFrom"] = value;
+				_ComponentCollection["MEEP_StatusDateFrom"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeepStatusDateTo(DateTime value, object synchKey) {
 			_CompositeStruct.MeepStatusDateTo = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["MeepStatusDateTo"] = value;
+				_ComponentCollection["MEEP_StatusDateTo"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeepStatusTimeFrom(DateTime value, object synchKey) {
 			_CompositeStruct.MeepStatusTimeFrom = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["MeepStatusTimeFrom"] = value;
+				_ComponentCollection["MEEP_StatusTimeFrom"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeepStatusTimeTo(DateTime value, object synchKey) {
 			_CompositeStruct.MeepStatusTimeTo = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["MeepStatusTimeTo"] = value;
+				_ComponentCollection["MEEP_StatusTimeTo"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeepStatusUserOp1(short value, object synchKey) {
 			_CompositeStruct.MeepStatusUserOp1 = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["MeepStatusUserOp1"] = value;
+				_ComponentCollection["MEEP_StatusUserOp1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeepStatusUser1(string value, object synchKey) {
 			_CompositeStruct.MeepStatusUser1 = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["MeepStatusUser1"] = value;
+				_ComponentCollection["MEEP_StatusUser1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeepStatusUserOp2(short value, object synchKey) {
 			_CompositeStruct.MeepStatusUserOp2 = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["MeepStatusUserOp2"] = value;
+				_ComponentCollection["MEEP_StatusUserOp2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		internal void synchronize_MeepStatusUser2(string value, object synchKey) {
 			_CompositeStruct.MeepStatusUser2 = value;
 			if (_ComponentCollection != null) {
-				_ComponentCollection["MeepStatusUser2"] = value;
+				_ComponentCollection["MEEP_StatusUser2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}

@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeRangeSet = value;
             if ((this._ComponentCollection != null))
             {
-                this._ComponentCollection["MeRangeSet"] = value;
+                this._ComponentCollection["ME_RangeSet"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -190,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeIsLocked = value;
             if ((this._ComponentCollection != null))
             {
-                this._ComponentCollection["MeIsLocked"] = value;
+                this._ComponentCollection["ME_IsLocked"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -200,7 +200,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeMode = value;
             if ((this._ComponentCollection != null))
             {
-                this._ComponentCollection["MeMode"] = value;
+                this._ComponentCollection["ME_Mode"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeAlert = value;
             if ((this._ComponentCollection != null))
             {
-                this._ComponentCollection["MeAlert"] = value;
+                this._ComponentCollection["ME_Alert"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -220,7 +220,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeAlertCode = value;
             if ((this._ComponentCollection != null))
             {
-                this._ComponentCollection["MeAlertCode"] = value;
+                this._ComponentCollection["ME_AlertCode"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -230,7 +230,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeNumberingKey = value;
             if ((this._ComponentCollection != null))
             {
-                this._ComponentCollection["MeNumberingKey"] = value;
+                this._ComponentCollection["ME_NumberingKey"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }

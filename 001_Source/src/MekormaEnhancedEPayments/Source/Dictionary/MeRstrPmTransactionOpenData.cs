@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeSelectionStates = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeSelectionStates"] = value;
+				_ComponentCollection["ME_SelectionStates"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeBatchNumberOp1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeBatchNumberOp1"] = value;
+				_ComponentCollection["ME_BatchNumberOp1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeBatchNumber1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeBatchNumber1"] = value;
+				_ComponentCollection["ME_BatchNumber1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeBatchNumberOp2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeBatchNumberOp2"] = value;
+				_ComponentCollection["ME_BatchNumberOp2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeBatchNumber2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeBatchNumber2"] = value;
+				_ComponentCollection["ME_BatchNumber2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeBatchSourceOp1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeBatchSourceOp1"] = value;
+				_ComponentCollection["ME_BatchSourceOp1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeBatchSource1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeBatchSource1"] = value;
+				_ComponentCollection["ME_BatchSource1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeBatchSourceOp2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeBatchSourceOp2"] = value;
+				_ComponentCollection["ME_BatchSourceOp2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeBatchSource2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeBatchSource2"] = value;
+				_ComponentCollection["ME_BatchSource2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeCardNameOp1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeCardNameOp1"] = value;
+				_ComponentCollection["ME_CardNameOp1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeCardName1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeCardName1"] = value;
+				_ComponentCollection["ME_CardName1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -192,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeCardNameOp2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeCardNameOp2"] = value;
+				_ComponentCollection["ME_CardNameOp2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -201,7 +201,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeCardName2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeCardName2"] = value;
+				_ComponentCollection["ME_CardName2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeCheckbookIdOp1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeCheckbookIdOp1"] = value;
+				_ComponentCollection["ME_CheckbookIDOp1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeCheckbookID1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeCheckbookID1"] = value;
+				_ComponentCollection["ME_CheckbookID1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -228,7 +228,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeCheckbookIdOp2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeCheckbookIdOp2"] = value;
+				_ComponentCollection["ME_CheckbookIDOp2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -237,7 +237,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeCheckbookID2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeCheckbookID2"] = value;
+				_ComponentCollection["ME_CheckbookID2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -246,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeControlTypeFrom = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeControlTypeFrom"] = value;
+				_ComponentCollection["ME_ControlTypeFrom"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -255,7 +255,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeControlTypeTo = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeControlTypeTo"] = value;
+				_ComponentCollection["ME_ControlTypeTo"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -264,7 +264,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeCurrencyIdOp1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeCurrencyIdOp1"] = value;
+				_ComponentCollection["ME_CurrencyIDOp1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -273,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeCurrencyID1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeCurrencyID1"] = value;
+				_ComponentCollection["ME_CurrencyID1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeCurrencyIdOp2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeCurrencyIdOp2"] = value;
+				_ComponentCollection["ME_CurrencyIDOp2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeCurrencyID2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeCurrencyID2"] = value;
+				_ComponentCollection["ME_CurrencyID2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -300,7 +300,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeDocumentDateFrom = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeDocumentDateFrom"] = value;
+				_ComponentCollection["ME_DocumentDateFrom"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -309,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeDocumentDateTo = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeDocumentDateTo"] = value;
+				_ComponentCollection["ME_DocumentDateTo"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -318,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeDocumentNumberOp1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeDocumentNumberOp1"] = value;
+				_ComponentCollection["ME_DocumentNumberOp1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -327,7 +327,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeDocumentNumber1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeDocumentNumber1"] = value;
+				_ComponentCollection["ME_DocumentNumber1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -336,7 +336,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeDocumentNumberOp2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeDocumentNumberOp2"] = value;
+				_ComponentCollection["ME_DocumentNumberOp2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -345,7 +345,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeDocumentNumber2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeDocumentNumber2"] = value;
+				_ComponentCollection["ME_DocumentNumber2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -354,7 +354,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeDocumentTypeSlctr = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeDocumentTypeSlctr"] = value;
+				_ComponentCollection["ME_DocumentTypeSlctr"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -363,7 +363,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeState = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeState"] = value;
+				_ComponentCollection["ME_State"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -372,7 +372,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MePoNumberOp1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MePoNumberOp1"] = value;
+				_ComponentCollection["ME_PONumberOp1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -381,7 +381,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MePoNumber1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MePoNumber1"] = value;
+				_ComponentCollection["ME_PONumber1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -390,7 +390,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MePoNumberOp2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MePoNumberOp2"] = value;
+				_ComponentCollection["ME_PONumberOp2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -399,7 +399,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MePoNumber2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MePoNumber2"] = value;
+				_ComponentCollection["ME_PONumber2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -408,7 +408,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MePaymentTermsIdOp1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MePaymentTermsIdOp1"] = value;
+				_ComponentCollection["ME_PaymentTermsIDOp1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -417,7 +417,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MePaymentTermsID1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MePaymentTermsID1"] = value;
+				_ComponentCollection["ME_PaymentTermsID1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -426,7 +426,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MePaymentTermsIdOp2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MePaymentTermsIdOp2"] = value;
+				_ComponentCollection["ME_PaymentTermsIDOp2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -435,7 +435,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MePaymentTermsID2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MePaymentTermsID2"] = value;
+				_ComponentCollection["ME_PaymentTermsID2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -444,7 +444,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MePostedDateFrom = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MePostedDateFrom"] = value;
+				_ComponentCollection["ME_PostedDateFrom"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -453,7 +453,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MePostedDateTo = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MePostedDateTo"] = value;
+				_ComponentCollection["ME_PostedDateTo"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -462,7 +462,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeShippingMethodOp1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeShippingMethodOp1"] = value;
+				_ComponentCollection["ME_ShippingMethodOp1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -471,7 +471,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeShippingMethod1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeShippingMethod1"] = value;
+				_ComponentCollection["ME_ShippingMethod1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -480,7 +480,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeShippingMethodOp2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeShippingMethodOp2"] = value;
+				_ComponentCollection["ME_ShippingMethodOp2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -489,7 +489,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeShippingMethod2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeShippingMethod2"] = value;
+				_ComponentCollection["ME_ShippingMethod2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -498,7 +498,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeVendorAddressCodeOp1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeVendorAddressCodeOp1"] = value;
+				_ComponentCollection["ME_VendorAddressCodeOp1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -507,7 +507,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeVendorAddressCode1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeVendorAddressCode1"] = value;
+				_ComponentCollection["ME_VendorAddressCode1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -516,7 +516,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeVendorAddressCodeOp2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeVendorAddressCodeOp2"] = value;
+				_ComponentCollection["ME_VendorAddressCodeOp2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -525,7 +525,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeVendorAddressCode2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeVendorAddressCode2"] = value;
+				_ComponentCollection["ME_VendorAddressCode2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -534,7 +534,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeVendorIdOp1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeVendorIdOp1"] = value;
+				_ComponentCollection["ME_VendorIDOp1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -543,7 +543,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeVendorID1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeVendorID1"] = value;
+				_ComponentCollection["ME_VendorID1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -552,7 +552,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeVendorIdOp2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeVendorIdOp2"] = value;
+				_ComponentCollection["ME_VendorIDOp2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -561,7 +561,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeVendorID2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeVendorID2"] = value;
+				_ComponentCollection["ME_VendorID2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -570,7 +570,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeVoucherNumberOp1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeVoucherNumberOp1"] = value;
+				_ComponentCollection["ME_VoucherNumberOp1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -579,7 +579,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeVoucherNumber1 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeVoucherNumber1"] = value;
+				_ComponentCollection["ME_VoucherNumber1"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -588,7 +588,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeVoucherNumberOp2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeVoucherNumberOp2"] = value;
+				_ComponentCollection["ME_VoucherNumberOp2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -597,7 +597,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			_CompositeStruct.MeVoucherNumber2 = value;
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["MeVoucherNumber2"] = value;
+				_ComponentCollection["ME_VoucherNumber2"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}

@@ -257,7 +257,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 		{
 			_CompositeStruct.PEmployeeId = (string)value;
 			if(_ComponentCollection != null)
-				_ComponentCollection["PEmployeeId"] = (string)value;
+				_ComponentCollection["P_Employee_ID"] = (string)value;
 			synchronize(_CompositeStruct);
 		}
 
@@ -265,7 +265,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 		{
 			_CompositeStruct.PEmployerNumber = (string)value;
 			if(_ComponentCollection != null)
-				_ComponentCollection["PEmployerNumber"] = (string)value;
+				_ComponentCollection["P_Employer_Number"] = (string)value;
 			synchronize(_CompositeStruct);
 		}
 

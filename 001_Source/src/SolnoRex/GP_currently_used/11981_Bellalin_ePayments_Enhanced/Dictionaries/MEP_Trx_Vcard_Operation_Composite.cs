@@ -143,7 +143,7 @@ namespace Microsoft.Dexterity.Applications {
             internal void synchronize_MeRangeSet(Int16 value, object synchKey) {
                 _CompositeStruct.MeRangeSet = value;
                 if ((_ComponentCollection != null)) {
-                    _ComponentCollection["MeRangeSet"] = value;
+                    _ComponentCollection["ME_RangeSet"] = value;
                 }
                 synchronize(_CompositeStruct);
             }
@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications {
             internal void synchronize_MeIsLocked(System.Boolean value, object synchKey) {
                 _CompositeStruct.MeIsLocked = value;
                 if ((_ComponentCollection != null)) {
-                    _ComponentCollection["MeIsLocked"] = value;
+                    _ComponentCollection["ME_IsLocked"] = value;
                 }
                 synchronize(_CompositeStruct);
             }
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications {
             internal void synchronize_MeMode(Int16 value, object synchKey) {
                 _CompositeStruct.MeMode = value;
                 if ((_ComponentCollection != null)) {
-                    _ComponentCollection["MeMode"] = value;
+                    _ComponentCollection["ME_Mode"] = value;
                 }
                 synchronize(_CompositeStruct);
             }
@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications {
             internal void synchronize_MeAlert(String value, object synchKey) {
                 _CompositeStruct.MeAlert = value;
                 if ((_ComponentCollection != null)) {
-                    _ComponentCollection["MeAlert"] = value;
+                    _ComponentCollection["ME_Alert"] = value;
                 }
                 synchronize(_CompositeStruct);
             }
@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications {
             internal void synchronize_MeAlertCode(Int32 value, object synchKey) {
                 _CompositeStruct.MeAlertCode = value;
                 if ((_ComponentCollection != null)) {
-                    _ComponentCollection["MeAlertCode"] = value;
+                    _ComponentCollection["ME_AlertCode"] = value;
                 }
                 synchronize(_CompositeStruct);
             }
@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications {
             internal void synchronize_MeNumberingKey(String value, object synchKey) {
                 _CompositeStruct.MeNumberingKey = value;
                 if ((_ComponentCollection != null)) {
-                    _ComponentCollection["MeNumberingKey"] = value;
+                    _ComponentCollection["ME_NumberingKey"] = value;
                 }
                 synchronize(_CompositeStruct);
             }

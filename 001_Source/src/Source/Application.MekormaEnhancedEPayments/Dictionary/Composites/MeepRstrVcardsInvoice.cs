@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeSelectionStates = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["MeSelectionStates"] = value;
+                this._ComponentCollection["ME_SelectionStates"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepCheckbookIdOp1 = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["MeepCheckbookIdOp1"] = value;
+                this._ComponentCollection["MEEP_CheckbookIDOp1"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepCheckbookID1 = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["MeepCheckbookID1"] = value;
+                this._ComponentCollection["MEEP_CheckbookID1"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepCheckbookIdOp2 = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["MeepCheckbookIdOp2"] = value;
+                this._ComponentCollection["MEEP_CheckbookIDOp2"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepCheckbookID2 = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["MeepCheckbookID2"] = value;
+                this._ComponentCollection["MEEP_CheckbookID2"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepBankAccountIdFrom = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["MeepBankAccountIdFrom"] = value;
+                this._ComponentCollection["MEEP_Bank_Account_IdFrom"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepBankAccountIdTo = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["MeepBankAccountIdTo"] = value;
+                this._ComponentCollection["MEEP_Bank_Account_IdTo"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepVcardInvoiceStatusSlctr = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["MeepVcardInvoiceStatusSlctr"] = value;
+                this._ComponentCollection["MEEP_VcardInvoiceStatus_Slctr"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -185,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepVendorPaymentDateFrom = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["MeepVendorPaymentDateFrom"] = value;
+                this._ComponentCollection["MEEP_VendorPaymentDateFrom"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepVendorPaymentDateTo = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["MeepVendorPaymentDateTo"] = value;
+                this._ComponentCollection["MEEP_VendorPaymentDateTo"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepVendorPaymentNumberOp1 = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["MeepVendorPaymentNumberOp1"] = value;
+                this._ComponentCollection["MEEP_VendorPaymentNumberOp1"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -215,7 +215,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepVendorPaymentNumber1 = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["MeepVendorPaymentNumber1"] = value;
+                this._ComponentCollection["MEEP_VendorPaymentNumber1"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -225,7 +225,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepVendorPaymentNumberOp2 = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["MeepVendorPaymentNumberOp2"] = value;
+                this._ComponentCollection["MEEP_VendorPaymentNumberOp2"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepVendorPaymentNumber2 = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["MeepVendorPaymentNumber2"] = value;
+                this._ComponentCollection["MEEP_VendorPaymentNumber2"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -245,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             this._CompositeStruct.MeepVendorPaymentTypeSlctr = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["MeepVendorPaymentTypeSlctr"] = value;
+                this._ComponentCollection["MEEP_VendorPaymentType_Slctr"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }

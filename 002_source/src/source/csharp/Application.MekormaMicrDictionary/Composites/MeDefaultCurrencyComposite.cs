@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         internal void synchronize_CurrencySymbol(string value, object synchKey) {
             this._CompositeStruct.CurrencySymbol = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["CurrencySymbol"] = value;
+                this._ComponentCollection["Currency Symbol"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         internal void synchronize_MeCurrencySymbolPlacement(bool value, object synchKey) {
             this._CompositeStruct.MeCurrencySymbolPlacement = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeCurrencySymbolPlacement"] = value;
+                this._ComponentCollection["ME_CurrencySymbolPlacement"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         internal void synchronize_IncludeSpace(bool value, object synchKey) {
             this._CompositeStruct.IncludeSpace = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["IncludeSpace"] = value;
+                this._ComponentCollection["Include Space"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         internal void synchronize_DecimalPlacesCurrency(short value, object synchKey) {
             this._CompositeStruct.DecimalPlacesCurrency = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["DecimalPlacesCurrency"] = value;
+                this._ComponentCollection["Decimal Places Currency"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         internal void synchronize_MeDecimalSymbol(string value, object synchKey) {
             this._CompositeStruct.MeDecimalSymbol = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeDecimalSymbol"] = value;
+                this._ComponentCollection["ME_DecimalSymbol"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         internal void synchronize_MeThousandSymbol(string value, object synchKey) {
             this._CompositeStruct.MeThousandSymbol = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeThousandSymbol"] = value;
+                this._ComponentCollection["ME_ThousandSymbol"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         internal void synchronize_MeNegativeSymbol(string value, object synchKey) {
             this._CompositeStruct.MeNegativeSymbol = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeNegativeSymbol"] = value;
+                this._ComponentCollection["ME_NegativeSymbol"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -140,7 +140,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         internal void synchronize_MeNegativeSymbolAmountPlacement(bool value, object synchKey) {
             this._CompositeStruct.MeNegativeSymbolAmountPlacement = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeNegativeSymbolAmountPlacement"] = value;
+                this._ComponentCollection["ME_NegativeSymbolAmountPlacement"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -148,7 +148,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         internal void synchronize_MeNegativeSymbolPlacement(bool value, object synchKey) {
             this._CompositeStruct.MeNegativeSymbolPlacement = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeNegativeSymbolPlacement"] = value;
+                this._ComponentCollection["ME_NegativeSymbolPlacement"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }

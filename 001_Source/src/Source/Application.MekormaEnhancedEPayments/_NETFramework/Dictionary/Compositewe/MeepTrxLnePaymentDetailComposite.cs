@@ -289,7 +289,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.MeRangeSet = value;
            if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeRangeSet"] = value;
+                _ComponentCollection["ME_RangeSet"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -307,7 +307,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.MeIsLocked = value;
            if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeIsLocked"] = value;
+                _ComponentCollection["ME_IsLocked"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -325,7 +325,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.MeMode = value;
            if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeMode"] = value;
+                _ComponentCollection["ME_Mode"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -343,7 +343,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.MeAlert = value;
            if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeAlert"] = value;
+                _ComponentCollection["ME_Alert"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -361,7 +361,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.MeAlertCode = value;
            if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeAlertCode"] = value;
+                _ComponentCollection["ME_AlertCode"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -379,7 +379,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             _CompositeStruct.MeNumberingKey = value;
            if (_ComponentCollection != null)
             {
-                _ComponentCollection["MeNumberingKey"] = value;
+                _ComponentCollection["ME_NumberingKey"] = value;
             }
             synchronize(_CompositeStruct);
         }

@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeRangeSet(short value, object synchKey) {
             this._CompositeStruct.MeRangeSet = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeRangeSet"] = value;
+                this._ComponentCollection["ME_RangeSet"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeIsLocked(bool value, object synchKey) {
             this._CompositeStruct.MeIsLocked = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeIsLocked"] = value;
+                this._ComponentCollection["ME_IsLocked"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeMode(short value, object synchKey) {
             this._CompositeStruct.MeMode = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeMode"] = value;
+                this._ComponentCollection["ME_Mode"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeAlert(string value, object synchKey) {
             this._CompositeStruct.MeAlert = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeAlert"] = value;
+                this._ComponentCollection["ME_Alert"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -185,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeAlertCode(int value, object synchKey) {
             this._CompositeStruct.MeAlertCode = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeAlertCode"] = value;
+                this._ComponentCollection["ME_AlertCode"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeNumberingKey(string value, object synchKey) {
             this._CompositeStruct.MeNumberingKey = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeNumberingKey"] = value;
+                this._ComponentCollection["ME_NumberingKey"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -201,7 +201,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeepFileStatus(short value, object synchKey) {
             this._CompositeStruct.MeepFileStatus = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeepFileStatus"] = value;
+                this._ComponentCollection["MEEP_FileStatus"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }

@@ -179,259 +179,259 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 		internal void synchronize_MeSelectionStates(System.Int16 value, System.Object synchKey)
 		{
 			_CompositeStruct.MeSelectionStates = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeSelectionStates"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["ME_SelectionStates"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepBatchNumberOp1(System.Int16 value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepBatchNumberOp1 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepBatchNumberOp1"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_BatchNumberOp1"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepBatchNumber1(System.String value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepBatchNumber1 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepBatchNumber1"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_BatchNumber1"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepBatchNumberOp2(System.Int16 value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepBatchNumberOp2 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepBatchNumberOp2"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_BatchNumberOp2"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepBatchNumber2(System.String value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepBatchNumber2 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepBatchNumber2"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_BatchNumber2"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepBatchSourceOp1(System.Int16 value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepBatchSourceOp1 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepBatchSourceOp1"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_BatchSourceOp1"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepBatchSource1(System.String value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepBatchSource1 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepBatchSource1"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_BatchSource1"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepBatchSourceOp2(System.Int16 value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepBatchSourceOp2 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepBatchSourceOp2"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_BatchSourceOp2"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepBatchSource2(System.String value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepBatchSource2 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepBatchSource2"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_BatchSource2"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepFileOwnerOp1(System.Int16 value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepFileOwnerOp1 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepFileOwnerOp1"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_FileOwnerOp1"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepFileOwner1(System.String value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepFileOwner1 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepFileOwner1"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_FileOwner1"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepFileOwnerOp2(System.Int16 value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepFileOwnerOp2 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepFileOwnerOp2"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_FileOwnerOp2"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepFileOwner2(System.String value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepFileOwner2 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepFileOwner2"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_FileOwner2"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepFileStatusSlctr(System.Int32 value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepFileStatusSlctr = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepFileStatusSlctr"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_FileStatus_Slctr"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepPaymentBatchNumberOp1(System.Int16 value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepPaymentBatchNumberOp1 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepPaymentBatchNumberOp1"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_PaymentBatchNumberOp1"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepPaymentBatchNumber1(System.String value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepPaymentBatchNumber1 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepPaymentBatchNumber1"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_PaymentBatchNumber1"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepPaymentBatchNumberOp2(System.Int16 value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepPaymentBatchNumberOp2 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepPaymentBatchNumberOp2"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_PaymentBatchNumberOp2"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepPaymentBatchNumber2(System.String value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepPaymentBatchNumber2 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepPaymentBatchNumber2"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_PaymentBatchNumber2"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepPaymentBatchSourceOp1(System.Int16 value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepPaymentBatchSourceOp1 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepPaymentBatchSourceOp1"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_PaymentBatchSourceOp1"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepPaymentBatchSource1(System.String value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepPaymentBatchSource1 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepPaymentBatchSource1"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_PaymentBatchSource1"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepPaymentBatchSourceOp2(System.Int16 value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepPaymentBatchSourceOp2 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepPaymentBatchSourceOp2"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_PaymentBatchSourceOp2"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepPaymentBatchSource2(System.String value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepPaymentBatchSource2 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepPaymentBatchSource2"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_PaymentBatchSource2"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepPaymentFileNameOp1(System.Int16 value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepPaymentFileNameOp1 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepPaymentFileNameOp1"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_PaymentFileNameOp1"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepPaymentFileName1(System.String value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepPaymentFileName1 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepPaymentFileName1"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_PaymentFileName1"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepPaymentFileNameOp2(System.Int16 value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepPaymentFileNameOp2 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepPaymentFileNameOp2"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_PaymentFileNameOp2"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepPaymentFileName2(System.String value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepPaymentFileName2 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepPaymentFileName2"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_PaymentFileName2"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepRemoteBatchIdFrom(System.Int32 value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepRemoteBatchIdFrom = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepRemoteBatchIdFrom"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_RemoteBatchIdFrom"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepRemoteBatchIdTo(System.Int32 value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepRemoteBatchIdTo = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepRemoteBatchIdTo"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_RemoteBatchIdTo"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepVcardBatchNumberOp1(System.Int16 value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepVcardBatchNumberOp1 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepVcardBatchNumberOp1"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_VcardBatchNumberOp1"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepVcardBatchNumber1(System.String value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepVcardBatchNumber1 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepVcardBatchNumber1"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_VcardBatchNumber1"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepVcardBatchNumberOp2(System.Int16 value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepVcardBatchNumberOp2 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepVcardBatchNumberOp2"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_VcardBatchNumberOp2"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepVcardBatchNumber2(System.String value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepVcardBatchNumber2 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepVcardBatchNumber2"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_VcardBatchNumber2"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepVcardBatchSourceOp1(System.Int16 value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepVcardBatchSourceOp1 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepVcardBatchSourceOp1"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_VcardBatchSourceOp1"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepVcardBatchSource1(System.String value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepVcardBatchSource1 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepVcardBatchSource1"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_VcardBatchSource1"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepVcardBatchSourceOp2(System.Int16 value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepVcardBatchSourceOp2 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepVcardBatchSourceOp2"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_VcardBatchSourceOp2"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepVcardBatchSource2(System.String value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepVcardBatchSource2 = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepVcardBatchSource2"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_VcardBatchSource2"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
 		internal void synchronize_MeepVendorPaymentTypeSlctr(System.Int32 value, System.Object synchKey)
 		{
 			_CompositeStruct.MeepVendorPaymentTypeSlctr = value;
-			if (_ComponentCollection != null) _ComponentCollection["MeepVendorPaymentTypeSlctr"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["MEEP_VendorPaymentType_Slctr"] = value;
 			synchronize(_CompositeStruct);
 		}
 		

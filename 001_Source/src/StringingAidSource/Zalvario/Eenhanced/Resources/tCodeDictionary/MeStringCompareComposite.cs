@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeComparator1(short value, object synchKey) {
             this._CompositeStruct.MeComparator1 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeComparator1"] = value;
+                this._ComponentCollection["ME_Comparator1"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeString1(string value, object synchKey) {
             this._CompositeStruct.MeString1 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeString1"] = value;
+                this._ComponentCollection["ME_String1"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeComparator2(short value, object synchKey) {
             this._CompositeStruct.MeComparator2 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeComparator2"] = value;
+                this._ComponentCollection["ME_Comparator2"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -168,7 +168,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         internal void synchronize_MeString2(string value, object synchKey) {
             this._CompositeStruct.MeString2 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["MeString2"] = value;
+                this._ComponentCollection["ME_String2"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
