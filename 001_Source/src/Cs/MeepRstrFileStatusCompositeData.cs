@@ -160,9 +160,9 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             hashCode = (hashCode ^ this.MeepStatusTimeFrom.GetHashCode());
             hashCode = (hashCode ^ this.MeepStatusTimeTo.GetHashCode());
             hashCode = (hashCode ^ this.MeepStatusUserOp1.GetHashCode());
-            hashCode = (hashCode ^ this.MeepStatusUser1.GetHashCode());
+            hashCode = (hashCode ^ (this.MeepStatusUser1 == null ? 0 : this.MeepStatusUser1.GetHashCode()));
             hashCode = (hashCode ^ this.MeepStatusUserOp2.GetHashCode());
-            hashCode = (hashCode ^ this.MeepStatusUser2.GetHashCode());
+            hashCode = (hashCode ^ (this.MeepStatusUser2 == null ? 0 : this.MeepStatusUser2.GetHashCode()));
             return hashCode;
         }
         public override bool Equals(object obj)

@@ -201,9 +201,9 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             hash = (hash ^ this.MeRangeSet.GetHashCode());
             hash = (hash ^ this.MeIsLocked.GetHashCode());
             hash = (hash ^ this.MeMode.GetHashCode());
-            hash = (hash ^ this.MeAlert.GetHashCode());
+            hash = (hash ^ (this.MeAlert == null ? 0 : this.MeAlert.GetHashCode()));
             hash = (hash ^ this.MeAlertCode.GetHashCode());
-            hash = (hash ^ this.MeNumberingKey.GetHashCode());
+            hash = (hash ^ (this.MeNumberingKey == null ? 0 : this.MeNumberingKey.GetHashCode()));
             return hash;
         }
         

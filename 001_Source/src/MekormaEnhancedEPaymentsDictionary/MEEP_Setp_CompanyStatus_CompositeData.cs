@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             hash ^= this.MeRangeSet.GetHashCode();
             hash ^= this.MeIsLocked.GetHashCode();
             hash ^= this.MeMode.GetHashCode();
-            hash ^= this.MeAlert.GetHashCode();
+            hash ^= (this.MeAlert == null ? 0 : this.MeAlert.GetHashCode());
             hash ^= this.MeAlertCode.GetHashCode();
             hash ^= this.MeSelectedCount.GetHashCode();
             hash ^= this.Selected.GetHashCode();

@@ -242,14 +242,14 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
         public override int GetHashCode()
         {
             int hashCode = 0;
-            hashCode ^= UserId.GetHashCode();
+            hashCode ^= (UserId == null ? 0 : UserId.GetHashCode());
             hashCode ^= TorradorBuildBatchRg.GetHashCode();
             hashCode ^= PrintToPrinter.GetHashCode();
             hashCode ^= PrintToFile.GetHashCode();
             hashCode ^= ExportFileType.GetHashCode();
-            hashCode ^= FileExportName.GetHashCode();
+            hashCode ^= (FileExportName == null ? 0 : FileExportName.GetHashCode());
             hashCode ^= TorradorEmailReport.GetHashCode();
-            hashCode ^= EmailAddress.GetHashCode();
+            hashCode ^= (EmailAddress == null ? 0 : EmailAddress.GetHashCode());
             hashCode ^= MppPrintEft.GetHashCode();
             hashCode ^= MppSendEft.GetHashCode();
             hashCode ^= MppPostEftAfterPrint.GetHashCode();

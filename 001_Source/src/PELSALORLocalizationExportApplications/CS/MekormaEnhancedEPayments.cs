@@ -345,18 +345,18 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			int hashCode = 0;
 			hashCode = (hashCode ^ MeSelectionStates.GetHashCode());
 			hashCode = (hashCode ^ MeepCheckbookIdOp1.GetHashCode());
-			hashCode = (hashCode ^ MeepCheckbookID1.GetHashCode());
+			hashCode = (hashCode ^ (MeepCheckbookID1 == null ? 0 : MeepCheckbookID1.GetHashCode()));
 			hashCode = (hashCode ^ MeepCheckbookIdOp2.GetHashCode());
-			hashCode = (hashCode ^ MeepCheckbookID2.GetHashCode());
+			hashCode = (hashCode ^ (MeepCheckbookID2 == null ? 0 : MeepCheckbookID2.GetHashCode()));
 			hashCode = (hashCode ^ MeepBankAccountIdFrom.GetHashCode());
 			hashCode = (hashCode ^ MeepBankAccountIdTo.GetHashCode());
 			hashCode = (hashCode ^ MeepVcardInvoiceStatusSlctr.GetHashCode());
 			hashCode = (hashCode ^ MeepVendorPaymentDateFrom.GetHashCode());
 			hashCode = (hashCode ^ MeepVendorPaymentDateTo.GetHashCode());
 			hashCode = (hashCode ^ MeepVendorPaymentNumberOp1.GetHashCode());
-			hashCode = (hashCode ^ MeepVendorPaymentNumber1.GetHashCode());
+			hashCode = (hashCode ^ (MeepVendorPaymentNumber1 == null ? 0 : MeepVendorPaymentNumber1.GetHashCode()));
 			hashCode = (hashCode ^ MeepVendorPaymentNumberOp2.GetHashCode());
-			hashCode = (hashCode ^ MeepVendorPaymentNumber2.GetHashCode());
+			hashCode = (hashCode ^ (MeepVendorPaymentNumber2 == null ? 0 : MeepVendorPaymentNumber2.GetHashCode()));
 			hashCode = (hashCode ^ MeepVendorPaymentTypeSlctr.GetHashCode());
 			return hashCode;
 		}

@@ -107,13 +107,13 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         public override int GetHashCode() {
             int hashCode = 0;
             hashCode = (hashCode ^ MeepVendorPaymentNumberOp1.GetHashCode());
-            hashCode = (hashCode ^ MeepVendorPaymentNumber1.GetHashCode());
+            hashCode = (hashCode ^ (MeepVendorPaymentNumber1 == null ? 0 : MeepVendorPaymentNumber1.GetHashCode()));
             hashCode = (hashCode ^ MeepVendorPaymentNumberOp2.GetHashCode());
-            hashCode = (hashCode ^ MeepVendorPaymentNumber2.GetHashCode());
+            hashCode = (hashCode ^ (MeepVendorPaymentNumber2 == null ? 0 : MeepVendorPaymentNumber2.GetHashCode()));
             hashCode = (hashCode ^ MeepVoucherNumberOp1.GetHashCode());
-            hashCode = (hashCode ^ MeepVoucherNumber1.GetHashCode());
+            hashCode = (hashCode ^ (MeepVoucherNumber1 == null ? 0 : MeepVoucherNumber1.GetHashCode()));
             hashCode = (hashCode ^ MeepVoucherNumberOp2.GetHashCode());
-            hashCode = (hashCode ^ MeepVoucherNumber2.GetHashCode());
+            hashCode = (hashCode ^ (MeepVoucherNumber2 == null ? 0 : MeepVoucherNumber2.GetHashCode()));
             return hashCode;
         }
 

@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             result = (result ^ this.MeRangeSet.GetHashCode());
             result = (result ^ this.MeIsLocked.GetHashCode());
             result = (result ^ this.MeMode.GetHashCode());
-            result = (result ^ this.MeAlert.GetHashCode());
+            result = (result ^ (this.MeAlert == null ? 0 : this.MeAlert.GetHashCode()));
             result = (result ^ this.MeAlertCode.GetHashCode());
             return result;
         }

@@ -483,11 +483,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             hash = (hash ^ this.IsIndexSet.GetHashCode());
             hash = (hash ^ this.IsRangeSet.GetHashCode());
             hash = (hash ^ this.RowState.GetHashCode());
-            hash = (hash ^ this.TransactionSource.GetHashCode());
+            hash = (hash ^ (this.TransactionSource == null ? 0 : this.TransactionSource.GetHashCode()));
             hash = (hash ^ this.MeRangeSet.GetHashCode());
             hash = (hash ^ this.MeObjClass.GetHashCode());
-            hash = (hash ^ this.MeObjIdKey.GetHashCode());
-            hash = (hash ^ this.TrxSource.GetHashCode());
+            hash = (hash ^ (this.MeObjIdKey == null ? 0 : this.MeObjIdKey.GetHashCode()));
+            hash = (hash ^ (this.TrxSource == null ? 0 : this.TrxSource.GetHashCode()));
             hash = (hash ^ this.PostToGl.GetHashCode());
             hash = (hash ^ this.AutoPostToGl.GetHashCode());
             hash = (hash ^ this.PostDetailToGl.GetHashCode());
@@ -501,12 +501,12 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             hash = (hash ^ this.ReceiptMaintainHistory.GetHashCode());
             hash = (hash ^ this.DistributionMaintainHistory.GetHashCode());
             hash = (hash ^ this.BatchMaintainHistory.GetHashCode());
-            hash = (hash ^ this.BatchNumber.GetHashCode());
-            hash = (hash ^ this.BatchComment.GetHashCode());
+            hash = (hash ^ (this.BatchNumber == null ? 0 : this.BatchNumber.GetHashCode()));
+            hash = (hash ^ (this.BatchComment == null ? 0 : this.BatchComment.GetHashCode()));
             hash = (hash ^ this.WindowType.GetHashCode());
             hash = (hash ^ this.JournalEntry.GetHashCode());
             hash = (hash ^ this.SequenceLine.GetHashCode());
-            hash = (hash ^ this.SourceDocument.GetHashCode());
+            hash = (hash ^ (this.SourceDocument == null ? 0 : this.SourceDocument.GetHashCode()));
             hash = (hash ^ this.GlPostingDate.GetHashCode());
             return hash;
         }

@@ -48,8 +48,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         public override int GetHashCode()
         {
             int hash = 0;
-            hash ^= PEmployeeId.GetHashCode();
-            hash ^= PEmployerNumber.GetHashCode();
+            hash ^= (PEmployeeId == null ? 0 : PEmployeeId.GetHashCode());
+            hash ^= (PEmployerNumber == null ? 0 : PEmployerNumber.GetHashCode());
             return hash;
         }
 
