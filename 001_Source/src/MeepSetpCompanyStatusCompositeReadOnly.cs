@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         /// </summary>
         public bool IsEmpty
         {
-            get { return _CompositeField.IsEmpty; }
+            get { return ((IsAnchored == false) ? CompositeValues.IsEmpty(_CompositeStruct) : _CompositeField.IsEmpty); }
         }
         
         
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         /// </summary>
         public bool IsFilled
         {
-            get { return _CompositeField.IsFilled; }
+            get { return ((IsAnchored == false) ? CompositeValues.IsFilled(_CompositeStruct) : _CompositeField.IsFilled); }
         }
 
 

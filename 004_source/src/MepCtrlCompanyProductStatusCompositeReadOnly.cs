@@ -97,13 +97,13 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 
         public bool IsEmpty {
             get {
-                return this._CompositeField.IsEmpty;
+                return ((this.IsAnchored == false) ? CompositeValues.IsEmpty(this._CompositeStruct) : this._CompositeField.IsEmpty);
             }
         }
 
         public bool IsFilled {
             get {
-                return this._CompositeField.IsFilled;
+                return ((this.IsAnchored == false) ? CompositeValues.IsFilled(this._CompositeStruct) : this._CompositeField.IsFilled);
             }
         }
 

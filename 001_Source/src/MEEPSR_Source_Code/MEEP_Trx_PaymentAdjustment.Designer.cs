@@ -383,7 +383,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         /// <remarks>This value is only meaningful if the value is a <see cref="Microsoft.Dexterity.Bridge.TableInfo.RecordId" />.</remarks>
         public bool IsEmpty {
             get {
-                return this._CompositeField.IsEmpty;
+                return ((this.IsAnchored == false) ? CompositeValues.IsEmpty(this._CompositeStruct) : this._CompositeField.IsEmpty);
             }
         }
         
@@ -392,7 +392,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         /// <remarks>This value is only meaningful if the value is a <see cref="Microsoft.Dexterity.Bridge.TableInfo.RecordId" />.</remarks>
         public bool IsFilled {
             get {
-                return this._CompositeField.IsFilled;
+                return ((this.IsAnchored == false) ? CompositeValues.IsFilled(this._CompositeStruct) : this._CompositeField.IsFilled);
             }
         }
         

@@ -319,7 +319,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         /// </summary>
         public bool IsEmpty {
             get {
-                return _CompositeField.IsEmpty;
+                return ((IsAnchored == false) ? CompositeValues.IsEmpty(_CompositeStruct) : _CompositeField.IsEmpty);
             }
         }
         
@@ -328,7 +328,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         /// </summary>
         public bool IsFilled {
             get {
-                return _CompositeField.IsFilled;
+                return ((IsAnchored == false) ? CompositeValues.IsFilled(_CompositeStruct) : _CompositeField.IsFilled);
             }
         }
         #endregion

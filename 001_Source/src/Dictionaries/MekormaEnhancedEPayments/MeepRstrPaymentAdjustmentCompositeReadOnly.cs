@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         ///</summary>
         public bool IsEmpty {
             get {
-                return _CompositeField.IsEmpty;
+                return ((IsAnchored == false) ? CompositeValues.IsEmpty(_CompositeStruct) : _CompositeField.IsEmpty);
             }
         }
         
@@ -148,7 +148,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         ///</summary>
         public bool IsFilled {
             get {
-                return _CompositeField.IsFilled;
+                return ((IsAnchored == false) ? CompositeValues.IsFilled(_CompositeStruct) : _CompositeField.IsFilled);
             }
         }
         #endregion

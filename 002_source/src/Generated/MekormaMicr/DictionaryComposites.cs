@@ -444,7 +444,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
       {
          get
          {
-            return this._CompositeField.IsEmpty;
+            return ((this.IsAnchored == false) ? CompositeValues.IsEmpty(this._CompositeStruct) : this._CompositeField.IsEmpty);
          }
       }
 
@@ -453,7 +453,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
       {
          get
          {
-            return this._CompositeField.IsFilled;
+            return ((this.IsAnchored == false) ? CompositeValues.IsFilled(this._CompositeStruct) : this._CompositeField.IsFilled);
          }
       }
 

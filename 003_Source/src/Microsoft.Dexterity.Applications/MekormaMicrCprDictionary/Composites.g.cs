@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         /// </value>
         public bool IsEmpty {
             get {
-                return this._CompositeField.IsEmpty;
+                return ((this.IsAnchored == false) ? CompositeValues.IsEmpty(this._CompositeStruct) : this._CompositeField.IsEmpty);
             }
         }
         
@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         /// </value>
         public bool IsFilled {
             get {
-                return this._CompositeField.IsFilled;
+                return ((this.IsAnchored == false) ? CompositeValues.IsFilled(this._CompositeStruct) : this._CompositeField.IsFilled);
             }
         }
         

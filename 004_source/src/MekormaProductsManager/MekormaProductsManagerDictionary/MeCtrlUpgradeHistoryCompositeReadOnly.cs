@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return _CompositeField.IsEmpty;
+                return ((IsAnchored == false) ? CompositeValues.IsEmpty(_CompositeStruct) : _CompositeField.IsEmpty);
             }
         }
 
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return _CompositeField.IsFilled;
+                return ((IsAnchored == false) ? CompositeValues.IsFilled(_CompositeStruct) : _CompositeField.IsFilled);
             }
         }
 

@@ -660,7 +660,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
         /// </summary>
         public bool IsEmpty {
             get {
-                return this._CompositeField.IsEmpty;
+                return ((this.IsAnchored == false) ? CompositeValues.IsEmpty(this._CompositeStruct) : this._CompositeField.IsEmpty);
             }
         }
         
@@ -669,7 +669,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
         /// </summary>
         public bool IsFilled {
             get {
-                return this._CompositeField.IsFilled;
+                return ((this.IsAnchored == false) ? CompositeValues.IsFilled(this._CompositeStruct) : this._CompositeField.IsFilled);
             }
         }
         

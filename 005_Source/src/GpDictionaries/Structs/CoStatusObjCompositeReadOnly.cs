@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
         {
             get
             {
-                return this._CompositeField.IsEmpty;
+                return ((this.IsAnchored == false) ? CompositeValues.IsEmpty(this._CompositeStruct) : this._CompositeField.IsEmpty);
             }
         }
 
@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
         {
             get
             {
-                return this._CompositeField.IsFilled;
+                return ((this.IsAnchored == false) ? CompositeValues.IsFilled(this._CompositeStruct) : this._CompositeField.IsFilled);
             }
         }
  

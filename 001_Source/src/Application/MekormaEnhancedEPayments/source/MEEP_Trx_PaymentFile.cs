@@ -236,12 +236,12 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 
 		public Boolean IsEmpty
 		{
-			get { return this._CompositeField.IsEmpty; }
+			get { return ((this.IsAnchored == false) ? CompositeValues.IsEmpty(this._CompositeStruct) : this._CompositeField.IsEmpty); }
 		}
 
 		public Boolean IsFilled
 		{
-			get { return this._CompositeField.IsFilled; }
+			get { return ((this.IsAnchored == false) ? CompositeValues.IsFilled(this._CompositeStruct) : this._CompositeField.IsFilled); }
 		}
 
 		public FieldReadOnly<Int16> Index

@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
         {
             get
             {
-                return _CompositeField.IsEmpty;
+                return ((IsAnchored == false) ? CompositeValues.IsEmpty(_CompositeStruct) : _CompositeField.IsEmpty);
             }
         }
 
@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
         {
             get
             {
-                return _CompositeField.IsFilled;
+                return ((IsAnchored == false) ? CompositeValues.IsFilled(_CompositeStruct) : _CompositeField.IsFilled);
             }
         }
 

@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       {
          get
          {
-            return this._CompositeField.IsEmpty;
+            return ((this.IsAnchored == false) ? CompositeValues.IsEmpty(this._CompositeStruct) : this._CompositeField.IsEmpty);
          }
       }
 
@@ -213,7 +213,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       {
          get
          {
-            return this._CompositeField.IsFilled;
+            return ((this.IsAnchored == false) ? CompositeValues.IsFilled(this._CompositeStruct) : this._CompositeField.IsFilled);
          }
       }
 

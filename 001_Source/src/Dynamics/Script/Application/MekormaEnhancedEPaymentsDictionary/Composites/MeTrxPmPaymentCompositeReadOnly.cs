@@ -94,13 +94,13 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		
 		public Boolean IsEmpty {
 			get {
-				return _CompositeField.IsEmpty;
+				return ((IsAnchored == false) ? CompositeValues.IsEmpty(_CompositeStruct) : _CompositeField.IsEmpty);
 			}
 		}
 		
 		public Boolean IsFilled {
 			get {
-				return _CompositeField.IsFilled;
+				return ((IsAnchored == false) ? CompositeValues.IsFilled(_CompositeStruct) : _CompositeField.IsFilled);
 			}
 		}
 		

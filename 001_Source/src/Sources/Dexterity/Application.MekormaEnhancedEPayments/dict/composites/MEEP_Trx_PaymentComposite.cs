@@ -401,7 +401,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             get
             {
-                return this._CompositeField.IsEmpty;
+                return ((this.IsAnchored == false) ? CompositeValues.IsEmpty(this._CompositeStruct) : this._CompositeField.IsEmpty);
             }
         }
 
@@ -409,7 +409,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             get
             {
-                return this._CompositeField.IsFilled;
+                return ((this.IsAnchored == false) ? CompositeValues.IsFilled(this._CompositeStruct) : this._CompositeField.IsFilled);
             }
         }
 

@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         /// </summary>
         public bool IsEmpty {
             get {
-                return this._CompositeField.IsEmpty;
+                return ((this.IsAnchored == false) ? CompositeValues.IsEmpty(this._CompositeStruct) : this._CompositeField.IsEmpty);
             }
         }
 
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         /// </summary>
         public bool IsFilled {
             get {
-                return this._CompositeField.IsFilled;
+                return ((this.IsAnchored == false) ? CompositeValues.IsFilled(this._CompositeStruct) : this._CompositeField.IsFilled);
             }
         }
 

@@ -120,13 +120,13 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 
 		public bool IsEmpty {
 			get {
-				return _CompositeField.IsEmpty;
+				return ((IsAnchored == false) ? CompositeValues.IsEmpty(_CompositeStruct) : _CompositeField.IsEmpty);
 			}
 		}
 
 		public bool IsFilled {
 			get {
-				return _CompositeField.IsFilled;
+				return ((IsAnchored == false) ? CompositeValues.IsFilled(_CompositeStruct) : _CompositeField.IsFilled);
 			}
 		}
 

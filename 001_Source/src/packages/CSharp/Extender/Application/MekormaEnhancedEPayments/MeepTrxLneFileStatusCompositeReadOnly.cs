@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             get
             {
-                return _CompositeField.IsEmpty;
+                return ((IsAnchored == false) ? CompositeValues.IsEmpty(_CompositeStruct) : _CompositeField.IsEmpty);
             }
         }
 
@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             get
             {
-                return _CompositeField.IsFilled;
+                return ((IsAnchored == false) ? CompositeValues.IsFilled(_CompositeStruct) : _CompositeField.IsFilled);
             }
         }
 

@@ -116,12 +116,12 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
     
         public bool IsEmpty
         {
-            get { return _CompositeField.IsEmpty; }
+            get { return ((IsAnchored == false) ? CompositeValues.IsEmpty(_CompositeStruct) : _CompositeField.IsEmpty); }
         }
     
         public bool IsFilled
         {
-            get { return _CompositeField.IsFilled; }
+            get { return ((IsAnchored == false) ? CompositeValues.IsFilled(_CompositeStruct) : _CompositeField.IsFilled); }
         }
     
         public FieldReadOnly<Int16> Index

@@ -250,10 +250,10 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         }
 
         public bool IsEmpty =>
-            this._CompositeField.IsEmpty;
+            ((this.IsAnchored == false) ? CompositeValues.IsEmpty(this._CompositeStruct) : this._CompositeField.IsEmpty);
 
         public bool IsFilled =>
-            this._CompositeField.IsFilled;
+            ((this.IsAnchored == false) ? CompositeValues.IsFilled(this._CompositeStruct) : this._CompositeField.IsFilled);
 
         public FieldReadOnly<short> Index
         {
