@@ -22,7 +22,7 @@ namespace Zalvario.Meep.Libraries
                 {
                     TransactionId = Int32.Parse(m.Groups["TransactionId"].Value),
                     RemoteVcardStatus = (RemoteVcardStatus)Int32.Parse(m.Groups["CardStatus"].Value),
-                    CardBalanceRemaining = balance.Length == 0 ? 0m : decimal.Parse(balance, CultureInfo.InvariantCulture)
+                    CardBalanceRemaining = balance.Trim('.').Length == 0 ? 0m : decimal.Parse(balance, CultureInfo.InvariantCulture)
                 };
                 return true;
             }
