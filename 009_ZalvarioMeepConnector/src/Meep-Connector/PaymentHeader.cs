@@ -82,7 +82,7 @@ namespace Zalvario.Meep.Libraries
                         {
                             PmtRcdId = (int)reader["PmtRcdId"],
                             PaymentNumber = ((string)reader["PaymentNumber"]).Trim(),
-                            PaymentDate = ((DateTime)reader["PaymentDate"]).ToString("MM/dd/yyyy"),
+                            PaymentDate = ((DateTime)reader["PaymentDate"]).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture),
                             PayeeId = ((string)reader["PayeeId"]).Trim(),
                             PaymentAmount = (decimal)reader["PaymentAmount"],
                             VendorAddressId = ((string)reader["VendorAddressId"]).Trim(),
