@@ -156,5 +156,25 @@ namespace Application.MekormaEnhancedEPayments.Tests
                 function.InvokeBeforeOriginal -= trigger;
             }
         }
+
+        [Fact]
+        public void CompositeArgumentChangedByATriggerComesBack()
+        {
+            var procedure = Microsoft.Dexterity.Applications.MekormaEnhancedEPayments.Forms.MeepRstrFileStatus.Procedures.FillLegends;
+            MeepRstrFileStatusForm.FillLegendsProcedure.InvokeEventHandler trigger = (sender, e) => e.inoutParam1.MeepStatusUser1.Value = "sa";
+            procedure.InvokeBeforeOriginal += trigger;
+            try
+            {
+                var restriction = new MeepRstrFileStatusCompositeData();
+                var legends = new string[30];
+                procedure.Invoke(ref restriction, ref legends);
+
+                Assert.Equal("sa", restriction.MeepStatusUser1);
+            }
+            finally
+            {
+                procedure.InvokeBeforeOriginal -= trigger;
+            }
+        }
     }
 }
