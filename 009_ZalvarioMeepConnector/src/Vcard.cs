@@ -12,7 +12,7 @@ namespace Zalvario.Meep.Libraries
       {
          try
          {
-            SqlConnectionStringBuilder sb = new SqlConnectionStringBuilder(connectionString)
+            SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder(connectionString)
             {
                InitialCatalog = dbName,
                MultipleActiveResultSets = true
@@ -20,19 +20,19 @@ namespace Zalvario.Meep.Libraries
             CompanyConfiguration company = new CompanyConfiguration {DatabaseName = dbName};
             company.GetCompanyDetails(connectionString, dbName);
 
-            using (SqlConnection connection = ConnectionFactory.GetConnection(sb.ToString()))
+            using (SqlConnection connection = ConnectionFactory.GetConnection(builder.ToString()))
             {
                connection.Open();
                Payment payment = Payment.GetById(connection, pmtRcdId);
                if (payment != null)
                {
-                  DataContractJsonSerializer ds = new DataContractJsonSerializer(typeof(AcomCancellationResponse));
-                  AcomCancellationResponse rc = ds.ReadObject(AcomConnector.SendCancellationRequest(company, payment.TransactionId)) as AcomCancellationResponse;
-                  if (rc != null)
+                  DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(AcomCancellationResponse));
+                  AcomCancellationResponse response = serializer.ReadObject(AcomConnector.SendCancellationRequest(company, payment.TransactionId)) as AcomCancellationResponse;
+                  if (response != null)
                   {
-                     if (rc.message?.StartsWith("Card cancelled successful", StringComparison.CurrentCultureIgnoreCase) ?? true)
+                     if (response.message?.StartsWith("Card cancelled successful", StringComparison.CurrentCultureIgnoreCase) ?? true)
                        return "";
-                     return rc.message;
+                     return response.message;
                   }
                   throw new Exception("Invalid response sending the cancellation request for payment " + payment.DocumentNumber);
                }

@@ -9,10 +9,10 @@ namespace Zalvario.Meep.Libraries
 	{
 		public static void GetAllUpdates(string connectionString, bool changesOnly)
 		{
-			foreach (var acomLocation in CompanyConfiguration.GetCompanies(connectionString).ToList())
+			foreach (var company in CompanyConfiguration.GetCompanies(connectionString).ToList())
 			{
 				string message;
-				ImportPendingEnrollments(connectionString, acomLocation, changesOnly, out message);
+				ImportPendingEnrollments(connectionString, company, changesOnly, out message);
 				if (!string.IsNullOrEmpty(message))
 					throw new Exception(message);
 			}
@@ -20,9 +20,9 @@ namespace Zalvario.Meep.Libraries
 
 		public static bool ImportPendingEnrollments(string connectionString, string dbName, bool changesOnly, out string message)
 		{
-			CompanyConfiguration location = new CompanyConfiguration { DatabaseName = dbName };
-			location.GetCompanyDetails(connectionString, dbName);
-			return ImportPendingEnrollments(connectionString, location, changesOnly, out message);
+			CompanyConfiguration company = new CompanyConfiguration { DatabaseName = dbName };
+			company.GetCompanyDetails(connectionString, dbName);
+			return ImportPendingEnrollments(connectionString, company, changesOnly, out message);
 		}
 
 		internal static bool ImportPendingEnrollments(string connectionString, CompanyConfiguration company, bool changesOnly, out string message)
