@@ -368,7 +368,7 @@ namespace Zalvario.Meep.Libraries
             {
                 using (var cmd = conx.CreateCommand())
                 {
-                    var sqlText = cmd.CommandText = UpdateFile;
+                    cmd.CommandText = UpdateFile;
                     cmd.Parameters.AddWithValue("@ResponseFileName", response.PaymentsFileName);
                     cmd.Parameters.AddWithValue("@ResponseFilePath", file.ResponseFilePath);
                     cmd.Parameters.AddWithValue("@AchFileName", response.AchFileName ?? "");
@@ -471,7 +471,7 @@ namespace Zalvario.Meep.Libraries
             {
                 using (var cmd = conx.CreateCommand())
                 {
-                    var sqlText = cmd.CommandText = UpdateFile;
+                    cmd.CommandText = UpdateFile;
                     cmd.Parameters.AddWithValue("@PaymentFileName", fileName);
                     cmd.Parameters.AddWithValue("@PaymentFilePath", filePath);
                     cmd.Parameters.AddWithValue("@fileId", fileId);

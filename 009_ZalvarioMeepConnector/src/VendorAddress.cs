@@ -34,9 +34,6 @@ namespace Zalvario.Meep.Libraries
 
       public static IEnumerable<VendorAddress> GetAddressesForVendor(SqlConnection sqlConnection, string vendorId)
       {
-         DateTime dateFrom = new DateTime(DateTime.Today.Year-1, DateTime.Today.Month, 1);
-         DateTime dateTo = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
-
          string sqlText = "SELECT AddressName = adr.ADRSCODE, Address1 = adr.ADDRESS1, Address2 = adr.ADDRESS2, Address3 = adr.ADDRESS3" + Environment.NewLine +
 ", City = adr.CITY, StateProvince = adr.[STATE], PostalCode = adr.ZIPCODE" + Environment.NewLine +
 ", CountryName = adr.COUNTRY, CountryCode = adr.CCode, Contact = adr.VNDCNTCT, Phone1 = adr.PHNUMBR1" + Environment.NewLine +
