@@ -265,7 +265,7 @@ END CATCH
             string sql =
                 CreateVcardPaymentSql
                     .Replace("#CreateVcardsPayment", CreateVcardsPayment)
-                    .Replace("{0}", "1");
+                    .Replace("{0}", ((int)VcardInvoiceStatus.Pending).ToString());
             CreateProcedure(conx, CreateVcardsPayment, sql);
         }
 

@@ -400,7 +400,7 @@ namespace Zalvario.Meep.Libraries
             using (var conx = ConnectionFactory.GetConnection(connectionString))
             {
                 var result = new Dictionary<string, PaymentFile>();
-                var sqlText = SqlSelection + string.Format("where pf.MEEP_FileStatus = {0}", 2) + "\r\n";
+                var sqlText = SqlSelection + string.Format("where pf.MEEP_FileStatus = {0}", (int)FileStatus.InProcess) + "\r\n";
                 using (var cmd = conx.CreateCommand())
                 {
                     conx.Open();
