@@ -263,11 +263,11 @@ namespace Zalvario.MultiBatchManagement
 				if (l_RuleList != null)
 				{
 					l_Message = string.Format("Message not found to auto-handle: '{0}'", IN_Message);
-					string l_TrimmedMessage = IN_Message.ToUpper();
+					string l_UpperCaseMessage = IN_Message.ToUpper();
 
 					foreach (var l_RuleSet in l_RuleList)
 					{
-						if (l_TrimmedMessage.Contains(l_RuleSet.Key))
+						if (l_UpperCaseMessage.Contains(l_RuleSet.Key))
 						{
 							l_Response = new Tuple<bool, DialogResponse>(true, l_RuleSet.Value);
 
