@@ -38,7 +38,7 @@ namespace Zalvario.Meep.Libraries
         {
             try
             {
-                var xlSheet = (ExcelWorksheet)ExcelPackage.Workbook.Worksheets.Add(dbName);
+                var xlSheet = ExcelPackage.Workbook.Worksheets.Add(dbName);
                 _sqlConx.Open();
                 FillQualificationCompanyPage(xlSheet, dbName);
                 xlSheet.Calculate();
