@@ -1,4 +1,4 @@
-namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
+namespace Microsoft.Dexterity.Applications {
     using System;
     using System.Collections.Generic;
     using System.Linq;
@@ -6,6 +6,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
     
     /// <summary>
     /// Answers IsEmpty and IsFilled for a composite that holds a plain value instead of a dictionary field.
+    /// Compiled into every dictionary assembly (Dictionary.props); its composites find it in their parent namespace.
     /// </summary>
     internal static class CompositeValues {
         
