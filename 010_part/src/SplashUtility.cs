@@ -23,13 +23,24 @@ namespace TalvoVik
         [SuppressMessage("Microsoft.Design", "CA1000:DoNotDeclareStaticMembersOnGenericTypes")] // They are false positives
         public static void Show(int x, int y, string text)
         {
+            var shown = new ManualResetEvent(false);
             ThreadPool.QueueUserWorkItem(e =>
             {
                 _splash = Activator.CreateInstance<T>();
                 _splash.SetLocation(x, y);
                 _splash.SetStatusText(text);
+                // Once the dialog's message loop goes idle, its window handle exists and BeginInvoke can reach it.
+                EventHandler idle = null;
+                idle = (sender, args) =>
+                {
+                    Application.Idle -= idle;
+                    shown.Set();
+                };
+                Application.Idle += idle;
                 _splash.ShowDialog(null);
             });
+            shown.WaitOne();
+            shown.Close();
         }
 
         [SuppressMessage("Microsoft.Design", "CA1000:DoNotDeclareStaticMembersOnGenericTypes")] // They are false positives
@@ -38,10 +49,12 @@ namespace TalvoVik
             // If a form has not been created and shown, do not attempt to close it.
             if (_splash != null)
             {
+                T splash = _splash;
+                _splash = default(T);
                 // Invoke is required because the user might close this before the thread is finished.
-                _splash.BeginInvoke((MethodInvoker)delegate
+                splash.BeginInvoke((MethodInvoker)delegate
                 {
-                    _splash.Close();
+                    splash.Close();
                 });
             }
         }
@@ -52,10 +65,11 @@ namespace TalvoVik
             // If a form has not been created and shown, do not attempt to set text.
             if (_splash != null)
             {
+                T splash = _splash;
                 // Invoke is required because the user might close this before the thread is finished.
-                _splash.BeginInvoke((MethodInvoker)delegate
+                splash.BeginInvoke((MethodInvoker)delegate
                 {
-                    _splash.SetStatusText(text);
+                    splash.SetStatusText(text);
                 });
             }
         }

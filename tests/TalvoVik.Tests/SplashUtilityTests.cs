@@ -39,6 +39,10 @@ namespace TalvoVik.Tests
         {
         }
 
+        public class QuickSplash : TestSplash
+        {
+        }
+
         private static string Next()
         {
             string seen;
@@ -57,6 +61,20 @@ namespace TalvoVik.Tests
 
             SplashUtility<TestSplash>.Close();
             Assert.Equal("closed", Next());
+        }
+
+        [Fact]
+        public void StatusAndCloseRightAfterShowReachTheSplashAndLaterCallsDoNothing()
+        {
+            SplashUtility<QuickSplash>.Show(10, 20, "Starting");
+            SplashUtility<QuickSplash>.SetStatusText("Loading");
+            SplashUtility<QuickSplash>.Close();
+            Assert.Equal("shown Starting at 10,20", Next());
+            Assert.Equal("status Loading", Next());
+            Assert.Equal("closed", Next());
+
+            SplashUtility<QuickSplash>.SetStatusText("Late");
+            SplashUtility<QuickSplash>.Close();
         }
 
         [Fact]
