@@ -196,5 +196,13 @@ namespace MekormaMicrDictionaryTests
                 validate.InvokeAfterOriginal -= script;
             }
         }
+
+        [Fact]
+        public void Composite_held_by_value_tells_if_it_is_empty_or_filled()
+        {
+            MeMcCurrencyCompositeReadOnly currency = new MeMcCurrencyCompositeData { CurrencyId = "Z-US$" };
+            Assert.False(currency.IsEmpty);
+            Assert.False(currency.IsFilled);
+        }
     }
 }

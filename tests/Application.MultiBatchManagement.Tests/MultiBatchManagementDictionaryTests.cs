@@ -138,6 +138,10 @@ namespace Application.MultiBatchManagement.Tests
             Assert.Equal("FIRSTBANK", status.BankId);
             Assert.Equal("UPTOWN TRUST", status.CheckbookId);
             Assert.Equal((short)1007, status.CurrencyIndex);
+
+            BatchDataObjCompositeReadOnly batch = new BatchDataObjCompositeData();
+            Assert.True(batch.IsEmpty);
+            Assert.False(batch.IsFilled);
         }
     }
 }
